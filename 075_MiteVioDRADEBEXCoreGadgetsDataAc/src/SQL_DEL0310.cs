@@ -1,0 +1,142 @@
+using System;
+using System.Data.SqlClient;
+using System.Data;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    /// <summary>
+    /// Deletes the TBL_ROUND_EXTE rows for one round, identified by meet, event, SUBNO and round
+    /// number together.
+    /// </summary>
+    public class SQL_DEL0310 : QueryEvaluator
+    {
+        public override string Id
+        {
+            get
+            {
+                return "SQL_DEL0310";
+            }
+        }
+
+        private SQL_DEL0310Parameters parameters;
+        public SQL_DEL0310Parameters Parameters
+        {
+            set
+            {
+                this.parameters = value;
+            }
+
+            get
+            {
+                return this.parameters;
+            }
+        }
+
+        public override string Query
+        {
+            get
+            {
+                return "DELETE FROM TBL_ROUND_EXTE WHERE TAIKAINO = @TAIKAINO AND KYOGINO = @KYOGINO AND SUBNO = @SUBNO AND ROUNDNO = @ROUNDNO"
+;
+            }
+        }
+
+        /// <summary>
+        /// The parameters object is kept by reference, so values changed on it after construction
+        /// are the ones sent.
+        /// </summary>
+        public SQL_DEL0310(SQL_DEL0310Parameters parameters)
+        {
+            this.parameters = parameters;
+        }
+
+        public override int ExecuteQuery()
+        {
+            try
+            {
+                // Runs inside the evaluator's connection and transaction, so this delete commits
+                // or rolls back with related changes.
+                SqlCommand command = new SqlCommand(this.Query, this.Connection, this.Transaction);
+
+                SqlParameterCollection sqlParams = command.Parameters;
+
+                // All four keys must be set. Any field left at its default sends 0 and matches
+                // only rows whose key is 0.
+                sqlParams.Add("@TAIKAINO", SqlDbType.Int).Value = parameters.TAIKAINO;
+                sqlParams.Add("@KYOGINO", SqlDbType.Int).Value = parameters.KYOGINO;
+                sqlParams.Add("@SUBNO", SqlDbType.Int).Value = parameters.SUBNO;
+                sqlParams.Add("@ROUNDNO", SqlDbType.Int).Value = parameters.ROUNDNO;
+
+                // Returns the number of rows deleted; zero is not treated as an error.
+                return command.ExecuteNonQuery();
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Key values for SQL_DEL0310; all four default to 0.
+    /// </summary>
+    public class SQL_DEL0310Parameters
+    {
+        private int TAIKAINO_;
+        public int TAIKAINO
+        {
+            set
+            {
+                this.TAIKAINO_ = value;
+            }
+
+            get
+            {
+                return this.TAIKAINO_;
+            }
+        }
+
+        private int KYOGINO_;
+        public int KYOGINO
+        {
+            set
+            {
+                this.KYOGINO_ = value;
+            }
+
+            get
+            {
+                return this.KYOGINO_;
+            }
+        }
+
+        private int SUBNO_;
+        public int SUBNO
+        {
+            set
+            {
+                this.SUBNO_ = value;
+            }
+
+            get
+            {
+                return this.SUBNO_;
+            }
+        }
+
+        private int ROUNDNO_;
+        public int ROUNDNO
+        {
+            set
+            {
+                this.ROUNDNO_ = value;
+            }
+
+            get
+            {
+                return this.ROUNDNO_;
+            }
+        }
+
+    }
+}

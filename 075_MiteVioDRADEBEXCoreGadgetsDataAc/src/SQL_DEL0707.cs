@@ -1,0 +1,105 @@
+using System;
+using System.Data.SqlClient;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{ 
+	/// <summary>
+	/// レーン台帳削除クエリー
+	/// </summary>
+	public class SQL_DEL0707 : QueryEvaluator
+	{
+		/// <summary>
+		/// 実行クラス定数
+		/// </summary>
+		private SQL_DEL0707Parameters parameters;
+
+		///<summary>
+		/// QueryEvaluator.Id をオーバーライドします
+		/// 識別コードを返します
+		/// </summary>
+		public override string Id
+		{ 
+			get { return "SQL_DEL0707"; }
+		}
+
+		///<summary>
+		/// QueryEvaluator.Query をオーバーライドします
+		/// クエリの実行文を返します
+		/// </summary>
+		public override string Query
+		{ 
+			// Deletes every lane row of the given meet in TBL_LANE.
+			get { return "DELETE FROM TBL_LANE WHERE TAIKAINO = @TAIKAINO"; }
+		}
+
+		///<summary>
+		/// 実行クラスプロパティ - プロパティの説明
+		/// </summary>
+		public SQL_DEL0707Parameters Parameters
+		{ 
+			get { return this.parameters; }
+			set { this.parameters = value; }
+		}
+
+		///<summary>
+		///	SQL_DEL0707 のデフォルトコンストラクタ
+		///	クエリと接続情報のみで実行を行うときに使ってください
+		///</summary>
+		public SQL_DEL0707( SQL_DEL0707Parameters parameters )
+		{
+			this.parameters = parameters;
+		}
+		
+		///<summary>
+		/// クエリを実行します
+		/// </summary>
+		/// <returns>クエリの実行結果</returns>
+		public override int ExecuteQuery()
+		{
+			try
+			{
+				SqlCommand cmd = new SqlCommand(this.Query, this.Connection, this.Transaction );
+				SqlParameterCollection parameterCollection = cmd.Parameters;
+				// Always sent as Int; an unset value deletes meet 0's lanes.
+				parameterCollection.Add("@TAIKAINO", System.Data.SqlDbType.Int).Value = this.parameters.TAIKAINO;
+
+				// Rows removed; 0 when the meet has no lanes.
+				int retVal = cmd.ExecuteNonQuery();
+
+				return retVal;
+			}
+			catch(Exception)
+			{
+				throw;
+			}
+		}
+
+	}
+
+	///<summary>
+	///	レーン台帳削除クエリーパラメーター
+	///</summary>
+	public class SQL_DEL0707Parameters
+	{ 
+		///<summary>
+		///大会№
+		///</summary>
+		private int TAIKAINO_; 
+
+
+		///<summary>
+		///大会№
+		///</summary>
+		public int TAIKAINO
+		{
+			get
+			{
+				return this.TAIKAINO_;
+			}
+			set
+			{
+				this.TAIKAINO_=value;
+			}
+		}
+	}
+}

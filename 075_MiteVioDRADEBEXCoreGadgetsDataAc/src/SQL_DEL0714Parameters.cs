@@ -1,0 +1,24 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+	/// <summary>
+	/// Key for the delete. An unset TAIKAINO is 0.
+	/// </summary>
+	public class SQL_DEL0714Parameters
+	{
+        #region Private Variables/Members
+
+        private int TAIKAINO_;
+
+        #endregion
+
+        #region Properties
+
+        public int TAIKAINO
+        {
+            get { return TAIKAINO_; }
+            set { TAIKAINO_ = value; }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,106 @@
+#pragma warning disable 1591
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlType(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    public class SQL_SEL0109 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL0109Unit> {
+        protected System.Data.DataSet resultSet;
+
+        private SQL_SEL0109Unit[] itemsField;
+
+        public override string Id { 
+            get {
+                return "SQL_SEL0109";
+            }
+        }
+
+        public override string Query {
+            get {
+                return "SELECT SZT.SYOZOKUTINO, SZT.SYOZOKUTIMEI, SZT.SYOZOKUTIKANA, ISNULL" +
+                    "(SZTE.SYOZOKUTIMEI_E, \'\') AS SYOZOKUTIMEI_E, SZT.PRINTNO FROM TBL_SYOZOKUTI A" +
+                    "S SZT LEFT JOIN TBL_SYOZOKUTI_EXTE AS SZTE ON SZTE.SYOZOKUTINO = SZT.SYOZOKUTIN" +
+                    "O ORDER BY SZT.PRINTNO";
+            }
+        }
+
+        public System.Data.DataSet ResultSet
+        {
+            get
+            {
+                return this.resultSet;
+            }
+        }
+
+        public SQL_SEL0109Unit this[int index]
+        {
+            get
+            {
+                return this.Items[index];
+            }
+        }
+
+        System.Collections.Generic.IEnumerator<SQL_SEL0109Unit> System.Collections.Generic.IEnumerable<SQL_SEL0109Unit>.GetEnumerator() {
+            foreach (var o in this.Items) {
+                yield return o;
+            }
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return ((System.Collections.Generic.IEnumerable<SQL_SEL0109Unit>)this).GetEnumerator();
+        }
+
+        public override int ExecuteQuery()
+        {
+            this.resultSet = new System.Data.DataSet();
+            try
+            {
+                System.Data.SqlClient.SqlDataAdapter adapter = new System.Data.SqlClient.SqlDataAdapter(this.Query, this.Connection);
+                adapter.SelectCommand.Transaction = this.Transaction;
+                adapter.Fill(this.resultSet);
+
+                var list = new System.Collections.Generic.List<SQL_SEL0109Unit>();
+                if (resultSet.Tables.Count > 0) {
+                    foreach (System.Data.DataRow row in resultSet.Tables[0].Rows) {
+                        var unit = new SQL_SEL0109Unit();
+                        list.Add(unit);
+
+                        // unit initialization
+                        unit.SYOZOKUTINO = ((global::System.Int32?)(QueryEvaluator.ConvertToInt32(row["SYOZOKUTINO"])));
+                        unit.SYOZOKUTIMEI = ((global::System.String)(QueryEvaluator.ConvertToString(row["SYOZOKUTIMEI"])));
+                        unit.SYOZOKUTIKANA = ((global::System.String)(QueryEvaluator.ConvertToString(row["SYOZOKUTIKANA"])));
+                        unit.SYOZOKUTIMEI_E = ((global::System.String)(QueryEvaluator.ConvertToString(row["SYOZOKUTIMEI_E"])));
+                        unit.PRINTNO = ((global::System.Int32?)(QueryEvaluator.ConvertToInt32(row["PRINTNO"])));
+                        
+                    }
+                    this.Items = list.ToArray();
+                } // end of if
+            }
+            catch (System.Exception)
+            {
+                throw;
+            }
+            return 0;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Unit", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public SQL_SEL0109Unit[] Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,65 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class SQL_SEL010eUnit {
+        
+        private int lAPNOField;
+        
+        private string lAPMEIField;
+        
+        private string lAPKANAField;
+        
+        private string bIKOUField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int LAPNO {
+            get {
+                return this.lAPNOField;
+            }
+            set {
+                this.lAPNOField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LAPMEI {
+            get {
+                return this.lAPMEIField;
+            }
+            set {
+                this.lAPMEIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LAPKANA {
+            get {
+                return this.lAPKANAField;
+            }
+            set {
+                this.lAPKANAField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string BIKOU {
+            get {
+                return this.bIKOUField;
+            }
+            set {
+                this.bIKOUField = value;
+            }
+        }
+    }
+}

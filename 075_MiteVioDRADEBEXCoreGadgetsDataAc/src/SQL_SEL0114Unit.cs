@@ -1,0 +1,36 @@
+using System;
+using System.Xml.Serialization;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class SQL_SEL0114Unit {
+        
+        private int column1Field;
+
+        private bool column1FieldSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int Column1 {
+            get {
+                return this.column1Field;
+            }
+            set {
+                this.column1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Column1Specified {
+            get {
+                return this.column1FieldSpecified;
+            }
+            set {
+                this.column1FieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,144 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class SQL_SEL0201Unit {
+        
+        private int sYUMOKUNOField;
+        
+        private string sYUMOKUMEIField;
+        
+        private string sYUMOKUKANAField;
+        
+        private int kIROKUKUBUNField;
+        
+        private bool kIROKUKUBUNFieldSpecified;
+        
+        private int sYUMOKUKUBUNField;
+        
+        private bool sYUMOKUKUBUNFieldSpecified;
+        
+        private int pRINTNOField;
+        
+        private bool pRINTNOFieldSpecified;
+        
+        private int kONSEIFLGField;
+        
+        private bool kONSEIFLGFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SYUMOKUNO {
+            get {
+                return this.sYUMOKUNOField;
+            }
+            set {
+                this.sYUMOKUNOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SYUMOKUMEI {
+            get {
+                return this.sYUMOKUMEIField;
+            }
+            set {
+                this.sYUMOKUMEIField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SYUMOKUKANA {
+            get {
+                return this.sYUMOKUKANAField;
+            }
+            set {
+                this.sYUMOKUKANAField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KIROKUKUBUN {
+            get {
+                return this.kIROKUKUBUNField;
+            }
+            set {
+                this.kIROKUKUBUNField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KIROKUKUBUNSpecified {
+            get {
+                return this.kIROKUKUBUNFieldSpecified;
+            }
+            set {
+                this.kIROKUKUBUNFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SYUMOKUKUBUN {
+            get {
+                return this.sYUMOKUKUBUNField;
+            }
+            set {
+                this.sYUMOKUKUBUNField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SYUMOKUKUBUNSpecified {
+            get {
+                return this.sYUMOKUKUBUNFieldSpecified;
+            }
+            set {
+                this.sYUMOKUKUBUNFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int PRINTNO {
+            get {
+                return this.pRINTNOField;
+            }
+            set {
+                this.pRINTNOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PRINTNOSpecified {
+            get {
+                return this.pRINTNOFieldSpecified;
+            }
+            set {
+                this.pRINTNOFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KONSEIFLG {
+            get {
+                return this.kONSEIFLGField;
+            }
+            set {
+                this.kONSEIFLGField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KONSEIFLGSpecified {
+            get {
+                return this.kONSEIFLGFieldSpecified;
+            }
+            set {
+                this.kONSEIFLGFieldSpecified = value;
+            }
+        }
+    }
+}

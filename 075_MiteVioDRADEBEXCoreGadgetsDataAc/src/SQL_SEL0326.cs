@@ -1,0 +1,166 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Data;
+
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+	// 
+    // このソース コードは xsd によって自動生成されました。Version=2.0.50727.1432。
+    // 
+
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+	[Serializable()]
+	[DesignerCategoryAttribute("code")]
+	[DebuggerStepThroughAttribute()]
+	public class SQL_SEL0326 : QueryEvaluator, IEnumerable<SQL_SEL0326Unit> {
+		public override string Id { 
+			get {
+				return "SQL_SEL0326";
+			}
+		}
+		public override string Query {
+			get {
+				return @"SELECT KUMINO, LAPNO, KIROKU, NUMBER, RCOMMENT, KYOGIFLG, HOST, KYOGIFLG2, HOST2 FROM TBL_RESULT_LAP WHERE TAIKAINO = @TAIKAINO AND KYOGINO = @KYOGINO AND SUBNO = @SUBNO AND ROUNDNO = @ROUNDNO";
+			}
+		}
+		
+		private SQL_SEL0326Parameters parameters;
+		public SQL_SEL0326Parameters Parameters {
+			get {
+				return parameters;
+			}
+			set {
+				parameters = value;
+			}
+		}
+		
+		protected DataSet resultSet;
+		public DataSet ResultSet {
+			get {
+				return resultSet;
+			}
+		}
+
+		private SQL_SEL0326Unit[] itemsField;
+
+		public SQL_SEL0326Unit this[int index] {
+			get {
+				return Items[index];
+			}
+		}
+
+        #region IEnumerable<SQL_SEL0326Unit> Members
+
+        IEnumerator<SQL_SEL0326Unit> IEnumerable<SQL_SEL0326Unit>.GetEnumerator() {
+			foreach (SQL_SEL0326Unit item in Items)
+				yield return item;
+		}
+
+		#endregion
+
+        #region IEnumerable Members
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+            foreach (SQL_SEL0326Unit item in Items)
+                yield return item;
+        }
+
+        #endregion
+
+
+		public SQL_SEL0326(SQL_SEL0326Parameters parameters) {
+			this.parameters = parameters;
+		}
+
+		public override int ExecuteQuery() {
+			resultSet = new DataSet();
+			try {
+				SqlDataAdapter adapter = new SqlDataAdapter(Query, Connection);
+				SqlCommand cmd = adapter.SelectCommand;
+				cmd.Transaction = Transaction;
+				SqlParameterCollection param = cmd.Parameters;
+				param.Add("@TAIKAINO", SqlDbType.Int).Value = parameters.TAIKAINO;
+				param.Add("@KYOGINO", SqlDbType.Int).Value = parameters.KYOGINO;
+				param.Add("@SUBNO", SqlDbType.Int).Value = parameters.SUBNO;
+				param.Add("@ROUNDNO", SqlDbType.Int).Value = parameters.ROUNDNO;
+				adapter.Fill(resultSet);
+				List<SQL_SEL0326Unit> items = new List<SQL_SEL0326Unit>();
+				if (resultSet.Tables.Count > 0) {
+					foreach (DataRow row in resultSet.Tables[0].Rows) {
+						SQL_SEL0326Unit unit = new SQL_SEL0326Unit();
+						items.Add(unit);
+						unit.KUMINO = ConvertToInt32(row["KUMINO"]);
+						unit.LAPNO = ConvertToInt32(row["LAPNO"]);
+						unit.KIROKU = ConvertToDecimal(row["KIROKU"]);
+						unit.NUMBER = ConvertToString(row["NUMBER"]);
+						unit.RCOMMENT = ConvertToString(row["RCOMMENT"]);
+						unit.KYOGIFLG = ConvertToInt32(row["KYOGIFLG"]);
+						unit.HOST = ConvertToString(row["HOST"]);
+						unit.KYOGIFLG2 = ConvertToInt32(row["KYOGIFLG2"]);
+						unit.HOST2 = ConvertToString(row["HOST2"]);
+ 					}
+					Items = items.ToArray();
+				}
+			}
+			catch (Exception) {
+				throw;
+			}
+			return 0;
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("Unit", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public SQL_SEL0326Unit[] Items {
+			get {
+				return this.itemsField;
+			}
+			set {
+				this.itemsField = value;
+			}
+		}
+	}
+
+    public class SQL_SEL0326Parameters {
+		private int TAIKAINO_;
+		private int KYOGINO_;
+		private int SUBNO_;
+		private int ROUNDNO_;
+		public int TAIKAINO {
+			get {
+				return TAIKAINO_;
+			}
+			set {
+				TAIKAINO_ = value;
+			}
+		}
+		public int KYOGINO {
+			get {
+				return KYOGINO_;
+			}
+			set {
+				KYOGINO_ = value;
+			}
+		}
+		public int SUBNO {
+			get {
+				return SUBNO_;
+			}
+			set {
+				SUBNO_ = value;
+			}
+		}
+		public int ROUNDNO {
+			get {
+				return ROUNDNO_;
+			}
+			set {
+				ROUNDNO_ = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,142 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Xml.Serialization;
+    using System.Data.SqlClient;
+    using System.Data;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    public class SQL_SEL032d : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL032dUnit>, System.Collections.IEnumerable {
+        
+        private SQL_SEL032dUnit[] itemsField;
+        
+        private SQL_SEL032dParameters parameters;
+        
+        protected System.Data.DataSet resultSet;
+        
+        public override string Id {get{ return "SQL_SEL032d";}}
+        public override string Query { get { return "SELECT COUNT(*) AS COUNT FROM TBL_KONSEI_SYUKEI WHERE TAIKAINO = @TAIKAINO" ; } }
+
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Unit", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public SQL_SEL032dUnit[] Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+        public SQL_SEL032dParameters Parameters { get { return this.parameters; } set { this.parameters = value; } }
+        public System.Data.DataSet ResultSet { get { return resultSet; } }
+        
+        public SQL_SEL032dUnit this[int index] {
+            get {
+                return this.Items[index];
+            }
+        }
+        
+        System.Collections.Generic.IEnumerator<SQL_SEL032dUnit> System.Collections.Generic.IEnumerable<SQL_SEL032dUnit>.GetEnumerator() {
+            foreach (SQL_SEL032dUnit unit in this.Items) {
+                yield return unit;
+            }
+        }
+        
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+            return ((System.Collections.Generic.IEnumerable<SQL_SEL032dUnit>)(this)).GetEnumerator();
+        }
+
+        public SQL_SEL032d(SQL_SEL032dParameters parameters)
+        {
+            this.parameters = parameters;
+        }
+
+        public override int ExecuteQuery()
+        {
+            resultSet = new DataSet();
+            try
+            {
+                SqlDataAdapter da = new SqlDataAdapter(Query, this.Connection);
+                SqlCommand cmd = da.SelectCommand;
+                cmd.Transaction = Transaction;
+                SqlParameterCollection prms = cmd.Parameters;
+                prms.Add("@TAIKAINO", SqlDbType.Int).Value = parameters.TAIKAINO;
+                da.Fill(resultSet);
+                List<SQL_SEL032dUnit> dest = new List<SQL_SEL032dUnit>();
+                if (resultSet.Tables.Count > 0)
+                {
+                    foreach (DataRow sender in resultSet.Tables[0].Rows)
+                    {
+                        SQL_SEL032dUnit receiver = new SQL_SEL032dUnit();
+                        dest.Add(receiver);
+                        receiver.COUNT = ConvertToInt32(sender["COUNT"]);
+                    }
+                    this.Items = dest.ToArray();
+                }
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+            return 0;
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class SQL_SEL032dUnit {
+        
+        private int cOUNTField;
+        
+        private bool cOUNTFieldSpecified;
+        
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int COUNT {
+            get {
+                return this.cOUNTField;
+            }
+            set {
+                this.cOUNTField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool COUNTSpecified {
+            get {
+                return this.cOUNTFieldSpecified;
+            }
+            set {
+                this.cOUNTFieldSpecified = value;
+            }
+        }
+    }
+
+
+    public class SQL_SEL032dParameters
+    {
+        private int TAIKAINO_;
+
+        public int TAIKAINO
+        {
+            get { return TAIKAINO_; }
+            set { TAIKAINO_ = value; }
+        }
+    }
+
+}

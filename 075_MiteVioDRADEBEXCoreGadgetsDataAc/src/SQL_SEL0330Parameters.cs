@@ -1,0 +1,71 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+	using System.Xml.Serialization;
+
+	/// <remarks/>
+	public class SQL_SEL0330Parameters {
+
+		/// <summary>
+		/// Holds the values bound to one query's parameters; every field is a non-nullable int, so
+		/// an unset key reaches the query as 0, not NULL.
+		/// </summary>
+		private int TAIKAINO_;
+
+		private int KYOGINO_;
+
+		private int SUBNO_;
+
+		private int ROUNDNO_;
+
+		/// <summary>
+		/// Only this class carries KUMINO; the meet, event, SUBNO and round alone never pin a
+		/// single heat.
+		/// </summary>
+		private int KUMINO_;
+
+		public int TAIKAINO {
+			get {
+				return this.TAIKAINO_;
+			}
+			set {
+				this.TAIKAINO_ = value;
+			}
+		}
+
+		public int KYOGINO {
+			get {
+				return this.KYOGINO_;
+			}
+			set {
+				this.KYOGINO_ = value;
+			}
+		}
+
+		public int SUBNO {
+			get {
+				return this.SUBNO_;
+			}
+			set {
+				this.SUBNO_ = value;
+			}
+		}
+
+		public int ROUNDNO {
+			get {
+				return this.ROUNDNO_;
+			}
+			set {
+				this.ROUNDNO_ = value;
+			}
+		}
+
+		public int KUMINO {
+			get {
+				return this.KUMINO_;
+			}
+			set {
+				this.KUMINO_ = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,658 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class SQL_SEL0405Unit {
+        
+        private int kYOGINOField;
+        
+        private int sUBNOField;
+        
+        private int rOUNDNOField;
+        
+        private int kUMINOField;
+        
+        private string rOUNDMEIField;
+        
+        private int kUMISUUField;
+        
+        private bool kUMISUUFieldSpecified;
+        
+        private int kUMINONINZUUField;
+        
+        private bool kUMINONINZUUFieldSpecified;
+        
+        private string hIDUKEField;
+        
+        private string rOUNDKAISIField;
+        
+        private string rOUNDSYOSYUField;
+        
+        private string kUMIKAISIField;
+        
+        private string kUMISYOSYUField;
+        
+        private int tYAKUDORIField;
+        
+        private bool tYAKUDORIFieldSpecified;
+        
+        private int pLUSField;
+        
+        private bool pLUSFieldSpecified;
+        
+        private string rOUNDBASYOField;
+        
+        private string kUMIBASYOField;
+        
+        private decimal tUKAKIROKUField;
+        
+        private bool tUKAKIROKUFieldSpecified;
+        
+        private int kUMIWAKEFLGField;
+        
+        private bool kUMIWAKEFLGFieldSpecified;
+        
+        private int rOUNDROLLCALLFLGField;
+        
+        private bool rOUNDROLLCALLFLGFieldSpecified;
+        
+        private int rOUNDKYOGIFLGField;
+        
+        private bool rOUNDKYOGIFLGFieldSpecified;
+        
+        private string rOUNDHOSTField;
+        
+        private int kUMIROLLCALLFLGField;
+        
+        private bool kUMIROLLCALLFLGFieldSpecified;
+        
+        private int kUMIKYOGIFLGField;
+        
+        private bool kUMIKYOGIFLGFieldSpecified;
+        
+        private string kUMIHOSTField;
+        
+        private decimal sTARTTIMEField;
+        
+        private bool sTARTTIMEFieldSpecified;
+        
+        private string kYOGIMEIField;
+        
+        private string kYOGIKANAField;
+        
+        private int sEIBETUNOField;
+        
+        private int sYUMOKUNOField;
+        
+        private string sYUMOKUMEIField;
+        
+        private int kIROKUKUBUNField;
+        
+        private bool kIROKUKUBUNFieldSpecified;
+        
+        private int sYUMOKUKUBUNField;
+        
+        private bool sYUMOKUKUBUNFieldSpecified;
+        
+        private int sUBNO1Field;
+        
+        private bool sUBNO1FieldSpecified;
+        
+        private string sUBMEIField;
+        
+        private int sUBKIROKUKUBUNField;
+        
+        private bool sUBKIROKUKUBUNFieldSpecified;
+        
+        private int sUBSYUMOKUKUBUNField;
+        
+        private bool sUBSYUMOKUKUBUNFieldSpecified;
+        
+        private int kINOUFLGField;
+        
+        private bool kINOUFLGFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KYOGINO {
+            get {
+                return this.kYOGINOField;
+            }
+            set {
+                this.kYOGINOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SUBNO {
+            get {
+                return this.sUBNOField;
+            }
+            set {
+                this.sUBNOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int ROUNDNO {
+            get {
+                return this.rOUNDNOField;
+            }
+            set {
+                this.rOUNDNOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KUMINO {
+            get {
+                return this.kUMINOField;
+            }
+            set {
+                this.kUMINOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ROUNDMEI {
+            get {
+                return this.rOUNDMEIField;
+            }
+            set {
+                this.rOUNDMEIField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KUMISUU {
+            get {
+                return this.kUMISUUField;
+            }
+            set {
+                this.kUMISUUField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KUMISUUSpecified {
+            get {
+                return this.kUMISUUFieldSpecified;
+            }
+            set {
+                this.kUMISUUFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KUMINONINZUU {
+            get {
+                return this.kUMINONINZUUField;
+            }
+            set {
+                this.kUMINONINZUUField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KUMINONINZUUSpecified {
+            get {
+                return this.kUMINONINZUUFieldSpecified;
+            }
+            set {
+                this.kUMINONINZUUFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string HIDUKE {
+            get {
+                return this.hIDUKEField;
+            }
+            set {
+                this.hIDUKEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ROUNDKAISI {
+            get {
+                return this.rOUNDKAISIField;
+            }
+            set {
+                this.rOUNDKAISIField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ROUNDSYOSYU {
+            get {
+                return this.rOUNDSYOSYUField;
+            }
+            set {
+                this.rOUNDSYOSYUField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KUMIKAISI {
+            get {
+                return this.kUMIKAISIField;
+            }
+            set {
+                this.kUMIKAISIField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KUMISYOSYU {
+            get {
+                return this.kUMISYOSYUField;
+            }
+            set {
+                this.kUMISYOSYUField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int TYAKUDORI {
+            get {
+                return this.tYAKUDORIField;
+            }
+            set {
+                this.tYAKUDORIField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TYAKUDORISpecified {
+            get {
+                return this.tYAKUDORIFieldSpecified;
+            }
+            set {
+                this.tYAKUDORIFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int PLUS {
+            get {
+                return this.pLUSField;
+            }
+            set {
+                this.pLUSField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PLUSSpecified {
+            get {
+                return this.pLUSFieldSpecified;
+            }
+            set {
+                this.pLUSFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ROUNDBASYO {
+            get {
+                return this.rOUNDBASYOField;
+            }
+            set {
+                this.rOUNDBASYOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KUMIBASYO {
+            get {
+                return this.kUMIBASYOField;
+            }
+            set {
+                this.kUMIBASYOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal TUKAKIROKU {
+            get {
+                return this.tUKAKIROKUField;
+            }
+            set {
+                this.tUKAKIROKUField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TUKAKIROKUSpecified {
+            get {
+                return this.tUKAKIROKUFieldSpecified;
+            }
+            set {
+                this.tUKAKIROKUFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KUMIWAKEFLG {
+            get {
+                return this.kUMIWAKEFLGField;
+            }
+            set {
+                this.kUMIWAKEFLGField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KUMIWAKEFLGSpecified {
+            get {
+                return this.kUMIWAKEFLGFieldSpecified;
+            }
+            set {
+                this.kUMIWAKEFLGFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int ROUNDROLLCALLFLG {
+            get {
+                return this.rOUNDROLLCALLFLGField;
+            }
+            set {
+                this.rOUNDROLLCALLFLGField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ROUNDROLLCALLFLGSpecified {
+            get {
+                return this.rOUNDROLLCALLFLGFieldSpecified;
+            }
+            set {
+                this.rOUNDROLLCALLFLGFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int ROUNDKYOGIFLG {
+            get {
+                return this.rOUNDKYOGIFLGField;
+            }
+            set {
+                this.rOUNDKYOGIFLGField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ROUNDKYOGIFLGSpecified {
+            get {
+                return this.rOUNDKYOGIFLGFieldSpecified;
+            }
+            set {
+                this.rOUNDKYOGIFLGFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ROUNDHOST {
+            get {
+                return this.rOUNDHOSTField;
+            }
+            set {
+                this.rOUNDHOSTField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KUMIROLLCALLFLG {
+            get {
+                return this.kUMIROLLCALLFLGField;
+            }
+            set {
+                this.kUMIROLLCALLFLGField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KUMIROLLCALLFLGSpecified {
+            get {
+                return this.kUMIROLLCALLFLGFieldSpecified;
+            }
+            set {
+                this.kUMIROLLCALLFLGFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KUMIKYOGIFLG {
+            get {
+                return this.kUMIKYOGIFLGField;
+            }
+            set {
+                this.kUMIKYOGIFLGField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KUMIKYOGIFLGSpecified {
+            get {
+                return this.kUMIKYOGIFLGFieldSpecified;
+            }
+            set {
+                this.kUMIKYOGIFLGFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KUMIHOST {
+            get {
+                return this.kUMIHOSTField;
+            }
+            set {
+                this.kUMIHOSTField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal STARTTIME {
+            get {
+                return this.sTARTTIMEField;
+            }
+            set {
+                this.sTARTTIMEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool STARTTIMESpecified {
+            get {
+                return this.sTARTTIMEFieldSpecified;
+            }
+            set {
+                this.sTARTTIMEFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KYOGIMEI {
+            get {
+                return this.kYOGIMEIField;
+            }
+            set {
+                this.kYOGIMEIField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KYOGIKANA {
+            get {
+                return this.kYOGIKANAField;
+            }
+            set {
+                this.kYOGIKANAField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SEIBETUNO {
+            get {
+                return this.sEIBETUNOField;
+            }
+            set {
+                this.sEIBETUNOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SYUMOKUNO {
+            get {
+                return this.sYUMOKUNOField;
+            }
+            set {
+                this.sYUMOKUNOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SYUMOKUMEI {
+            get {
+                return this.sYUMOKUMEIField;
+            }
+            set {
+                this.sYUMOKUMEIField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KIROKUKUBUN {
+            get {
+                return this.kIROKUKUBUNField;
+            }
+            set {
+                this.kIROKUKUBUNField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KIROKUKUBUNSpecified {
+            get {
+                return this.kIROKUKUBUNFieldSpecified;
+            }
+            set {
+                this.kIROKUKUBUNFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SYUMOKUKUBUN {
+            get {
+                return this.sYUMOKUKUBUNField;
+            }
+            set {
+                this.sYUMOKUKUBUNField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SYUMOKUKUBUNSpecified {
+            get {
+                return this.sYUMOKUKUBUNFieldSpecified;
+            }
+            set {
+                this.sYUMOKUKUBUNFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SUBNO1 {
+            get {
+                return this.sUBNO1Field;
+            }
+            set {
+                this.sUBNO1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SUBNO1Specified {
+            get {
+                return this.sUBNO1FieldSpecified;
+            }
+            set {
+                this.sUBNO1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SUBMEI {
+            get {
+                return this.sUBMEIField;
+            }
+            set {
+                this.sUBMEIField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SUBKIROKUKUBUN {
+            get {
+                return this.sUBKIROKUKUBUNField;
+            }
+            set {
+                this.sUBKIROKUKUBUNField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SUBKIROKUKUBUNSpecified {
+            get {
+                return this.sUBKIROKUKUBUNFieldSpecified;
+            }
+            set {
+                this.sUBKIROKUKUBUNFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SUBSYUMOKUKUBUN {
+            get {
+                return this.sUBSYUMOKUKUBUNField;
+            }
+            set {
+                this.sUBSYUMOKUKUBUNField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SUBSYUMOKUKUBUNSpecified {
+            get {
+                return this.sUBSYUMOKUKUBUNFieldSpecified;
+            }
+            set {
+                this.sUBSYUMOKUKUBUNFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KINOUFLG {
+            get {
+                return this.kINOUFLGField;
+            }
+            set {
+                this.kINOUFLGField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KINOUFLGSpecified {
+            get {
+                return this.kINOUFLGFieldSpecified;
+            }
+            set {
+                this.kINOUFLGFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class SQL_SEL040cUnit {
+        
+        private decimal kIROKUField;
+        
+        private bool kIROKUFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal KIROKU {
+            get {
+                return this.kIROKUField;
+            }
+            set {
+                this.kIROKUField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KIROKUSpecified {
+            get {
+                return this.kIROKUFieldSpecified;
+            }
+            set {
+                this.kIROKUFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    using System.Xml.Serialization;
+    using System;
+    using System.Xml.Schema;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class SQL_SEL040dUnit
+    {
+        
+        private decimal kIROKUField;
+        
+        private bool kIROKUFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal KIROKU
+        {
+            get
+            {
+                return this.kIROKUField;
+            }
+            set
+            {
+                this.kIROKUField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KIROKUSpecified
+        {
+            get
+            {
+                return this.kIROKUFieldSpecified;
+            }
+            set
+            {
+                this.kIROKUFieldSpecified = value;
+            }
+        }
+    }
+}

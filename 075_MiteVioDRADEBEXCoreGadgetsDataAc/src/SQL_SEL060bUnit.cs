@@ -1,0 +1,33 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    using System.Xml.Serialization;
+    using System;
+    using System.Xml.Schema;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class SQL_SEL060bUnit
+    {
+        
+        private string fURYOKUField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string FURYOKU
+        {
+            get
+            {
+                return this.fURYOKUField;
+            }
+            set
+            {
+                this.fURYOKUField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,71 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class SQL_SEL0622Unit {
+
+        private int sIGINOField;
+
+        private decimal kIROKUField;
+
+        private bool kIROKUFieldSpecified;
+
+        private string eXTEND1Field;
+
+        private string eXTEND2Field;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SIGINO {
+            get {
+                return this.sIGINOField;
+            }
+            set {
+                this.sIGINOField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal KIROKU {
+            get {
+                return this.kIROKUField;
+            }
+            set {
+                this.kIROKUField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KIROKUSpecified {
+            get {
+                return this.kIROKUFieldSpecified;
+            }
+            set {
+                this.kIROKUFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND1 {
+            get {
+                return this.eXTEND1Field;
+            }
+            set {
+                this.eXTEND1Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND2 {
+            get {
+                return this.eXTEND2Field;
+            }
+            set {
+                this.eXTEND2Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,64 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class SQL_SEL0627Unit {
+        
+        private int lAPNOField;
+        
+        private int kYOGIFLGField;
+        
+        private bool kYOGIFLGFieldSpecified;
+        
+        private string hOSTField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int LAPNO {
+            get {
+                return this.lAPNOField;
+            }
+            set {
+                this.lAPNOField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KYOGIFLG {
+            get {
+                return this.kYOGIFLGField;
+            }
+            set {
+                this.kYOGIFLGField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KYOGIFLGSpecified {
+            get {
+                return this.kYOGIFLGFieldSpecified;
+            }
+            set {
+                this.kYOGIFLGFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string HOST {
+            get {
+                return this.hOSTField;
+            }
+            set {
+                this.hOSTField = value;
+            }
+        }
+    }
+}

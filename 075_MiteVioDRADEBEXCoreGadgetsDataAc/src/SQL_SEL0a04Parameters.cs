@@ -1,0 +1,22 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+  public class SQL_SEL0a04Parameters
+  {
+    /// <summary>
+    /// Null TAIKAINO is sent as-is when bound to the int parameter.
+    /// </summary>
+    private int? TAIKAINO_;
+    public int? TAIKAINO
+    {
+        get
+        {
+            return TAIKAINO_;
+        }
+
+        set
+        {
+            TAIKAINO_ = value;
+        }
+    } 
+  }
+}

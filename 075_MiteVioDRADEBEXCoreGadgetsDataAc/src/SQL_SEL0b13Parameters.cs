@@ -1,0 +1,54 @@
+using System.Xml.Serialization;
+using System.Data.SqlClient;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    /// <summary>
+    /// Key values for the SQL_SEL0b13 query. TAIKAINO and SYUBETUNO default to 0 when unset.
+    /// </summary>
+    public class SQL_SEL0b13Parameters
+    {
+        private int TAIKAINO_;
+        public int TAIKAINO
+        {
+            get
+            {
+                return TAIKAINO_;
+            }
+
+            set
+            {
+                TAIKAINO_ = value;
+            }
+        }
+        /// <summary>
+        /// Nullable, so null can be told apart from a value of 0.
+        /// </summary>
+        private int? SEIBETUNO_;
+        public int? SEIBETUNO
+        {
+            get
+            {
+                return SEIBETUNO_;
+            }
+
+            set
+            {
+                SEIBETUNO_ = value;
+            }
+        }
+        private int SYUBETUNO_;
+        public int SYUBETUNO
+        {
+            get
+            {
+                return SYUBETUNO_;
+            }
+
+            set
+            {
+                SYUBETUNO_ = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    public class SQL_SEL0b1bParameters
+    {
+        private int TAIKAINO_;
+
+        public int TAIKAINO
+        {
+            get
+            {
+                return TAIKAINO_;
+            }
+            set
+            {
+                TAIKAINO_ = value;
+            }
+        }
+    }
+}

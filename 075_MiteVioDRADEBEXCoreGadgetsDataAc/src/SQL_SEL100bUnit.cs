@@ -1,0 +1,58 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class SQL_SEL100bUnit {
+
+        private int jYUNIField;
+
+        private bool jYUNIFieldSpecified;
+
+        private int cNTField;
+
+        private bool cNTFieldSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int JYUNI {
+            get {
+                return this.jYUNIField;
+            }
+            set {
+                this.jYUNIField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool JYUNISpecified {
+            get {
+                return this.jYUNIFieldSpecified;
+            }
+            set {
+                this.jYUNIFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int CNT {
+            get {
+                return this.cNTField;
+            }
+            set {
+                this.cNTField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CNTSpecified {
+            get {
+                return this.cNTFieldSpecified;
+            }
+            set {
+                this.cNTFieldSpecified = value;
+            }
+        }
+    }
+}

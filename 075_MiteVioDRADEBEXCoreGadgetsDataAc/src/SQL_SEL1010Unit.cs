@@ -1,0 +1,118 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class SQL_SEL1010Unit {
+        
+        private int sYOZOKUNOField;
+        
+        private bool sYOZOKUNOFieldSpecified;
+
+        private string sYOZOKUMEIField;
+        
+        private string sYOZOKUKANAField;
+        
+        private string sYOZOKUTIMEIField;
+        
+        private int jYUNIField;
+        
+        private bool jYUNIFieldSpecified;
+        
+        private int cNTField;
+        
+        private bool cNTFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SYOZOKUNO {
+            get {
+                return this.sYOZOKUNOField;
+            }
+            set {
+                this.sYOZOKUNOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SYOZOKUNOSpecified {
+            get {
+                return this.sYOZOKUNOFieldSpecified;
+            }
+            set {
+                this.sYOZOKUNOFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SYOZOKUMEI {
+            get {
+                return this.sYOZOKUMEIField;
+            }
+            set {
+                this.sYOZOKUMEIField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SYOZOKUKANA {
+            get {
+                return this.sYOZOKUKANAField;
+            }
+            set {
+                this.sYOZOKUKANAField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SYOZOKUTIMEI {
+            get {
+                return this.sYOZOKUTIMEIField;
+            }
+            set {
+                this.sYOZOKUTIMEIField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int JYUNI {
+            get {
+                return this.jYUNIField;
+            }
+            set {
+                this.jYUNIField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool JYUNISpecified {
+            get {
+                return this.jYUNIFieldSpecified;
+            }
+            set {
+                this.jYUNIFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int CNT {
+            get {
+                return this.cNTField;
+            }
+            set {
+                this.cNTField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CNTSpecified {
+            get {
+                return this.cNTFieldSpecified;
+            }
+            set {
+                this.cNTFieldSpecified = value;
+            }
+        }
+    }
+}

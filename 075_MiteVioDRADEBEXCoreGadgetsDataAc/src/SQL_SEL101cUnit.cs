@@ -1,0 +1,98 @@
+using System.Xml.Serialization;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class SQL_SEL101cUnit {
+
+        private string kOJINSYOZOKUTIMEIField;
+
+        private int pRINTNOField;
+
+        private bool pRINTNOFieldSpecified;
+
+        private int jYUNIField;
+
+        private bool jYUNIFieldSpecified;
+
+        private int cNTField;
+
+        private bool cNTFieldSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KOJINSYOZOKUTIMEI {
+            get {
+                return this.kOJINSYOZOKUTIMEIField;
+            }
+            set {
+                this.kOJINSYOZOKUTIMEIField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int PRINTNO {
+            get {
+                return this.pRINTNOField;
+            }
+            set {
+                this.pRINTNOField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PRINTNOSpecified {
+            get {
+                return this.pRINTNOFieldSpecified;
+            }
+            set {
+                this.pRINTNOFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int JYUNI {
+            get {
+                return this.jYUNIField;
+            }
+            set {
+                this.jYUNIField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool JYUNISpecified {
+            get {
+                return this.jYUNIFieldSpecified;
+            }
+            set {
+                this.jYUNIFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int CNT {
+            get {
+                return this.cNTField;
+            }
+            set {
+                this.cNTField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CNTSpecified {
+            get {
+                return this.cNTFieldSpecified;
+            }
+            set {
+                this.cNTFieldSpecified = value;
+            }
+        }
+    }
+
+
+}

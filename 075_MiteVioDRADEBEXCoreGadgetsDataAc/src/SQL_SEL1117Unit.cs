@@ -1,0 +1,109 @@
+using System;
+using System.Xml.Serialization;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	public class SQL_SEL1117Unit {
+		private string cOMMENTRYAKUField;
+		
+		private int rEKIDAINOField;
+		
+		private decimal kIROKUField;
+		
+		private bool kIROKUFieldSpecified;
+		
+		private string sENSYUMEIField;
+		
+		private string hIDUKEField;
+
+		private int sOKUTEIField;
+		
+		private bool sOKUTEIFieldSpecified;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string COMMENTRYAKU {
+			get {
+				return this.cOMMENTRYAKUField;
+			}
+			set {
+				this.cOMMENTRYAKUField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public int REKIDAINO {
+			get {
+				return this.rEKIDAINOField;
+			}
+			set {
+				this.rEKIDAINOField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public decimal KIROKU {
+			get {
+				return this.kIROKUField;
+			}
+			set {
+				this.kIROKUField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool KIROKUSpecified {
+			get {
+				return this.kIROKUFieldSpecified;
+			}
+			set {
+				this.kIROKUFieldSpecified = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string SENSYUMEI {
+			get {
+				return this.sENSYUMEIField;
+			}
+			set {
+				this.sENSYUMEIField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string HIDUKE {
+			get {
+				return this.hIDUKEField;
+			}
+			set {
+				this.hIDUKEField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public int SOKUTEI {
+			get {
+				return this.sOKUTEIField;
+			}
+			set {
+				this.sOKUTEIField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool SOKUTEISpecified {
+			get {
+				return this.sOKUTEIFieldSpecified;
+			}
+			set {
+				this.sOKUTEIFieldSpecified = value;
+			}
+		}
+	}
+}

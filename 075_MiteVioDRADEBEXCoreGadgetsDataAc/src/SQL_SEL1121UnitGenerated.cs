@@ -1,0 +1,117 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class SQL_SEL1121Unit {
+        
+        private int cOMMENTNOField;
+        
+        private int pRINTNOField;
+        
+        private bool pRINTNOFieldSpecified;
+        
+        private string bUNRUIField;
+        
+        private int uTIWAKEField;
+        
+        private bool uTIWAKEFieldSpecified;
+        
+        private string cOMMENTRYAKUField;
+        
+        private string cOMMENTMEIField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int COMMENTNO {
+            get {
+                return this.cOMMENTNOField;
+            }
+            set {
+                this.cOMMENTNOField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int PRINTNO {
+            get {
+                return this.pRINTNOField;
+            }
+            set {
+                this.pRINTNOField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PRINTNOSpecified {
+            get {
+                return this.pRINTNOFieldSpecified;
+            }
+            set {
+                this.pRINTNOFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string BUNRUI {
+            get {
+                return this.bUNRUIField;
+            }
+            set {
+                this.bUNRUIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int UTIWAKE {
+            get {
+                return this.uTIWAKEField;
+            }
+            set {
+                this.uTIWAKEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool UTIWAKESpecified {
+            get {
+                return this.uTIWAKEFieldSpecified;
+            }
+            set {
+                this.uTIWAKEFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string COMMENTRYAKU {
+            get {
+                return this.cOMMENTRYAKUField;
+            }
+            set {
+                this.cOMMENTRYAKUField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string COMMENTMEI {
+            get {
+                return this.cOMMENTMEIField;
+            }
+            set {
+                this.cOMMENTMEIField = value;
+            }
+        }
+    }
+}

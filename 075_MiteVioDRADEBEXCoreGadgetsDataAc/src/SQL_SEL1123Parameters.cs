@@ -1,0 +1,40 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+	/// <summary>
+	/// Holds the key values a result lookup is filtered on. Ints default to zero, so an unset key
+	/// matches only rows stored with zero.
+	/// </summary>
+	public class SQL_SEL1123Parameters {
+
+		
+		private int TAIKAINO_ ;
+		private int KYOGINO_ ;
+		private int SUBNO_ ;
+		private int ROUNDNO_ ;
+		private int KUMINO_ ;
+
+		public int TAIKAINO {
+			get { return this.TAIKAINO_ ; }
+			set { this.TAIKAINO_ = value ; }
+		}
+
+		public int KYOGINO {
+			get { return this.KYOGINO_ ; }
+			set { this.KYOGINO_ = value ; }
+		}
+
+		public int SUBNO {
+			get { return this.SUBNO_ ; }
+			set { this.SUBNO_ = value ; }
+		}
+
+		public int ROUNDNO {
+			get { return this.ROUNDNO_ ; }
+			set { this.ROUNDNO_ = value ; }
+		}
+
+		public int KUMINO {
+			get { return this.KUMINO_ ; }
+			set { this.KUMINO_ = value ; }
+		}
+	}
+}

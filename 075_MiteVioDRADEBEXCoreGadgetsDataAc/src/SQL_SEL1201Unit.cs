@@ -1,0 +1,36 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    using System.Xml.Serialization;
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class SQL_SEL1201Unit {
+        
+        private int kYOGINOField;
+        
+        private string kYOGIMEIField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KYOGINO {
+            get {
+                return this.kYOGINOField;
+            }
+            set {
+                this.kYOGINOField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KYOGIMEI {
+            get {
+                return this.kYOGIMEIField;
+            }
+            set {
+                this.kYOGIMEIField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class SQL_SEL1406Unit {
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SIGINO {
+            get {
+                return this.sIGINOField;
+            }
+            set {
+                this.sIGINOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int ID {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IDSpecified {
+            get {
+                return this.idFieldSpecified;
+            }
+            set {
+                this.idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal KIROKU {
+            get {
+                return this.kIROKUField;
+            }
+            set {
+                this.kIROKUField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KIROKUSpecified {
+            get {
+                return this.kIROKUFieldSpecified;
+            }
+            set {
+                this.kIROKUFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND1 {
+            get {
+                return this.eXTEND1Field;
+            }
+            set {
+                this.eXTEND1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND2 {
+            get {
+                return this.eXTEND2Field;
+            }
+            set {
+                this.eXTEND2Field = value;
+            }
+        }
+
+        private int sIGINOField;
+        
+        private int idField;
+        
+        private bool idFieldSpecified;
+        
+        private decimal kIROKUField;
+        
+        private bool kIROKUFieldSpecified;
+        
+        private string eXTEND1Field;
+        
+        private string eXTEND2Field;
+    }
+}

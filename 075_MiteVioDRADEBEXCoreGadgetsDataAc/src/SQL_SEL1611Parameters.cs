@@ -1,0 +1,67 @@
+using System.Data.SqlClient;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    /// <summary>
+    /// Filter values for SQL_SEL1611's WHERE clause, each bound as an Int parameter. An unset
+    /// property sends 0 rather than NULL, so it matches only rows whose key is 0.
+    /// </summary>
+    public class SQL_SEL1611Parameters
+    {
+
+		private int TAIKAINO_;
+
+		private int KYOGINO_;
+
+		private int SUBNO_;
+
+		private int ROUNDNO_;
+
+		private int KUMINO_;
+
+		public int TAIKAINO {
+			get {
+				return this.TAIKAINO_;
+			}
+			set {
+				this.TAIKAINO_ = value;
+			}
+		}
+
+		public int KYOGINO {
+			get {
+				return this.KYOGINO_;
+			}
+			set {
+				this.KYOGINO_ = value;
+			}
+		}
+
+		public int SUBNO {
+			get {
+				return this.SUBNO_;
+			}
+			set {
+				this.SUBNO_ = value;
+			}
+		}
+
+		public int ROUNDNO {
+			get {
+				return this.ROUNDNO_;
+			}
+			set {
+				this.ROUNDNO_ = value;
+			}
+		}
+
+		public int KUMINO {
+			get {
+				return this.KUMINO_;
+			}
+			set {
+				this.KUMINO_ = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+using System.Data;
+using System.Xml;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+	[Serializable()]
+	[DesignerCategory("code")]
+	[XmlRoot(Namespace = "", IsNullable = false)]
+	[XmlType(AnonymousType = true)]
+	[GeneratedCode("xsd", "2.0.50727.3038")]
+	[DebuggerStepThrough()]
+	public class SQL_SEL1900 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL1900Unit>
+	{
+		protected DataSet resultSet;
+		private SQL_SEL1900Unit[] itemsField;
+
+		public override string Id
+		{
+			get
+			{
+				#region プロパティの取得(戻り値は上に記述済み)
+				return "SQL_SEL1900";
+				#endregion
+			}
+		}
+
+		public override string Query
+		{
+			get
+			{
+				#region プロパティの取得(戻り値は上に記述済み)
+				return "SELECT MAX(STATUS) AS GROUPNO FROM TBL_PRINT_OBSERVER;";
+				#endregion
+			}
+		}
+
+		#region ResultSetプロパティの取得（戻り値は上に記述済み）
+		public DataSet ResultSet
+		{
+			get
+			{
+				return resultSet;
+			}
+		}
+		#endregion
+
+		#region インデクサー
+		public SQL_SEL1900Unit this[int index]
+		{
+			get
+			{
+				#region 文の実行
+				return this.Items[index];
+				#endregion
+			}
+		}
+		#endregion
+
+		#region IEnumerable 場合によりメソッド自動削除
+		IEnumerator<SQL_SEL1900Unit> IEnumerable<SQL_SEL1900Unit>.GetEnumerator()
+		{
+			#region 文の実行
+			foreach (SQL_SEL1900Unit unit in this.Items)
+			{
+				yield return unit;
+			}
+			#endregion
+		}
+
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+		{
+			#region 文の実行
+			return ((IEnumerable<SQL_SEL1900Unit>)this).GetEnumerator();
+			#endregion
+		}
+		#endregion
+
+
+		public override int ExecuteQuery()
+		{
+			this.resultSet = new DataSet();
+			try
+			{
+				#region SQLfile内の文の実行
+				SqlDataAdapter sda = new SqlDataAdapter(this.Query, this.Connection);
+				sda.SelectCommand.Transaction = this.Transaction;
+				sda.Fill(this.resultSet);
+				#endregion
+
+				#region 配列プロパティの取得
+				List<SQL_SEL1900Unit> list = new List<SQL_SEL1900Unit>();
+				if (this.resultSet.Tables.Count > 0)
+				{
+					foreach (DataRow row in this.resultSet.Tables[0].Rows)
+					{
+						SQL_SEL1900Unit item = new SQL_SEL1900Unit();
+						list.Add(item);
+
+						item.GROUPNO = ConvertToInt32(row["GROUPNO"]);
+					}
+					this.Items = list.ToArray();
+				}
+				#endregion
+				return 0;
+			}
+			catch (Exception exc)
+			{
+				#region catch処理
+				throw;
+				#endregion
+			}
+		}
+
+		#region シリアライズ時の宣言
+		[XmlElement("Unit", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public SQL_SEL1900Unit[] Items
+		{
+			get
+			{
+				return this.itemsField;
+			}
+			set
+			{
+				this.itemsField = value;
+			}
+		}
+		#endregion
+	}
+
+}

@@ -1,0 +1,36 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class SQL_SEL2000Unit {
+        
+        private int column1Field;
+        
+        private bool column1FieldSpecified;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int Column1 {
+            get {
+                return this.column1Field;
+            }
+            set {
+                this.column1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnore]
+        public bool Column1Specified {
+            get {
+                return this.column1FieldSpecified;
+            }
+            set {
+                this.column1FieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,533 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class SQL_SEL203cUnit {
+        
+        private int lANEField;
+        
+        private int kYOGISYANOField;
+        
+        private string nUMBER1Field;
+        
+        private int nUMBER2Field;
+        
+        private bool nUMBER2FieldSpecified;
+        
+        private string sEINENField;
+        
+        private string gAKUNENField;
+        
+        private string kYOGISYAMEIField;
+        
+        private string kYOGISYAKANAField;
+        
+        private string sYOZOKUMEIField;
+        
+        private int sYOZOKUNOField;
+        
+        private string kOJINSYOZOKUTIMEIField;
+        
+        private int sYOZOKUTINOField;
+        
+        private string sYOZOKUTIMEIField;
+        
+        private decimal kIROKUField;
+        
+        private bool kIROKUFieldSpecified;
+        
+        private int jYUNIField;
+        
+        private bool jYUNIFieldSpecified;
+        
+        private string rCOMMENTField;
+        
+        private int rESULT_PLUSField;
+        
+        private bool rESULT_PLUSFieldSpecified;
+        
+        private string eXTEND1Field;
+        
+        private string eXTEND2Field;
+        
+        private string eXTEND3Field;
+        
+        private string eXTEND4Field;
+        
+        private string eXTEND5Field;
+        
+        private int sYUKKETUField;
+        
+        private bool sYUKKETUFieldSpecified;
+        
+        private int oPENFLGField;
+        
+        private bool oPENFLGFieldSpecified;
+        
+        private int kUMISUUField;
+        
+        private bool kUMISUUFieldSpecified;
+        
+        private string rOUNDMEIField;
+        
+        private int tYAKUDORIField;
+        
+        private bool tYAKUDORIFieldSpecified;
+        
+        private int rOUND_PLUSField;
+        
+        private bool rOUND_PLUSFieldSpecified;
+        
+        private int kIROKUKUBUNField;
+        
+        private bool kIROKUKUBUNFieldSpecified;
+        
+        private string rEACTIONTIMEField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int LANE {
+            get {
+                return this.lANEField;
+            }
+            set {
+                this.lANEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KYOGISYANO {
+            get {
+                return this.kYOGISYANOField;
+            }
+            set {
+                this.kYOGISYANOField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string NUMBER1 {
+            get {
+                return this.nUMBER1Field;
+            }
+            set {
+                this.nUMBER1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int NUMBER2 {
+            get {
+                return this.nUMBER2Field;
+            }
+            set {
+                this.nUMBER2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NUMBER2Specified {
+            get {
+                return this.nUMBER2FieldSpecified;
+            }
+            set {
+                this.nUMBER2FieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SEINEN {
+            get {
+                return this.sEINENField;
+            }
+            set {
+                this.sEINENField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string GAKUNEN {
+            get {
+                return this.gAKUNENField;
+            }
+            set {
+                this.gAKUNENField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KYOGISYAMEI {
+            get {
+                return this.kYOGISYAMEIField;
+            }
+            set {
+                this.kYOGISYAMEIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KYOGISYAKANA {
+            get {
+                return this.kYOGISYAKANAField;
+            }
+            set {
+                this.kYOGISYAKANAField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SYOZOKUMEI {
+            get {
+                return this.sYOZOKUMEIField;
+            }
+            set {
+                this.sYOZOKUMEIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SYOZOKUNO {
+            get {
+                return this.sYOZOKUNOField;
+            }
+            set {
+                this.sYOZOKUNOField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KOJINSYOZOKUTIMEI {
+            get {
+                return this.kOJINSYOZOKUTIMEIField;
+            }
+            set {
+                this.kOJINSYOZOKUTIMEIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SYOZOKUTINO {
+            get {
+                return this.sYOZOKUTINOField;
+            }
+            set {
+                this.sYOZOKUTINOField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SYOZOKUTIMEI {
+            get {
+                return this.sYOZOKUTIMEIField;
+            }
+            set {
+                this.sYOZOKUTIMEIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal KIROKU {
+            get {
+                return this.kIROKUField;
+            }
+            set {
+                this.kIROKUField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KIROKUSpecified {
+            get {
+                return this.kIROKUFieldSpecified;
+            }
+            set {
+                this.kIROKUFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int JYUNI {
+            get {
+                return this.jYUNIField;
+            }
+            set {
+                this.jYUNIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool JYUNISpecified {
+            get {
+                return this.jYUNIFieldSpecified;
+            }
+            set {
+                this.jYUNIFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RCOMMENT {
+            get {
+                return this.rCOMMENTField;
+            }
+            set {
+                this.rCOMMENTField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int RESULT_PLUS {
+            get {
+                return this.rESULT_PLUSField;
+            }
+            set {
+                this.rESULT_PLUSField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RESULT_PLUSSpecified {
+            get {
+                return this.rESULT_PLUSFieldSpecified;
+            }
+            set {
+                this.rESULT_PLUSFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND1 {
+            get {
+                return this.eXTEND1Field;
+            }
+            set {
+                this.eXTEND1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND2 {
+            get {
+                return this.eXTEND2Field;
+            }
+            set {
+                this.eXTEND2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND3 {
+            get {
+                return this.eXTEND3Field;
+            }
+            set {
+                this.eXTEND3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND4 {
+            get {
+                return this.eXTEND4Field;
+            }
+            set {
+                this.eXTEND4Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND5 {
+            get {
+                return this.eXTEND5Field;
+            }
+            set {
+                this.eXTEND5Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SYUKKETU {
+            get {
+                return this.sYUKKETUField;
+            }
+            set {
+                this.sYUKKETUField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SYUKKETUSpecified {
+            get {
+                return this.sYUKKETUFieldSpecified;
+            }
+            set {
+                this.sYUKKETUFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int OPENFLG {
+            get {
+                return this.oPENFLGField;
+            }
+            set {
+                this.oPENFLGField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool OPENFLGSpecified {
+            get {
+                return this.oPENFLGFieldSpecified;
+            }
+            set {
+                this.oPENFLGFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KUMISUU {
+            get {
+                return this.kUMISUUField;
+            }
+            set {
+                this.kUMISUUField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KUMISUUSpecified {
+            get {
+                return this.kUMISUUFieldSpecified;
+            }
+            set {
+                this.kUMISUUFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ROUNDMEI {
+            get {
+                return this.rOUNDMEIField;
+            }
+            set {
+                this.rOUNDMEIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int TYAKUDORI {
+            get {
+                return this.tYAKUDORIField;
+            }
+            set {
+                this.tYAKUDORIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TYAKUDORISpecified {
+            get {
+                return this.tYAKUDORIFieldSpecified;
+            }
+            set {
+                this.tYAKUDORIFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int ROUND_PLUS {
+            get {
+                return this.rOUND_PLUSField;
+            }
+            set {
+                this.rOUND_PLUSField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ROUND_PLUSSpecified {
+            get {
+                return this.rOUND_PLUSFieldSpecified;
+            }
+            set {
+                this.rOUND_PLUSFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KIROKUKUBUN {
+            get {
+                return this.kIROKUKUBUNField;
+            }
+            set {
+                this.kIROKUKUBUNField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KIROKUKUBUNSpecified {
+            get {
+                return this.kIROKUKUBUNFieldSpecified;
+            }
+            set {
+                this.kIROKUKUBUNFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string REACTIONTIME {
+            get {
+                return this.rEACTIONTIMEField;
+            }
+            set {
+                this.rEACTIONTIMEField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    // 注意: 生成されたコードには、少なくとも .NET Framework 4.0 または .NET Framework 4.5 が必要です。
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class SQL_SELa004Unit
+    {
+
+        private int pRINTNOField;
+
+        private bool pRINTNOFieldSpecified;
+
+        private int lAPNOField;
+
+        private string lAPMEIField;
+
+        private string lAPKANAField;
+
+        private string bIKOUField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int PRINTNO
+        {
+            get
+            {
+                return this.pRINTNOField;
+            }
+            set
+            {
+                this.pRINTNOField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PRINTNOSpecified
+        {
+            get
+            {
+                return this.pRINTNOFieldSpecified;
+            }
+            set
+            {
+                this.pRINTNOFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int LAPNO
+        {
+            get
+            {
+                return this.lAPNOField;
+            }
+            set
+            {
+                this.lAPNOField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LAPMEI
+        {
+            get
+            {
+                return this.lAPMEIField;
+            }
+            set
+            {
+                this.lAPMEIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LAPKANA
+        {
+            get
+            {
+                return this.lAPKANAField;
+            }
+            set
+            {
+                this.lAPKANAField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string BIKOU
+        {
+            get
+            {
+                return this.bIKOUField;
+            }
+            set
+            {
+                this.bIKOUField = value;
+            }
+        }
+    }
+}

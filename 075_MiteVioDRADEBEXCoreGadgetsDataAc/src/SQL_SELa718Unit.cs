@@ -1,0 +1,46 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    using System.Xml.Serialization;
+    using System;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class SQL_SELa718Unit {
+        
+        private decimal kIROKUField;
+        private bool kIROKUFieldSpecified;
+        private string eXTEND1Field;
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal KIROKU {
+            get {
+                return this.kIROKUField;
+            }
+            set {
+                this.kIROKUField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KIROKUSpecified {
+            get {
+                return this.kIROKUFieldSpecified;
+            }
+            set {
+                this.kIROKUFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND1 {
+            get {
+                return this.eXTEND1Field;
+            }
+            set {
+                this.eXTEND1Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,120 @@
+using System.Xml.Serialization;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class SQL_SELa732Unit {
+        private int rOUNDNOField;
+        private int kAISILANEField;
+        private bool kAISILANEFieldSpecified;
+        private int lANESUUField;
+        private bool lANESUUFieldSpecified;
+        private int kUMISUUField;
+        private bool kUMISUUFieldSpecified;
+        private int fIRSTROUNDNOField;
+        private bool fIRSTROUNDNOFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int ROUNDNO {
+            get {
+                return this.rOUNDNOField;
+            }
+            set {
+                this.rOUNDNOField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KAISILANE {
+            get {
+                return this.kAISILANEField;
+            }
+            set {
+                this.kAISILANEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KAISILANESpecified {
+            get {
+                return this.kAISILANEFieldSpecified;
+            }
+            set {
+                this.kAISILANEFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int LANESUU {
+            get {
+                return this.lANESUUField;
+            }
+            set {
+                this.lANESUUField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LANESUUSpecified {
+            get {
+                return this.lANESUUFieldSpecified;
+            }
+            set {
+                this.lANESUUFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KUMISUU {
+            get {
+                return this.kUMISUUField;
+            }
+            set {
+                this.kUMISUUField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KUMISUUSpecified {
+            get {
+                return this.kUMISUUFieldSpecified;
+            }
+            set {
+                this.kUMISUUFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int FIRSTROUNDNO {
+            get {
+                return this.fIRSTROUNDNOField;
+            }
+            set {
+                this.fIRSTROUNDNOField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FIRSTROUNDNOSpecified {
+            get {
+                return this.fIRSTROUNDNOFieldSpecified;
+            }
+            set {
+                this.fIRSTROUNDNOFieldSpecified = value;
+            }
+        }
+    }
+}

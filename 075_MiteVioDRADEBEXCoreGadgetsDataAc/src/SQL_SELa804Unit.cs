@@ -1,0 +1,77 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class SQL_SELa804Unit {
+        
+        private int cOMMENTNOField;
+        
+        private string cOMMENTRYAKUField;
+        
+        private string cOMMENTMEIField;
+        
+        private int pRINTNOField;
+        
+        private bool pRINTNOFieldSpecified;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int COMMENTNO {
+            get {
+                return this.cOMMENTNOField;
+            }
+            set {
+                this.cOMMENTNOField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string COMMENTRYAKU {
+            get {
+                return this.cOMMENTRYAKUField;
+            }
+            set {
+                this.cOMMENTRYAKUField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string COMMENTMEI {
+            get {
+                return this.cOMMENTMEIField;
+            }
+            set {
+                this.cOMMENTMEIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int PRINTNO {
+            get {
+                return this.pRINTNOField;
+            }
+            set {
+                this.pRINTNOField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PRINTNOSpecified {
+            get {
+                return this.pRINTNOFieldSpecified;
+            }
+            set {
+                this.pRINTNOFieldSpecified = value;
+            }
+        }
+    }
+}

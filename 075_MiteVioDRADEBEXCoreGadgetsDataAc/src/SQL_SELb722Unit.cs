@@ -1,0 +1,388 @@
+using System.Xml.Serialization;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class SQL_SELb722Unit {
+        private int tAIKAINOField;
+
+        private bool tAIKAINOFieldSpecified;
+
+        private int kYOGINOField;
+
+        private bool kYOGINOFieldSpecified;
+
+        private int kYOGISYANOField;
+
+        private bool kYOGISYANOFieldSpecified;
+
+        private decimal pERSONALBESTKIROKUField;
+
+        private bool pERSONALBESTKIROKUFieldSpecified;
+
+        private int kIROKUFLG_PBField;
+
+        private bool kIROKUFLG_PBFieldSpecified;
+
+        private decimal sEASONBESTKIROKUField;
+
+        private bool sEASONBESTKIROKUFieldSpecified;
+
+        private int kIROKUFLG_SBField;
+
+        private bool kIROKUFLG_SBFieldSpecified;
+
+        private int eXTEND1Field;
+
+        private bool eXTEND1FieldSpecified;
+
+        private int eXTEND2Field;
+
+        private bool eXTEND2FieldSpecified;
+
+        private int eXTEND3Field;
+
+        private bool eXTEND3FieldSpecified;
+
+        private decimal eXTEND4Field;
+
+        private bool eXTEND4FieldSpecified;
+
+        private decimal eXTEND5Field;
+
+        private bool eXTEND5FieldSpecified;
+
+        private decimal eXTEND6Field;
+
+        private bool eXTEND6FieldSpecified;
+
+        private string eXTEND7Field;
+
+        private string eXTEND8Field;
+
+        private string eXTEND9Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int TAIKAINO {
+            get {
+                return this.tAIKAINOField;
+            }
+            set {
+                this.tAIKAINOField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TAIKAINOSpecified {
+            get {
+                return this.tAIKAINOFieldSpecified;
+            }
+            set {
+                this.tAIKAINOFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KYOGINO {
+            get {
+                return this.kYOGINOField;
+            }
+            set {
+                this.kYOGINOField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KYOGINOSpecified {
+            get {
+                return this.kYOGINOFieldSpecified;
+            }
+            set {
+                this.kYOGINOFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KYOGISYANO {
+            get {
+                return this.kYOGISYANOField;
+            }
+            set {
+                this.kYOGISYANOField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KYOGISYANOSpecified {
+            get {
+                return this.kYOGISYANOFieldSpecified;
+            }
+            set {
+                this.kYOGISYANOFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal PERSONALBESTKIROKU {
+            get {
+                return this.pERSONALBESTKIROKUField;
+            }
+            set {
+                this.pERSONALBESTKIROKUField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PERSONALBESTKIROKUSpecified {
+            get {
+                return this.pERSONALBESTKIROKUFieldSpecified;
+            }
+            set {
+                this.pERSONALBESTKIROKUFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KIROKUFLG_PB {
+            get {
+                return this.kIROKUFLG_PBField;
+            }
+            set {
+                this.kIROKUFLG_PBField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KIROKUFLG_PBSpecified {
+            get {
+                return this.kIROKUFLG_PBFieldSpecified;
+            }
+            set {
+                this.kIROKUFLG_PBFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal SEASONBESTKIROKU {
+            get {
+                return this.sEASONBESTKIROKUField;
+            }
+            set {
+                this.sEASONBESTKIROKUField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SEASONBESTKIROKUSpecified {
+            get {
+                return this.sEASONBESTKIROKUFieldSpecified;
+            }
+            set {
+                this.sEASONBESTKIROKUFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KIROKUFLG_SB {
+            get {
+                return this.kIROKUFLG_SBField;
+            }
+            set {
+                this.kIROKUFLG_SBField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KIROKUFLG_SBSpecified {
+            get {
+                return this.kIROKUFLG_SBFieldSpecified;
+            }
+            set {
+                this.kIROKUFLG_SBFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int EXTEND1 {
+            get {
+                return this.eXTEND1Field;
+            }
+            set {
+                this.eXTEND1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EXTEND1Specified {
+            get {
+                return this.eXTEND1FieldSpecified;
+            }
+            set {
+                this.eXTEND1FieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int EXTEND2 {
+            get {
+                return this.eXTEND2Field;
+            }
+            set {
+                this.eXTEND2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EXTEND2Specified {
+            get {
+                return this.eXTEND2FieldSpecified;
+            }
+            set {
+                this.eXTEND2FieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int EXTEND3 {
+            get {
+                return this.eXTEND3Field;
+            }
+            set {
+                this.eXTEND3Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EXTEND3Specified {
+            get {
+                return this.eXTEND3FieldSpecified;
+            }
+            set {
+                this.eXTEND3FieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal EXTEND4 {
+            get {
+                return this.eXTEND4Field;
+            }
+            set {
+                this.eXTEND4Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EXTEND4Specified {
+            get {
+                return this.eXTEND4FieldSpecified;
+            }
+            set {
+                this.eXTEND4FieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal EXTEND5 {
+            get {
+                return this.eXTEND5Field;
+            }
+            set {
+                this.eXTEND5Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EXTEND5Specified {
+            get {
+                return this.eXTEND5FieldSpecified;
+            }
+            set {
+                this.eXTEND5FieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal EXTEND6 {
+            get {
+                return this.eXTEND6Field;
+            }
+            set {
+                this.eXTEND6Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EXTEND6Specified {
+            get {
+                return this.eXTEND6FieldSpecified;
+            }
+            set {
+                this.eXTEND6FieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND7 {
+            get {
+                return this.eXTEND7Field;
+            }
+            set {
+                this.eXTEND7Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND8 {
+            get {
+                return this.eXTEND8Field;
+            }
+            set {
+                this.eXTEND8Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND9 {
+            get {
+                return this.eXTEND9Field;
+            }
+            set {
+                this.eXTEND9Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,448 @@
+using System;
+using System.Xml.Serialization;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public partial class SQL_SELb776Unit
+    {
+
+        private int lANEField;
+
+        private int kYOGISYANOField;
+
+        private string nUMBER1Field;
+
+        private int nUMBER2Field;
+
+        private string sEINENField;
+
+        private string gAPPIField;
+
+        private string gAKUNENField;
+
+        private string kYOGISYAMEIField;
+
+        private string kYOGISYAKANAField;
+
+        private string sYOZOKUMEIField;
+
+        private string sYOZOKUKANAField;
+
+        private string kOJINSYOZOKUTIMEIField;
+
+        private string sYOZOKUTIMEIField;
+
+        private decimal kIROKUField;
+
+        private int jYUNIField;
+
+        private string eXTEND3Field;
+
+        private string rCOMMENTField;
+
+        private string eXTEND1Field;
+
+        private int sYUKKETUField;
+
+        private int oPENFLGField;
+
+        private string eXTEND2Field;
+
+        private string eXTEND4Field;
+
+        private int pLUSField;
+
+        private int sYOZOKUNOField;
+
+        private int sYOZOKUTINOField;
+
+        private string eXTEND5Field;
+
+        private string eXTEND7Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int LANE
+        {
+            get
+            {
+                return this.lANEField;
+            }
+            set
+            {
+                this.lANEField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int KYOGISYANO
+        {
+            get
+            {
+                return this.kYOGISYANOField;
+            }
+            set
+            {
+                this.kYOGISYANOField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string NUMBER1
+        {
+            get
+            {
+                return this.nUMBER1Field;
+            }
+            set
+            {
+                this.nUMBER1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int NUMBER2
+        {
+            get
+            {
+                return this.nUMBER2Field;
+            }
+            set
+            {
+                this.nUMBER2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SEINEN
+        {
+            get
+            {
+                return this.sEINENField;
+            }
+            set
+            {
+                this.sEINENField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string GAPPI
+        {
+            get
+            {
+                return this.gAPPIField;
+            }
+            set
+            {
+                this.gAPPIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string GAKUNEN
+        {
+            get
+            {
+                return this.gAKUNENField;
+            }
+            set
+            {
+                this.gAKUNENField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KYOGISYAMEI
+        {
+            get
+            {
+                return this.kYOGISYAMEIField;
+            }
+            set
+            {
+                this.kYOGISYAMEIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KYOGISYAKANA
+        {
+            get
+            {
+                return this.kYOGISYAKANAField;
+            }
+            set
+            {
+                this.kYOGISYAKANAField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SYOZOKUMEI
+        {
+            get
+            {
+                return this.sYOZOKUMEIField;
+            }
+            set
+            {
+                this.sYOZOKUMEIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SYOZOKUKANA
+        {
+            get
+            {
+                return this.sYOZOKUKANAField;
+            }
+            set
+            {
+                this.sYOZOKUKANAField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KOJINSYOZOKUTIMEI
+        {
+            get
+            {
+                return this.kOJINSYOZOKUTIMEIField;
+            }
+            set
+            {
+                this.kOJINSYOZOKUTIMEIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SYOZOKUTIMEI
+        {
+            get
+            {
+                return this.sYOZOKUTIMEIField;
+            }
+            set
+            {
+                this.sYOZOKUTIMEIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal KIROKU
+        {
+            get
+            {
+                return this.kIROKUField;
+            }
+            set
+            {
+                this.kIROKUField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int JYUNI
+        {
+            get
+            {
+                return this.jYUNIField;
+            }
+            set
+            {
+                this.jYUNIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND3
+        {
+            get
+            {
+                return this.eXTEND3Field;
+            }
+            set
+            {
+                this.eXTEND3Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RCOMMENT
+        {
+            get
+            {
+                return this.rCOMMENTField;
+            }
+            set
+            {
+                this.rCOMMENTField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND1
+        {
+            get
+            {
+                return this.eXTEND1Field;
+            }
+            set
+            {
+                this.eXTEND1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SYUKKETU
+        {
+            get
+            {
+                return this.sYUKKETUField;
+            }
+            set
+            {
+                this.sYUKKETUField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int OPENFLG
+        {
+            get
+            {
+                return this.oPENFLGField;
+            }
+            set
+            {
+                this.oPENFLGField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND2
+        {
+            get
+            {
+                return this.eXTEND2Field;
+            }
+            set
+            {
+                this.eXTEND2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND4
+        {
+            get
+            {
+                return this.eXTEND4Field;
+            }
+            set
+            {
+                this.eXTEND4Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int PLUS
+        {
+            get
+            {
+                return this.pLUSField;
+            }
+            set
+            {
+                this.pLUSField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SYOZOKUNO
+        {
+            get
+            {
+                return this.sYOZOKUNOField;
+            }
+            set
+            {
+                this.sYOZOKUNOField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SYOZOKUTINO
+        {
+            get
+            {
+                return this.sYOZOKUTINOField;
+            }
+            set
+            {
+                this.sYOZOKUTINOField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND5
+        {
+            get
+            {
+                return this.eXTEND5Field;
+            }
+            set
+            {
+                this.eXTEND5Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string EXTEND7
+        {
+            get
+            {
+                return this.eXTEND7Field;
+            }
+            set
+            {
+                this.eXTEND7Field = value;
+            }
+        }
+    }
+
+}

@@ -1,0 +1,13 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    public class SQL_SELb806Parameters
+    {
+        private int TAIKAINO_;
+
+        public int TAIKAINO
+        {
+            get { return TAIKAINO_; }
+            set { TAIKAINO_ = value; }
+        }
+    }
+}

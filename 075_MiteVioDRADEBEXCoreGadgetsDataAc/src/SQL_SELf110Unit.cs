@@ -1,0 +1,166 @@
+using System;
+using System.Xml;
+using System.Data.SqlClient;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.Xml.XPath;
+using System.Diagnostics;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	public class SQL_SELf110Unit {
+		
+		private int idField;
+		
+		private string hIDUKEField;
+
+		private string jIKOKUField;
+		
+		private string tENKIField;
+		
+		private string kIONField;
+		
+		private string sITUDOField;
+		
+		private string fUSOKUField;
+		
+		private string fUKOField;
+
+		private string kIATUField;
+		
+		private string wBGTField;
+		
+		private string bASYOField;
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public int ID {
+			get {
+				return this.idField;
+			}
+			set {
+				this.idField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string HIDUKE {
+			get {
+				return this.hIDUKEField;
+			}
+			set {
+				this.hIDUKEField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string JIKOKU {
+			get {
+				return this.jIKOKUField;
+			}
+			set {
+				this.jIKOKUField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string TENKI {
+			get {
+				return this.tENKIField;
+			}
+			set {
+				this.tENKIField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string KION {
+			get {
+				return this.kIONField;
+			}
+			set {
+				this.kIONField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string SITUDO {
+			get {
+				return this.sITUDOField;
+			}
+			set {
+				this.sITUDOField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string FUSOKU {
+			get {
+				return this.fUSOKUField;
+			}
+			set {
+				this.fUSOKUField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string FUKO {
+			get {
+				return this.fUKOField;
+			}
+			set {
+				this.fUKOField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string KIATU {
+			get {
+				return this.kIATUField;
+			}
+			set {
+				this.kIATUField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string WBGT {
+			get {
+				return this.wBGTField;
+			}
+			set {
+				this.wBGTField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string BASYO
+		{
+			get
+			{
+				return this.bASYOField;
+			}
+			set
+			{
+				this.bASYOField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,19 @@
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+	public class SQL_SELf141Parameters
+    {
+        private int TAIKAINO_;
+
+		public int TAIKAINO
+		{
+			get
+			{
+				return this.TAIKAINO_;
+			}
+			set
+			{
+				this.TAIKAINO_ = value;
+			}
+		}
+	}
+}

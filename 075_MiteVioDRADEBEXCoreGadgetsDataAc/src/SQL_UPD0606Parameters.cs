@@ -1,0 +1,68 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Serialization;
+using System.Data.SqlClient;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+	/// <summary>
+	/// Values for SQL_UPD0606. Leave RCOMMENT null to clear the comment; the int keys default to
+	/// zero and then match no row.
+	/// </summary>
+	[SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
+	public class SQL_UPD0606Parameters
+	{
+		/// <summary>
+		/// Null clears the stored comment, while an empty string is written as is.
+		/// </summary>
+		private string RCOMMENT_;
+		private int TAIKAINO_;
+		private int KYOGINO_;
+		private int SUBNO_;
+		private int ROUNDNO_;
+		private int KUMINO_;
+		private int LANE_;
+		
+		public string RCOMMENT
+		{
+			get { return RCOMMENT_; }
+			set { RCOMMENT_ = value; }
+		}
+	
+		public int TAIKAINO
+		{
+			get { return TAIKAINO_; }
+			set { TAIKAINO_ = value; }
+		}
+	
+		public int KYOGINO
+		{
+			get { return KYOGINO_; }
+			set { KYOGINO_ = value; }
+		}
+	
+		public int SUBNO
+		{
+			get { return SUBNO_; }
+			set { SUBNO_ = value; }
+		}
+	
+		public int ROUNDNO
+		{
+			get { return ROUNDNO_; }
+			set { ROUNDNO_ = value; }
+		}
+	
+		public int KUMINO
+		{
+			get { return KUMINO_; }
+			set { KUMINO_ = value; }
+		}
+	
+		public int LANE
+		{
+			get { return LANE_; }
+			set { LANE_ = value; }
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using System;
+using MiteVio.NANS.CoreGadgets.DataAccess.QueryEvaluators;
+using System.Data.SqlClient;
+
+
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+  /// <summary>
+  /// Values for SQL_UPD062e. KYOGIFLG is nullable, and null stores NULL. The five keys are Int32
+  /// and default to zero when not assigned.
+  /// </summary>
+  public class SQL_UPD062eParameters
+  {
+  //====================================================
+  //         共通のプロパティの定義
+  //====================================================
+    private Nullable<Int32> KYOGIFLG_;
+    public  Nullable<Int32> KYOGIFLG
+    {
+      get { return KYOGIFLG_ ; }
+      set { KYOGIFLG_ = value; }
+    } 
+    private Int32 TAIKAINO_;
+    public  Int32 TAIKAINO
+    {
+      get { return TAIKAINO_; }
+      set { TAIKAINO_ = value; }
+    } 
+    private Int32 KYOGINO_;
+    public  Int32 KYOGINO
+    {
+      get { return KYOGINO_; }
+      set { KYOGINO_ = value; }
+    } 
+    private Int32 SUBNO_;
+    public  Int32 SUBNO
+    {
+      get { return SUBNO_; }
+      set { SUBNO_ = value; }
+    } 
+    private Int32 ROUNDNO_;
+    public  Int32 ROUNDNO
+    {
+      get { return ROUNDNO_; }
+      set { ROUNDNO_ = value; }
+    } 
+    private Int32 KUMINO_;
+    public  Int32 KUMINO
+    {
+      get { return KUMINO_; }
+      set { KUMINO_ = value; }
+    } 
+ }
+
+}
