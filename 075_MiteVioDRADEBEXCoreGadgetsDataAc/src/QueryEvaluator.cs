@@ -8,6 +8,10 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     /// </summary>
     public abstract class QueryEvaluator
     {
+        /// <summary>
+        /// Result of an evaluator whose query did not complete (0 is success).
+        /// </summary>
+        public const int FAIL = -1;
         private SqlConnection connection;
         private SqlTransaction transaction;
         public abstract string Id { get; }

@@ -401,30 +401,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
         }
     }
 
-    public class SQL_SELb738Parameters {
-        
-        private int TAIKAINO_;
-        
-        private int KYOGINO_;
-
-        public int TAIKAINO {
-            get {
-                return this.TAIKAINO_;
-            }
-            set {
-                this.TAIKAINO_ = value;
-            }
-        }
-
-        public int KYOGINO {
-            get {
-                return this.KYOGINO_;
-            }
-            set {
-                this.KYOGINO_ = value;
-            }
-        }
-    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]

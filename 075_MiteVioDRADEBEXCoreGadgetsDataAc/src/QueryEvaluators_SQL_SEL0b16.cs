@@ -2,7 +2,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using System.Data.Linq;
 	using System.Xml.Serialization;
 	using System.Data;
 	using System.Data.SqlClient;

@@ -6,7 +6,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	/// Deletes one lap master row by LAPNO alone. There is no meet key, so the row is removed for
 	/// every meet that uses it.
 	/// </summary>
-	public class SQL_DEL0106 : Core.DataAccess.PetaPoco.QueryEvaluator
+	public class SQL_DEL0106 : QueryEvaluator
 	{
 		public override string Id { get { return "SQL_DEL0106"; } }
 		public override string Query { get { return @"DELETE FROM TBL_LAP_MASTER WHERE LAPNO = @LAPNO"; } }

@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryBuilders;
 using System;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators

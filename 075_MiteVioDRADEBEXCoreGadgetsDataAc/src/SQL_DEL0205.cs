@@ -6,7 +6,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	/// Deletes one team of one meet by meet and team number. Teams with the same number in other
 	/// meets are kept.
 	/// </summary>
-	public class SQL_DEL0205 : Core.DataAccess.PetaPoco.QueryEvaluator
+	public class SQL_DEL0205 : QueryEvaluator
 	{
 		public override string Id { get { return "SQL_DEL0205"; } }
 		public override string Query { get { return @"DELETE FROM TBL_TEAM WHERE TAIKAINO = @TAIKAINO AND TEAMNO = @TEAMNO"; } }

@@ -6,7 +6,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	/// Deletes a single lane of one heat. The heat's five keys plus LANE select it, so other lanes
 	/// of the heat remain.
 	/// </summary>
-	public class SQL_DEL0304 : Core.DataAccess.PetaPoco.QueryEvaluator
+	public class SQL_DEL0304 : QueryEvaluator
 	{
 		public override string Id { get { return "SQL_DEL0304"; } }
 		public override string Query { get { return @"DELETE FROM TBL_LANE WHERE TAIKAINO = @TAIKAINO AND KYOGINO = @KYOGINO AND SUBNO = @SUBNO AND ROUNDNO = @ROUNDNO AND KUMINO = @KUMINO AND LANE = @LANE;"; } }

@@ -6,7 +6,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	/// Deletes the results of one heat. The heat is identified by meet, event, sub number, round
 	/// and heat number.
 	/// </summary>
-	public class SQL_DEL0601 : Core.DataAccess.PetaPoco.QueryEvaluator
+	public class SQL_DEL0601 : QueryEvaluator
 	{
 		public override string Id { get { return "SQL_DEL0601"; } }
 		public override string Query { get { return @"DELETE FROM TBL_RESULT WHERE TAIKAINO = @TAIKAINO AND KYOGINO = @KYOGINO AND SUBNO = @SUBNO AND ROUNDNO = @ROUNDNO AND KUMINO = @KUMINO"; } }

@@ -1,7 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryBuilders;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryObjectModels;
 using System.Data;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators

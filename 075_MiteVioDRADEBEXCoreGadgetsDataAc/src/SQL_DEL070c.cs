@@ -6,7 +6,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	/// Deletes every affiliation of one meet. Extended affiliation rows live in a separate table
 	/// and are not removed here.
 	/// </summary>
-	public class SQL_DEL070c : Core.DataAccess.PetaPoco.QueryEvaluator
+	public class SQL_DEL070c : QueryEvaluator
 	{
 		public override string Id { get { return "SQL_DEL070c"; } }
 		public override string Query { get { return @"DELETE FROM TBL_SYOZOKU WHERE TAIKAINO = @TAIKAINO"; } }

@@ -6,7 +6,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	/// Deletes every event of one meet. Rows in other tables tied to those events are not touched
 	/// by this statement.
 	/// </summary>
-	public class SQL_DEL0711 : Core.DataAccess.PetaPoco.QueryEvaluator
+	public class SQL_DEL0711 : QueryEvaluator
 	{
 		public override string Id { get { return "SQL_DEL0711"; } }
 		public override string Query { get { return @"DELETE FROM TBL_KYOGI WHERE TAIKAINO = @TAIKAINO"; } }

@@ -6,7 +6,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	/// Deletes all observer totals rows of one meet. The only filter is TAIKAINO, so every such row
 	/// of that meet goes.
 	/// </summary>
-	public class SQL_DEL071d : Core.DataAccess.PetaPoco.QueryEvaluator
+	public class SQL_DEL071d : QueryEvaluator
 	{
 		public override string Id { get { return "SQL_DEL071d"; } }
 		public override string Query { get { return @"DELETE FROM TBL_RSYUKEI_OBSERVER WHERE TAIKAINO = @TAIKAINO"; } }

@@ -6,7 +6,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	/// Deletes all totals rows of one meet. Only TAIKAINO filters the delete, so every total for
 	/// that meet goes at once.
 	/// </summary>
-	public class SQL_DEL0722 : Core.DataAccess.PetaPoco.QueryEvaluator
+	public class SQL_DEL0722 : QueryEvaluator
 	{
 		public override string Id { get { return "SQL_DEL0722"; } }
 		public override string Query { get { return @"DELETE FROM TBL_RSYUKEI WHERE TAIKAINO = @TAIKAINO"; } }

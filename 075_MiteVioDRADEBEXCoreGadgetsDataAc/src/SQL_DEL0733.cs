@@ -6,7 +6,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	/// Deletes every timed-race row of the given meet, whatever its other columns hold. It is keyed
 	/// on the meet number alone.
 	/// </summary>
-	public class SQL_DEL0733 : Core.DataAccess.PetaPoco.QueryEvaluator
+	public class SQL_DEL0733 : QueryEvaluator
 	{
 		public override string Id { get { return "SQL_DEL0733"; } }
 		public override string Query { get { return @"DELETE FROM TBL_ANY_TIMERACE WHERE TAIKAINO = @TAIKAINO"; } }

@@ -6,7 +6,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	/// Deletes a single lap record of one heat. The lap is named by the heat's five keys plus
 	/// LAPNO, so other laps of the same heat stay.
 	/// </summary>
-	public class SQL_DEL0f04 : Core.DataAccess.PetaPoco.QueryEvaluator
+	public class SQL_DEL0f04 : QueryEvaluator
 	{
 		public override string Id { get { return "SQL_DEL0f04"; } }
 		public override string Query { get { return @"DELETE FROM TBL_RESULT_LAP WHERE TAIKAINO = @TAIKAINO AND KYOGINO = @KYOGINO AND SUBNO = @SUBNO AND ROUNDNO = @ROUNDNO AND KUMINO = @KUMINO AND LAPNO = @LAPNO"; } }

@@ -6,7 +6,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	/// Deletes the wind readings of one heat. The heat is identified by meet, event, sub number,
 	/// round and heat number together.
 	/// </summary>
-	public class SQL_DEL1503 : Core.DataAccess.PetaPoco.QueryEvaluator
+	public class SQL_DEL1503 : QueryEvaluator
 	{
 		public override string Id { get { return "SQL_DEL1503"; } }
 		public override string Query { get { return @"DELETE FROM TBL_FURYOKU WHERE TAIKAINO = @TAIKAINO AND KYOGINO = @KYOGINO AND SUBNO = @SUBNO AND ROUNDNO = @ROUNDNO AND KUMINO = @KUMINO"; } }

@@ -5,7 +5,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	/// <summary>
 	/// Deletes the print settings of one event in one meet.
 	/// </summary>
-	public class SQL_DEL150f : Core.DataAccess.PetaPoco.QueryEvaluator
+	public class SQL_DEL150f : QueryEvaluator
 	{
 		public override string Id { get { return "SQL_DEL150f"; } }
 		public override string Query { get { return @"DELETE FROM TBL_PRINT WHERE TAIKAINO = @TAIKAINO AND KYOGINO = @KYOGINO"; } }

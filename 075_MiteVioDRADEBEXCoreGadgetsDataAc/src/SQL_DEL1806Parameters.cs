@@ -1,5 +1,3 @@
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryBuilders;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryObjectModels;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

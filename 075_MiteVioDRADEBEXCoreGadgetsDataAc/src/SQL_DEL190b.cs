@@ -6,7 +6,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	/// Deletes the extended data of one athlete in one meet. Both keys are required, so no other
 	/// athlete or meet is touched.
 	/// </summary>
-	public class SQL_DEL190b : Core.DataAccess.PetaPoco.QueryEvaluator
+	public class SQL_DEL190b : QueryEvaluator
 	{
 		public override string Id { get { return "SQL_DEL190b"; } }
 		public override string Query { get { return @"DELETE FROM TBL_KYOGISYA_EXTE WHERE TAIKAINO = @TAIKAINO AND KYOGISYANO = @KYOGISYANO"; } }

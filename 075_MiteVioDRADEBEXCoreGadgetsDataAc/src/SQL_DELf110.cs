@@ -1,5 +1,3 @@
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryBuilders;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryObjectModels;
 using System;
 using System.Data.SqlClient;
 using System.Data;

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using ReportUtil;
 using System.Windows.Forms;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using MiteVio.DRADEBEX.Tools.Soul.Database;
-using MiteVio.DRADEBEX.Tools.Soul.Database.Exceptions;
 using Exception = System.Exception;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators

@@ -1,6 +1,5 @@
 using System;
 
-using ReportUtil;
 using System.Data.SqlClient;
 
 using System.Windows.Forms;

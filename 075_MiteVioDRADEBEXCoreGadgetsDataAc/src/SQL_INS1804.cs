@@ -4,7 +4,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     
     
     /// <remarks/>
-    public class SQL_INS1804 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator {
+    public class SQL_INS1804 : QueryEvaluator {
         private SQL_INS1804Parameters parameters;
 
         public override string Id { 

@@ -1,5 +1,3 @@
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryBuilders;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryObjectModels;
 using System.Data.SqlClient;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators

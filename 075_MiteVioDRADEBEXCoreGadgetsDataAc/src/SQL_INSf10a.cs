@@ -4,7 +4,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     
     
     /// <remarks/>
-    public class SQL_INSf10a : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator {
+    public class SQL_INSf10a : QueryEvaluator {
         private SQL_INSf10aParameters parameters;
 
         public override string Id { 

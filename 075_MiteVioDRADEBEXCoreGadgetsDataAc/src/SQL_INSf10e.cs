@@ -1,5 +1,4 @@
 using System;
-using System.Transactions;
 using System.Data;
 using System.Data.OleDb;
 using System.Xml.XPath;

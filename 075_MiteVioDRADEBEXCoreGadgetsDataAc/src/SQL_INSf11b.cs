@@ -4,7 +4,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     
     
     /// <remarks/>
-    public class SQL_INSf11b : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator {
+    public class SQL_INSf11b : QueryEvaluator {
         /// <summary>
         /// Holds the values bound to the INSERT; ExecuteQuery reads it at call time, so a later
         /// change via Parameters affects the next execution.

@@ -10,7 +10,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlType(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public class SQL_SEL0103 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL0103Unit> {
+    public class SQL_SEL0103 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL0103Unit> {
         protected System.Data.DataSet resultSet;
 
         private SQL_SEL0103Unit[] itemsField;
@@ -72,7 +72,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                         list.Add(unit);
 
                         // unit initialization
-                        unit.SYUMOKUNO = ((global::System.Int32?)(QueryEvaluator.ConvertToInt32(row["SYUMOKUNO"])));
+                        unit.SYUMOKUNO = ((global::System.Int32)(QueryEvaluator.ConvertToInt32(row["SYUMOKUNO"])));
                         unit.SYUMOKUMEI = ((global::System.String)(QueryEvaluator.ConvertToString(row["SYUMOKUMEI"])));
                         unit.SYUMOKUKANA = ((global::System.String)(QueryEvaluator.ConvertToString(row["SYUMOKUKANA"])));
                         unit.SYUMOKUMEI_E = ((global::System.String)(QueryEvaluator.ConvertToString(row["SYUMOKUMEI_E"])));

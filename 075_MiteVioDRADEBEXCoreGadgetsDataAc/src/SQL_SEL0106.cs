@@ -10,7 +10,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlType(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public class SQL_SEL0106 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL0106Unit> {
+    public class SQL_SEL0106 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL0106Unit> {
         protected System.Data.DataSet resultSet;
 
         private SQL_SEL0106Unit[] itemsField;
@@ -71,10 +71,10 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                         list.Add(unit);
 
                         // unit initialization
-                        unit.SYUBETUNO = ((global::System.Int32?)(QueryEvaluator.ConvertToInt32(row["SYUBETUNO"])));
+                        unit.SYUBETUNO = ((global::System.Int32)(QueryEvaluator.ConvertToInt32(row["SYUBETUNO"])));
                         unit.SYUBETUMEI = ((global::System.String)(QueryEvaluator.ConvertToString(row["SYUBETUMEI"])));
                         unit.SYUBETUKANA = ((global::System.String)(QueryEvaluator.ConvertToString(row["SYUBETUKANA"])));
-                        unit.PRINTNO = ((global::System.Int32?)(QueryEvaluator.ConvertToInt32(row["PRINTNO"])));
+                        unit.PRINTNO = ((global::System.Int32)(QueryEvaluator.ConvertToInt32(row["PRINTNO"])));
                         
                     }
                     this.Items = list.ToArray();

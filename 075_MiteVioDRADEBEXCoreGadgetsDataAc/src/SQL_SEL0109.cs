@@ -10,7 +10,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlType(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public class SQL_SEL0109 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL0109Unit> {
+    public class SQL_SEL0109 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL0109Unit> {
         protected System.Data.DataSet resultSet;
 
         private SQL_SEL0109Unit[] itemsField;
@@ -73,11 +73,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                         list.Add(unit);
 
                         // unit initialization
-                        unit.SYOZOKUTINO = ((global::System.Int32?)(QueryEvaluator.ConvertToInt32(row["SYOZOKUTINO"])));
+                        unit.SYOZOKUTINO = ((global::System.Int32)(QueryEvaluator.ConvertToInt32(row["SYOZOKUTINO"])));
                         unit.SYOZOKUTIMEI = ((global::System.String)(QueryEvaluator.ConvertToString(row["SYOZOKUTIMEI"])));
                         unit.SYOZOKUTIKANA = ((global::System.String)(QueryEvaluator.ConvertToString(row["SYOZOKUTIKANA"])));
                         unit.SYOZOKUTIMEI_E = ((global::System.String)(QueryEvaluator.ConvertToString(row["SYOZOKUTIMEI_E"])));
-                        unit.PRINTNO = ((global::System.Int32?)(QueryEvaluator.ConvertToInt32(row["PRINTNO"])));
+                        unit.PRINTNO = ((global::System.Int32)(QueryEvaluator.ConvertToInt32(row["PRINTNO"])));
                         
                     }
                     this.Items = list.ToArray();

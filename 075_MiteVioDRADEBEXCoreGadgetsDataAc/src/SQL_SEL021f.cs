@@ -15,7 +15,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-	public class SQL_SEL021f : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL021fUnit>
+	public class SQL_SEL021f : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL021fUnit>
 	{
 		
 		private SQL_SEL021fParameters parameters;

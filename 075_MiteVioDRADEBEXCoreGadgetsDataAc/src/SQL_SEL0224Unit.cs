@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using MiteVio.DRADEBEX.CoreGadgets.Common;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

@@ -72,12 +72,12 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                     {
                         SQL_SEL0246Unit unit = new SQL_SEL0246Unit();
                         units.Add(unit);
-                        unit.KYOGISYANO  = (int?)QueryEvaluator.ConvertToInt32(row["KYOGISYANO"]);  
+                        unit.KYOGISYANO  = (int)QueryEvaluator.ConvertToInt32(row["KYOGISYANO"]);  
                         unit.NUMBER1  = (string)QueryEvaluator.ConvertToString(row["NUMBER1"]);  
-                        unit.NUMBER2  = (int?)QueryEvaluator.ConvertToInt32(row["NUMBER2"]);  
+                        unit.NUMBER2  = (int)QueryEvaluator.ConvertToInt32(row["NUMBER2"]);  
                         unit.KYOGISYAMEI  = (string)QueryEvaluator.ConvertToString(row["KYOGISYAMEI"]);  
                         unit.KYOGISYAKANA  = (string)QueryEvaluator.ConvertToString(row["KYOGISYAKANA"]);  
-                        unit.SEIBETU  = (int?)QueryEvaluator.ConvertToInt32(row["SEIBETU"]);  
+                        unit.SEIBETU  = (int)QueryEvaluator.ConvertToInt32(row["SEIBETU"]);  
                         unit.SYOZOKUMEI  = (string)QueryEvaluator.ConvertToString(row["SYOZOKUMEI"]);  
                     }
                     this.Items = units.ToArray();

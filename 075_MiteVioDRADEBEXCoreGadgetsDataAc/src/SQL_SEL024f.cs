@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Collections;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.Exceptions;
 using System.Data.SqlClient;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators

@@ -7,7 +7,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public class SQL_SEL0253 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL0253Unit> {
+    public class SQL_SEL0253 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL0253Unit> {
         
         private SQL_SEL0253Unit[] itemsField;
         

@@ -9,7 +9,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public class SQL_SEL025f : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL025fUnit> {
+    public class SQL_SEL025f : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL025fUnit> {
         
         private SQL_SEL025fUnit[] itemsField;
         

@@ -8,7 +8,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public class SQL_SEL0264 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL0264Unit> {
+    public class SQL_SEL0264 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL0264Unit> {
         
         private SQL_SEL0264Unit[] itemsField;
         

@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using MiteVio.NANSystem.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.NANSystem.CoreGadgets;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

@@ -90,39 +90,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class SQL_SEL032eUnit {
-        
-        private int cOUNTField;
-        
-        private bool cOUNTFieldSpecified;
-        
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int COUNT {
-            get {
-                return this.cOUNTField;
-            }
-            set {
-                this.cOUNTField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool COUNTSpecified {
-            get {
-                return this.cOUNTFieldSpecified;
-            }
-            set {
-                this.cOUNTFieldSpecified = value;
-            }
-        }
-    }
 
 
     public class SQL_SEL032eParameters {

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Resources;
 
-using MiteVio.DRADEBEX.DataAccess;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

@@ -1,6 +1,5 @@
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
 	using System;
-	using System.Data.Linq;
 	using System.Xml.Serialization;
 	using System.Data.SqlClient;
 

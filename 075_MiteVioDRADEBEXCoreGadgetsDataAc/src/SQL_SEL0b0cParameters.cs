@@ -1,5 +1,4 @@
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
-	using System.Data.Linq;
 	using System.Xml.Serialization;
 	using System.Data.SqlClient;
 

@@ -48,7 +48,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class SQL_SEL101a : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL101aUnit>
+    public class SQL_SEL101a : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL101aUnit>
     {
         private SQL_SEL101aParameters parameters;
 

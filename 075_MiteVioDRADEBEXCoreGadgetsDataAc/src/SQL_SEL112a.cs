@@ -19,7 +19,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class SQL_SEL112a : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL112aUnit>
+    public class SQL_SEL112a : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL112aUnit>
     {
         private SQL_SEL112aParameters parameters;
 

@@ -47,7 +47,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class SQL_SEL1503 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL1503Unit>
+    public class SQL_SEL1503 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL1503Unit>
     {
         private SQL_SEL1503Parameters parameters;
 

@@ -60,7 +60,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class SQL_SEL1506 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL1506Unit>
+    public class SQL_SEL1506 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL1506Unit>
     {
         private SQL_SEL1506Parameters parameters;
 

@@ -4,8 +4,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.ComponentModel;
 using System.Data.SqlClient;
-using MiteVio.DRADEBEX.CoreGadgets.Abstracts;
-using MiteVio.DRADEBEX.Utilities;
  
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

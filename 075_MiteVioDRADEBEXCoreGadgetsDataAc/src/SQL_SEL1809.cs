@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Elleza.NANS.DataAccess;
 using System.Data.SqlClient;
 using System.Data;
 

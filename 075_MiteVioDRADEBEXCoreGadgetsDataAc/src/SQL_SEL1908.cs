@@ -8,7 +8,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public partial class SQL_SEL1908 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL1908Unit>, System.Collections.IEnumerable {
+    public partial class SQL_SEL1908 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL1908Unit>, System.Collections.IEnumerable {
         
         private SQL_SEL1908Parameters parameters;
         

@@ -1,5 +1,4 @@
 using System;
-using Elleza.NANS.DataAccess;
 using System.Data.SqlClient;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators

@@ -9,7 +9,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
     public class SQL_SEL2003 
-        : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL2003Unit>, System.Collections.IEnumerable {
+        : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL2003Unit>, System.Collections.IEnumerable {
 
         protected System.Data.DataSet resultSet;
         SQL_SEL2003Unit[] itemsField;

@@ -8,7 +8,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public partial class SQL_SEL203e : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL203eUnit>, System.Collections.IEnumerable {
+    public partial class SQL_SEL203e : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL203eUnit>, System.Collections.IEnumerable {
         
         private SQL_SEL203eParameters parameters;
         

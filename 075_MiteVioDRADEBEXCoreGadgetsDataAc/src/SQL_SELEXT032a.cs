@@ -5,9 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Data;
 using System.Data.SqlClient;
-using MiteVio.NANSystem.CoreGadgets.DataAccess;
-using MiteVio.NANSystem.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.NANSystem.CoreGadgets;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     /// <remarks/>

@@ -8,7 +8,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public class SQL_SELa001 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa001Unit>, System.Collections.IEnumerable {
+    public class SQL_SELa001 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa001Unit>, System.Collections.IEnumerable {
         private SQL_SELa001Unit[] itemsField;
 
         protected System.Data.DataSet resultSet;

@@ -8,7 +8,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public partial class SQL_SELa002 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa002Unit>, System.Collections.IEnumerable {
+    public partial class SQL_SELa002 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa002Unit>, System.Collections.IEnumerable {
         
         private SQL_SELa002Unit[] itemsField;
         

@@ -9,7 +9,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public partial class SQL_SELa201 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa201Unit> {
+    public partial class SQL_SELa201 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa201Unit> {
         
         private SQL_SELa201Parameters parameters;
 

@@ -9,7 +9,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
-    public class SQL_SELa202 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa202Unit>, System.Collections.IEnumerable {
+    public class SQL_SELa202 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa202Unit>, System.Collections.IEnumerable {
         
         /// <summary>
         /// Supplied by the constructor and read only inside ExecuteQuery, so it must be non-null

@@ -9,7 +9,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public partial class SQL_SELa207 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa207Unit> {
+    public partial class SQL_SELa207 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa207Unit> {
         
         private SQL_SELa207Parameters parameters;
         

@@ -6,7 +6,6 @@ using System.Collections;
 using System.Data;
 using System.Diagnostics;
 using System.Xml.Serialization;
-using System.ExtensionMethods;
 using System.Linq;
 using System.Data.SqlClient;
 

@@ -302,49 +302,4 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
         }
     }
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public partial class SQL_SELa709Parameters {
-        
-        private int TAIKAINO_;
-        
-        private int KYOGINO_;
-        
-        private int SUBNO_;
-        
-        /// <remarks/>
-        public int TAIKAINO {
-            get {
-                return this.TAIKAINO_;
-            }
-            set {
-                this.TAIKAINO_ = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int KYOGINO {
-            get {
-                return this.KYOGINO_;
-            }
-            set {
-                this.KYOGINO_ = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int SUBNO {
-            get {
-                return this.SUBNO_;
-            }
-            set {
-                this.SUBNO_ = value;
-            }
-        }
-    }
 }

@@ -1,7 +1,5 @@
 using System.Data.SqlClient;
-using Npgsql;
 
-using MiteVio.DRADEBEX.CoreGadgets.Logging;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

@@ -15,7 +15,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public class SQL_SELa72e : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa72eUnit>, System.Collections.IEnumerable {
+    public class SQL_SELa72e : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa72eUnit>, System.Collections.IEnumerable {
         
         private SQL_SELa72eParameters parameters;
         protected System.Data.DataSet resultSet;

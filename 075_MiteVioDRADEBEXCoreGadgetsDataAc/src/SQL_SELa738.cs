@@ -16,7 +16,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public class SQL_SELa738 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa738Unit>, System.Collections.IEnumerable {
+    public class SQL_SELa738 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa738Unit>, System.Collections.IEnumerable {
 
         private SQL_SELa738Parameters parameters;
 

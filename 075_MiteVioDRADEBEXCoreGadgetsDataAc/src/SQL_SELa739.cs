@@ -16,7 +16,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [Serializable]
-    public class SQL_SELa739 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa739Unit>, System.Collections.IEnumerable
+    public class SQL_SELa739 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELa739Unit>, System.Collections.IEnumerable
     {
         
         private SQL_SELa739Unit[] itemsField;

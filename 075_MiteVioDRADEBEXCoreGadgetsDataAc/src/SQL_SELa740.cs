@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.Objects;
 using System.Diagnostics;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {

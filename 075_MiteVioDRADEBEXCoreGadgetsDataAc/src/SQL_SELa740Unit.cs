@@ -2,9 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using Npgsql;
 
-using MiteVio.DRADEBEX.CoreGadgets.Logging;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.Objects;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     /// <remarks/>

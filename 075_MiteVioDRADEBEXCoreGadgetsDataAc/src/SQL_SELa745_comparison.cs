@@ -351,24 +351,4 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
         }
     }
 
-    public class SQL_SELa745Parameters {
-		private int TAIKAINO_;
-        private int KYOGINO_;
-		public int TAIKAINO {
-			get {
-				return this.TAIKAINO_;
-			}
-			set {
-				this.TAIKAINO_ = value;
-            }
-        }
-        public int KYOGINO {
-            get {
-                return this.KYOGINO_;
-            }
-            set {
-                this.KYOGINO_ = value;
-            }
-        }
-	}
 }

@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.Objects;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

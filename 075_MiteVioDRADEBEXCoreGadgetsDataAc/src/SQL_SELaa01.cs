@@ -295,17 +295,4 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
         }
     }
 
-    /// <remarks/>
-    public class SQL_SELaa01Parameters {
-        private int TAIKAINO_;
-
-        public int TAIKAINO {
-            get {
-                return this.TAIKAINO_;
-            }
-            set {
-                this.TAIKAINO_ = value;
-            }
-        }
-    }
 }

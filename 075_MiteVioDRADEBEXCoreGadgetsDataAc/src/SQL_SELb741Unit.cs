@@ -2,9 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Xml.Serialization;
-using Npgsql;
 
-using MiteVio.DRADEBEX.CoreGadgets.Logging;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

@@ -6,7 +6,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     using System.Data.SqlClient;
     using System.Collections.Generic;
     using System.Data;
-    using MiteVio.DRADEBEX.CoreGadgets.CommonContext;
     
     
     /// <remarks/>

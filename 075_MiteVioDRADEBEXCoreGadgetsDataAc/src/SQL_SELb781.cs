@@ -7,7 +7,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public class SQL_SELb781 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELb781Unit> {
+    public class SQL_SELb781 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELb781Unit> {
         
         private SQL_SELb781Unit[] itemsField;
 

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.Misc;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

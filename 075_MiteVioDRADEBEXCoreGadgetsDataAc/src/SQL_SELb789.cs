@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.Misc;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

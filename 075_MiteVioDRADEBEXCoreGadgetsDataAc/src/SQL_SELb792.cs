@@ -7,7 +7,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public class SQL_SELb792 : MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELb792Unit> {
+    public class SQL_SELb792 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SELb792Unit> {
 
         private SQL_SELb792Unit[] itemsField;
         private SQL_SELb792Parameters parameters;

@@ -4,9 +4,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     using System.Xml.Serialization;
     using System;
     using System.Data.SqlClient;
-    using System.Web.Services;
     using System.Diagnostics;
-    using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryParameters;
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]

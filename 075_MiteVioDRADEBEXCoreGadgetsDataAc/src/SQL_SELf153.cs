@@ -7,9 +7,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     using System.Linq;
     using System.Data.SqlClient;
     using System.Data;
-    using System.Web.Services;
     using System.Diagnostics;
-    using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryParameters;
     
     
     /// <remarks/>

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Net.Sockets;
 using System.Xml.Serialization;
-using com.moonwalk.dataaccess;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Data.SqlClient;
 
-using MiteVio.NANS.CoreGadgets.DataAccess.QueryEvaluators;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

@@ -1,6 +1,5 @@
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
-    using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.Types;
 
     /// <summary>
     /// Input for SQL_UPD0628. A null string field becomes NULL in the column. The six key ints

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using DBAdapter;
-using DBAdapter.ExtensionMethod;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

@@ -1,5 +1,4 @@
 using System;
-using MiteVio.NANS.CoreGadgets.DataAccess.QueryEvaluators;
 using System.Data.SqlClient;
 
 

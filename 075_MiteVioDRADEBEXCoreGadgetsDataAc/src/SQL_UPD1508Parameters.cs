@@ -1,6 +1,5 @@
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
-    using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.Types;
 
     /// <summary>
     /// Input for SQL_UPD1508. The two nullable flags become NULL when null. The four key ints

@@ -1,4 +1,3 @@
-using MiteVio.DRADEBEX.Common.Utility;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

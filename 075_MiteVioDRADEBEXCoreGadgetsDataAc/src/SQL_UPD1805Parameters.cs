@@ -1,6 +1,5 @@
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
-    using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.Types;
 
     /// <summary>
     /// Input for SQL_UPD1805. TUKAJYUNI, KUKANJYUNI and RCOMMENT may be null and are then written

@@ -1,5 +1,4 @@
 using System;
-using MiteVio.DRADEBEX.Common.Utility;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

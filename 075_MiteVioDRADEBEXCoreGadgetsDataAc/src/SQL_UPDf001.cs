@@ -1,7 +1,5 @@
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
-    using MiteVio.DRADEBEX.CoreGadgets.Text;
-    using MiteVio.DRADEBEX.CoreGadgets.Utilities;
     using System;
     using System.Data;
     using System.Xml.Serialization;

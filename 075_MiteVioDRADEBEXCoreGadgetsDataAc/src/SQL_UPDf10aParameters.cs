@@ -1,6 +1,5 @@
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
-    using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.Types;
 
     /// <summary>
     /// Input for SQL_UPDf10a. The three nullable fields are the columns it writes, where null

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using MiteVio.DRADEBEX.Common.Utility;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Message = MiteVio.DRADEBEX.CoreGadgets.DataAccess.Components.ExceptionMessages;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Data;
-using MiteVio.DRADEBEX.CoreGadgets.FilesCommons;
-using MiteVio.DRADEBEX.CoreGadgets.TypeDefs;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess

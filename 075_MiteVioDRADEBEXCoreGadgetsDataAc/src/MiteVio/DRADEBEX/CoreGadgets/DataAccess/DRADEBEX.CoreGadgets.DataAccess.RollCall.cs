@@ -36,16 +36,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess {
         /// <para>Access Control: Public</para>
         /// </summary>
 
-        public static int ExecuteSQL_UPD0401(QueryEvaluators.SQL_UPD0401Parameters parameters) {
-            // Updates, inserts and deletes here return the int from Evaluate directly and keep no
-            // evaluator, so the count is the only thing the caller gets back.
-            return DataAccessClient.Evaluate(new QueryEvaluators.SQL_UPD0401(parameters));
-        }
-
-        /// <summary>
-        /// <para>Access Control: Public</para>
-        /// </summary>
-
         public static int ExecuteSQL_INS0401(QueryEvaluators.SQL_INS0401Parameters parameters) {
             // The insert goes through the same shared client as the selects, so it runs on
             // whatever connection and transaction that client holds at the time.

@@ -156,13 +156,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
       return evaluator;
     }
 
-    public static SQL_SEL0c15 ExecuteSQL_SEL0c15(SQL_SEL0c15Parameters parameters)
-    {
-      SQL_SEL0c15 evaluator = new SQL_SEL0c15(parameters);
-      DataAccessClient.Evaluate(evaluator);
-      return evaluator;
-    }
-
     public static SQL_SEL0c16 ExecuteSQL_SEL0c16(SQL_SEL0c16Parameters parameters)
     {
       SQL_SEL0c16 evaluator = new SQL_SEL0c16(parameters);

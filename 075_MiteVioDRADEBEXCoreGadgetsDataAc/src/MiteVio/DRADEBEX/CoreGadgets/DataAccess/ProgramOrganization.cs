@@ -85,8 +85,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess {
         /// </summary>
         public static int ExecuteSQL_UPD0301(QueryEvaluators.SQL_UPD0301Parameters parameters)
             => DataAccessClient.Evaluate(new QueryEvaluators.SQL_UPD0301(parameters));
-        public static int ExecuteSQL_UPD0302(QueryEvaluators.SQL_UPD0302Parameters parameters)
-            => DataAccessClient.Evaluate(new QueryEvaluators.SQL_UPD0302(parameters));
         /// <summary>
         /// Insert entry point: it returns the count from Evaluate the same way updates do. Nothing
         /// is returned from the inserted rows themselves, because the evaluator is not kept.
@@ -309,8 +307,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess {
             => DataAccessClient.Evaluate(new QueryEvaluators.SQL_UPD030c(parameters));
         public static int ExecuteSQL_UPD030d(QueryEvaluators.SQL_UPD030dParameters parameters)
             => DataAccessClient.Evaluate(new QueryEvaluators.SQL_UPD030d(parameters));
-        public static int ExecuteSQL_UPD030e(QueryEvaluators.SQL_UPD030eParameters parameters)
-            => DataAccessClient.Evaluate(new QueryEvaluators.SQL_UPD030e(parameters));
         public static int ExecuteSQL_UPD030f(QueryEvaluators.SQL_UPD030fParameters parameters)
             => DataAccessClient.Evaluate(new QueryEvaluators.SQL_UPD030f(parameters));
         public static QueryEvaluators.SQL_SEL0322 ExecuteSQL_SEL0322(QueryEvaluators.SQL_SEL0322Parameters parameters)
@@ -407,8 +403,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess {
             => DataAccessClient.Evaluate(new QueryEvaluators.SQL_UPD0311(parameters));
         public static int ExecuteSQL_UPD0312(QueryEvaluators.SQL_UPD0312Parameters parameters)
             => DataAccessClient.Evaluate(new QueryEvaluators.SQL_UPD0312(parameters));
-        public static int ExecuteSQL_UPD0313(QueryEvaluators.SQL_UPD0313Parameters parameters)
-            => DataAccessClient.Evaluate(new QueryEvaluators.SQL_UPD0313(parameters));
         public static int ExecuteSQL_UPD0314(QueryEvaluators.SQL_UPD0314Parameters parameters)
             => DataAccessClient.Evaluate(new QueryEvaluators.SQL_UPD0314(parameters));
         public static int ExecuteSQL_UPD0315(QueryEvaluators.SQL_UPD0315Parameters parameters)
@@ -684,8 +678,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess {
             => DataAccessClient.Evaluate(new QueryEvaluators.SQL_DEL019b(parameters));
         public static int ExecuteSQL_UPD0323(QueryEvaluators.SQL_UPD0323Parameters parameters)
             => DataAccessClient.Evaluate(new QueryEvaluators.SQL_UPD0323(parameters));
-        public static int ExecuteSQL_UPD0324(QueryEvaluators.SQL_UPD0324Parameters parameters)
-            => DataAccessClient.Evaluate(new QueryEvaluators.SQL_UPD0324(parameters));
         public static QueryEvaluators.SQL_SELb793 ExecuteSQL_SELb793(QueryEvaluators.SQL_SELb793Parameters parameters)
         {
             var evaluator = new QueryEvaluators.SQL_SELb793(parameters);

@@ -1,7 +1,6 @@
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
 {
     using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-    using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.Types;
 
     /// <summary>
     /// Lookups for result file export. Like Press, each method runs one evaluator and returns it,

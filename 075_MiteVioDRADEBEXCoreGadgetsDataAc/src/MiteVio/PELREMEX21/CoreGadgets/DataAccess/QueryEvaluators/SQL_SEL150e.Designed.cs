@@ -1,4 +1,4 @@
-namespace MiteVio.PELREMEX21.CoreGadgets.DataAccess.QueryEvaluators {
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

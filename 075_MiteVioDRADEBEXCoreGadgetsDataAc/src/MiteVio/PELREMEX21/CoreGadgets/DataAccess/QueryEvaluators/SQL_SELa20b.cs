@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
 using System.Xml.Serialization;
-namespace MiteVio.PELREMEX21.CoreGadgets.DataAccess.QueryEvaluators
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
 	[Serializable]
 	[DesignerCategory("code")]

@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Data.SqlClient;
 
-namespace MiteVio.PELREMEX21.CoreGadgets.DataAccess.QueryEvaluators
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     /// <summary>
     /// Non-nullable ints, so any value not assigned stays 0.

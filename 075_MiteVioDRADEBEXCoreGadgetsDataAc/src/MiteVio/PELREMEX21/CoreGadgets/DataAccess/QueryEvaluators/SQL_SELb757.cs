@@ -6,7 +6,7 @@ using System.Xml.Schema;
 using System.Data.SqlClient;
 using System.Data;
 
-namespace MiteVio.PELREMEX21.CoreGadgets.DataAccess.QueryEvaluators
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]
     [System.CodeDom.Compiler.GeneratedCode("xsd", "2.0.50727.3038")]

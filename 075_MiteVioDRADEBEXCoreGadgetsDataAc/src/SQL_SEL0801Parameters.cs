@@ -1,0 +1,14 @@
+﻿// Parameters of SQL_SEL0801: its query parameters as SQL_SEL0801.cs/DRADEBEX.CoreGadgets.DataAccess.Condition.cs binds them.
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    [System.Serializable]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class SQL_SEL0801Parameters
+    {
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int TAIKAINO { get; set; }
+    }
+}

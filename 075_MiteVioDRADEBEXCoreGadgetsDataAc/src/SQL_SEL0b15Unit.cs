@@ -1,0 +1,17 @@
+﻿// Unit of SQL_SEL0b15: its columns as SQL_SEL0b15.xml.cs maps them.
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
+{
+    [System.Serializable]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class SQL_SEL0b15Unit
+    {
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SYUBETUNO { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int SEIBETUNO { get; set; }
+    }
+}

@@ -1,0 +1,207 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
+
+namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
+{
+    /// <summary>
+    /// ページが登録した機能ボタンを並べる帯です。左寄せのボタンには登録順にファンクションキー F1～F12 を割り当てます。
+    /// </summary>
+    public class FunctionBar : Panel
+    {
+        private FlowLayoutPanel leftPanel = new FlowLayoutPanel();
+        private FlowLayoutPanel centerPanel = new FlowLayoutPanel();
+        private FlowLayoutPanel rightPanel = new FlowLayoutPanel();
+        private PageHostFunctionHolder holder;
+        private List<PageHostFunction> functionKeys = new List<PageHostFunction>();
+        private Dictionary<PageHostFunction, Button> buttons = new Dictionary<PageHostFunction, Button>();
+
+        public FunctionBar()
+        {
+            this.Height = 48;
+            this.Dock = DockStyle.Bottom;
+            this.BackColor = SystemColors.ControlDark;
+
+            this.rightPanel.Dock = DockStyle.Right;
+            this.rightPanel.AutoSize = true;
+            this.rightPanel.FlowDirection = FlowDirection.RightToLeft;
+            this.rightPanel.WrapContents = false;
+
+            this.leftPanel.Dock = DockStyle.Left;
+            this.leftPanel.AutoSize = true;
+            this.leftPanel.WrapContents = false;
+
+            this.centerPanel.Dock = DockStyle.Fill;
+            this.centerPanel.WrapContents = false;
+
+            this.Controls.Add(this.centerPanel);
+            this.Controls.Add(this.leftPanel);
+            this.Controls.Add(this.rightPanel);
+        }
+
+        /// <summary>表示するページの機能ボタンに切り替えます(null で空にします)。</summary>
+        public void Bind(PageHostFunctionHolder holder)
+        {
+            if (this.holder != null)
+            {
+                this.holder.Changed -= this.OnHolderChanged;
+            }
+
+            this.holder = holder;
+
+            if (this.holder != null)
+            {
+                this.holder.Changed += this.OnHolderChanged;
+            }
+
+            this.Rebuild();
+        }
+
+        /// <summary>ファンクションキーの機能を呼びます。割り当てがあれば true を返します。</summary>
+        public bool CallFunctionKey(Keys key)
+        {
+            int index = key - Keys.F1;
+
+            if (index < 0 || index >= 12 || index >= this.functionKeys.Count)
+            {
+                return false;
+            }
+
+            PageHostFunction function = this.functionKeys[index];
+
+            if (function.Enabled)
+            {
+                this.holder.Call(function);
+            }
+            return true;
+        }
+
+        private void OnHolderChanged(object sender, EventArgs e)
+        {
+            this.Rebuild();
+        }
+
+        private void Rebuild()
+        {
+            foreach (PageHostFunction function in this.buttons.Keys)
+            {
+                function.EnabledChanged -= this.OnFunctionEnabledChanged;
+            }
+
+            this.buttons.Clear();
+            this.functionKeys.Clear();
+            this.leftPanel.Controls.Clear();
+            this.centerPanel.Controls.Clear();
+            this.rightPanel.Controls.Clear();
+
+            if (this.holder == null)
+            {
+                return;
+            }
+
+            foreach (PageHostFunction function in this.holder.Functions)
+            {
+                string caption = function.Caption;
+                FlowLayoutPanel panel;
+
+                if (function.Alignment == FunctionIconAlignment.Right)
+                {
+                    panel = this.rightPanel;
+                }
+                else if (function.Alignment == FunctionIconAlignment.Center)
+                {
+                    panel = this.centerPanel;
+                }
+                else
+                {
+                    panel = this.leftPanel;
+
+                    if (this.functionKeys.Count < 12)
+                    {
+                        this.functionKeys.Add(function);
+                        caption = "F" + this.functionKeys.Count + " " + caption;
+                    }
+                }
+
+                Button button = new Button();
+                button.Text = caption;
+                button.AutoSize = true;
+                button.MinimumSize = new Size(96, 36);
+                button.Enabled = function.Enabled;
+                button.Tag = function;
+                button.Click += this.OnButtonClick;
+                this.buttons.Add(function, button);
+                function.EnabledChanged += this.OnFunctionEnabledChanged;
+                panel.Controls.Add(button);
+
+                if (function.Parameter != null)
+                {
+                    panel.Controls.Add(this.CreateParameterControl(function.Parameter));
+                }
+            }
+        }
+
+        private Control CreateParameterControl(PrecachedFunctionParameters parameter)
+        {
+            if (parameter.IsCheckBox)
+            {
+                CheckBox checkBox = new CheckBox();
+                checkBox.Text = parameter.CheckBoxCaption;
+                checkBox.AutoSize = true;
+                checkBox.Checked = Convert.ToBoolean(parameter.Value);
+                checkBox.CheckedChanged += delegate { parameter.Value = checkBox.Checked; };
+                return checkBox;
+            }
+
+            ComboBox comboBox = new ComboBox();
+            comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            comboBox.Width = 160;
+
+            EventHandler fill = delegate
+            {
+                comboBox.Items.Clear();
+                foreach (KeyValuePair<string, object> pair in parameter.Values)
+                {
+                    comboBox.Items.Add(pair.Key);
+                    if (pair.Value == parameter.Value)
+                    {
+                        comboBox.SelectedIndex = comboBox.Items.Count - 1;
+                    }
+                }
+            };
+            fill(null, EventArgs.Empty);
+            parameter.Changed += fill;
+            comboBox.SelectionChangeCommitted += delegate
+            {
+                if (comboBox.SelectedIndex >= 0)
+                {
+                    parameter.Value = parameter.Values[comboBox.SelectedIndex].Value;
+                }
+            };
+            return comboBox;
+        }
+
+        private void OnButtonClick(object sender, EventArgs e)
+        {
+            PageHostFunction function = (PageHostFunction)((Button)sender).Tag;
+
+            if (function.Enabled && this.holder != null)
+            {
+                this.holder.Call(function);
+            }
+        }
+
+        private void OnFunctionEnabledChanged(object sender, EventArgs e)
+        {
+            Button button;
+
+            if (this.buttons.TryGetValue((PageHostFunction)sender, out button))
+            {
+                button.Enabled = ((PageHostFunction)sender).Enabled;
+            }
+        }
+    }
+}
