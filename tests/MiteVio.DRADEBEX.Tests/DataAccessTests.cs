@@ -1,0 +1,169 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
+using Xunit;
+
+namespace MiteVio.DRADEBEX.Tests
+{
+    /// <summary>
+    /// 075's own evaluators through DataAccessClient against the stand-in.
+    /// </summary>
+    [Collection("database")]
+    public class DataAccessTests
+    {
+        private static SQL_INSf12bParameters OperateLog(int taikaino, string naiyou)
+        {
+            return new SQL_INSf12bParameters
+            {
+                KINOU_CATEGORY_KB = 3, SOUSA_KB = 2, MACHINE_NAME = "端末01", LOG_NAIYOU = naiyou, TAIKAINO = taikaino,
+                KYOGINO = 0, EXTEND4 = 12.345m, EXTEND7 = "ログ", EXTEND8 = string.Empty, EXTEND9 = string.Empty
+            };
+        }
+
+        private static SQL_SELb784 ReadOperateLog(int countmax)
+        {
+            var sel = new SQL_SELb784(new SQL_SELb784Parameters
+            {
+                COUNTMAX = countmax, LOG_DATETIME_FROM = 0, LOG_DATETIME_TO = 99999999999999, TAIKAINO = 9101,
+                KINOU_CATEGORY_KB = 3, SOUSA_KB = 2, KYOGINO = 0, LOG_NAIYOU = string.Empty
+            });
+            DataAccessClient.Evaluate(sel);
+            return sel;
+        }
+
+        [Fact]
+        public void OperateLogIsWrittenWithTheServerClockReadWithTopAndDeletedWithItsCount()
+        {
+            Assert.Equal(1, DataAccessClient.Evaluate(new SQL_INSf12b(OperateLog(9101, "組分登録"))));
+            Assert.Equal(1, DataAccessClient.Evaluate(new SQL_INSf12b(OperateLog(9101, "記録入力"))));
+
+            var all = ReadOperateLog(10);
+            Assert.Equal(2, all.Items.Length);
+            Assert.Single(ReadOperateLog(1).Items);
+            var first = all.Items[0];
+            // yyyyMMddHHmmss from GETDATE through CONVERT(varchar, ..., 120) and REPLACE
+            Assert.InRange(first.LOG_DATETIME, 20200101000000, 21000101000000);
+            Assert.Equal("端末01", first.MACHINE_NAME);
+            Assert.Contains(all.Items, u => u.LOG_NAIYOU == "記録入力");
+            Assert.Equal(12.345m, first.EXTEND4);
+            Assert.Equal(string.Empty, first.TAIKAIMEI);     // CASE over a missing competition
+
+            int deleted = DataAccessClient.Evaluate(new SQL_DELf110(new SQL_DELf110Parameters
+            {
+                LOG_DATETIME_FROM = 0, LOG_DATETIME_TO = 99999999999999, TAIKAINO = 9101, KINOU_CATEGORY_KB = 3, SOUSA_KB = 2, KYOGINO = 0
+            }));
+            Assert.Equal(2, deleted);
+            Assert.Empty(ReadOperateLog(10).Items);
+        }
+
+        [Fact]
+        public void PrintQueueTakesOneRequestAtATimeForACompetitionBeingHeld()
+        {
+            Assert.Equal(1, DataAccessClient.Evaluate(new SQL_INS0701(new SQL_INS0701Parameters
+            {
+                TAIKAINO = 9102, TAIKAIMEI = "第1回記録会", KYOGIKAICODE = 1234567.5m, KYOGIJOUMEI = "陸上競技場", TAIKAIFLG = 1
+            })));
+            var image = new byte[] { 0, 1, 2, 250, 255 };
+            for (int no = 1; no <= 2; no++)
+            {
+                DataAccessClient.Evaluate(new SQL_INSf001(new SQL_INSf001Parameters
+                {
+                    PRINTNO = 910200 + no, TYPENO = 4, KINOUNO = 7, IMAGE = image, TAIKAINO = 9102, KYOGINO = 1, PRESS_FILENAME = "速報.txt"
+                }));
+            }
+
+            int taken = DataAccessClient.Evaluate(new SQL_UPDf001(new SQL_UPDf001Parameters { STATUS = 1, STATUS_CND = 0, TYPENO = 6 }));
+            Assert.Equal(1, taken);
+
+            var pending = new SQL_SELf003(new SQL_SELf003Parameters { STATUS = 0, TYPENO = 4 });
+            DataAccessClient.Evaluate(pending);
+            var row = pending.Items.Single(u => u.TAIKAINO == 9102);
+            Assert.Equal(image, row.IMAGE);
+            Assert.Equal(int.MinValue, row.SUBNO);   // NULL column
+            Assert.Equal("速報.txt", row.PRESS_FILENAME);
+
+            var competitions = new SQL_SEL0701();
+            DataAccessClient.Evaluate(competitions);
+            var taikai = competitions.Items.Single(u => u.TAIKAINO == 9102);
+            Assert.Equal("第1回記録会", taikai.TAIKAIMEI);
+            Assert.Equal(1234567.5m, taikai.KYOGIKAICODE);
+        }
+
+        [Fact]
+        public void ObserverRowsAreReadFromADateOn()
+        {
+            DateTime before = DateTime.Now.AddMinutes(-1);
+            DataAccessClient.Evaluate(new SQL_INS2000(new SQL_INS2000Parameters
+            {
+                SYUKEINO = 9103, TYPENNO = 2, TAIKAINO = 9103, KYOGINO = 5, LANE = 3, JYUSHINJIKOKU = 3723.45m, EXTEND1 = "区間"
+            }));
+            var sel = new SQL_SEL2001(new SQL_SEL2001Parameters { CREATE_DATE = before });
+            DataAccessClient.Evaluate(sel);
+            var row = sel.Items.Single(u => u.TAIKAINO == 9103);
+            Assert.Equal(3723.45m, row.JYUSHINJIKOKU);
+            Assert.Equal("区間", row.EXTEND1);
+            Assert.Equal(string.Empty, row.EXTEND2);
+            Assert.InRange(row.CREATE_DATE, before, DateTime.Now.AddMinutes(1));
+
+            var later = new SQL_SEL2001(new SQL_SEL2001Parameters { CREATE_DATE = DateTime.Now.AddDays(1) });
+            DataAccessClient.Evaluate(later);
+            Assert.DoesNotContain(later.Items, u => u.TAIKAINO == 9103);
+        }
+
+        [Fact]
+        public void IsNullGivesAnEmptyEnglishNameWithoutAnExtensionRow()
+        {
+            DataAccessClient.Evaluate(new SQL_INS0101(new SQL_INS0101Parameters
+            {
+                SYUMOKUNO = 9104, SYUMOKUMEI = "十種競技", SYUMOKUKANA = "ジッシュ", KONSEIFLG = 1, KONSEISYUMOKUSUU = 10, KIROKUKUBUN = 1, SYUMOKUKUBUN = 8, PRINTNO = 1
+            }));
+            var sel = new SQL_SEL0103();
+            DataAccessClient.Evaluate(sel);
+            var row = sel.Items.Single(u => u.SYUMOKUNO == 9104);
+            Assert.Equal("十種競技", row.SYUMOKUMEI);
+            Assert.Equal(string.Empty, row.SYUMOKUMEI_E);
+        }
+
+        private static int CountCompetition(int taikaino)
+        {
+            var sel = new SQL_SEL0701();
+            DataAccessClient.Evaluate(sel);
+            return sel.Items.Count(u => u.TAIKAINO == taikaino);
+        }
+
+        [Fact]
+        public void ScopeRollsBackWithoutCommitAndKeepsWhatIsCommitted()
+        {
+            using (TransactionHelper.Scope)
+            {
+                DataAccessClient.Evaluate(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = 9105, TAIKAIMEI = "取消", TAIKAIFLG = 0 }));
+                Assert.Equal(1, CountCompetition(9105));   // seen inside the transaction
+            }
+            Assert.Equal(0, CountCompetition(9105));
+
+            using (TransactionHelper.Scope)
+            {
+                DataAccessClient.Evaluate(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = 9106, TAIKAIMEI = "確定", TAIKAIFLG = 0 }));
+                DataAccessClient.Commit();
+            }
+            Assert.Equal(1, CountCompetition(9106));
+        }
+
+        [Fact]
+        public void TableCreationAndTheDatabaseNamedInsert()
+        {
+            DataAccessClient.ExecuteRawQueryForModification(new SqlCommand("DROP TABLE TBL_JPN_TO_ENG"));
+            DataAccessClient.Evaluate(new SQL_CRT0108());
+            Assert.Equal(1, DataAccessClient.Evaluate(new SQL_INS0400(new SQL_INS0400Parameters { NO = 1, NAME = "予選", VALUE = "Heat" })));
+        }
+
+        [Fact]
+        public void ErrorsReachTheCallerAsSqlException()
+        {
+            DataAccessClient.Evaluate(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = 9107, TAIKAIMEI = "重複" }));
+            Assert.Throws<SqlException>(() => DataAccessClient.Evaluate(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = 9107, TAIKAIMEI = "重複" })));
+        }
+    }
+}
