@@ -792,8 +792,7 @@ CREATE TABLE [dbo].[TBL_RSYUKEI_OBSERVER](
 	[EXTEND4] [varchar](256) NULL,
 	[EXTEND5] [varchar](256) NULL,
 	[CREATE_DATE] [datetime] NULL,
-	[UPDATE_DATE] [datetime] NULL,
-	[RN] [bigint] NULL
+	[UPDATE_DATE] [datetime] NULL
 ) ON [PRIMARY]
 GO
 CREATE TABLE [dbo].[TBL_SANKAKYOGI](
