@@ -8,41 +8,24 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
-using System.Net;
 using System.Text;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
+using OfficeStandInShared;
 
 namespace Microsoft.Office.Interop.Excel
 {
     internal static class OfficeStandIn
     {
+        internal static bool IsMissing(object value) { return StandInFiles.IsMissing(value); }
+        internal static bool ToBool(object value, bool whenMissing) { return StandInFiles.ToBool(value, whenMissing); }
+        internal static string OutputFolder(string variable, string sub) { return StandInFiles.OutputFolder(variable, sub); }
+        internal static string SafeName(string s) { return StandInFiles.SafeName(s); }
+
         /// <summary>What Range.Copy without a destination left for the next Insert.</summary>
         internal static Range Clipboard;
-
-        internal static bool IsMissing(object value)
-        {
-            return value == null || value is System.Reflection.Missing;
-        }
-
-        internal static bool ToBool(object value, bool whenMissing)
-        {
-            return IsMissing(value) ? whenMissing : Convert.ToBoolean(value, CultureInfo.InvariantCulture);
-        }
-
-        /// <summary>The folder named by the environment variable, else &lt;temp&gt;/OfficeStandIn/&lt;sub&gt;; created.</summary>
-        internal static string OutputFolder(string variable, string sub)
-        {
-            string dir = Environment.GetEnvironmentVariable(variable);
-            if (string.IsNullOrEmpty(dir))
-            {
-                dir = Path.Combine(Path.Combine(Path.GetTempPath(), "OfficeStandIn"), sub);
-            }
-            Directory.CreateDirectory(dir);
-            return dir;
-        }
 
         // ---- files ----
 
@@ -97,11 +80,13 @@ namespace Microsoft.Office.Interop.Excel
             {
                 output = new XSSFWorkbook();
                 CopyWorkbook(book, output);
+                Recalculate(output);
             }
             else if (kind == FileKind.Xls && !(book is HSSFWorkbook))
             {
                 output = new HSSFWorkbook();
                 CopyWorkbook(book, output);
+                Recalculate(output);
             }
             using (FileStream stream = new FileStream(path, FileMode.Create, FileAccess.Write))
             {
@@ -171,7 +156,7 @@ namespace Microsoft.Office.Interop.Excel
                 SheetBounds(book, sheet, out firstRow, out lastRow, out firstCol, out lastCol);
                 if (book.NumberOfSheets > 1)
                 {
-                    html.Append("<h2>").Append(WebUtility.HtmlEncode(sheet.SheetName)).Append("</h2>\n");
+                    html.Append("<h2>").Append(StandInFiles.HtmlText(sheet.SheetName)).Append("</h2>\n");
                 }
                 html.Append("<table>\n");
                 Dictionary<long, CellRangeAddress> merges = new Dictionary<long, CellRangeAddress>();
@@ -230,7 +215,7 @@ namespace Microsoft.Office.Interop.Excel
                         style.Append("width:").Append(((int)view.ColumnWidthPoints(c)).ToString(CultureInfo.InvariantCulture)).Append("pt;");
                         html.Append(" style=\"").Append(style).Append("\">");
                         string text = cell == null ? string.Empty : formatter.FormatCellValue(cell);
-                        html.Append(WebUtility.HtmlEncode(text).Replace("\n", "<br>"));
+                        html.Append(StandInFiles.HtmlText(text).Replace("\n", "<br>"));
                         html.Append("</td>");
                     }
                     html.Append("</tr>\n");
@@ -297,116 +282,13 @@ namespace Microsoft.Office.Interop.Excel
                     string pages = (from ?? 1) + "-" + (to.HasValue ? to.Value.ToString(CultureInfo.InvariantCulture) : string.Empty);
                     filter = "pdf:calc_pdf_Export:{\"PageRange\":{\"type\":\"string\",\"value\":\"" + pages + "\"}}";
                 }
-                string pdf = ConvertWithLibreOffice(copy, filter, work);
-                Deliver(pdf, printer, copies, baseName, target);
+                string pdf = StandInFiles.ConvertWithLibreOffice(copy, filter, work);
+                StandInFiles.Deliver(pdf, printer, copies, baseName, target);
             }
             finally
             {
                 try { Directory.Delete(work, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
             }
-        }
-
-        /// <summary>Writes the PDF to target, or to the print folder once per copy; then `lp` when CUPS has the printer.</summary>
-        internal static void Deliver(string pdf, string printer, int copies, string baseName, string target)
-        {
-            if (!string.IsNullOrEmpty(target))
-            {
-                File.Copy(pdf, target, true);
-                return;
-            }
-            string dir = OutputFolder("OFFICE_STANDIN_PRINT_DIR", "PrintOut");
-            string stamp = DateTime.Now.ToString("yyyyMMdd-HHmmss-fff", CultureInfo.InvariantCulture);
-            string printerPart = string.IsNullOrEmpty(printer) ? "default" : SafeName(printer);
-            for (int i = 1; i <= Math.Max(1, copies); i++)
-            {
-                string name = stamp + "_" + printerPart + "_" + baseName + (copies > 1 ? "_" + i : string.Empty) + ".pdf";
-                File.Copy(pdf, Path.Combine(dir, name), true);
-            }
-            string lp = FindTool("lp");
-            if (lp != null && !string.IsNullOrEmpty(printer) && Run(FindTool("lpstat") ?? "lpstat", "-p " + Quote(printer), 30) == 0)
-            {
-                Run(lp, "-d " + Quote(printer) + " -n " + Math.Max(1, copies) + " " + Quote(pdf), 60);
-            }
-        }
-
-        /// <summary>`soffice --headless --convert-to filter` into outDir; returns the file written.</summary>
-        internal static string ConvertWithLibreOffice(string file, string filter, string outDir)
-        {
-            string soffice = Environment.GetEnvironmentVariable("OFFICE_STANDIN_SOFFICE");
-            if (string.IsNullOrEmpty(soffice))
-            {
-                soffice = FindTool("soffice") ?? FindTool("libreoffice");
-            }
-            if (soffice == null)
-            {
-                throw new InvalidOperationException("印刷できません: LibreOffice (soffice) が見つかりません。Debian では libreoffice-calc-nogui / libreoffice-writer-nogui を入れてください。");
-            }
-            string profile = Path.Combine(Path.Combine(Path.GetTempPath(), "OfficeStandIn"), "lo-profile-" + Process.GetCurrentProcess().Id);
-            string args = "--headless --norestore --nologo --nolockcheck \"-env:UserInstallation=file://" + profile.Replace('\\', '/') + "\""
-                + " --convert-to " + Quote(filter) + " --outdir " + Quote(outDir) + " " + Quote(file);
-            int code = Run(soffice, args, 300);
-            string ext = filter.Split(':')[0];
-            string result = Path.Combine(outDir, Path.GetFileNameWithoutExtension(file) + "." + ext);
-            if (code != 0 || !File.Exists(result))
-            {
-                throw new InvalidOperationException("LibreOffice で " + ext + " に変換できませんでした (終了コード " + code + "): " + file);
-            }
-            return result;
-        }
-
-        internal static string FindTool(string name)
-        {
-            string path = Environment.GetEnvironmentVariable("PATH") ?? string.Empty;
-            foreach (string dir in path.Split(Path.PathSeparator))
-            {
-                if (dir.Length == 0) continue;
-                string candidate = Path.Combine(dir, name);
-                if (File.Exists(candidate))
-                {
-                    return candidate;
-                }
-            }
-            return null;
-        }
-
-        private static int Run(string file, string arguments, int timeoutSeconds)
-        {
-            ProcessStartInfo info = new ProcessStartInfo(file, arguments)
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-                CreateNoWindow = true,
-            };
-            using (Process process = Process.Start(info))
-            {
-                process.OutputDataReceived += (s, e) => { };
-                process.ErrorDataReceived += (s, e) => { };
-                process.BeginOutputReadLine();
-                process.BeginErrorReadLine();
-                if (!process.WaitForExit(timeoutSeconds * 1000))
-                {
-                    try { process.Kill(); } catch (InvalidOperationException) { }
-                    return -1;
-                }
-                process.WaitForExit();
-                return process.ExitCode;
-            }
-        }
-
-        private static string Quote(string s)
-        {
-            return "\"" + s.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
-        }
-
-        internal static string SafeName(string s)
-        {
-            StringBuilder b = new StringBuilder();
-            foreach (char ch in s ?? string.Empty)
-            {
-                b.Append(Array.IndexOf(Path.GetInvalidFileNameChars(), ch) >= 0 || ch == '\\' || ch == ':' || ch == '*' || ch == '?' ? '_' : ch);
-            }
-            return b.Length == 0 ? "book" : b.ToString();
         }
 
         // ---- alignment, borders, colours ----
