@@ -13,7 +13,7 @@ namespace MiteVio.DRADEBEX.CM05100 {
     using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
     using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
     using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-    using MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
+    using static MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
     using MiteVio.DRADEBEX.ClientUtilities;
     using MiteVio.DRADEBEX.CoreGadgets.ClientFacilities;
     using MiteVio.DRADEBEX.CoreGadgets.Taikai;

@@ -10,7 +10,7 @@ using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraData;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ServiceResponse;
-using MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
+using static MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.Services.ClientUtilities;
 #endregion

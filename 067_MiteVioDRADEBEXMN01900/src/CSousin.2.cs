@@ -10,7 +10,7 @@ using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
+using static MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
 using MiteVio.DRADEBEX.CoreGadgets.UICore;
 
 using MiteVio.DRADEBEX.AccessoriesLibrary.CommonApplication.Operation;

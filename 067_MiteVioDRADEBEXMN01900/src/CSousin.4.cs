@@ -7,7 +7,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Xml.Schema;
-using MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
+using static MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
 using MiteVio.DRADEBEX.CoreGadgets.ClientToolKit;
 using MiteVio.DRADEBEX.CoreGadgets.ClientAppearance;
 using MiteVio.DRADEBEX.CoreGadgets.ClientAppearance.ScenarioDesigners;

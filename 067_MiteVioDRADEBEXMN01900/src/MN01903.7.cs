@@ -9,7 +9,7 @@ namespace MiteVio.DRADEBEX.MN01900
     using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
     using MiteVio.DRADEBEX.CoreGadgets.FunctionalParts.PopupWindow;
     using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-    using MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
+    using static MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
     using MiteVio.DRADEBEX.CoreGadgets.ResultManipulater;
     using MiteVio.DRADEBEX.CoreGadgets.ScreenFramework;
     using MiteVio.DRADEBEX.CoreGadgets.SpecificFunctions;

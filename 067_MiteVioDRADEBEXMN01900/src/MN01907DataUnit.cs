@@ -4,7 +4,7 @@ namespace MiteVio.DRADEBEX.MN01900
 
     using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
     using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-    using MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
+    using static MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
     using System;
 
     #endregion

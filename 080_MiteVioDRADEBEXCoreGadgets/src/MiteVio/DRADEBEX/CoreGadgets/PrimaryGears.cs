@@ -57,9 +57,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets
             {
                 PageCatalog catalog = PageCatalog.Load(ResolvePaths(initialParameters.PageDefinitionPaths));
 
-                masterHost = new MasterHostForm(catalog);
-
-                return masterHost;
+                return new MasterHostForm(catalog);
             }
             catch (Exception exception)
             {
@@ -79,6 +77,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets
             missionSettings.ReadProfile(MissionSettingsPath);
             printSettings.ReadProfile(PrintSettingsPath);
             print2Settings.ReadProfile(Print2SettingsPath);
+            CodeMap.GenericCodeMap.Load(parameters.FixedConfigurationPath);
 
             // 管理モード: [Mode]Kanri=1 の場合、固定構成フォルダの管理構成ファイルが読めれば管理モード、
             // 読めなければ管理外モード(KariModeErr)で動きます。
@@ -278,25 +277,13 @@ namespace MiteVio.DRADEBEX.CoreGadgets
         }
 
         /// <summary>
-        /// 表計算アプリケーションが使えるか。Excel が登録されている場合、または Main.ini [Office]MSExcelExists=1 の場合に true です。
+        /// 表計算アプリケーションが使えるか。Excel の相互運用アセンブリが読み込める場合に true です。
         /// </summary>
         public static bool MSExcelExists
         {
             get
             {
-                if (mainSettings["Office"]["MSExcelExists"].Value.Equals("1"))
-                {
-                    return true;
-                }
-
-                try
-                {
-                    return Type.GetTypeFromProgID("Excel.Application") != null;
-                }
-                catch (Exception)
-                {
-                    return false;
-                }
+                return Type.GetType("Microsoft.Office.Interop.Excel.ApplicationClass, Microsoft.Office.Interop.Excel") != null;
             }
         }
 
@@ -435,6 +422,12 @@ namespace MiteVio.DRADEBEX.CoreGadgets
             MasterHostForm host = RequireHost();
 
             host.BeginInvoke(new MethodInvoker(host.BackToPrevious));
+        }
+
+        /// <summary>マスタホストの画面が作られたときに、その画面を切替先として登録します。</summary>
+        internal static void AttachMasterHost(MasterHostForm host)
+        {
+            masterHost = host;
         }
 
         private static MasterHostForm RequireHost()

@@ -8,7 +8,8 @@ using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
 {
     /// <summary>
-    /// ページが登録した機能ボタンを並べる帯です。左寄せのボタンには登録順にファンクションキー F1～F12 を割り当てます。
+    /// ページが登録した機能ボタンを並べる帯です。ボタンは登録順に、位置(左・中央・右)ごとに並べます。
+    /// ファンクションキーはページ自身が受けるため(ボタンの表示名に "消去(F5)" のように書かれています)、ここでは割り当てません。
     /// </summary>
     public class FunctionBar : Panel
     {
@@ -16,7 +17,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
         private FlowLayoutPanel centerPanel = new FlowLayoutPanel();
         private FlowLayoutPanel rightPanel = new FlowLayoutPanel();
         private PageHostFunctionHolder holder;
-        private List<PageHostFunction> functionKeys = new List<PageHostFunction>();
         private Dictionary<PageHostFunction, Button> buttons = new Dictionary<PageHostFunction, Button>();
 
         public FunctionBar()
@@ -60,25 +60,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
             this.Rebuild();
         }
 
-        /// <summary>ファンクションキーの機能を呼びます。割り当てがあれば true を返します。</summary>
-        public bool CallFunctionKey(Keys key)
-        {
-            int index = key - Keys.F1;
-
-            if (index < 0 || index >= 12 || index >= this.functionKeys.Count)
-            {
-                return false;
-            }
-
-            PageHostFunction function = this.functionKeys[index];
-
-            if (function.Enabled)
-            {
-                this.holder.Call(function);
-            }
-            return true;
-        }
-
         private void OnHolderChanged(object sender, EventArgs e)
         {
             this.Rebuild();
@@ -92,7 +73,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
             }
 
             this.buttons.Clear();
-            this.functionKeys.Clear();
             this.leftPanel.Controls.Clear();
             this.centerPanel.Controls.Clear();
             this.rightPanel.Controls.Clear();
@@ -104,7 +84,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
 
             foreach (PageHostFunction function in this.holder.Functions)
             {
-                string caption = function.Caption;
                 FlowLayoutPanel panel;
 
                 if (function.Alignment == FunctionIconAlignment.Right)
@@ -118,16 +97,10 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
                 else
                 {
                     panel = this.leftPanel;
-
-                    if (this.functionKeys.Count < 12)
-                    {
-                        this.functionKeys.Add(function);
-                        caption = "F" + this.functionKeys.Count + " " + caption;
-                    }
                 }
 
                 Button button = new Button();
-                button.Text = caption;
+                button.Text = function.Caption;
                 button.AutoSize = true;
                 button.MinimumSize = new Size(96, 36);
                 button.Enabled = function.Enabled;

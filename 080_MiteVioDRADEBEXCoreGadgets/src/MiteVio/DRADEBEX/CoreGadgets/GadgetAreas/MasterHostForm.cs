@@ -51,7 +51,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
             this.Text = "SYVORIA";
             this.ClientSize = new Size(1040, 780);
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.KeyPreview = true;
 
             this.pageNameLabel.Dock = DockStyle.Fill;
             this.pageNameLabel.TextAlign = ContentAlignment.MiddleLeft;
@@ -78,6 +77,9 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
 
             // ホスト自身のメニューページ
             this.pages.Add(MN00100.Id, new MN00100(catalog));
+
+            // PrimaryGears.ShowPage などの切替先はこの画面です。
+            PrimaryGears.AttachMasterHost(this);
         }
 
         /// <summary>今表示しているページ</summary>
@@ -103,15 +105,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
                 this.Notify(page, PageHostEvent.Left, string.Empty);
             }
             base.OnFormClosed(e);
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            if (keyData >= Keys.F1 && keyData <= Keys.F12 && this.functionBar.CallFunctionKey(keyData))
-            {
-                return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>ページを切り替えます。ページの通知の中から呼ばれた場合は、その通知が終わってから切り替えます。</summary>
@@ -249,9 +242,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
                     this.Notify(previous, PageHostEvent.Left, next.PageId);
                 }
 
-                this.contentPanel.SuspendLayout();
-                this.contentPanel.Controls.Clear();
-
+                // 次のページを前のページの上に載せ、フォーカスを移してから前のページを外します
+                // (フォーカスのあるコントロールを先に外すと、画面からフォーカスが無くなるため)。
                 Control control = next.Control;
                 Form form = control as Form;
 
@@ -261,9 +253,12 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
                     form.FormBorderStyle = FormBorderStyle.None;
                 }
                 control.Dock = DockStyle.Fill;
-                this.contentPanel.Controls.Add(control);
+                if (!this.contentPanel.Controls.Contains(control))
+                {
+                    this.contentPanel.Controls.Add(control);
+                }
                 control.Visible = true;
-                this.contentPanel.ResumeLayout();
+                control.BringToFront();
 
                 this.current = next;
                 this.pageNameLabel.Text = next.PageName;
@@ -274,6 +269,30 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
 
                 this.Notify(next, PageHostEvent.Entered, fromId);
                 this.RefreshCompetition();
+
+                // キー入力が表示したページに届くように、ページにフォーカスを移します
+                // (ページが Entered で ActiveControl を決めていればそのコントロールになります)。
+                if (this.current == next && !control.ContainsFocus)
+                {
+                    ContainerControl container = control as ContainerControl;
+
+                    if (container != null && container.ActiveControl != null)
+                    {
+                        container.ActiveControl.Select();
+                    }
+                    else if (!control.SelectNextControl(null, true, true, true, true))
+                    {
+                        control.Select();
+                    }
+                }
+
+                for (int i = this.contentPanel.Controls.Count - 1; i >= 0; i--)
+                {
+                    if (this.contentPanel.Controls[i] != control)
+                    {
+                        this.contentPanel.Controls.RemoveAt(i);
+                    }
+                }
 
                 LogSender.SendTraceLog(TraceType.Trace, "ページ切替 " + fromId + " → " + next.PageId);
             }
@@ -354,15 +373,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
             }
 
             this.ClientSize = new Size(pageSize.Width, pageSize.Height + barHeight);
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            if (this.functionBar != null && keyData >= Keys.F1 && keyData <= Keys.F12 && this.functionBar.CallFunctionKey(keyData))
-            {
-                return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>ページを枠から外します(ページは次に開くときにも使います)。</summary>

@@ -68,6 +68,13 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
                         assemblyPath = File.Exists(besideDefinition) ? besideDefinition : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, assemblyPath);
                     }
 
+                    // まだ無いページのアセンブリは読み飛ばします(そのページのメニュー項目は選べません)。
+                    if (!File.Exists(assemblyPath))
+                    {
+                        LogSender.SendTraceLog(TraceType.Warning, "ページのアセンブリがありません。(" + assemblyPath + ")");
+                        continue;
+                    }
+
                     catalog.AddAssembly(Assembly.LoadFrom(assemblyPath));
                 }
 

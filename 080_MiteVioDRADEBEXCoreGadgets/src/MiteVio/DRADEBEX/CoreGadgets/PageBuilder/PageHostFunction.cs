@@ -5,7 +5,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.PageBuilder
 {
     /// <summary>
     /// 機能ボタンの並ぶ位置です。各ページの別々の名前は、左・中央・右のいずれかの別名になっています。
-    /// 左のボタンには、並んだ順にファンクションキー(F1～)が割り当てられます。
     /// </summary>
     public enum FunctionIconAlignment
     {

@@ -35,6 +35,16 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas.GadgetPages
             this.Controls.Add(this.statusLabel);
         }
 
+        /// <summary>
+        /// すぐに描画します。メッセージループが始まる前に呼ばれるため、たまっている表示のメッセージ
+        /// (ウィンドウの表示・再描画)もここで処理します。
+        /// </summary>
+        public override void Refresh()
+        {
+            Application.DoEvents();
+            base.Refresh();
+        }
+
         /// <summary>背景に画像を使うときは、名前の表示を消します。</summary>
         public override Image BackgroundImage
         {
