@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -45,26 +43,9 @@ namespace MiteVio.DRADEBEX.Tests
             }
         }
 
-        private static Form host;
-
         private static Form Host()
         {
-            if (host == null)
-            {
-                string dir = Path.Combine(Path.GetTempPath(), "dradebex-host-" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(dir);
-                File.WriteAllText(Path.Combine(dir, "Main.ini"), "[Database]\r\nServer=" + StandInDatabase.Server + "\r\nDatabase=SYVORIA\r\nUser=sa\r\nPassword=stand-in\r\n");
-                string definitions = Path.Combine(dir, "PageDefinitions.ini");
-                File.WriteAllText(definitions, "[Assemblies]\r\n1=" + typeof(MasterHostTests).Assembly.Location + "\r\n2=" + typeof(MiteVio.DRADEBEX.CM00200.CM00200).Assembly.Location + "\r\n[Menu]\r\nCM00200=競技会一覧\r\n");
-                host = PrimaryGears.CreateMasterHost(new InitialParameters
-                {
-                    PrivateProfilesPath = dir,
-                    PageDefinitionPaths = new StringCollection { definitions },
-                    FixedConfigurationPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Configurations")
-                });
-                Assert.NotNull(host);
-            }
-            return host;
+            return TestHost.Create(typeof(MasterHostTests), typeof(MiteVio.DRADEBEX.CM00200.CM00200));
         }
 
         [Fact]
@@ -91,8 +72,7 @@ namespace MiteVio.DRADEBEX.Tests
             PrimaryGears.ShowPage("TP0001");
             PrimaryGears.ShowPage("CM00200");
 
-            var page = (UserControl)Host().Controls.Find("conventionDataGridView", true).Single().Parent;
-            var grid = (DataGridView)page.Controls.Find("conventionDataGridView", true).Single();
+            var grid = TestHost.Find<DataGridView>("conventionDataGridView");
             var row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == 9201);
             Assert.Equal("2027/04/01～2027/04/02", row.Cells[4].Value);
             Assert.Equal("未開催", row.Cells[6].Value);
