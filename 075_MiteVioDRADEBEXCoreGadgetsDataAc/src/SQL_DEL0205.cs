@@ -35,6 +35,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	}
 	public class SQL_DEL0205Parameters
 	{
+		/// <summary>入れ子の初期化子 (Parameters = { ... }) のために自身を返します。</summary>
+		public SQL_DEL0205Parameters Parameters {
+			get { return this; }
+		}
+
 		private int TAIKAINO_;
 		public int TAIKAINO { get { return TAIKAINO_; } set { TAIKAINO_ = value; } }
 

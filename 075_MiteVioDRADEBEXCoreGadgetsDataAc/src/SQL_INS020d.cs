@@ -213,6 +213,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     /// </summary>
     public class SQL_INS020dParameters
     {
+        /// <summary>入れ子の初期化子 (Parameters = { ... }) のために自身を返します。</summary>
+        public SQL_INS020dParameters Parameters {
+            get { return this; }
+        }
+
         //パラメータ
         private int TAIKAINO_;
         private int KYOGISYANO_;

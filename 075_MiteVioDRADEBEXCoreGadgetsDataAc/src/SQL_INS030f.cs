@@ -211,6 +211,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     /// </summary>
     public class SQL_INS030fParameters
     {
+        /// <summary>入れ子の初期化子 (Parameters = { ... }) のために自身を返します。</summary>
+        public SQL_INS030fParameters Parameters {
+            get { return this; }
+        }
+
         
         private int TAIKAINO_;
         

@@ -96,6 +96,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     /// SOKUTEI are the only values that can be stored as NULL.
     /// </summary>
     public class SQL_INSf10bParameters {
+        /// <summary>入れ子の初期化子 (Parameters = { ... }) のために自身を返します。</summary>
+        public SQL_INSf10bParameters Parameters {
+            get { return this; }
+        }
+
         
         private int TAIKAINO_ ;
         

@@ -99,6 +99,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     /// 概要 : 参加競技データ登録パラメータクラス
     /// </summary>
     public class SQL_INSf10dParameters {
+        /// <summary>入れ子の初期化子 (Parameters = { ... }) のために自身を返します。</summary>
+        public SQL_INSf10dParameters Parameters {
+            get { return this; }
+        }
+
         
         /// <summary>SQL_INSf10d.TAIKAINO</summary>
         private int TAIKAINO_;

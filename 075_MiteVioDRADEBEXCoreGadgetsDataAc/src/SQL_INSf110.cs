@@ -76,6 +76,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
     /// All four values are plain ints, so a property never set is sent as 0 rather than NULL.
     /// </summary>
     public class SQL_INSf110Parameters {
+        /// <summary>入れ子の初期化子 (Parameters = { ... }) のために自身を返します。</summary>
+        public SQL_INSf110Parameters Parameters {
+            get { return this; }
+        }
+
         
         private int TAIKAINO_ ;
         

@@ -112,6 +112,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     /// </summary>
     public class SQL_INSf119Parameters
     {
+        /// <summary>入れ子の初期化子 (Parameters = { ... }) のために自身を返します。</summary>
+        public SQL_INSf119Parameters Parameters {
+            get { return this; }
+        }
+
         public int TAIKAINO
         {
             get { return TAIKAINO_; }

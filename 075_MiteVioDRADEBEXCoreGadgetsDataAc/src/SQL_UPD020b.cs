@@ -90,6 +90,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     /// </summary>
     public class SQL_UPD020bParameters 
     {
+        /// <summary>入れ子の初期化子 (Parameters = { ... }) のために自身を返します。</summary>
+        public SQL_UPD020bParameters Parameters {
+            get { return this; }
+        }
+
         #region メンバ変数
 
         //競技者名英

@@ -8,6 +8,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     /// </summary>
     public class SQL_UPD0647Parameters
     {
+        /// <summary>入れ子の初期化子 (Parameters = { ... }) のために自身を返します。</summary>
+        public SQL_UPD0647Parameters Parameters {
+            get { return this; }
+        }
+
         // PERSONALBESTKIROKU
         private Decimal? PERSONALBESTKIROKU_;
         /// <summary>

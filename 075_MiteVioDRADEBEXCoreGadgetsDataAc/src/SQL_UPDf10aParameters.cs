@@ -8,6 +8,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     /// </summary>
     public class SQL_UPDf10aParameters
     {
+        /// <summary>入れ子の初期化子 (Parameters = { ... }) のために自身を返します。</summary>
+        public SQL_UPDf10aParameters Parameters {
+            get { return this; }
+        }
+
         #region Private Fields
         private int? ID_;
         private decimal? KIROKU_;

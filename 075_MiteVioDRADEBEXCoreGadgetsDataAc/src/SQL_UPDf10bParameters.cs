@@ -11,6 +11,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     /// </summary>
     public class SQL_UPDf10bParameters
     {
+        /// <summary>入れ子の初期化子 (Parameters = { ... }) のために自身を返します。</summary>
+        public SQL_UPDf10bParameters Parameters {
+            get { return this; }
+        }
+
         /// <summary>
         /// Parameter set for one athlete record. The numeric fields that may be left unset are
         /// nullable, so null can be told apart from zero.

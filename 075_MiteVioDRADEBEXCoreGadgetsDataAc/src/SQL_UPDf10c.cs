@@ -106,6 +106,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 
     public class SQL_UPDf10cParameters
     {
+        /// <summary>入れ子の初期化子 (Parameters = { ... }) のために自身を返します。</summary>
+        public SQL_UPDf10cParameters Parameters {
+            get { return this; }
+        }
+
         private System.Nullable<decimal> KIROKU_;
         private System.Nullable<int> OPENFLG_;
         private System.Nullable<decimal> KIROKUFLG_;

@@ -88,6 +88,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
 	/// when not set.
 	/// </summary>
 	public class SQL_UPDf115Parameters {
+		/// <summary>入れ子の初期化子 (Parameters = { ... }) のために自身を返します。</summary>
+		public SQL_UPDf115Parameters Parameters {
+			get { return this; }
+		}
+
 		private System.Nullable<int> ID_;
 		private System.Nullable<decimal> KIROKU_;
 		private System.Nullable<int> SOKUTEI_;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DBAccessor;
 using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DAO.Entity;
 using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Reflection;
 using System.Runtime.Serialization;

@@ -1,7 +1,5 @@
-using MiteVio.DRADEBEX.DataAccessors;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.Debug.Log;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 
 namespace MiteVio.DRADEBEX.ClientUtilities.CSV {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using ClientDataAccess;
-using ClientDataAccess.ObjectAdapter;
-using ClientDataAccess.DataTableFill;
 
 namespace MiteVio.DRADEBEX.ClientUtilities.CSV {
     /// <summary>

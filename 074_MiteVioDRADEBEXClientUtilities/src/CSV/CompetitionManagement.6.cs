@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
+using static MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
 namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 {
     /// <summary>

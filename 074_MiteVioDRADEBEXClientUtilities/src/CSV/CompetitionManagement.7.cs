@@ -2,13 +2,11 @@ using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.MeetGeneral;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SysCode = MiteVio.DRADEBEX.ClientUtilities.SystemCodeTranslation;
 
 namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 {
@@ -531,6 +529,21 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
             /// 個人記録としてDB上に見つかった場合
             /// </summary>
             DataAsAthlete,
+
+            /// <summary>
+            /// チームデータとしてDB上に見つかった場合 (競技者FLG=1、DataAsTeam の別名)
+            /// </summary>
+            Confirmed = DataAsTeam,
+
+            /// <summary>
+            /// 個人記録としてDB上に見つかった場合 (競技者FLG≠1、DataAsAthlete の別名)
+            /// </summary>
+            Unconfirmed = DataAsAthlete,
+
+            /// <summary>
+            /// DB上に見つからなかった場合 (NotFound の別名)
+            /// </summary>
+            NoMatchingData = NotFound,
         }
 	}
 }

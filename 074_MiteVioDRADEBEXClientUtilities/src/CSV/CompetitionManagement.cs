@@ -7,8 +7,6 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 	using System.Data;
 	using System.Collections.Generic;
 
-	using MiteVio.DRADEBEX.Gadgets;
-	using MiteVio.DRADEBEX.Entities;
 	using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 	using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 	using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;

@@ -8,13 +8,11 @@ using Microsoft.VisualBasic;
 
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.UserInterface;
 
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.Geometry2DHelpers;
 
 namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 {

@@ -9,7 +9,6 @@ using System.Diagnostics;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.ViewPortal;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 
 namespace MiteVio.DRADEBEX.ClientUtilities.CSV

@@ -7,7 +7,6 @@ using System.IO;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 
-using Extension;
 
 namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 {

@@ -5,11 +5,8 @@ using System.Text;
 using System.Data;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.Messenger;
-using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.Messenger.Authentication;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.FileManagement;
 using System.Security.Cryptography;
 using System.Text.RegularExpressions;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
@@ -387,6 +384,45 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                 return Convert.ToDecimal(source);
             }
             return null;
+        }
+
+        /// <summary>
+        /// マスタ等の値とCSVの文字列が同じ値を示すかを判定します。
+        /// </summary>
+        /// <typeparam name="T">比較する値の型</typeparam>
+        /// <param name="value">比較する値（マスタ等の値）</param>
+        /// <param name="source">比較する文字列（CSVの値）</param>
+        /// <returns>文字列を値の型に変換でき、かつ値が等しい場合は true</returns>
+        public static bool EqualValues<T>(T value, string source)
+        {
+            // 未入力は値が無い（null）ことと等しい
+            if (string.IsNullOrEmpty(source))
+            {
+                return value == null;
+            }
+            if (value == null)
+            {
+                return false;
+            }
+            Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+            try
+            {
+                // 数値は "001" と 1 のように表記が違っても同じ値として扱う
+                object converted = Convert.ChangeType(source.Trim(), type);
+                return value.Equals(converted);
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+            catch (OverflowException)
+            {
+                return false;
+            }
+            catch (InvalidCastException)
+            {
+                return false;
+            }
         }
 
         /// <summary>

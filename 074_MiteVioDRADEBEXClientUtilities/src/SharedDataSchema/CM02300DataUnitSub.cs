@@ -1,7 +1,4 @@
 using System;
-using MiteVio.DRADEBEX.ClientUtilities.Common;
-using MiteVio.DRADEBEX.ClientUtilities.ControlFramework;
-using MiteVio.DRADEBEX.ClientUtilities.ReportFramework.CM02300;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;

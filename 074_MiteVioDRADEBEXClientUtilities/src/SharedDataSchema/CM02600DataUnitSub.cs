@@ -1,12 +1,7 @@
 using System;
-using MiteVio.DRADEBEX.ClientUtilities.Common;
-using MiteVio.DRADEBEX.ClientUtilities.ControlFramework;
-using MiteVio.DRADEBEX.ClientUtilities.ReportFramework.CM02600;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.DataAdapters;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.DataAccessors.DataSet;
 
 namespace MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Text;
-using MiteVio.DRADEBEX.ClientUtilities.Common;
-using MiteVio.DRADEBEX.ClientUtilities.ControlFramework;
-using MiteVio.DRADEBEX.ClientUtilities.ReportFramework.CM032100Dan;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;

@@ -1,6 +1,3 @@
-using MiteVio.DRADEBEX.ClientUtilities.Common;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.DataAdapters;
-using MiteVio.DRADEBEX.DataAccessors.DataSet;
 
 namespace MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema
 {

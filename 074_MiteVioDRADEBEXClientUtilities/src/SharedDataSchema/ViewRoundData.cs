@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using MiteVio.DRADEBEX.DataAccessors;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DAO.Entity.Column;
-using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DBAccessor;
 using System.Collections;
 
 namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DAO.Entity

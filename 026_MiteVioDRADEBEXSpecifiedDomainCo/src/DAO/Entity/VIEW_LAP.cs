@@ -1,7 +1,6 @@
 using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Reflection;
 using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DAO.Entity.Column;
 using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Flagment;
-using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DBAccessor;
 
 namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DAO.Entity
 {

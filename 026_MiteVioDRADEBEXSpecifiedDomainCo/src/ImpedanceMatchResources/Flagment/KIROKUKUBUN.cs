@@ -1,5 +1,4 @@
 using System;
-using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DBAccessor;
 
 namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Flagment
 {

@@ -1,9 +1,5 @@
 using System;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.CodeMap.Aspect.Arguments;
-using MiteVio.DRADEBEX.CoreGadgets.CodeMap.Aspect.Arguments.TimeDisplayMode;
-using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.TimeSystem;
-using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.TimeSystem.Printable;
 
 namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Flagment
 {

@@ -30,27 +30,27 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DAO.Entity.Column
 
         public object ValueAsObject {
             get {
-                return field;
+                return this.field;
             }
             set {
                 // Values of the wrong type are ignored silently, leaving the previous value in
                 // place; null is ignored as well.
                 if (value is Type)
                 {
-                    field = (Type)value;
+                    this.field = (Type)value;
                 }
             }
         }
 
         public object DBValueAsObject {
             get {
-                return ConvertToDBType(field);
+                return ConvertToDBType(this.field);
             }
             set {
                 // Same rule for stored values: a value not of DBType leaves the field unchanged.
                 if (value is DBType)
                 {
-                    field = ConvertToType((DBType)value);
+                    this.field = ConvertToType((DBType)value);
                 }
             }
         }
@@ -59,11 +59,11 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DAO.Entity.Column
         {
             get
             {
-                return field;
+                return this.field;
             }
             set
             {
-                field = value;
+                this.field = value;
             }
         }
 
@@ -71,11 +71,11 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DAO.Entity.Column
         {
             get
             {
-                return ConvertToDBType(field);
+                return ConvertToDBType(this.field);
             }
             set
             {
-                field = ConvertToType(value);
+                this.field = ConvertToType(value);
             }
         }
 

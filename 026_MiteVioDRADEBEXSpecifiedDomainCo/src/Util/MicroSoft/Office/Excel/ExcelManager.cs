@@ -1,5 +1,5 @@
 using System;
-using Excel;
+using Microsoft.Office.Interop.Excel;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
@@ -16,7 +16,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.Util.MicroSoft.Office.Exce
         private const string EXTENTION = "*.xl;*.xls;*.xla;*.xlt;*.xlm;*.htm;*.html";
         private const string EXTENTIONVIEW = "Microsoft Excelファイル (" + EXTENTION + ")";
 
-        private global::Excel.Application xlsApplication;
+        private global::Microsoft.Office.Interop.Excel.Application xlsApplication;
         private Workbook xlsWorkBook;
         private Worksheet xlsWorkSheet;
         private Range xlsRange;
@@ -103,7 +103,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.Util.MicroSoft.Office.Exce
                 if (xlsCell != null)
                 {
                     //開放
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsCell);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(xlsCell)) System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsCell);
                 }
             }
         }
@@ -116,12 +116,12 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.Util.MicroSoft.Office.Exce
             if (xlsRange != null)
             {
                 //開放
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsRange);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(xlsRange)) System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsRange);
             }
             if (xlsWorkSheet != null)
             {
                 //開放
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsWorkSheet);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(xlsWorkSheet)) System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsWorkSheet);
             }
             if (xlsWorkBook != null)
             {
@@ -133,7 +133,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.Util.MicroSoft.Office.Exce
                 }
                 finally
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsWorkBook);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(xlsWorkBook)) System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsWorkBook);
                 }
             }
             if (xlsApplication != null)
@@ -144,7 +144,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.Util.MicroSoft.Office.Exce
                 }
                 finally
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsApplication);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(xlsApplication)) System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsApplication);
                 }
             }
         }
