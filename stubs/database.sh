@@ -27,6 +27,17 @@ SCHEMA="${SCHEMA_FILE:-$ROOT/075_MiteVioDRADEBEXCoreGadgetsDataAc/Schema/DRADEBE
 
 log() { echo "database.sh: $*" >&2; }
 
+# The program's stored procedures are PostgreSQL functions beside the schema (*_procedures.sql),
+# loaded after the schema; each file drops and creates its own functions.
+load_procedures() {
+  local f
+  for f in "$(dirname "$SCHEMA")"/*_procedures.sql; do
+    [ -f "$f" ] || continue
+    PGPASSWORD="$PGPASS" psql -h 127.0.0.1 -p "$PGPORT" -U "$DB" -d "$DB" -X -q -v ON_ERROR_STOP=1 \
+      -c "SET client_min_messages = warning" -f "$f" >&2
+  done
+}
+
 port_open() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 
 as_postgres() {
@@ -128,7 +139,7 @@ start() {
   nohup dotnet "$DLL" "${args[@]}" > "$STATE/standin.log" 2>&1 < /dev/null &
   echo $! > "$STATE/standin.pid"
   for _ in $(seq 1 240); do
-    if port_open "$PORT"; then log "stand-in ready"; return 0; fi
+    if port_open "$PORT"; then log "stand-in ready"; load_procedures; return 0; fi
     if ! kill -0 "$(cat "$STATE/standin.pid")" 2>/dev/null; then
       log "stand-in exited:"; tail -30 "$STATE/standin.log" >&2; rm -f "$STATE/standin.pid"; exit 1
     fi

@@ -80,6 +80,7 @@ CREATE OR REPLACE VIEW sys.columns AS
 -- dbo.sysobjects (old style): id, name, xtype/type
 CREATE OR REPLACE VIEW dbo.sysobjects AS
     SELECT object_id AS id, name, type AS xtype, type, 1 AS uid FROM sys.objects;
+CREATE OR REPLACE VIEW sys.sysobjects AS SELECT * FROM dbo.sysobjects;
 
 -- INFORMATION_SCHEMA (the stand-in sends INFORMATION_SCHEMA.X here): catalog SYVORIA, schema dbo
 CREATE OR REPLACE VIEW tsql_information_schema.tables AS

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using DRANERIO.DRANERIO;
+using Module = DRANERIO.DRANERIO.Module;
 
 namespace DRANERIO
 {

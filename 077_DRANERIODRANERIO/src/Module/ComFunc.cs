@@ -521,7 +521,7 @@ namespace DRANERIO.DRANERIO.Module
         /// IndexOutOfRangeException. Each returned key is "taikai-kyogi-round-sub-kumi" and maps to
         /// FLG, KUMINO and VAL.
         /// </summary>
-        public static Hashtable GetKumiInfo(SqlConnection p_scoConnection, string p_strKekkaFlg, string p_strAppendVal, string p_strAppendVal2)
+        public static Hashtable GetKumiInfo(SqlConnection p_scoConnection, string p_strKekkaFlg, string p_strAppendVal = null, string p_strAppendVal2 = null)
         {
             try
             {

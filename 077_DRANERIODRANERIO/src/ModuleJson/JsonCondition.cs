@@ -4,7 +4,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
     using System.Collections;
     using System.Data;
     using System.Data.SqlClient;
-    using DRANERIO.DRANERIO.Module;
+    using global::DRANERIO.DRANERIO.Module;
 
     /// <summary>
     /// コンディション出力用

@@ -4,7 +4,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
     using System.Collections;
     using System.Data;
     using System.Data.SqlClient;
-    using DRANERIO.DRANERIO.Module;
+    using global::DRANERIO.DRANERIO.Module;
 
     /// <summary>
     /// 対抗戦歴代記録一覧（結果速報用）出力用

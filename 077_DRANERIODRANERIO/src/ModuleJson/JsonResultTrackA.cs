@@ -5,7 +5,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
     using System.Collections.Generic;
     using System.Data;
     using System.Data.SqlClient;
-    using DRANERIO.DRANERIO.Module;
+    using global::DRANERIO.DRANERIO.Module;
 
     /// <summary>
     /// トラック結果（速度型）出力用

@@ -3,9 +3,9 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 
-using DRANERIO.Module;
+using DRANERIO.DRANERIO.Module;
 
-namespace DRANERIO.ModuleJson
+namespace DRANERIO.DRANERIO.ModuleJson
 {
 	/// <summary>
 	/// JsonTaikouResultクラス

@@ -4,9 +4,9 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Threading;
 
-using DRANERIO.Module;
+using DRANERIO.DRANERIO.Module;
 
-namespace DRANERIO.ModuleJson
+namespace DRANERIO.DRANERIO.ModuleJson
 {
 	/// <summary>
 	/// JsonTaikouShukeiクラス
