@@ -16,12 +16,12 @@ namespace MiteVio.DRADEBEX.Tests
     public class ClientUtilitiesTests
     {
         private static readonly Encoding SJIS = Encoding.GetEncoding("shift_jis");
+        private static readonly string Folder = Path.Combine(Path.GetTempPath(), "dradebex-csv-" + Guid.NewGuid().ToString("N"));
 
         private static string Write(string name, params string[] lines)
         {
-            string dir = Path.Combine(Path.GetTempPath(), "dradebex-csv");
-            Directory.CreateDirectory(dir);
-            string path = Path.Combine(dir, name);
+            Directory.CreateDirectory(Folder);
+            string path = Path.Combine(Folder, name);
             File.WriteAllText(path, string.Join("\r\n", lines) + "\r\n", SJIS);
             return path;
         }
@@ -47,7 +47,7 @@ namespace MiteVio.DRADEBEX.Tests
             ScreenUser.Run(() => CSVDataAccess.Input(DataKind.Category, 0), Write("syubetu_in2.csv", "種別コード,種別名,種別名カナ,出力順", "09401,一般男子（改）,イッパンダンシ,5"));
             Assert.Equal(new[] { "9401|一般男子（改）|5", "9402|高校女子|2" }, Categories());
 
-            string output = Path.Combine(Path.GetTempPath(), "dradebex-csv", "syubetu_out.csv");
+            string output = Path.Combine(Folder, "syubetu_out.csv");
             ScreenUser.Run(() => CSVDataAccess.Output(DataKind.Category, 0), output);
             string[] lines = File.ReadAllLines(output, SJIS);
             Assert.Equal("種別コード,種別名,種別名カナ,出力順", lines[0]);
@@ -60,7 +60,7 @@ namespace MiteVio.DRADEBEX.Tests
             ScreenUser.Run(() => CSVDataAccess.Input(DataKind.LapOnLapMaster, 0), Write("lap_in.csv", "ラップコード,ラップ名,ラップ名カナ,区分FLG,備考,出力順", "9411,1000m,センメートル,0,,1"));
             ScreenUser.Run(() => CSVDataAccess.Input(DataKind.GatewayOnLapMaster, 0), Write("kanmon_in.csv", "関門コード,関門名,関門名カナ,区分FLG,備考,出力順", "9421,第1関門,ダイイチカンモン,,15km地点,1"));
 
-            string output = Path.Combine(Path.GetTempPath(), "dradebex-csv", "kanmon_out.csv");
+            string output = Path.Combine(Folder, "kanmon_out.csv");
             ScreenUser.Run(() => CSVDataAccess.Output(DataKind.GatewayOnLapMaster, 0), output);
             string[] lines = File.ReadAllLines(output, SJIS);
             Assert.Contains("9421,第1関門,ダイイチカンモン,2,15km地点,1", lines);

@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
+using MiteVio.DRADEBEX.CoreGadgets;
+
+namespace MiteVio.DRADEBEX.Tests
+{
+    /// <summary>
+    /// The host with this project's pages, and a way to drive a page opened as a modal dialog
+    /// (PrimaryGears.ShowDialog, as CM01700 / CM02300 open them) while it is shown.
+    /// </summary>
+    public static class Pages
+    {
+        public static Form Host()
+        {
+            Form host = TestHost.Create(typeof(CM02500.CM02500), typeof(CM02800.CM02800),
+                typeof(CM02810.CM02810), typeof(CM02811.CM02811)
+#if CM02000
+                , typeof(CM02000.CM02000)
+#endif
+                );
+            IntPtr handle = host.Handle;
+            return host;
+        }
+
+        /// <summary>
+        /// Opens the page as its caller does and runs drive on the dialog once it is shown; drive
+        /// must close it (a button with a DialogResult, or Close).
+        /// </summary>
+        public static DialogResult Dialog<T>(string pageId, Action<T> drive) where T : Form
+        {
+            Form host = Host();
+            Exception failed = null;
+            host.BeginInvoke(new MethodInvoker(() =>
+            {
+                T form = Application.OpenForms.OfType<T>().Last();
+                try
+                {
+                    drive(form);
+                }
+                catch (Exception ex)
+                {
+                    failed = ex;
+                }
+                finally
+                {
+                    if (form.Visible)
+                    {
+                        form.Close();
+                    }
+                }
+            }));
+            DialogResult result = PrimaryGears.ShowDialog(pageId);
+            if (failed != null)
+            {
+                throw new Exception("while the dialog was shown", failed);
+            }
+            return result;
+        }
+
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// The athletes of one field-event heat as CM02300 hands them on: KYOGISYANO 9301.. with
+        /// the given ranks (0 = no rank) and records, lanes 1...
+        /// </summary>
+        public static List<CM02300DataUnit> Athletes(params int[] ranks)
+        {
+            var list = new List<CM02300DataUnit>();
+            for (int i = 0; i < ranks.Length; i++)
+            {
+                list.Add(new CM02300DataUnit
+                {
+                    KYOGISYANO = 9301 + i, LANE = i + 1, KUMI = 1, JYUNI = ranks[i], KYOGISYAMEI = "選手" + (i + 1),
+                    KIROKU = ranks[i] == 0 ? 0 : 800 - ranks[i] * 10, COMMENT = string.Empty, COMMENTRYAKU = string.Empty,
+                    NUMBER1 = string.Empty, NUMBER2 = 100 + i, SYOZOKUMEI = string.Empty, SYOZOKUMEIRYAKU = string.Empty,
+                    KAZE = string.Empty, TOP8KAZE3 = string.Empty, TOP8KAZE5 = string.Empty,
+                    SIGILIST = new List<CM02300DataUnitSub>()
+                });
+            }
+            return list;
+        }
+
+        public static CM02300DataUnit No(this List<CM02300DataUnit> list, int kyogisyano)
+        {
+            return list.Single(u => u.KYOGISYANO == kyogisyano);
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.Utilities;
+using Xunit;
+
+namespace MiteVio.DRADEBEX.Tests
+{
+    /// <summary>進出者・ランキング一覧 CM06600, opened by CM03900 / CM06400 (ShowDialog with MODE, DATA).</summary>
+    [Collection("database")]
+    public class CM06600Tests
+    {
+        private static void Open(int mode, int kyogino)
+        {
+            Rounds.Host();
+            PrimaryGears.ShowPage("MN00900");
+            SharedData mine = PrimaryGears.GetSharedData("CM06600");
+            mine.Volatilly.SetValue("MODE", mode);
+            mine.Volatilly.SetValue("DATA", Rounds.Round(kyogino));
+            mine.Volatilly.SetValue("KIROKU_DISP_FLG", 1);
+        }
+
+        private static string[] Row(DataGridViewRow row, params string[] columns)
+        {
+            return columns.Select(c => Convert.ToString(row.Cells[c].Value)).ToArray();
+        }
+
+        [Fact]
+        public void TheRankingOfARoundListsItsAthletesByRecord()
+        {
+            Open(2, Rounds.Kyogi100m);
+            DialogResult result = Rounds.Dialog<CM06600.CM06600>("CM06600", form =>
+            {
+                Assert.Equal("男子100m", Rounds.Find<Control>(form, "viewKyogimei").Text);
+                var rows = Rounds.Find<DataGridView>(form, "dataGridMain").Rows.Cast<DataGridViewRow>().Where(r => r.Visible).ToList();
+                Assert.Equal(new[] { "山田太郎", "鈴木一郎" }, rows.Select(r => Convert.ToString(r.Cells["colKyogisyamei"].Value).Split('\n').Last()));
+                Assert.Equal(new[] { "1", "3", "1" }, Row(rows[0], "colRank", "colLane", "colJyuni"));
+                Assert.Equal(new[] { "2", "4", "2" }, Row(rows[1], "colRank", "colLane", "colJyuni"));
+                Rounds.Find<Button>(form, "buttonOk").PerformClick();
+            });
+            Assert.NotEqual(DialogResult.None, result);
+        }
+    }
+}

@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.Utilities;
+using Xunit;
+
+namespace MiteVio.DRADEBEX.Tests
+{
+    /// <summary>ナンバー検索 CM01400, opened as MN00400 opens it (ShowDialog with TEAMNO, SYOZOKUNO, KYOGISYA_LIST).</summary>
+    [Collection("database")]
+    public class CM01400Tests
+    {
+        private static SharedData Open(List<object[]> members)
+        {
+            SharedData mine = PrimaryGears.GetSharedData("CM01400");
+            mine.Volatilly.SetValue("TEAMNO", 1);
+            mine.Volatilly.SetValue("SYOZOKUNO", 8001);
+            mine.Volatilly.SetValue("KYOGISYA_LIST", members);
+            // the caller is the page shown when the dialog opens (the menu here)
+            SharedData caller = PrimaryGears.GetSharedData("MN00100");
+            caller.Volatilly.SetValue("KYOGISYA_ADD_LIST", null);
+            caller.Volatilly.SetValue("KYOGISYA_DELETE_LIST", null);
+            return caller;
+        }
+
+        private static List<string> Search(Form form, string number)
+        {
+            Pages.Find<TextBox>(form, "numberText").Text = number;
+            Pages.Find<Button>(form, "buttonSearch").PerformClick();
+            return Pages.Find<DataGridView>(form, "LeftDataGridView").Rows.Cast<DataGridViewRow>()
+                .Select(r => Convert.ToString(r.Cells[1].Value)).ToList();
+        }
+
+        [Fact]
+        public void AnAthleteFoundByNumberAndAddedGoesBackInTheAddList()
+        {
+            Pages.Host();
+            PrimaryGears.ShowPage("MN00100");
+            SharedData caller = Open(new List<object[]>());
+
+            DialogResult result = Pages.Dialog<CM01400.CM01400>("CM01400", form =>
+            {
+                Assert.Equal(new[] { "N16" }, Search(form, "N16"));
+                Pages.Find<DataGridView>(form, "LeftDataGridView").Rows[0].Selected = true;
+                Pages.Find<Button>(form, "buttonAdd").PerformClick();
+                Assert.Equal(1, Pages.Find<DataGridView>(form, "RightDataGridView").Rows.Count);
+                Pages.Find<Button>(form, "buttonOk").PerformClick();
+            });
+
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(new List<int> { 8001 }, caller.Volatilly["KYOGISYA_ADD_LIST"] as List<int>);
+        }
+
+        [Fact]
+        public void TheSearchUsesPrefixNumberBothOrNothing()
+        {
+            Pages.Host();
+            PrimaryGears.ShowPage("MN00100");
+            Open(new List<object[]>());
+
+            Pages.Dialog<CM01400.CM01400>("CM01400", form =>
+            {
+                Assert.Equal(new[] { "25", "N16", "N17" }, Search(form, "").OrderBy(s => s).ToArray());
+                // a lone letter is no number: everyone is listed
+                Assert.Equal(3, Search(form, "N").Count);
+                Assert.Equal(new[] { "25" }, Search(form, "25"));
+                Assert.Empty(Search(form, "N25"));
+            });
+        }
+
+        [Fact]
+        public void AnAthleteAlreadyAddedIsGreyedAndNotAddedTwice()
+        {
+            Pages.Host();
+            PrimaryGears.ShowPage("MN00100");
+            SharedData caller = Open(new List<object[]>());
+
+            Pages.Dialog<CM01400.CM01400>("CM01400", form =>
+            {
+                Search(form, "");
+                DataGridView left = Pages.Find<DataGridView>(form, "LeftDataGridView");
+                foreach (int athlete in new[] { 8001, 8002, 8001 })
+                {
+                    left.CurrentCell = left.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == athlete).Cells[1];
+                    Pages.Find<Button>(form, "buttonAdd").PerformClick();
+                }
+                Assert.Equal(2, Pages.Find<DataGridView>(form, "RightDataGridView").Rows.Count);
+                Pages.Find<Button>(form, "buttonOk").PerformClick();
+            });
+
+            Assert.Equal(new List<int> { 8001, 8002 }, caller.Volatilly["KYOGISYA_ADD_LIST"] as List<int>);
+        }
+
+        [Fact]
+        public void RemovingAMemberTheCallerSentGoesBackInTheDeleteList()
+        {
+            Pages.Host();
+            PrimaryGears.ShowPage("MN00100");
+            SharedData caller = Open(new List<object[]> { new object[] { 8002, "N", 17, "スズキハナコ", "鈴木花子", 2, "試験クラブ" } });
+
+            Pages.Dialog<CM01400.CM01400>("CM01400", form =>
+            {
+                DataGridView right = Pages.Find<DataGridView>(form, "RightDataGridView");
+                Assert.Equal(1, right.Rows.Count);
+                right.CurrentCell = right.Rows[0].Cells[1];
+                Pages.Find<Button>(form, "buttonDelete").PerformClick();
+                Assert.Equal(0, right.Rows.Count);
+                Pages.Find<Button>(form, "buttonOk").PerformClick();
+            });
+
+            Assert.Equal(new List<int> { 8002 }, caller.Volatilly["KYOGISYA_DELETE_LIST"] as List<int>);
+            Assert.Null(caller.Volatilly["KYOGISYA_ADD_LIST"]);
+        }
+    }
+}
