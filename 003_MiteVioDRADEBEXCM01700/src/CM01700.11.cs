@@ -10,10 +10,6 @@ using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.Logging;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.DataAccessors.QuerySender;
-using MiteVio.DRADEBEX.DataAccessors.QuerySender.Client;
-using MiteVio.DRADEBEX.EnvironmentalPolymer;
-using MiteVio.DRADEBEX.EnvironmentalPolymer.Data;
 
 namespace MiteVio.DRADEBEX.CM01700
 {

@@ -5,7 +5,6 @@ using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess; 
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder; 
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap; 
-using MiteVio.DRADEBEX.CoreGadgets.ExceptionHandling; 
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators; 
 using MiteVio.DRADEBEX.CoreGadgets.Utilities; 
 using MiteVio.DRADEBEX.ClientUtilities; 

@@ -11,8 +11,6 @@ namespace MiteVio.DRADEBEX.CM01700
     using System.Linq;
     using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
     using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-    using MiteVio.DRADEBEX.CoreGadgets.DebugSupport;
-    using MiteVio.DRADEBEX.CoreGadgets.LookAndFeel;
     using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
     using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 

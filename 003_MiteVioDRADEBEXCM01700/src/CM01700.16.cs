@@ -4,11 +4,8 @@ using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.MessageBox;
-using MiteVio.DRADEBEX.CoreGadgets.Utility;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.GUIGadgets;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using System.Security.Cryptography;
 

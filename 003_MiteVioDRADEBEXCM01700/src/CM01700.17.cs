@@ -5,37 +5,15 @@ using System.Windows.Forms;
 
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.Database;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.Collections;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.CoreGadgets.CalcDateDif;
 using MiteVio.DRADEBEX.ClientUtilities;
 
-using MiteVio.DRADEBEX.ClientUtilities.GadgetLauncher.Back;
-using MiteVio.DRADEBEX.ClientUtilities.FormSchema.Collections;
-using MiteVio.DRADEBEX.ClientUtilities.FormSchema.Collections.Operation;
-using MiteVio.DRADEBEX.ClientUtilities.FormSchema.Collections.Result;
-using MiteVio.DRADEBEX.ClientUtilities.FormSchema.Collections.Surver;
-using MiteVio.DRADEBEX.ClientUtilities.FormSchema.Collections.Client;
-using MiteVio.DRADEBEX.ClientUtilities.FormSchema.Collections.Other;
-using MiteVio.DRADEBEX.ClientUtilities.FormSchema.Collections.WholeResult;
-using MiteVio.DRADEBEX.ClientUtilities.FormSchema.Collections.Master;
-using MiteVio.DRADEBEX.ClientUtilities.FormSchema.Parameters;
-using MiteVio.DRADEBEX.ClientUtilities.FormSchema.ResultSet;
-using MiteVio.DRADEBEX.ClientUtilities.DataAccses.Master;
-using MiteVio.DRADEBEX.ClientUtilities.DataAccses.Common;
-using MiteVio.DRADEBEX.ClientUtilities.DataAccses.Operation;
-using MiteVio.DRADEBEX.ClientUtilities.DataAccses.Result;
-using MiteVio.DRADEBEX.ClientUtilities.DataAccses.Surver;
-using MiteVio.DRADEBEX.ClientUtilities.DataAccses.Client;
-using MiteVio.DRADEBEX.ClientUtilities.DataAccses.Other;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 
-using MiteVio.DRADEBEX.ClientUtilities.GadgetInterface;
 
 namespace MiteVio.DRADEBEX.CM01700
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Diagnostics;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.Configuration;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;

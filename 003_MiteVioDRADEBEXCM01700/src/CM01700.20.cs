@@ -4,14 +4,8 @@ namespace MiteVio.DRADEBEX.CM01700 {
     using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
     using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
     using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-    using MiteVio.DRADEBEX.CoreGadgets.Editor;
-    using MiteVio.DRADEBEX.CoreGadgets.Extensions;
-    using MiteVio.DRADEBEX.CoreGadgets.Layout;
     using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
     using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-    using MiteVio.DRADEBEX.CoreGadgets.SocketComm;
-    using MiteVio.DRADEBEX.DataAccessors.Parameters;
-    using MiteVio.DRADEBEX.DataAccessors.Schema;
     using System;
     using System.Collections.Generic;
     using System.Text;

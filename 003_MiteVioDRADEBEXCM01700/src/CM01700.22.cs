@@ -8,14 +8,7 @@ using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.Agent;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.Function;
-using MiteVio.DRADEBEX.ClientUtilities.PBReferDataClass;
-using MiteVio.DRADEBEX.DataAccessors;
-using MiteVio.DRADEBEX.DataAccessors.DataAccessAgent;
-using MiteVio.DRADEBEX.DataAccessors.DataAccessAgent.TypedDataSetAgent;
-using MiteVio.DRADEBEX.DataAccessors.TypedDataSet;
 
 namespace MiteVio.DRADEBEX.CM01700
 {

@@ -13,19 +13,14 @@ using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.DataAccessors.DataEntities;
 using MiteVio.DRADEBEX.UtilityEfml.Utility;
-using MiteVio.DRADEBEX.UtilityEfml.Excels;
 
-using CM01200 = MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema.CM01200DataUnit;
 #endregion 名前空間
 namespace MiteVio.DRADEBEX.CM01700
 {
     /// <summary>
     /// Page - CM01700 組分
     /// </summary>
-    [PageDefinition(PageType.Inner, "CM01700")]
-    [PageLinkage("CM01300", "CM01800", "CM01900", "CM02000", "CM05000")]
     public partial class CM01700 : UserControl, IPage, IHostFunctionClient
     {
 

@@ -10,9 +10,7 @@ using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.DataAccessors.InternalUtilities;
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.BackingServices.CommonTask;
 
 namespace MiteVio.DRADEBEX.CM01700
 {
@@ -378,7 +376,7 @@ namespace MiteVio.DRADEBEX.CM01700
                                         // Relay orders are written only for teams found in
                                         // m_TeamOrderInfoList. A team with no entry gets heat and
                                         // lane rows but no running order.
-                                        int index = m_TeamOrderInfoList.FindIndex(x => x.KYOGISYANO == gridDataList[j].KYOGISYANO);
+                                        int index = m_TeamOrderInfoList.FindIndex(x => x.TEAM_KYOGISYANO == gridDataList[j].KYOGISYANO);
                                         if (0 <= index)
                                         {
                                             SQL_INS0308Parameters teamorderInput =

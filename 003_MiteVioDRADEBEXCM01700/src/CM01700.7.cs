@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.Gadgets;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
@@ -12,7 +11,7 @@ using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.UtilityEfml.BaseInfo;
+using prFlgItem = MiteVio.DRADEBEX.UtilityEfml.BaseInfo.prFlgItem;
 
 namespace MiteVio.DRADEBEX.CM01700
 {
@@ -406,7 +405,7 @@ namespace MiteVio.DRADEBEX.CM01700
                         pd.KYOGINO = m_Data.KYOGINO;
                         pd.SUBNO = m_Data.SUBNO;
                         pd.ROUNDNO = m_Data.ROUNDNO;
-                        SQL_DEL0305 del0305 = ProgramOrganization.ExecuteSQL_DEL0305(pd);
+                        int del0305 = ProgramOrganization.ExecuteSQL_DEL0305(pd);
                         #endregion
 
                         #region "招集処理を初期化する"

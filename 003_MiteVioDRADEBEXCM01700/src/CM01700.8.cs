@@ -12,9 +12,7 @@ using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.CSV;
-using MiteVio.DRADEBEX.DataAccessors;
-using MiteVio.DRADEBEX.UtilityEfml.BaseInfo;
-using MiteVio.DRADEBEX.UtilityEfml.DataQuery;
+using prFlgItem = MiteVio.DRADEBEX.UtilityEfml.BaseInfo.prFlgItem;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 
 namespace MiteVio.DRADEBEX.CM01700

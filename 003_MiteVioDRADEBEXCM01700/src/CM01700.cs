@@ -7,26 +7,11 @@ using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
-using MiteVio.DRADEBEX.CoreGadgets.Extensions;
 using MiteVio.DRADEBEX.CoreGadgets.Logging;
 
-using MiteVio.DRADEBEX.DataAccessors;
-using MiteVio.DRADEBEX.DataAccessors.Insert;
-using MiteVio.DRADEBEX.DataAccessors.Update;
-using MiteVio.DRADEBEX.DataAccessors.Define;
 
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.FormattedPrint;
-using MiteVio.DRADEBEX.ClientUtilities.FormattedPrint.ExtendMethod;
-using MiteVio.DRADEBEX.ClientUtilities.Functions;
-using MiteVio.DRADEBEX.ClientUtilities.Extensions;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.FormattedPrint.ExtendMethod.Actions;
-using MiteVio.DRADEBEX.ClientUtilities.FormattedPrint.ExtendMethod.Range;
-using MiteVio.DRADEBEX.ClientUtilities.FormattedPrint.FBDPrintUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.FormattedPrint.LogicalReportDefine;
-using MiteVio.DRADEBEX.ClientUtilities.FormattedPrint.PrintInfoCreator;
-using MiteVio.DRADEBEX.ClientUtilities.FormattedPrint.FBDValueAdapters;
 
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 

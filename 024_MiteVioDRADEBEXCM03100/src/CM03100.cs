@@ -11,6 +11,7 @@ using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
+using OuterDeviceControl = MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using Microsoft.VisualBasic;
 using System.Threading;

@@ -72,6 +72,22 @@ namespace MiteVio.DRADEBEX.CM02800
         /// </summary>
         private string m_strComment = string.Empty;
 
+        /// <summary>
+        /// 表示時試技順(5)（決定モードの表示順。CM02300DataUnitに項目が無いため画面内で保持する）
+        /// </summary>
+        private Dictionary<CM02300DataUnit, int> m_dicSigijun5 = new Dictionary<CM02300DataUnit, int>();
+
+        private int GetSigijun5(CM02300DataUnit unit)
+        {
+            int value;
+            return m_dicSigijun5.TryGetValue(unit, out value) ? value : 0;
+        }
+
+        private void SetSigijun5(CM02300DataUnit unit, int value)
+        {
+            m_dicSigijun5[unit] = value;
+        }
+
         #endregion
 
 
@@ -148,7 +164,7 @@ namespace MiteVio.DRADEBEX.CM02800
                         { 
                             // workList is sorted best first, so the best row gets the largest
                             // number. With 8 selected, the first gets 8 and the last gets 1.
-                            workList[i].TOP8SIGIJYUN5 = workList.Count - i; 
+                            SetSigijun5(workList[i], workList.Count - i); 
                         }
                         //書き戻し
                         foreach (CM02300DataUnit work in workList)
@@ -175,8 +191,8 @@ namespace MiteVio.DRADEBEX.CM02800
                             // Unnumbered rows (0) are mapped to Int32.MaxValue so they sort after
                             // every numbered row. The values are never negative, so the
                             // subtraction cannot overflow.
-                            int intData1 = source1.TOP8SIGIJYUN5;
-                            int intData2 = source2.TOP8SIGIJYUN5;
+                            int intData1 = GetSigijun5(source1);
+                            int intData2 = GetSigijun5(source2);
                             if (intData1 == 0) intData1 = Int32.MaxValue;
                             if (intData2 == 0) intData2 = Int32.MaxValue;
                             return intData1 - intData2;
@@ -284,7 +300,7 @@ namespace MiteVio.DRADEBEX.CM02800
                             }
                             else
                             {
-                                m_lstCM02300Data[i].TOP8SIGIJYUN5 = 0;
+                                SetSigijun5(m_lstCM02300Data[i], 0);
                             }
                         }
                     }
@@ -774,8 +790,8 @@ namespace MiteVio.DRADEBEX.CM02800
                 else
                 {
                     //試技
-                    lstBuffer.Add((CM02300UnitData.TOP8SIGIJYUN5 == 0? string.Empty
-                                        : CM02300UnitData.TOP8SIGIJYUN5.ToString()));
+                    lstBuffer.Add((GetSigijun5(CM02300UnitData) == 0? string.Empty
+                                        : GetSigijun5(CM02300UnitData).ToString()));
                 }
                 //順位
                 lstBuffer.Add((CM02300UnitData.OPENFLG == 1) ? "OP" : 
@@ -994,8 +1010,8 @@ namespace MiteVio.DRADEBEX.CM02800
             // Same rule as CompareCM02800, applied to TOP8SIGIJYUN5.
             int intRtn = 0;
 
-            int intData1 = x.TOP8SIGIJYUN5;
-            int intData2 = y.TOP8SIGIJYUN5;
+            int intData1 = GetSigijun5(x);
+            int intData2 = GetSigijun5(y);
 
             //0の場合（選出者に入っていない）は最後尾に入れる
             if (intData1 == 0) intData1 = Int32.MaxValue;
@@ -1158,7 +1174,7 @@ namespace MiteVio.DRADEBEX.CM02800
             {
                 System.Diagnostics.Trace.WriteLine(string.Format(
                 "{0} : {1}, (3)={2}, (5)={3}, Lane={4}",
-                input.JYUNI, input.KYOGISYAMEI, input.TOP8SIGIJYUN3, input.TOP8SIGIJYUN5, input.LANE));
+                input.JYUNI, input.KYOGISYAMEI, input.TOP8SIGIJYUN3, GetSigijun5(input), input.LANE));
             }
 
         }

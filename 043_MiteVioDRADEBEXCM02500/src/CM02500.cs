@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.Resources;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 
 #endregion using

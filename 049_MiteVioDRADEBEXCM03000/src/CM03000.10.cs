@@ -4,24 +4,13 @@ using System.Text;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.Configuration;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.EFML.Communication;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
-using MiteVio.Utility.CustomControls.Layout;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.MessageManage;
-using MiteVio.DRADEBEX.CoreGadgets.MessageManage.VValues;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.DataAccessors;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.PageBuilder.Subschema;
-using MiteVio.DRADEBEX.CoreGadgets.PageBuilder.Subschema.Data;
-using MiteVio.DRADEBEX.ClientUtilities.MissionAssistant;
-using MiteVio.DRADEBEX.CoreGadgets.UserAuthentications;
-using MiteVio.DRADEBEX.ClientUtilities.MissionAssistant.VValues;
 
 namespace MiteVio.DRADEBEX.CM03000
 {

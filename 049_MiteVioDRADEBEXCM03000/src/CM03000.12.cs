@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using MiteVio.DRADEBEX.ClientUtilities.DataAccessors;
-using MiteVio.DRADEBEX.ClientUtilities.MessageBoxWrapper;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.Utilities.MessageListUtility;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 
 namespace MiteVio.DRADEBEX.CM03000

@@ -13,6 +13,7 @@ using SQL_SELb722 = MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_
 using SQL_SELb722Parameters = MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SELb722Parameters;
 using AthleticEventMap = MiteVio.DRADEBEX.CoreGadgets.CodeMap.AthleticEventMap;
 using ResultRegistration = MiteVio.DRADEBEX.CoreGadgets.DataAccess.ResultRegistration;
+using SharedDataSchema = MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 
 namespace MiteVio.DRADEBEX.CM03000
 {

@@ -5,14 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.LoginInfo;
-using MiteVio.DRADEBEX.CoreGadgets.Message;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
-using MiteVio.DRADEBEX.ClientUtilities.Database;
-using MiteVio.DRADEBEX.ClientUtilities.PageExchange;
-using MiteVio.DRADEBEX.ClientUtilities.LoginServer;
-using MiteVio.DRADEBEX.ClientUtilities.Keirin.Screen;
-using MiteVio.DRADEBEX.DataAccessors.FieldsEvent;
 
 namespace MiteVio.DRADEBEX.CM03000
 {

@@ -6,16 +6,11 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.CodeSettings;
-using MiteVio.DRADEBEX.ClientUtilities.Extensions;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.UIConfig.CodeTranslating;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.CodeMap.MapDataProvider;
 
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.KeyInfos;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;

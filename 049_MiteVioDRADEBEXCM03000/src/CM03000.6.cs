@@ -11,7 +11,6 @@ using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.DataAccess;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 
 namespace MiteVio.DRADEBEX.CM03000

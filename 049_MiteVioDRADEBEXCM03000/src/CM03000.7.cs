@@ -3,7 +3,6 @@ namespace MiteVio.DRADEBEX.CM03000
     using System;
     using MiteVio.DRADEBEX.CoreGadgets;
     using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-    using MiteVio.DRADEBEX.ClientUtilities.Gadgets.PageBuilder;
     using System.Collections.Generic;
     using System.Drawing;
     using System.Windows.Forms;
@@ -13,7 +12,6 @@ namespace MiteVio.DRADEBEX.CM03000
     using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
     using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
     using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
-    using MiteVio.DRADEBEX.ClientUtilities.DataAccessor;
     
     /// <summary>
     /// 解析競技者一覧画面

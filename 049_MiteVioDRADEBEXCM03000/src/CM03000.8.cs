@@ -6,25 +6,9 @@ using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.Database;
-using MiteVio.DRADEBEX.CoreGadgets.Log;
-using MiteVio.DRADEBEX.CoreGadgets.MessageBoxMan;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.StringMan;
-using MiteVio.DRADEBEX.CoreGadgets.XML;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.DataAccessors;
-using MiteVio.DRADEBEX.DataAccessors.DataPack;
-using MiteVio.DRADEBEX.DataAccessors.ResultPublication;
-using MiteVio.DRADEBEX.DataAccessors.ResultRegistration;
-using MiteVio.DRADEBEX.DataAccessors.Utilities;
-using MstComp = MiteVio.DRADEBEX.DataAccessors.MasterRegistration.Competition;
-using MstSptEvt = MiteVio.DRADEBEX.DataAccessors.MasterRegistration.SportEvent;
-using MstSportEvt = MiteVio.DRADEBEX.DataAccessors.MasterRegistration.SportEvent;
-using MstStyle = MiteVio.DRADEBEX.DataAccessors.MasterRegistration.Style;
-using MstRekicode = MiteVio.DRADEBEX.DataAccessors.MasterRegistration.Rekidai;
-using MstRekidai = MiteVio.DRADEBEX.DataAccessors.MasterRegistration.Rekidai;
 
 namespace MiteVio.DRADEBEX.CM03000
 {

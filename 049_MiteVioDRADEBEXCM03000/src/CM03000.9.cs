@@ -6,15 +6,11 @@ using System.Windows.Forms;
 using System.Data;
 
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.Chrome;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.Msg;
-using MiteVio.DRADEBEX.DataAccess;
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.CoreGadgets.Extensions;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 
 

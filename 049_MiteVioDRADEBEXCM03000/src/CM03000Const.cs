@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.Logicals;
-using MiteVio.DRADEBEX.CoreGadgets.ScreenTransition.Utilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 
 namespace MiteVio.DRADEBEX.CM03000

@@ -19,17 +19,6 @@ namespace MiteVio.DRADEBEX.CM03000
 {
 	partial class CM03000
 	{
-        [DllImport("USER32.dll")]
-        private static extern IntPtr SendMessage(IntPtr hWnd, int Msg, int wParam, ref Point lParam);
-
-        [DllImport("user32.dll")]
-        public static extern IntPtr SendMessage(HandleRef hWnd, int msg, IntPtr wParam, IntPtr lParam);
-
-		public Control Control
-		{
-			get { return this; }
-		}
-
 		// このイベントをフックすることは必須です。
 		private void Activate()
 		{

@@ -1,17 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using MiteVio.DRADEBEX.CoreGadgets.AttributeValue;
-using MiteVio.DRADEBEX.CoreGadgets.Forms;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.Scoreboards;
-using MiteVio.DRADEBEX.CoreGadgets.CsvFileDefinitions;
-using MiteVio.DRADEBEX.CoreGadgets.EnviromentVariables;
-using MiteVio.DRADEBEX.CoreGadgets.Diagnostics;
-using MiteVio.DRADEBEX.CoreGadgets.Definitions;
-using MiteVio.DRADEBEX.DataAccessors;
-using MiteVio.DRADEBEX.DataAccessors.SqlConnection;
-using MiteVio.DRADEBEX.ClientApplications.ClientUtilities;
 
 namespace MiteVio.DRADEBEX.CM02200 {
 	/// <summary>

@@ -6,23 +6,21 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
-using MiteVio.PELREMEX21.CoreGadgets.Instrument;
-using MiteVio.PELREMEX21.CoreGadgets.CustomControl;
-using MiteVio.PELREMEX21.CoreGadgets.PageBuilder;
-using MiteVio.PELREMEX21.CoreGadgets.CodeMap;
-using MiteVio.PELREMEX21.CoreGadgets.MissionAssistant;
-using MiteVio.PELREMEX21.DataAccessors;
-using MiteVio.PELREMEX21.NMS803;
-using MiteVio.PELREMEX21.CoreGadgets.Utilities;
+using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
+using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
+using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
+using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
+using MiteVio.DRADEBEX.NMS803;
+using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 
-using MiteVio.PELREMEX21.MS138;
-using MiteVio.PELREMEX21.ClientUtilities.SharedDataSchema;
+using MiteVio.DRADEBEX.MS138;
+using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using Microsoft.VisualBasic;
-using CodeMap = MiteVio.PELREMEX21.CoreGadgets.CodeMap;
-using MissionAssistant = MiteVio.PELREMEX21.CoreGadgets.MissionAssistant;
+using CodeMap = MiteVio.DRADEBEX.CoreGadgets.CodeMap;
+using MissionAssistant = MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 
 
-namespace MiteVio.PELREMEX21.CM03000
+namespace MiteVio.DRADEBEX.CM03000
 {
     /// <summary>
     ///  手入力画面（トラック競技・混成競技シグ入力）

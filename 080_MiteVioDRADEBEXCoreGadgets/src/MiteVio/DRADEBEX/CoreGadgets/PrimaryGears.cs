@@ -398,6 +398,24 @@ namespace MiteVio.DRADEBEX.CoreGadgets
             return data;
         }
 
+        /// <summary>
+        /// ダイアログが開いている間、呼び出し元ページの共有データをダイアログの共有データと同じものにします
+        /// (ダイアログは結果を呼び出し元のIDに書き、呼び出し元はダイアログのIDから読みます)。元の共有データを返します。
+        /// </summary>
+        internal static SharedData JoinSharedData(string callerId, string dialogId)
+        {
+            SharedData callerData = GetSharedData(callerId);
+
+            sharedData[callerId] = GetSharedData(dialogId);
+            return callerData;
+        }
+
+        /// <summary>ダイアログが閉じたときに、呼び出し元ページの共有データを元に戻します。</summary>
+        internal static void RestoreSharedData(string callerId, SharedData callerData)
+        {
+            sharedData[callerId] = callerData;
+        }
+
         /// <summary>マスタホストの表示ページを切り替えます。</summary>
         public static void ShowPage(string pageId)
         {

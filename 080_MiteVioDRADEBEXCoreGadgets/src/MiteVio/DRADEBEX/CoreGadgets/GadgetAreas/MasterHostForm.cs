@@ -197,6 +197,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
             entry.Form = form;
             this.dialogs.Push(entry);
 
+            bool joined = fromId.Length > 0 && fromId != pageId;
+            SharedData callerData = joined ? PrimaryGears.JoinSharedData(fromId, pageId) : null;
             DialogResult result = DialogResult.Cancel;
 
             try
@@ -218,6 +220,10 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
             {
                 this.dialogs.Pop();
                 this.Notify(page, PageHostEvent.Left, fromId);
+                if (joined)
+                {
+                    PrimaryGears.RestoreSharedData(fromId, callerData);
+                }
 
                 if (form is PageDialogForm)
                 {
