@@ -11,14 +11,14 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class CM02500Tests
     {
+        // The rank goes to the caller's shared data, which is the dialog's own while it is open
+        // (the callers read it back as GetSharedData("CM02500"), e.g. CM03000).
         private static SharedData Open(int jyuni)
         {
             Pages.Host();
             PrimaryGears.ShowPage("MN00100");
             PrimaryGears.GetSharedData("CM02500").Volatilly.SetValue("JYUNI", jyuni);
-            SharedData caller = PrimaryGears.GetSharedData("MN00100");
-            caller.Volatilly.SetValue("JYUNI", null);
-            return caller;
+            return PrimaryGears.GetSharedData("CM02500");
         }
 
         [Fact]
