@@ -8,7 +8,6 @@ using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using Microsoft.VisualBasic;
-using MiteVio.DRADEBEX.StandardControls;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.NMS803;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;

@@ -5,29 +5,12 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.MasterCache;
-using MiteVio.DRADEBEX.CoreGadgets.PageAssets;
-using MiteVio.DRADEBEX.CoreGadgets.PageControl;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.ClientUtilities;
-using FarPoint.Win.Spread;
-using MiteVio.DRADEBEX.DataAccessors.DataAccessUnit;
-using MiteVio.DRADEBEX.DataAccessors;
-using MiteVio.DRADEBEX.DataAccessors.STDataAccessor;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.ClientUtilities.Information;
-using MiteVio.DRADEBEX.ClientUtilities.CmnGrpInfo;
-using MiteVio.DRADEBEX.ClientUtilities.CodeAdapter;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientFeatures;
-using MiteVio.DRADEBEX.ClientFeatures.DataFileSynchronizer;
-using MiteVio.DRADEBEX.ClientFeatures.LNSReporter;
-using MiteVio.DRADEBEX.ClientFeatures.Tunnel;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.HostFunctions;
-using MiteVio.DRADEBEX.CoreGadgets.NumberingAssets;
-using MiteVio.DRADEBEX.CoreGadgets.UITransferKit;
 
 namespace MiteVio.DRADEBEX.CM02300
 {

@@ -5,15 +5,12 @@ using System.Collections.Generic;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.Extensions;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.Query.Execution;
-using MiteVio.DRADEBEX.ClientUtilities.XmlSerializer;
 
 using System.Net.Sockets;
 

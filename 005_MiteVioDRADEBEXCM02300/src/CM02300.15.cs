@@ -3,15 +3,11 @@ using System.Data;
 using System.Windows.Forms;
 
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.CommonPciULMethods;
-using MiteVio.DRADEBEX.CoreGadgets.CommonPciULMethods.UserControl;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.EventLogging;
-using MiteVio.DRADEBEX.Utility.Efml;
 
 
 namespace MiteVio.DRADEBEX.CM02300

@@ -3,22 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
-using MiteVio.DRADEBEX.CoreGadgets.CommonDialog;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.CalendarFunctionManager;
-using MiteVio.DRADEBEX.CoreGadgets.InputMethodShift;
-using MiteVio.DRADEBEX.CoreGadgets.InputChecker;
-using MiteVio.DRADEBEX.CoreGadgets.CommonEventHandler;
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.CtlUtil;
-using MiteVio.DRADEBEX.DataAccessors;
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.PatternProvider;
-using MiteVio.DRADEBEX.ClientUtilities.Schema;
-using MiteVio.DRADEBEX.ClientUtilities.PatternProvider.Game;
-using MS138;
-using NMS803;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.UtilityEfml.ResultRegistration;
@@ -43,7 +31,7 @@ namespace MiteVio.DRADEBEX.CM02300
             {
                 // The print settings are reloaded on each click before the report options dialog
                 // opens.
-                Utility.PrivateProFile.ReadProFile(PrimaryGears.PrintSettingsPath);
+                UtilityEfml.Utility.PrivateProFile.ReadProFile(PrimaryGears.PrintSettingsPath);
                 SharedData Data = PrimaryGears.GetSharedData("CM01900");
                 // The options dialog is keyed by the sub event type (SUBSYUMOKUKUBUN), not
                 // SYUMOKUKUBUN. This matters for combined events, where the two values differ.
@@ -147,7 +135,7 @@ namespace MiteVio.DRADEBEX.CM02300
         {
             try
             {
-                Utility.PrivateProFile.ReadProFile(PrimaryGears.PrintSettingsPath);
+                UtilityEfml.Utility.PrivateProFile.ReadProFile(PrimaryGears.PrintSettingsPath);
                 SharedData Data = PrimaryGears.GetSharedData("CM01900");
                 Data.Volatilly.SetValue("SYUMOKUKUBUN", m_Data.SUBSYUMOKUKUBUN);
 
@@ -242,7 +230,7 @@ namespace MiteVio.DRADEBEX.CM02300
         /// </summary>
         private void ExecutePrintWatch()
         {
-            Utility.PrivateProFile.ReadProFile(PrimaryGears.PrintSettingsPath);
+            UtilityEfml.Utility.PrivateProFile.ReadProFile(PrimaryGears.PrintSettingsPath);
             SharedData Data = PrimaryGears.GetSharedData("CM01900");
             Data.Volatilly.SetValue("SYUMOKUKUBUN", m_Data.SUBSYUMOKUKUBUN);
 

@@ -4,22 +4,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Diagnostics;
 using Microsoft.VisualBasic;
-using MiteVio.Utility.Date;
-using MiteVio.Utility.Data;
-using MiteVio.Utility.String;
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.Misc;
-using MiteVio.DRADEBEX.CoreGadgets.MessageBox;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.HostFunction;
-using MiteVio.DRADEBEX.CoreGadgets.Application;
-using MiteVio.DRADEBEX.ClientUtilities.DbAccess;
-using MiteVio.DRADEBEX.ClientUtilities.HostFunction;
-using MiteVio.DRADEBEX.ClientUtilities.CodeMap;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.Misc;
 
 namespace MiteVio.DRADEBEX.CM02300
 {

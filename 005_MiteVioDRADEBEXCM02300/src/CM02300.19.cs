@@ -3,21 +3,8 @@
 using System;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.FunctionAssistant;
-using MiteVio.DRADEBEX.CoreGadgets.GadgetAssistant.WindowsFormsEx.FlyWeight;
-using MiteVio.DRADEBEX.ClientUtilities.DisplayFormatting;
-using MiteVio.DRADEBEX.ClientUtilities.DisplayFormatting.Document;
 using System.Drawing.Printing;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.ClientUtilities.RecordIO;
-using MiteVio.DRADEBEX.DataAccessors;
-using MiteVio.DRADEBEX.CM02300.DTO;
-using MiteVio.DRADEBEX.CoreGadgets.GadgetAssistant.WindowsFormsEx.WindowsEventUtil;
-using MiteVio.DRADEBEX.CoreGadgets.GadgetAssistant.BrowserManager;
-using MiteVio.DRADEBEX.CoreGadgets.GadgetAssistant;
-using MiteVio.DRADEBEX.CoreGadgets.GadgetAssistant.WindowsFormsEx;
-using MiteVio.DRADEBEX.Common.CM02500;
-using MiteVio.DRADEBEX.Common.CM02300;
 #endregion
 
 namespace MiteVio.DRADEBEX.CM02300

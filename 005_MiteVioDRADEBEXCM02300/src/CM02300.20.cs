@@ -5,14 +5,11 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.ClientMessageControl;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.DataAccessors;
 
-using MiteVio.MS138.ProgramSetting;
 
 namespace MiteVio.DRADEBEX.CM02300
 {

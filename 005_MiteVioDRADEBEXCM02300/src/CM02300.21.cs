@@ -4,22 +4,12 @@ using System.Windows.Forms;
 
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryControlUnits;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryControlUnits.Mothods;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryControlUnits.Schema;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.OrderBooks;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.Controls;
-using MiteVio.DRADEBEX.CoreGadgets.FilterSystem;
 
-using MiteVio.DRADEBEX.CommunicationProtocol;
 using MiteVio.DRADEBEX.ClientUtilities;
 
-using MiteVio.DRADEBEX.DataAccessors.SQLSrv;
-using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema.ResultGadgets;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.Utilities;
 
 namespace MiteVio.DRADEBEX.CM02300
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using MiteVio.DRADEBEX.Application;
-using MiteVio.DRADEBEX.Application.StandardComponent;
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets;
@@ -10,9 +8,6 @@ using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.DelayTracing;
-using MiteVio.DRADEBEX.CoreGadgets.Extensions;
-using MiteVio.DRADEBEX.CoreGadgets.LogicRelated;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 

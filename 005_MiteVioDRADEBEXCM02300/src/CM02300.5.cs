@@ -14,32 +14,12 @@ using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.Resources;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.DataAccess.Entity;
-using MiteVio.DRADEBEX.DataAccessLayer;
 
 namespace MiteVio.DRADEBEX.CM02300
 {
-    [PageBuilder.PageDefinition(PageType.Dialog, "CM02300")]
-    [PageBuilder.PageLinkage(new string[] { "CM02500", "CM02700","CM02800","CM02810","CM02811","CM01900","CM02600","CM02601","CM02400","CM01300" })]
     public partial class CM02300 : UserControl, MiteVio.DRADEBEX.CoreGadgets.PageBuilder.IPage, IHostFunctionClient
     {
-        DeviceDataUnit m_deviceDenko = null;
-        DeviceDataUnit m_deviceSubDenko = null;
-        private int m_SensyutuMode = 0; //選出モード(0:初期値,1:Top8選出,2:TopN選出)
-        private int m_Combobox_adjust_index = 0;
-
-        /// <summary>
-        /// 画面上の値を保持するエンティティ
-        /// </summary>
-        private MN00900AndSomeData m_Data;
-        List<CM02300DataUnit> m_List;
-        private bool m_blnIsGattaiKyougi = false;
-        private DataGridViewRow m_LastSelectRow = null;
-        private int m_Sigisuu = 0;
-        private List<int> m_TopSensyutuShigitiList;
-        private int[] m_TopSensyutuJyuniArray = new int[0];
 
         #region Top8Selection
 

@@ -7,7 +7,6 @@ namespace MiteVio.DRADEBEX.CM02300
 	using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 	using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 	using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-	using MiteVio.DRADEBEX.DataAccessors;
 
 	/// <summary>
 	/// 競走成績速報一覧画面のクラス

@@ -5,24 +5,12 @@ using System.Drawing;
 
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.Controls;
-using MiteVio.DRADEBEX.CoreGadgets.DataContainer;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.Utility;
-using MiteVio.DRADEBEX.CoreGadgets.Validator;
-using MiteVio.DRADEBEX.CoreGadgets.UIUtility;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 
-using MiteVio.DRADEBEX.DataAccessors;
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.Common;
-using MiteVio.DRADEBEX.ClientUtilities.FileDef;
-using MiteVio.DRADEBEX.ClientUtilities.HostCommand;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.WorkingData;
-using MiteVio.DRADEBEX.ClientUtilities.DataArranger;
-using MiteVio.DRADEBEX.ClientUtilities.DataArranger.ArrangeBase;
 
 using System.Data;
 
@@ -192,7 +180,7 @@ namespace MiteVio.DRADEBEX.CM02300
             int intKirokuKubun = this.m_Data.KIROKUKUBUN;
             // For a combined event, the record type comes from the sub-event, because records are
             // formatted according to the discipline currently held.
-            if (AthleticEventMap.GetValue(ClientUtilities.Flags.Mixed).Code == this.m_Data.SYUMOKUKUBUN)
+            if (AthleticEventMap.GetValue(Flags.Mixed).Code == this.m_Data.SYUMOKUKUBUN)
             {
                 intKirokuKubun = this.m_Data.SUBKIROKUKUBUN;
             }

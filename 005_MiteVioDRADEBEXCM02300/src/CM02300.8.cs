@@ -6,11 +6,9 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.Constants;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.DataAccessers;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 
 
@@ -51,7 +49,7 @@ namespace MiteVio.DRADEBEX.CM02300
                     {
                         // Convert.ToInt32 throws if a grid cell holds non-numeric text. A null
                         // cell converts to 0.
-                        return s.KYOGISYANO == Convert.ToInt32(dgvRow.Cells[this.KYOGISYANO.Name].Value);
+                        return s.KYOGISYANO == Convert.ToInt32(dgvRow.Cells[this.colKyogisyano.Name].Value);
                     });
 
                 if (unit != null)

@@ -7,17 +7,10 @@ using System.Text;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.View;
-using MiteVio.DRADEBEX.CoreGadgets.Sheet;
-using MiteVio.DRADEBEX.CoreGadgets.Sheet.Definition;
-using MiteVio.DRADEBEX.DataAccessors;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.CodeMap.Printing;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.Presentation;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.ClientUtilities.Presentation;
 
 namespace MiteVio.DRADEBEX.CM02300 {
 	/// <summary>

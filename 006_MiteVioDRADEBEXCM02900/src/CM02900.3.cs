@@ -10,10 +10,8 @@ using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.StoredProcedureAdapters;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.Utility;
 
 namespace MiteVio.DRADEBEX.CM02900
 {
@@ -309,9 +307,7 @@ namespace MiteVio.DRADEBEX.CM02900
 															// The record list is matched on all three short
 															// event names with ordinal string equality; a null
 															// on both sides counts as equal.
-															return string.Equals(n.KYOGIMEI1RYAKU, unt0640Data.KYOGIMEI1RYAKU)
-																   && string.Equals(n.KYOGIMEI2RYAKU, unt0640Data.KYOGIMEI2RYAKU)
-																   && string.Equals(n.KYOGIMEI3RYAKU, unt0640Data.KYOGIMEI3RYAKU);
+															return n.KYOGINO == unt0640Data.KYOGINO;
 														});
 
 			//データがなければ、記録欄コメントの更新はないからここでおしまい

@@ -4,8 +4,8 @@ using System.Text;
 using System.Windows.Forms;
 
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.ControlUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
+using SharedDataSchema = MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;

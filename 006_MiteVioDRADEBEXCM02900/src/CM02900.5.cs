@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.ApplicationLogic;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
@@ -14,14 +13,7 @@ using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.RajukuErrorDesk;
-using MiteVio.DRADEBEX.CoreGadgets.RajukuErrorDesk.ExceptionHandlerControl;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.DataAccessors;
-using MiteVio.DRADEBEX.CoreGadgets.RajukuErrorDesk.LocalityResourceManager;
-using MiteVio.DRADEBEX.CoreGadgets.RajukuErrorDesk.MessageSender;
-using MiteVio.DRADEBEX.CoreGadgets.RajukuErrorDesk.MessageSender.MessageBoardControl;
-using MiteVio.DRADEBEX.CoreGadgets.RajukuErrorDesk.Q120_MessageBoard;
 
 namespace MiteVio.DRADEBEX.CM02900
 {
@@ -210,11 +202,11 @@ namespace MiteVio.DRADEBEX.CM02900
         private int CompareKirokuAsc(CM02900DataUnit x, CM02900DataUnit y)
         {
             // NULLは一番後ろに並ぶように修正
-            int intKirokuX = (x.KIROKU == -1) ? 0 : Convert.ToInt32(Math.Truncate((x.KIROKU * 1000)));
+            int intKirokuX = (x.KIROKU == -1 || x.KIROKU == decimal.MinValue) ? 0 : Convert.ToInt32(Math.Truncate((x.KIROKU * 1000)));
             // Marks are compared as whole thousandths, so 10.5559 becomes 10555 and ties with
             // 10.555; a missing mark (-1 or 0) becomes int.MaxValue and sorts after every real
             // mark.
-            int intKirokuY = (y.KIROKU == -1) ? 0 : Convert.ToInt32(Math.Truncate((y.KIROKU * 1000)));
+            int intKirokuY = (y.KIROKU == -1 || y.KIROKU == decimal.MinValue) ? 0 : Convert.ToInt32(Math.Truncate((y.KIROKU * 1000)));
             if (intKirokuX == 0)
             {
                 // A zero after truncation also covers marks below 0.001, which sort as missing.

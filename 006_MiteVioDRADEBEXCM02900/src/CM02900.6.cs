@@ -4,24 +4,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MiteVio.DRADEBEX.Drivers;
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.DisplayGadgets;
-using MiteVio.DRADEBEX.ClientUtilities.Headquarters;
-using MiteVio.DRADEBEX.ClientUtilities.Headquarters.DomesticMode;
-using MiteVio.DRADEBEX.ClientUtilities.Headquarters.ReservationManager;
-using MiteVio.DRADEBEX.ClientUtilities.Headquarters.ExclusiveControl;
-using MiteVio.DRADEBEX.ClientUtilities.Headquarters.DataLogicManager;
-using MiteVio.DRADEBEX.ClientUtilities.Headquarters.InformationManager;
-using MiteVio.DRADEBEX.ClientUtilities.ModeControl;
-using MiteVio.DRADEBEX.ClientUtilities.Proxies;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.NANSChecker;
 
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.Resources;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl;
 

@@ -1,17 +1,14 @@
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.CSV;
-using MiteVio.DRADEBEX.ClientUtilities.Menu;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.Support;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
+using ResultRegistration = MiteVio.DRADEBEX.CoreGadgets.DataAccess.ResultRegistration;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.PageBuilder.Advanced;
-using MiteVio.DRADEBEX.CoreGadgets.UserControls;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using System;
 using System.Collections.Generic;

@@ -8,15 +8,8 @@ using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.EntityDAO;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.EntityDTO;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.Guidance;
-using MiteVio.DRADEBEX.CoreGadgets.Gui;
-using MiteVio.DRADEBEX.Wrapper.RecordTimer;
-using MiteVio.DRADEBEX.Efml;
-using MiteVio.DRADEBEX.CoreGadgets.Runtime;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage;
 
 namespace MiteVio.DRADEBEX.CM02900

@@ -18,6 +18,7 @@ using System.Collections.Generic;
 using MiteVio.DRADEBEX.UtilityEfml;
 using MiteVio.DRADEBEX.UtilityEfml.Utility;
 using MiteVio.DRADEBEX.UtilityEfml.ResultRegistration;
+using ResultRegistration = MiteVio.DRADEBEX.CoreGadgets.DataAccess.ResultRegistration;
 
 namespace MiteVio.DRADEBEX.CM05101
 {

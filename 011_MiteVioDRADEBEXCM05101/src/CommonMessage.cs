@@ -1,5 +1,4 @@
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.XSheet;
 using System.Windows.Forms;
 
 namespace MiteVio.DRADEBEX.CM05101

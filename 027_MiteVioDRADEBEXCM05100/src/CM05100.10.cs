@@ -4,19 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MiteVio.DRADEBEX.DataAccessors.SubsystemAccessor;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.ClientUtilities.Reporter;
-using MiteVio.DRADEBEX.ClientUtilities.DisplayAdapter;
-using MiteVio.DRADEBEX.ClientUtilities.PrinterAdapter;
-using MiteVio.DRADEBEX.ClientUtilities.SubsystemAccessorFacade.Core;
-using MiteVio.DRADEBEX.ClientUtilities.SubsystemAccessorFacade.JCDMemberList;
-using MiteVio.DRADEBEX.ClientUtilities.SubsystemAccessorFacade.Manager;
-using MiteVio.DRADEBEX.ClientUtilities.Utility;
-using MiteVio.Pfw.Sys;
-using MiteVio.Pfw.Sys.Data;
-using MiteVio.Pfw.Application;
-using MiteVio.Pfw.Reporter;
 
 namespace MiteVio.DRADEBEX.CM05100
 {

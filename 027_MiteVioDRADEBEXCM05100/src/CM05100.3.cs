@@ -6,7 +6,6 @@ namespace MiteVio.DRADEBEX.CM05100 {
     using System.Windows.Forms;
     using MiteVio.DRADEBEX.CoreGadgets;
     using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-    using MiteVio.DRADEBEX.ClientUtilities.RemotelySharedData;
     using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
     using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
     using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
@@ -15,9 +14,6 @@ namespace MiteVio.DRADEBEX.CM05100 {
     using MiteVio.DRADEBEX.CoreGadgets.Utilities;
     using static MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
     using MiteVio.DRADEBEX.ClientUtilities;
-    using MiteVio.DRADEBEX.CoreGadgets.ClientFacilities;
-    using MiteVio.DRADEBEX.CoreGadgets.Taikai;
-    using MiteVio.DRADEBEX.CoreGadgets.CodeMap.ScreenCodeMaps;
 
 
     public partial class CM05100 : UserControl, IPage, IHostFunctionClient {

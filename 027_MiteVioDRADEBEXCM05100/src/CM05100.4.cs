@@ -14,8 +14,6 @@ using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.DataAccessors;
-using MiteVio.DRADEBEX.MiteVioUtilityEfml;
 
 namespace MiteVio.DRADEBEX.CM05100
 {

@@ -149,7 +149,7 @@ namespace MiteVio.DRADEBEX.CM05100
             UpdateStartTime();
             using (TransactionHelper.Scope)
             {
-                string c = GenericCodeMap.GroupOf("Attendance")["Presence"].Code;
+                int c = GenericCodeMap.GroupOf("Attendance")["Presence"].Code;
                 SQL_UPD0608Parameters sql_upd0608Parameters = new SQL_UPD0608Parameters();
                 sql_upd0608Parameters.TAIKAINO = m_taikaino;
                 sql_upd0608Parameters.KYOGINO = m_sData.KYOGINO;

@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
+using MiteVio.DRADEBEX.CoreGadgets;
 using static MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.DataTransEngine;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.ValueScopes;
-using Utility = MiteVio.DRADEBEX.CoreGadgets.PrimaryGears.Utility;
-using MiteVio.EFML;
 
 namespace MiteVio.DRADEBEX.CM05100
 {

@@ -8,15 +8,9 @@ using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.Values;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.Utilities.OdrKitting;
-using MiteVio.DRADEBEX.CoreGadgets.Utilities.OdrKitting.Mima;
-using MiteVio.DRADEBEX.CoreGadgets.Utilities.RecordFormat;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.SharedDataProcessor;
-using MiteVio.DRADEBEX.ClientUtilities.DataAccessors;
 
 namespace MiteVio.DRADEBEX.CM05100
 {
@@ -48,7 +42,7 @@ namespace MiteVio.DRADEBEX.CM05100
         private bool m_blnHoseiFlag;
         private bool m_blnIsExists_Tbl_Hosei = false;
         private List<SQL_SEL0643Unit> m_RekidaiKirokuCommentMasterList;
-        private int m_saveLapIndex;
+        // private int m_saveLapIndex; (declared, with its initial value, in CM05100.6.cs)
         /// <summary>
         ///     セクション左リストの現在の状態が変更された時に呼ばれるハンドラメソッドです。
         /// </summary>
@@ -107,7 +101,7 @@ namespace MiteVio.DRADEBEX.CM05100
         }
 
 
-        private ComparerSection m_sectionCompare;
+        // private ComparerSection m_sectionCompare; (declared, with its initial value, in CM05100.6.cs)
         /// <summary>
         ///     セクション右リストの行を比較する時に呼ばれるハンドラメソッドです。
         /// </summary>

@@ -8,7 +8,6 @@ using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.DataAccessors;
 
 namespace MiteVio.DRADEBEX.CM05100
 {

@@ -15,6 +15,7 @@ using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl;
+using DataReceivedEventHandler = MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl.DataReceivedEventHandler;
 using System.Net.Sockets; // ver14.30 の電光対応
 
 namespace MiteVio.DRADEBEX.CM02700

@@ -6,7 +6,6 @@ using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.CodeModels;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
@@ -274,6 +273,8 @@ namespace MiteVio.DRADEBEX.CM05300
             }
             int lapno = Convert.ToInt32(dataGridMain.SelectedRows[0].Cells[0].Value);
             ClientUtilities.SharedDataSchema.CM05300DataUnit target = mList.Find(n => n.LAPNO == lapno);
+            // Mono raises SelectionChanged for a row being added before its cells hold their values
+            if (target == null) { return; }
             textBoxNumber.Text = target.NUMBER;
 
             // This handler is also wired to the measurement combo box, so changing the method both

@@ -15,10 +15,11 @@ using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.Widgets;
 using MiteVio.DRADEBEX.UtilityEfml;
 using MiteVio.DRADEBEX.UtilityEfml.Utility;
 using MiteVio.DRADEBEX.UtilityEfml.ResultRegistration;
+using ResultRegistration = MiteVio.DRADEBEX.CoreGadgets.DataAccess.ResultRegistration;
+using MiteVio.DRADEBEX.CM05200;
 
 namespace MiteVio.DRADEBEX.CM05201
 {

@@ -15,7 +15,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
         public int KYOGINO { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int? ISUMMARY { get; set; }
+        public string ISUMMARY { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int ROUNDNO { get; set; }

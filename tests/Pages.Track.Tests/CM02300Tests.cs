@@ -16,16 +16,133 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class CM02300Tests
     {
+        private static System.Collections.Generic.List<string> Seen;
+
         private static void Open(int taikai)
         {
             TrackHost.Create();
+            TrackData.Settings();
             TrackData.OneHeat(taikai, TrackData.LongJump, "男子走幅跳");
             CompetitionBundler.Current.Update("試験記録会" + taikai, taikai, 0, "20270501", "20270502");
             PrimaryGears.ShowPage("MN00100");
             Application.DoEvents();
             PrimaryGears.GetSharedData("CM02300").Volatilly.SetValue("DATA", TrackData.Heat(6, 3));
+            Timer answering;
+            Seen = Dialogs.AnswerAll(out answering);
             PrimaryGears.ShowPage("CM02300");
             Application.DoEvents();
+            answering.Stop();
+        }
+
+        private static SQL_SEL0601Unit Lane(int taikai, int lane)
+        {
+            return ResultRegistration.ExecuteSQL_SEL0601(new SQL_SEL0601Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = TrackData.Final, KUMINO = 1, KYOGISYAFLG = 0 }).Items.Single(u => u.LANE == lane);
+        }
+
+        private static int KyogiFlg(int taikai)
+        {
+            return ResultRegistration.ExecuteSQL_SEL0605(new SQL_SEL0605Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = TrackData.Final, KUMINO = 1 }).Items[0].KYOGIFLG;
+        }
+
+        /// <summary>Selects the cell of the given athlete (KYOGISYANO) in the given grid column.</summary>
+        private static void Select(int kyogisyano, int column)
+        {
+            var grid = TestHost.Find<DataGridView>("dataGridMain");
+            var row = grid.Rows.Cast<DataGridViewRow>().Single(r => System.Convert.ToInt32(r.Cells[0].Value) == kyogisyano);
+            grid.CurrentCell = row.Cells[column];
+        }
+
+        /// <summary>
+        /// Clicks 記録編集 on attempt 1 of the athlete and enters the attempt in CM02700 as the user
+        /// does: either metres/centimetres and wind, or one of the result radios (foul etc.).
+        /// </summary>
+        private static void EnterAttempt(int kyogisyano, string m, string cm, string wind, string radio = null)
+        {
+            Select(kyogisyano, 5);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<CM02700.CM02700>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                if (radio != null)
+                {
+                    ((RadioButton)form.Controls.Find(radio, true).Single()).Checked = true;
+                }
+                else
+                {
+                    form.Controls.Find("textBoxM", true).Single().Text = m;
+                    form.Controls.Find("textBoxCM", true).Single().Text = cm;
+                    form.Controls.Find("textBoxWind", true).Single().Text = wind;
+                }
+                ((Button)form.Controls.Find("buttonRegist", true).Single()).PerformClick();
+            };
+            timer.Start();
+            TestHost.Find<Button>("buttonEditKiroku").PerformClick();
+            timer.Stop();
+        }
+
+        private static void CallHostFunction(string id)
+        {
+            var page = (IHostFunctionClient)TestHost.Find<DataGridView>("dataGridMain").FindForm().Controls.Find("dataGridMain", true).Single().Parent;
+            while (!(page is IPage))
+            {
+                page = (IHostFunctionClient)((Control)page).Parent;
+            }
+            page.HostFunctions.Call(page.HostFunctions[id]);
+        }
+
+        [Fact]
+        public void EditRecordEntersTheAttemptThroughCM02700()
+        {
+            Open(10102);
+            EnterAttempt(1, "7", "05", "+1.2");
+
+            Assert.Equal(705m, Lane(10102, 1).KIROKU);   // metres are kept as centimetres
+            var grid = TestHost.Find<DataGridView>("dataGridMain");
+            Assert.Contains("7", System.Convert.ToString(grid.CurrentRow.Cells[5].Value));
+        }
+
+        [Fact]
+        public void AFoulLeavesTheAthleteWithoutAMark()
+        {
+            Open(10103);
+            EnterAttempt(2, null, null, null, "radioButton1");
+
+            var kiroku = Lane(10103, 2).KIROKU;
+            Assert.True(kiroku <= 0, "KIROKU " + kiroku);
+            Assert.Contains("×", System.Convert.ToString(TestHost.Find<DataGridView>("dataGridMain").CurrentRow.Cells[5].Value));
+        }
+
+        [Fact]
+        public void RollCallTurnsTheSelectedAthleteAbsent()
+        {
+            Open(10104);
+            Select(3, 5);
+            TestHost.Find<Button>("buttonRollCall").PerformClick();
+
+            Assert.Equal(2, Lane(10104, 3).SYUKKETU);
+        }
+
+        [Fact(Skip = "確定 opens the print-watch dialog CM01900 (041) before it writes the state; CM01900 builds once the report library UtilityEfml is in")]
+        public void DetermineMarksTheHeatCompleted()
+        {
+            Open(10105);
+            EnterAttempt(1, "6", "80", "+0.5");
+            var question = Dialogs.Answer(DialogResult.OK);
+            CallHostFunction("DETERMINE");
+
+            Assert.Contains("競技結果を確定します", question.Seen);
+            Assert.Equal(1, KyogiFlg(10105));
+        }
+
+        [Fact]
+        public void DiscussionMarksTheHeatUnderDiscussion()
+        {
+            Open(10106);
+            CallHostFunction("DISCUSSION");
+
+            Assert.Equal(7, KyogiFlg(10106));
         }
 
         [Fact]
@@ -33,7 +150,7 @@ namespace MiteVio.DRADEBEX.Tests
         {
             Open(10101);
             var grid = TestHost.Find<DataGridView>("dataGridMain");
-            Assert.Equal(3, grid.Rows.Count);
+            Assert.True(3 == grid.Rows.Count, string.Join("\n", Seen));
             Assert.Equal(new[] { "1", "2", "3" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).OrderBy(x => x).ToArray());
         }
     }

@@ -20,6 +20,7 @@ namespace MiteVio.DRADEBEX.Tests
         private static void Open(int taikai, int syumokukubun, bool results = false)
         {
             TrackHost.Create();
+            TrackData.Settings();
             TrackData.OneHeat(taikai, TrackData.Sprint, "男子100m");
             if (results)
             {

@@ -13,6 +13,30 @@ namespace MiteVio.DRADEBEX.Tests
     {
         public string Seen { get; private set; }
 
+        /// <summary>Every message box that opens until the timer stops is answered OK; their texts are kept.</summary>
+        public static System.Collections.Generic.List<string> AnswerAll(out Timer timer)
+        {
+            var seen = new System.Collections.Generic.List<string>();
+            timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.GetType().Name.Contains("MessageBox"));
+                if (form == null) return;
+                seen.Add(Text(form));
+                form.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+            return seen;
+        }
+
+        private static string Text(Form form)
+        {
+            // the message box draws its text itself: read it from its string fields
+            var texts = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(form));
+            return form.Text + "|" + string.Join("|", texts.Concat(form.Controls.Cast<Control>().Select(c => c.Text)));
+        }
+
         public static Dialogs Answer(DialogResult answer, Func<Form, bool> which = null)
         {
             var d = new Dialogs();
@@ -28,10 +52,7 @@ namespace MiteVio.DRADEBEX.Tests
                 var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && (which == null ? f.GetType().Name.Contains("MessageBox") : which(f)));
                 if (form == null) return;
                 timer.Stop();
-                // the message box draws its text itself: read it from its string fields
-                var texts = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                    .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(form));
-                d.Seen = form.Text + "|" + string.Join("|", texts.Concat(form.Controls.Cast<Control>().Select(c => c.Text)));
+                d.Seen = Text(form);
                 form.DialogResult = answer;
             };
             timer.Start();

@@ -20,6 +20,17 @@ namespace MiteVio.DRADEBEX.Tests
 
         private static bool mastersWritten;
 
+        /// <summary>
+        /// The business settings (Mission.ini) that the result pages read: comment short names and
+        /// the record-judgment mode of length jumps.
+        /// </summary>
+        public static void Settings()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dradebex-track-mission.ini");
+            System.IO.File.WriteAllText(path, "[Field]\r\nComment=NM\r\n[Absence]\r\nComment=DNS\r\n[DontFinish]\r\nComment=DNF\r\n[Disqualification]\r\nComment=DQ\r\n[RecordJudgment]\r\nJumpOfLength=0\r\n");
+            MiteVio.DRADEBEX.CoreGadgets.PrimaryGears.MissionSettings.ReadProfile(path);
+        }
+
         public static void Masters()
         {
             if (mastersWritten)

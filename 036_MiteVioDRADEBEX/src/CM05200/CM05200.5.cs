@@ -3,16 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.InnerMessaging;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.Ufos;
-using MiteVio.DRADEBEX.DataAccessors.PrintDao;
 using MiteVio.DRADEBEX.UtilityEfml;
 using MiteVio.DRADEBEX.UtilityEfml.ResultRegistration;
-using MiteVio.DRADEBEX.DataAccessors;
-using MiteVio.DRADEBEX.DataAccessors.ResultRegDao;
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.PrintControl;
 
 namespace MiteVio.DRADEBEX.CM05200
 {

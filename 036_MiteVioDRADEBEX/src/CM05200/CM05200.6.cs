@@ -6,7 +6,6 @@ using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.DataAccessors;
 
 namespace MiteVio.DRADEBEX.CM05200
 {

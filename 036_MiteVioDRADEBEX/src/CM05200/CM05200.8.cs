@@ -5,17 +5,11 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Logging;
-using MiteVio.DRADEBEX.CoreGadgets.Controls;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.Runtime;
-using MiteVio.DRADEBEX.DataAccessors;
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.FormatUpdate;
 
-using efml = MiteVio.Shared.Utilities.ExtendedFormatter.XmlMarkupLanguage;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.Interface;
 
 namespace MiteVio.DRADEBEX.CM05200
 {

@@ -7,6 +7,7 @@ namespace MiteVio.DRADEBEX.CM05200
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+#if CM05200_OTHER_VERSION // another version's InitializeComponent (its handlers exist nowhere); the one that matches the handlers is in CM05200.6.cs
         #region コンポーネント デザイナで生成されたコード
 
         /// <summary> 
@@ -703,6 +704,7 @@ namespace MiteVio.DRADEBEX.CM05200
         }
 
         #endregion
+#endif
 
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label viewTyakudori;

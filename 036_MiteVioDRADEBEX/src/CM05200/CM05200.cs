@@ -5,21 +5,14 @@ using System.Drawing;
 using System.Linq;
 
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.Configuration;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.Definitions;
-using MiteVio.DRADEBEX.CoreGadgets.DisplayAssistant;
 
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.FunctionAssistant.HostFramework;
-using MiteVio.DRADEBEX.ClientUtilities.FunctionAssistant.ClientFramework;
-using MiteVio.DRADEBEX.ClientUtilities.Execution;
-using MiteVio.DRADEBEX.ClientUtilities.FunctionAssistant.HostFramework.HostServices;
 
 namespace MiteVio.DRADEBEX.CM05200
 {

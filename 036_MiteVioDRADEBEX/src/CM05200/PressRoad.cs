@@ -2,24 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using MiteVio.DRADEBEX.ClientUtilities.ComboBoxes.StandardLikes;
-using MiteVio.DRADEBEX.ClientUtilities.Forms;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.EnumEx;
-using MiteVio.DRADEBEX.CoreGadgets.Forms;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage;
-using MiteVio.DRADEBEX.CoreGadgets.Properties;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.WinForms.Padakisou.ComboBoxes.UseNumberings;
-using MiteVio.DRADEBEX.CM01500;
-using EfCoreGadgets.Planar;
-using MiteVio.DRADEBEX.CM05200.SharedDataSchema;
-using MiteVio.DRADEBEX.CM05200.UtilityClass.Create;
 
 namespace MiteVio.DRADEBEX.CM05200
 {

@@ -31,5 +31,13 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV {
         LongRelayRace,      // 長距離リレー
         LongRelayRaceSection,   // 長距離リレー区間
         LongRelayRaceSpot,      // 長距離リレー中継所
+
+        // 画面ごとの呼び名 (同じ値)
+        TimeAndRecordOrder = LongRelayRace,
+        SectionTimeAndRecordOrder = LongRelayRaceSection,
+        AthleticsStatus = LongRelayRaceSpot,
+        KounsenByGekan = WalkingRace,
+        KounsenByKanmon = RoadRaceGateway,
+        記録 = RoadRaceSpot,
     }
 }
