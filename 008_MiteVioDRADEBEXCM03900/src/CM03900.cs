@@ -2091,7 +2091,7 @@ namespace MiteVio.DRADEBEX.CM03900
             SQL_SEL0212 sel0212 = CompetitionManagement.ExecuteSQL_SEL0212(parameters);
 
             SharedData data = PrimaryGears.GetSharedData("CM01300");
-            data.Volatilly.SetValue("MODE", (int)CM01300Data.Mode.Update);
+            data.Volatilly.SetValue("MODE", 1);                         // 参照モード
             data.Volatilly.SetValue("READONLY", 1);
 
             // Assumes SEL0212 returns at least one row for the athlete number taken from the grid.
@@ -3584,7 +3584,7 @@ namespace MiteVio.DRADEBEX.CM03900
                 m_TopSensyutuJyuniArray[4] = intSelect5thPlace;
 
                 // 出場者数・欠場者数の加算
-                if (data.SYUKKETU == (short)CM02300DataUnit.SYUKKETU_CODE.SHUTSUJO)
+                if (data.SYUKKETU == GenericCodeMap.GroupOf("Attendance")["Presence"].Code)
                 {
                     m_NumberOfParticipants++;
                 }

@@ -459,7 +459,7 @@ namespace MiteVio.DRADEBEX.CM06600
                 list.Add(data.RANKING == 0 ? string.Empty : data.RANKING.ToString());           // ランキング
 
                 // For relays, the number column shows the entry number instead of the bib numbers.
-                if (data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
+                if (mData.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
                 {
                     list.Add(data.KYOGISYANO);
                 }

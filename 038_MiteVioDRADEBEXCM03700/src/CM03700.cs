@@ -427,10 +427,12 @@ namespace MiteVio.DRADEBEX.CM03700
                 Comb.DataSource = null;
                 Comb.Items.Clear();
                 DataTable dt = new DataTable();
-                // The columns are added without a type, so they hold strings. buttonOk_Click reads
-                // SelectedValue back through To_Char and int.TryParse.
+                // Display holds strings. Value holds the int code, so that setting SelectedValue
+                // to an int code finds its row under Mono too (Mono compares with Equals, without
+                // converting). buttonOk_Click reads SelectedValue back through To_Char and
+                // int.TryParse.
                 dt.Columns.Add("Display");
-                dt.Columns.Add("Value");
+                dt.Columns.Add("Value", typeof(int));
                 foreach (GenericCodeValue gcv in GenericCodeMap.GroupOf(GroupName))
                 {
                     // The Default entry is not offered as a choice; its code only picks the

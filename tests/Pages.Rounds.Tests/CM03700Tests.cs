@@ -31,10 +31,10 @@ namespace MiteVio.DRADEBEX.Tests
             mine.Volatilly.SetValue("Sentaku", 1);
             mine.Volatilly.SetValue("SyukeiMei", "前回の集計");
             mine.Volatilly.SetValue("StatusCode", status);
-            SharedData caller = PrimaryGears.GetSharedData("MN01400");
-            caller.Volatilly.SetValue("SyukeiMei", null);
-            caller.Volatilly.SetValue("KyogiNoList", null);
-            return caller;
+            mine.Volatilly.SetValue("KyogiNoList", null);
+            // while the dialog is open the host joins MN01400's store to CM03700's: what CM03700
+            // writes to GetSharedData("MN01400") is read back from CM03700's shared data
+            return mine;
         }
 
         private static List<string> Checked(CheckedListBox list)
@@ -52,7 +52,7 @@ namespace MiteVio.DRADEBEX.Tests
                 // categories from the competition's entries, all ticked; events listed per sex, none ticked
                 Assert.Equal(new[] { "一般" }, Checked(Rounds.Find<CheckedListBox>(form, "Syubetu")));
                 var men = Rounds.Find<CheckedListBox>(form, "SyukeiKyogiMei");
-                Assert.Equal(new[] { "男子100m", "男子走幅跳", "男子走高跳" }, men.Items.Cast<object>().Select(o => o.ToString()));
+                Assert.Equal(new[] { "男子100m", "男子走幅跳", "男子走高跳", "男子4×100mR" }, men.Items.Cast<object>().Select(o => o.ToString()));
                 Assert.Equal(new[] { "女子100m" }, Rounds.Find<CheckedListBox>(form, "SyukeiKyogiMeiWoman").Items.Cast<object>().Select(o => o.ToString()));
                 Assert.Empty(Checked(men));
 
@@ -108,7 +108,7 @@ namespace MiteVio.DRADEBEX.Tests
             });
             Rounds.Shown("CM03700_MSG02");
             Rounds.Shown("CM03700_MSG07");
-            Assert.Null(caller.Volatilly["SyukeiMei"]);
+            Assert.Null(caller.Volatilly["KyogiNoList"]);
         }
     }
 }

@@ -23,9 +23,9 @@ namespace MiteVio.DRADEBEX.Tests
             mine.Volatilly.SetValue("KYOGINO", Rounds.Kyogi100m);
             mine.Volatilly.SetValue("FROM_YOBIDASHI_FLAG", false);
             mine.Volatilly.SetValue("ADD_CONTROL_DISP_FLAG", false);
-            SharedData caller = PrimaryGears.GetSharedData("CM01700");
-            caller.Volatilly.SetValue("DATA", null);
-            return caller;
+            // while the dialog is open the host joins CM01700's store to CM05000's: the selection
+            // CM05000 writes to GetSharedData("CM01700") is read back from CM05000's shared data
+            return mine;
         }
 
         private static List<string> Search(Form form, string number)
@@ -77,7 +77,7 @@ namespace MiteVio.DRADEBEX.Tests
                 Rounds.Shown("CM05000_MSG09");
                 Rounds.Find<Button>(form, "buttonCancel").PerformClick();
             });
-            Assert.Null(caller.Volatilly["DATA"]);
+            Assert.Equal(0, ((CM01700AndCM05000Data)caller.Volatilly["DATA"]).KYOGISYANO);
         }
     }
 }

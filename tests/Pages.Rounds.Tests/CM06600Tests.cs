@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
@@ -40,6 +41,29 @@ namespace MiteVio.DRADEBEX.Tests
                 Rounds.Find<Button>(form, "buttonOk").PerformClick();
             });
             Assert.NotEqual(DialogResult.None, result);
+        }
+
+        [Fact]
+        public void ARelayTeamDoubleClickedShowsItsOrderInCM04100()
+        {
+            Open(2, Rounds.KyogiRelay);
+            var members = new List<string>();
+            Rounds.Dialog<CM06600.CM06600>("CM06600", form =>
+            {
+                var grid = Rounds.Find<DataGridView>(form, "dataGridMain");
+                Assert.Equal(1, grid.Rows.Count);
+                // the order dialog is read and closed once it is shown
+                form.BeginInvoke(new MethodInvoker(() =>
+                {
+                    var order = Application.OpenForms.OfType<CM04100.CM04100>().Single();
+                    members.AddRange(Rounds.Find<DataGridView>(order, "dataGridMain").Rows.Cast<DataGridViewRow>()
+                        .Select(r => r.Cells[0].Value + " " + r.Cells[2].Value));
+                    Rounds.Find<Button>(order, "buttonClose").PerformClick();
+                }));
+                Rounds.Call(form, "OnCellDoubleClickDataGridMain", grid, new DataGridViewCellEventArgs(0, 0));
+                Rounds.Find<Button>(form, "buttonOk").PerformClick();
+            });
+            Assert.Equal(new[] { "1 山田太郎", "2 鈴木一郎" }, members);
         }
     }
 }

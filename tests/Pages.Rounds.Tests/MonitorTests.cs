@@ -26,12 +26,12 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
-        public void CM03900ListsTheLongJumpFinalsAthletesWithNumberAndClub()
+        public void CM03900ListsTheLongJumpFinalWithItsAttempt()
         {
             var rows = Open("CM03900", Rounds.KyogiLongJump);
             string row = Assert.Single(rows, r => r.Contains("山田太郎"));
             Assert.Contains("101", row);
-            Assert.Contains("試験クラブ", row);
+            Assert.True(row.Contains("7m10"), row);
             PrimaryGears.BackToPrevious();
             Assert.Equal("MN00900", Rounds.Page().PageId);
         }

@@ -32,7 +32,7 @@ namespace MiteVio.DRADEBEX.Tests
         public static Form Host()
         {
             Form host = TestHost.Create(typeof(Caller), typeof(CM03700.CM03700), typeof(CM03800.CM03800),
-                typeof(CM03900.CM03900), typeof(CM05000.CM05000), typeof(CM06400.CM06400), typeof(CM06600.CM06600));
+                typeof(CM03900.CM03900), typeof(CM05000.CM05000), typeof(CM06400.CM06400), typeof(CM06600.CM06600), typeof(CM04100.CM04100));
             IntPtr handle = host.Handle;
             if (!loaded)
             {
@@ -85,6 +85,7 @@ namespace MiteVio.DRADEBEX.Tests
             Athlete(12001, "", 101, "山田太郎", "ヤマダタロウ", 1);
             Athlete(12002, "", 102, "鈴木一郎", "スズキイチロウ", 1);
             Athlete(12003, "", 103, "佐藤花子", "サトウハナコ", 2);
+            Athlete(12010, "", 110, "試験クラブA", "シケンクラブA", 1);
             // events: 100m men (round 1 heat 1, grouped), long jump men (final, not grouped),
             // high jump men (final), relay men, 100m women
             Kyogi(Kyogi100m, 12001, 1, "男子100m");
@@ -96,18 +97,23 @@ namespace MiteVio.DRADEBEX.Tests
             Round(KyogiLongJump, 6, "決勝", "20270601", "1000", 0);
             Round(KyogiHighJump, 6, "決勝", "20270602", "1000", 2);
             Round(KyogiWomen100m, 1, "予選", "20270601", "0940", 2);
+            Round(KyogiRelay, 6, "決勝", "20270602", "1500", 2);
             Entry(Kyogi100m, 12001, 1, 3);
             Entry(Kyogi100m, 12002, 1, 4);
             Entry(KyogiLongJump, 12001, 1, 1);
             Entry(KyogiWomen100m, 12003, 1, 4);
             Entry(KyogiHighJump, 12002, 1, 1);
-            // results: 100m heat 1 (10.62 in lane 4 placed 2nd, 10.50 in lane 3 1st), long jump 7.10
+            // the relay team 12010 in lane 2, running 山田 then 鈴木
+            Entry(KyogiRelay, 12010, 1, 2);
+            Insert(new SQL_INSf113(new SQL_INSf113Parameters { TAIKAINO = Taikai, KYOGINO = KyogiRelay, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, LANE = 2, SOUJUN = 2, KYOGISYANO = 12002 }));
+            Result(KyogiRelay, 1, 2, 41.00m, 1, "");
+            // results: 100m heat 1 (10.62 in lane 4 placed 2nd, 10.50 in lane 3 1st), long jump 7m10 (marks in metres are kept in centimetres)
             Result(Kyogi100m, 1, 3, 10.50m, 1, "1");
             Result(Kyogi100m, 1, 4, 10.62m, 2, "1");
-            Result(KyogiLongJump, 1, 1, 7.10m, 1, "");
+            Result(KyogiLongJump, 1, 1, 710m, 1, "");
             Insert(new SQL_INSf117(new SQL_INSf117Parameters
             {
-                TAIKAINO = Taikai, KYOGINO = KyogiLongJump, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, LANE = 1, SIGINO = 1, KIROKU = 7.10m,
+                TAIKAINO = Taikai, KYOGINO = KyogiLongJump, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, LANE = 1, SIGINO = 1, KIROKU = 710m,
                 EXTEND1 = "+1.2", EXTEND2 = "", EXTEND3 = "", EXTEND4 = "", EXTEND5 = ""
             }));
         }
@@ -152,8 +158,9 @@ namespace MiteVio.DRADEBEX.Tests
 
         private static void Entry(int kyogino, int athlete, int kumi, int lane)
         {
+            int first = kyogino == KyogiRelay ? 12001 : athlete;
             Insert(new SQL_INSf10d(new SQL_INSf10dParameters { TAIKAINO = Taikai, KYOGINO = kyogino, KYOGISYANO = athlete, OPENFLG = 0 }));
-            Insert(new SQL_INSf113(new SQL_INSf113Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = RoundOf(kyogino), KUMINO = kumi, LANE = lane, SOUJUN = 1, KYOGISYANO = athlete }));
+            Insert(new SQL_INSf113(new SQL_INSf113Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = RoundOf(kyogino), KUMINO = kumi, LANE = lane, SOUJUN = 1, KYOGISYANO = first }));
             Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = RoundOf(kyogino), KUMINO = kumi, LANE = lane, SYUKKETU = 1, KYOGISYANO = athlete }));
         }
 
@@ -174,16 +181,16 @@ namespace MiteVio.DRADEBEX.Tests
             return new ClientUtilities.SharedDataSchema.MN00900AndSomeData
             {
                 KYOGINO = kyogino, SUBNO = 0, ROUNDNO = RoundOf(kyogino), KUMINO = 1, KUMISU = 1, PREROUNDNO = 0,
-                KYOGIMEI = kyogino == Kyogi100m ? "男子100m" : kyogino == KyogiLongJump ? "男子走幅跳" : "男子走高跳",
+                KYOGIMEI = kyogino == Kyogi100m ? "男子100m" : kyogino == KyogiLongJump ? "男子走幅跳" : kyogino == KyogiRelay ? "男子4×100mR" : "男子走高跳",
                 ROUNDMEI = RoundOf(kyogino) == 6 ? "決勝" : "予選", TYAKUDORI = 2, PLUS = 2, SEIBETUNO = 1,
-                SYUMOKUKUBUN = kyogino == Kyogi100m ? 1 : kyogino == KyogiLongJump ? 6 : 5, KIROKUKUBUN = field ? 3 : 1,
+                SYUMOKUKUBUN = kyogino == Kyogi100m ? 1 : kyogino == KyogiLongJump ? 6 : kyogino == KyogiRelay ? 4 : 5, KIROKUKUBUN = field ? 3 : 1,
                 GATTAIFLG = 0
             };
         }
 
         public static int RoundOf(int kyogino)
         {
-            return (kyogino == KyogiLongJump || kyogino == KyogiHighJump) ? 6 : 1;
+            return (kyogino == KyogiLongJump || kyogino == KyogiHighJump || kyogino == KyogiRelay) ? 6 : 1;
         }
 
         public static void Insert(QueryEvaluator insert)
