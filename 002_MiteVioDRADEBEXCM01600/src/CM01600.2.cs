@@ -10,9 +10,7 @@ using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.ClientUtilities.DataManipulations;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.CoreGadgets.BusinessUtilities;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 namespace MiteVio.DRADEBEX.CM01600
 {

@@ -11,7 +11,6 @@ namespace MiteVio.DRADEBEX.CM01600
 	using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 	using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 	using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
-	using MiteVio.DRADEBEX.CoreGadgets.Configuration;
 
 	/// <summary>
 	/// 説　明  ： 収録単位修正画面クラス

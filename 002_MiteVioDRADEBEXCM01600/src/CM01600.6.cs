@@ -4,21 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
-using MiteVio.DRADEBEX.CoreGadgets.CustomDialogs;
-using MiteVio.DRADEBEX.CoreGadgets.Enums;
-using MiteVio.DRADEBEX.CoreGadgets.ExceptionHandling;
-using MiteVio.DRADEBEX.CoreGadgets.Formatter;
-using MiteVio.DRADEBEX.CoreGadgets.Functions;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.Permission;
-using MiteVio.DRADEBEX.CoreGadgets.Types;
-using NSA21CO010;
-using NSA21CO020;
-using NSA21CT020;
-using NSA21MA030;
-using NSA21ME010;
-using NSA21ME020;
-using NSA21ME030;
 
 namespace MiteVio.DRADEBEX.CM01600
 {

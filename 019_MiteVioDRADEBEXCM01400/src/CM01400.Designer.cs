@@ -112,7 +112,7 @@ namespace MiteVio.DRADEBEX.CM01400 {
 			this.LeftDataGridView.Name = "LeftDataGridView";
 			this.LeftDataGridView.ReadOnly = true;
 			this.LeftDataGridView.RowHeadersVisible = false;
-			this.LeftDataGridView.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.LeftDataGridView.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))); // Mono では RowTemplate.DefaultCellStyle が複製した全行で共有されるため (行ごとのグレー表示が全行に及ぶ)
 			this.LeftDataGridView.RowTemplate.Height = 41;
 			this.LeftDataGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 			this.LeftDataGridView.ShowCellToolTips = false;
@@ -279,7 +279,7 @@ namespace MiteVio.DRADEBEX.CM01400 {
 			this.RightDataGridView.Name = "RightDataGridView";
 			this.RightDataGridView.ReadOnly = true;
 			this.RightDataGridView.RowHeadersVisible = false;
-			this.RightDataGridView.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.RightDataGridView.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))); // Mono では RowTemplate.DefaultCellStyle が複製した全行で共有されるため (行ごとのグレー表示が全行に及ぶ)
 			this.RightDataGridView.RowTemplate.Height = 41;
 			this.RightDataGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 			this.RightDataGridView.ShowCellToolTips = false;

@@ -9,11 +9,7 @@ using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.CoreGadgets.MessageResolver;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.CommonFramework.DataTransfers;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.CommonFramework.PerformanceExecutions;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.CommonFramework.TransactionManagements;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 
 namespace MiteVio.DRADEBEX.CM01400 {

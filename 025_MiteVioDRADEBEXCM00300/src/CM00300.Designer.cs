@@ -266,7 +266,7 @@ namespace MiteVio.DRADEBEX.CM00300
             this.leftDataGridView.RowHeadersVisible = false;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("MS UI Gothic", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.leftDataGridView.RowsDefaultCellStyle = dataGridViewCellStyle4;
-            this.leftDataGridView.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.leftDataGridView.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))); // Mono では RowTemplate.DefaultCellStyle が複製した全行で共有されるため (行ごとのグレー表示が全行に及ぶ)
             this.leftDataGridView.RowTemplate.Height = 21;
             this.leftDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.leftDataGridView.Size = new System.Drawing.Size(435, 447);
@@ -388,7 +388,7 @@ namespace MiteVio.DRADEBEX.CM00300
             this.rightDataGridView.RowHeadersVisible = false;
             dataGridViewCellStyle8.Font = new System.Drawing.Font("MS UI Gothic", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.rightDataGridView.RowsDefaultCellStyle = dataGridViewCellStyle8;
-            this.rightDataGridView.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rightDataGridView.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))); // Mono では RowTemplate.DefaultCellStyle が複製した全行で共有されるため (行ごとのグレー表示が全行に及ぶ)
             this.rightDataGridView.RowTemplate.Height = 21;
             this.rightDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.rightDataGridView.Size = new System.Drawing.Size(435, 447);

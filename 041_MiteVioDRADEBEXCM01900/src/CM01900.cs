@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.Exceptions;
+using MiteVio.DRADEBEX.CoreGadgets;
 using static MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
 using MiteVio.DRADEBEX.UtilityEfml.Utility;
 

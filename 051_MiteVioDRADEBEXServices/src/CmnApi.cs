@@ -3,8 +3,6 @@ using System.IO;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.DataAccessors;
-using MiteVio.DRADEBEX.ClientUtilities.PCControl.BasicApp;
 
 namespace MiteVio.DRADEBEX.Services
 {

@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 
-using MiteVio.DRADEBEX.Gadget;
 
-using MiteVio.DRADEBEX.DataAccessors;
 
 namespace MiteVio.DRADEBEX.Services
 {

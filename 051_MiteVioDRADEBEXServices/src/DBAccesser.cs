@@ -2962,7 +2962,7 @@ namespace MiteVio.DRADEBEX.Services
                 else
                 {
                     //競技者情報取得
-                    SQL_SEL1906Unit lapsData = SelectKyogisyaInfo(detail.CompetitionNo, detail.EventNo, detail.SubNo, detail.RoundNo, detail.GroupNo, detail.KyogisyaNo);
+                    SQL_SEL1906Unit lapsData = SelectKyogisyaInfo(detail.CompetitionNo, detail.EventNo, detail.SubNo, detail.RoundNo, detail.GroupNo, detail.KyogisyaNo.GetValueOrDefault());
                     if (lapsData == null)
                     {
                         LogSender.SendTraceLog(TraceType.Error, "競技者情取得失敗");
@@ -3177,7 +3177,7 @@ namespace MiteVio.DRADEBEX.Services
                     var commentSplit = commentNoStr.Split(',');
                     StringBuilder sb = new StringBuilder();
 
-                    SQL_SEL060a commentMasterData = FrmMain.GetCommentMasterData();
+                    SQL_SEL060a commentMasterData = T.ExecuteSQL_SEL060a();
                     //コメント再割付
                     for (int counter = 0; counter < commentSplit.Length; ++counter)
                     {
@@ -3231,7 +3231,7 @@ namespace MiteVio.DRADEBEX.Services
                     var commentSplit = strCommentNoStr.Split(',');
                     StringBuilder sb = new StringBuilder();
 
-                    SQL_SEL060a commentMasterData = FrmMain.GetCommentMasterData();
+                    SQL_SEL060a commentMasterData = T.ExecuteSQL_SEL060a();
                     //コメント再割付
                     for (int counter = 0; counter < commentSplit.Length; ++counter)
                     {
@@ -3281,7 +3281,7 @@ namespace MiteVio.DRADEBEX.Services
                     string[] commentSplit = strCommentNoStr.Split(',');
                     StringBuilder sb = new StringBuilder();
 
-                    SQL_SEL060a commentMasterData = FrmMain.GetCommentMasterData();
+                    SQL_SEL060a commentMasterData = T.ExecuteSQL_SEL060a();
                     //コメント再割付
                     for (int counter = 0; counter < commentSplit.Length; ++counter)
                     {

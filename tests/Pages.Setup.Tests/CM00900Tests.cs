@@ -22,9 +22,9 @@ namespace MiteVio.DRADEBEX.Tests
             SharedData mine = PrimaryGears.GetSharedData("CM00900");
             mine.Volatilly.SetValue("MODE", mode);
             mine.Volatilly.SetValue("READONLY", readOnly);
-            SharedData caller = PrimaryGears.GetSharedData("MN00100");
-            caller.Volatilly.SetValue("KYOGIMEI", null);
-            return caller;
+            // the results come back in the same store (joined to the caller's while the dialog is open)
+            mine.Volatilly.SetValue("KYOGIMEI", null);
+            return mine;
         }
 
         private static void Choose(Form form)

@@ -14,15 +14,16 @@ namespace MiteVio.DRADEBEX.Tests
     {
         private static SharedData Open(List<object[]> members)
         {
+            // The caller (MN00400) hands its data in CM01400's shared data and reads the lists back
+            // from it: while the dialog is open the host joins the caller's store to it, so what
+            // CM01400 writes to GetSharedData(caller) lands there.
             SharedData mine = PrimaryGears.GetSharedData("CM01400");
             mine.Volatilly.SetValue("TEAMNO", 1);
             mine.Volatilly.SetValue("SYOZOKUNO", 8001);
             mine.Volatilly.SetValue("KYOGISYA_LIST", members);
-            // the caller is the page shown when the dialog opens (the menu here)
-            SharedData caller = PrimaryGears.GetSharedData("MN00100");
-            caller.Volatilly.SetValue("KYOGISYA_ADD_LIST", null);
-            caller.Volatilly.SetValue("KYOGISYA_DELETE_LIST", null);
-            return caller;
+            mine.Volatilly.SetValue("KYOGISYA_ADD_LIST", null);
+            mine.Volatilly.SetValue("KYOGISYA_DELETE_LIST", null);
+            return mine;
         }
 
         private static List<string> Search(Form form, string number)

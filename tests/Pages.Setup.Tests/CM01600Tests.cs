@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using Xunit;
 
 namespace MiteVio.DRADEBEX.Tests
@@ -32,6 +35,37 @@ namespace MiteVio.DRADEBEX.Tests
             });
         }
 
+        private static string Host(int roundNo)
+        {
+            var select = ProgramOrganization.ExecuteSQL_SEL0309(new SQL_SEL0309Parameters { TAIKAINO = Pages.Taikai, KYOGINO = 8001, SUBNO = 0 });
+            return select.Items.Single(u => u.ROUNDNO == roundNo).HOST ?? string.Empty;
+        }
+
+        [Fact]
+        public void ModifyingAProgrammeLocksItsRoundsForThisHostUntilTheDialogCloses()
+        {
+            Pages.Host();
+            PrimaryGears.ShowPage("MN00100");
+            var data = new MN00500AndCM01600Data { MODE = 1, KYOGINO = 8001, SUBNO = 0, CurrentTime = new DateTime(2027, 5, 1) };
+            data.ROUNDLIST.Add(new MN00500AndCM01600DataUnit
+            {
+                ROUNDNO = 6, ROUNDMEI = "決勝", ROUNDMEI_ENG = "Final", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270501",
+                KAISI = "1000", SYOSYU = "0945", BASYO = "1", KUMIEXTE_INF = new List<SQL_SELb793Unit>()
+            });
+            PrimaryGears.GetSharedData("CM01600").Volatilly.SetValue("DATA", data);
+            string whileOpen = null;
+
+            Pages.Dialog<CM01600.CM01600>("CM01600", form =>
+            {
+                whileOpen = Host(6);
+                Assert.False(Pages.Find<Button>(form, "btnKyogiSelect").Enabled);
+                Pages.Find<Button>(form, "buttonCancel").PerformClick();
+            });
+
+            Assert.Equal(PrimaryGears.HostName, whileOpen);
+            Assert.Equal(string.Empty, Host(6));
+        }
+
         [Fact]
         public void TheHeatTimesAndVenueGoBackToTheCallerAsDATA()
         {
@@ -41,8 +75,8 @@ namespace MiteVio.DRADEBEX.Tests
             mine.Volatilly.SetValue("SYUMOKUKUBUN", 1);
             mine.Volatilly.SetValue("IS_ROUND_DISP", false);
             mine.Volatilly.SetValue("DATA", new MN00500AndCM02100Data { KUMISUU = 3, KUMINO = 2, KAISI = "0930", SYOSYU = "0915", BASYO = "1" });
-            var caller = PrimaryGears.GetSharedData("MN00100");
-            caller.Volatilly.SetValue("DATA", null);
+            // the result comes back in the same store (joined to the caller's while the dialog is open)
+            var caller = mine;
 
             DialogResult result = Pages.Dialog<CM02100.CM02100>("CM02100", form =>
             {

@@ -31,7 +31,7 @@ namespace MiteVio.DRADEBEX.Tests
         public static Form Host()
         {
             Form host = TestHost.Create(typeof(CM01400.CM01400), typeof(CM00900.CM00900), typeof(CM00300.CM00300),
-                typeof(CM01600.CM01600), typeof(CM02100.CM02100));
+                typeof(CM01600.CM01600), typeof(CM02100.CM02100), typeof(CM01900.CM01900));
             IntPtr handle = host.Handle;
             if (!loaded)
             {
@@ -70,6 +70,14 @@ namespace MiteVio.DRADEBEX.Tests
             Insert(new SQL_UPDf107(new SQL_UPDf107Parameters { TAIKAINO = Taikai, KYOGINO = 8001, SYUMOKUNO = 8001, SYUBETUNO = 8001, SEIBETUNO = 2, KYOGIMEI = "試験女子試験走", KYOGIKANA = "シケンジョシシケンソウ", KYOGISEISIKI = "試験女子試験走", GATTAIFLG = 0 }));
             Insert(new SQL_INS0205(new SQL_INS0205Parameters { TAIKAINO = Taikai, KYOGINO = 8001, KYOGISYANO = 8002, OPENFLG = 0, KIROKUFLG = 0 }));
             Insert(new SQL_INS0205(new SQL_INS0205Parameters { TAIKAINO = Taikai, KYOGINO = 8001, KYOGISYANO = 8001, OPENFLG = 0, KIROKUFLG = 0 }));
+            // the final of event 8001, stored as MN00500 stores a programme
+            Insert(new SQL_INS0302(new SQL_INS0302Parameters { TAIKAINO = Taikai, KYOGINO = 8001, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270501", KAISI = "1000", SYOSYU = "0945", TYAKUDORI = 0, PLUS = 0, BASYO = "1", KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 0 }));
+            // a combined event (試験混成 = 試験走 + 試験跳) and its event in the competition
+            Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8011, SYUMOKUMEI = "試験跳", SYUMOKUKANA = "シケンチョウ", KONSEIFLG = 1, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = 3, SYUMOKUKUBUN = 6, PRINTNO = 8011 }));
+            Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8010, SYUMOKUMEI = "試験混成", SYUMOKUKANA = "シケンコンセイ", KONSEIFLG = 0, KONSEISYUMOKUSUU = 2, KIROKUKUBUN = 4, SYUMOKUKUBUN = 8, PRINTNO = 8010 }));
+            Insert(new SQL_INS0102(new SQL_INS0102Parameters { SYUMOKUNO = 8010, ID = 1, KONSEINO = 8001 }));
+            Insert(new SQL_INS0102(new SQL_INS0102Parameters { SYUMOKUNO = 8010, ID = 2, KONSEINO = 8011 }));
+            Insert(new SQL_INS0201(new SQL_INS0201Parameters { TAIKAINO = Taikai, KYOGINO = 8010, SYUMOKUNO = 8010, SYUBETUNO = 8001, SEIBETUNO = 1, KYOGIMEI = "試験男子試験混成", KYOGIKANA = "シケンダンシシケンコンセイ", KYOGISEISIKI = "試験男子試験混成" }));
             Insert(new SQL_INS0104(new SQL_INS0104Parameters { SYUBETUNO = 8001, SYUBETUMEI = "試験", SYUBETUKANA = "シケン", PRINTNO = 8001 }));
         }
 

@@ -49,6 +49,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
             C050402,
             C050501,
             C050503,
+            C050701,
             C080101,
             C080102,
             C080103,
@@ -60,8 +61,10 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
             C090202,
             C090301,
             C090302,
+            C090305,
             C090401,
             C090402,
+            C090405,
             C090403,
             C090404,
             C090501,
@@ -110,7 +113,9 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
            ,
             Best3Kaime = 1
             ,
-            Best5Kaime = 2
+            Best5Kaime = 2,
+            // 画面の呼び名 (TOP8 なし / あり)
+            Disable = Nashi, Enable = Best3Kaime
         }
 
         /// <summary>
@@ -122,6 +127,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
             /// Explicit values, with gaps at 1, 3 and 7, keep each member tied to its function
             /// number; do not renumber.
             /// </summary>
+            None = 0,
             Master = 2,
             Competition = 4,
             ProgramOrganization = 5,
@@ -175,7 +181,21 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
             /// trailing comment on ValueOutputFlg.
             /// </summary>
             ExcelVisible = 0,
-            ExtraData = 1
+            ExtraData = 1,
+            /// <summary>
+            /// 画面の「印刷」: 表示せずに既定のプリンターへ印刷します。
+            /// </summary>
+            Print = 2,
+            /// <summary>
+            /// 画面からの印刷監視 (記録確定後の自動印刷): 表示せずに既定のプリンターへ印刷します。
+            /// </summary>
+            PrintWatch = 3,
+            // 画面ごとの呼び名 (Excel ボタン / 印刷ボタン / 印刷監視)
+            No = ExcelVisible, prNone = ExcelVisible, Excel = ExcelVisible, prFlgPrint = ExcelVisible, PreView = ExcelVisible,
+            prFlgItemNo = ExcelVisible, IS_EXCEL = ExcelVisible, None = ExcelVisible,
+            Yes = Print, KOSEI = Print, PrintExcel = Print, prFlgPreview = Print, Preview = Print,
+            prFlgItemNoP = Print, Receive = Print, IS_BROWS = Print,
+            WithoutExcel = PrintWatch, prFlgView = PrintWatch, prFlgItemPP = PrintWatch, Watch = PrintWatch, IS_WATCH = PrintWatch
         }
 
         #region 共通

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MiteVio.DRADEBEX.Services.DataAccess;
 using MiteVio.DRADEBEX.Services.DataUnit;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
 using MiteVio.DRADEBEX.Services.PrintUtility.ProgramOrganization;
@@ -241,6 +240,8 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
                         _j.ParamSet(MkInfo);
                         _j.Execute();
                         break;
+                    case BaseExcelInfo.Cyohyo.C050701: //所属分散チェック
+                        break;
 
 
                     // The default throws so that a report ID belonging to another function cannot
@@ -298,10 +299,12 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
                     case BaseExcelInfo.Cyohyo.C090301: //リザルトタイムリスト（フィールド）			
                         break;
                     case BaseExcelInfo.Cyohyo.C090302: //リザルトタイムリスト（フィールド３段）			
+                    case BaseExcelInfo.Cyohyo.C090305:
                         break;
                     case BaseExcelInfo.Cyohyo.C090401: //リザルトリスト（フィールド２列）			
                         break;
                     case BaseExcelInfo.Cyohyo.C090402: //リザルトリスト（フィールド２列Ｒ）			
+                    case BaseExcelInfo.Cyohyo.C090405:
                         break;
                     case BaseExcelInfo.Cyohyo.C090501: //リザルトリスト（トラック２列）		=>90501
                         C090501EXECUTE _e = new C090501EXECUTE();

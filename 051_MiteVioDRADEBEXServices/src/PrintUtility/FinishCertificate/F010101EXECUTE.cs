@@ -6,15 +6,12 @@ using System.Text;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
-using MiteVio.DRADEBEX.Services.DataAccess;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;
 using MiteVio.DRADEBEX.Services.DataUnit;
 using MiteVio.DRADEBEX.Services;
-using MiteVio.DRADEBEX.Services.PrintUtility.FinishCertificate.xml;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.word;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration;
-using MiteVio.DRADEBEX.Services.PrintUtility.Common.PDF;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.FinishCertificate

@@ -5,12 +5,11 @@ using System.Data;
 using MiteVio.DRADEBEX.Services.PrintUtility;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.AttributeTest;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.DataClass;
 
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.xml;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.ProgramOrganization
 {
@@ -595,7 +594,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ProgramOrganization
                 else
                 {
                     //棄権
-                    DisplayKiroku = this.PrivateProFile.Comment_DNS;
+                    DisplayKiroku = PrivateProFile.Comment_DNS;
                 }
             }
             catch (Exception e)

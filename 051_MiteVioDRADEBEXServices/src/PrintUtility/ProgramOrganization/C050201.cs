@@ -13,7 +13,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ProgramOrganization
     /// Report settings for the event-count check list; KaisiLane and LaneSu are stored as given,
     /// with no range check in this class.
     /// </summary>
-    public class C050201 : BaseExcelInfo
+    public class C050201 : MiteVio.DRADEBEX.UtilityEfml.BaseInfo
     {
         #region プロパティ
         public int TAIKAINO { set { ValueTAIKAINO = value; } }

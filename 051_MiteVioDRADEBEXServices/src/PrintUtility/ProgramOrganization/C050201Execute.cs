@@ -1,10 +1,8 @@
 using System;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
-using MiteVio.DRADEBEX.Services.PrintUtility.Common.PrintParameters;
-using MiteVio.DRADEBEX.Services.PrintUtility.Common.Texts;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.xml;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;
-using Excel;
+using Microsoft.Office.Interop.Excel;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.ProgramOrganization
 {

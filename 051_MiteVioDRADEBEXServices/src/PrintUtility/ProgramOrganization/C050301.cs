@@ -5,12 +5,7 @@ using MiteVio.DRADEBEX.Services.PrintUtility.Common;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.word;
 
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.Base;
-using MiteVio.DRADEBEX.CoreGadgets.Gadgets;
-using MiteVio.DRADEBEX.CoreGadgets.DataHandlers;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.Base;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.BaseTableEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.Exceptions;
 
@@ -20,7 +15,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ProgramOrganization
 	/// Settings object for report C050301, covering the qualifier list and the "+α" athlete list as
 	/// the log title states.
 	/// </summary>
-	public class C050301 : BaseExcelInfo
+	public class C050301 : MiteVio.DRADEBEX.UtilityEfml.BaseInfo
 	{
 		public C050301()
 		{

@@ -1,13 +1,12 @@
 using System.Collections.Generic;
 using System.Data;
-using MiteVio.DRADEBEX.Services.PrintUtility.Common.other;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.ProgramOrganization
 {
     /// <summary>
     /// Settings for the all-competitors list report. The properties can only be set.
     /// </summary>
-    public class C050303 : BaseExcelInfo
+    public class C050303 : MiteVio.DRADEBEX.UtilityEfml.BaseInfo
     {
         public C050303()
         {

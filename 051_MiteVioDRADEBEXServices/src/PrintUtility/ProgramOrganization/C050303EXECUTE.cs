@@ -3,7 +3,6 @@ using System.Data;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;
-using MiteVio.DRADEBEX.Services.PrintUtility.Common.other;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.xml;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 

@@ -6,7 +6,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ProgramOrganization
     /// <summary>
     /// Print parameters for the team heat draw of the preliminaries in program organization.
     /// </summary>
-    public class C050401 : BaseExcelInfo
+    public class C050401 : MiteVio.DRADEBEX.UtilityEfml.BaseInfo
     {
         /// <summary>
         /// プログラム情報クラス

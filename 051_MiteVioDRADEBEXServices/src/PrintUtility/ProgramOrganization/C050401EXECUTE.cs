@@ -1,10 +1,9 @@
 using System;
 using System.Data;
-using Excel;
+using Microsoft.Office.Interop.Excel;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;
-using MiteVio.DRADEBEX.Services.PrintUtility.Common.other;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.xml;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 

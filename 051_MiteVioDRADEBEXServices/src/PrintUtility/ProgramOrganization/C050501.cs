@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using MiteVio.DRADEBEX.Services.PrintUtility.Common.other;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.ProgramOrganization
 {
@@ -8,7 +7,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ProgramOrganization
     /// Settings for the report of advancing teams, together with the plus-alpha teams report. Both
     /// appear in one log title.
     /// </summary>
-    public class C050501 : BaseExcelInfo
+    public class C050501 : MiteVio.DRADEBEX.UtilityEfml.BaseInfo
     {
         public C050501()
         {

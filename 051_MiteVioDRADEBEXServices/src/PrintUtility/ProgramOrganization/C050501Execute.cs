@@ -1,13 +1,11 @@
 using System;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.xml;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
-using MiteVio.DRADEBEX.Services.PrintUtility.Common.PrintParameters;
-using MiteVio.DRADEBEX.Services.PrintUtility.Common.PrintResults;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using System.Data;
-using Excel;
+using Microsoft.Office.Interop.Excel;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.ProgramOrganization
 {

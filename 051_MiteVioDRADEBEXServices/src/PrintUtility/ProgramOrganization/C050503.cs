@@ -7,7 +7,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ProgramOrganization
     /// <summary>
     /// 帳票出力Excel380(全チーム一覧)を出力する
     /// </summary>
-    public class C050503 : BaseExcelInfo
+    public class C050503 : MiteVio.DRADEBEX.UtilityEfml.BaseInfo
     {
 
         public C050503()

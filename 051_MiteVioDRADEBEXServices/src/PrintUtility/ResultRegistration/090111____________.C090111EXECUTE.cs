@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Excel;
+using Microsoft.Office.Interop.Excel;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.xml;
-using MiteVio.DRADEBEX.Gadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 
 

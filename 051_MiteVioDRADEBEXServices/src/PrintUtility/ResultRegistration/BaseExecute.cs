@@ -8,7 +8,7 @@ using MiteVio.DRADEBEX.Services.PrintUtility.Common.xml;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;
 
-using Excel;
+using Microsoft.Office.Interop.Excel;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration {
 	/// <summary>

@@ -5,7 +5,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration
     /// <summary>
     /// リザルトリスト（トラック１列）
     /// </summary>
-    public class C090101 : BaseExcelInfo
+    public class C090101 : MiteVio.DRADEBEX.UtilityEfml.BaseInfo
     {
         /// <summary>
         /// Track result list. The properties are write-only and only store values in the base class

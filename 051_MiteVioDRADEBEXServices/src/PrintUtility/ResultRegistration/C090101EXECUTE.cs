@@ -5,6 +5,7 @@ using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.xml;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration
 {

@@ -5,7 +5,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration
     /// <summary>
     /// リザルトリスト（リレー１列）
     /// </summary>
-    public class C090102 : BaseExcelInfo
+    public class C090102 : MiteVio.DRADEBEX.UtilityEfml.BaseInfo
     {
         /// <summary>
         /// Sets the log title and report IDs. Callers fill in the rest through the write-only

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-using Excel;
+using Microsoft.Office.Interop.Excel;
 
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;

@@ -7,7 +7,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration
 	/// <summary>
 	/// 090111：リザルトリスト(トラック)（Excel：001-HTML）帳票情報
 	/// </summary>
-    public class C090111 : BaseExcelInfo
+    public class C090111 : MiteVio.DRADEBEX.UtilityEfml.BaseInfo
 	{
         #region コンストラクタ
 

@@ -9,7 +9,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration
     /// <summary>
     /// リザルトリスト（リレー１列）
     /// </summary>
-    public class C090112 : BaseExcelInfo
+    public class C090112 : MiteVio.DRADEBEX.UtilityEfml.BaseInfo
     {
         /// <summary>
         /// The log title is the same as the single-column relay list, but the report ID is C090112,

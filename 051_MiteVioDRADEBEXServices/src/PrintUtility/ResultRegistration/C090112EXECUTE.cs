@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using XlHAlign = Excel.XlHAlign;
+using XlHAlign = Microsoft.Office.Interop.Excel.XlHAlign;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration
 {

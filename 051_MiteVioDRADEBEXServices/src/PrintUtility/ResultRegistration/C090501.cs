@@ -6,7 +6,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration
     /// Parameter holder for result sheet 090501. Every property is set-only, and the values go into
     /// the BaseExcelInfo fields used for printing.
     /// </summary>
-    public class C090501 : BaseExcelInfo
+    public class C090501 : MiteVio.DRADEBEX.UtilityEfml.BaseInfo
     {
         public C090501()
         {

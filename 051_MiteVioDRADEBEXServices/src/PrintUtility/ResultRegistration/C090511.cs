@@ -12,7 +12,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration
     ///2010/09/09	不要フィールド削除対応
     ///
     /// </remarks>
-    public class C090511 : BaseExcelInfo
+    public class C090511 : MiteVio.DRADEBEX.UtilityEfml.BaseInfo
     {
         #region 初期化処理（コンストラクタ）
         /// <summary>

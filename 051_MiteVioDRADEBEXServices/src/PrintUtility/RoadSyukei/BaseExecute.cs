@@ -4,7 +4,6 @@ using System.Data;
 using Excel = Microsoft.Office.Interop.Excel;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.ClientUtilities.UserInterface;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.xml;

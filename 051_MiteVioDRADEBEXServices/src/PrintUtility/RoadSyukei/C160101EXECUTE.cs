@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-using Excel;
+using Microsoft.Office.Interop.Excel;
 
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.xml;
@@ -9,12 +9,7 @@ using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.word;
 
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.Base;
-using MiteVio.DRADEBEX.CoreGadgets.Gadgets;
-using MiteVio.DRADEBEX.CoreGadgets.DataHandlers;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.Base;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.BaseTableEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.Exceptions;
 

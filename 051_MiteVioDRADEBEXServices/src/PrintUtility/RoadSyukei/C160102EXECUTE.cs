@@ -5,9 +5,7 @@ using System.Data;
 
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;
-using MiteVio.DRADEBEX.Services.PrintUtility.Common.dao;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.xml;
-using MiteVio.DRADEBEX.Services.PrintUtility.Log;
 
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;

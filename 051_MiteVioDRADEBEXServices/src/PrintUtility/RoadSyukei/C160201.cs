@@ -5,12 +5,7 @@ using System.Data;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common;
 
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.Base;
-using MiteVio.DRADEBEX.CoreGadgets.Gadgets;
-using MiteVio.DRADEBEX.CoreGadgets.DataHandlers;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.Base;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.BaseTableEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.Exceptions;
 using MiteVio.DRADEBEX.Services.PrintUtility.Common.excel;

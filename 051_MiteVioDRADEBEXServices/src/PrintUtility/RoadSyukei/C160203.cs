@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using MiteVio.DRADEBEX.Services.PrintUtility.Common.other;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.RoadSyukei
 {

@@ -7,7 +7,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.RollCall
 	/// <summary>
 	/// 080101：競技者スタートリスト帳票情報
 	/// </summary>
-    public class C080101 : BaseExcelInfo
+    public class C080101 : MiteVio.DRADEBEX.UtilityEfml.BaseInfo
 	{
         #region コンストラクタ
 

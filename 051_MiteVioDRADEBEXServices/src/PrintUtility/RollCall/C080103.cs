@@ -8,7 +8,7 @@ using MiteVio.DRADEBEX.Services.PrintUtility.Common.xml;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.RollCall
 {
-    public class C080103 : BaseExcelInfo
+    public class C080103 : MiteVio.DRADEBEX.UtilityEfml.BaseInfo
     {
         /// <summary>
         /// コンストラクタ

@@ -1,7 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using System.IO;
-using Excel;
+using Microsoft.Office.Interop.Excel;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
 {
@@ -932,7 +933,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
 		{
 			try
 			{
-				if (Obj != null)
+				if (Obj != null && Marshal.IsComObject(Obj))
 				{
 					Marshal.ReleaseComObject(Obj);
 				}

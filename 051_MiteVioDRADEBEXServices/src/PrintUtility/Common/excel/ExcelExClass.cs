@@ -3,7 +3,6 @@ using System.Reflection;
 using System.IO;
 using System.Collections.Generic;
 using Microsoft.Office.Core;
-using sp = MiteVio.DRADEBEX.CoreGadgets.PrimaryGears.Print2Settings;
 using cmap = MiteVio.DRADEBEX.CoreGadgets;
 using comma = MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -70,8 +69,8 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
             // A value of "NULL" or an empty setting gives an empty base. The HTML path then stays
             // as only the competition suffix, which is not empty for a valid competition. That
             // suffix folder is never created here.
-            this.ValueOutputHTMLFilePath = adjust_path(sp.GetValue("Printer", "HtmlDir")) + dir;
-            this.ValueOutputBackUpFilePath = adjust_path(sp.GetValue("Printer", "BackDir")) + dir;
+            this.ValueOutputHTMLFilePath = adjust_path(cmap.PrimaryGears.Print2Settings.GetValue("Printer", "HtmlDir")) + dir;
+            this.ValueOutputBackUpFilePath = adjust_path(cmap.PrimaryGears.Print2Settings.GetValue("Printer", "BackDir")) + dir;
 
         }
         // フォルファの作成
@@ -141,7 +140,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
                 // at most one COM reference in xlsRange.
                 if (xlsRange != null)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsRange);
+                    RunReleaseComObject(xlsRange);
                     xlsRange = null;
                 }
 
@@ -185,7 +184,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
                 // then comes from ActiveSheet, so the workbook window must allow Select.
                 if (this.xlsWorkSheet != null)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsWorkSheet);
+                    RunReleaseComObject(xlsWorkSheet);
                     xlsWorkSheet = null;
                 }
 
@@ -236,12 +235,12 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
             {
                 if (this.xlsRange != null)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsRange);
+                    RunReleaseComObject(xlsRange);
                     xlsRange = null;
                 }
                 if (xlsRange2 != null)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsRange2);
+                    RunReleaseComObject(xlsRange2);
                     xlsRange2 = null;
                 }
                 if (rowcol == false)
@@ -277,12 +276,12 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
             {
                 if (this.xlsRange != null)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsRange);
+                    RunReleaseComObject(xlsRange);
                     xlsRange = null;
                 }
                 if (xlsRange2 != null)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(xlsRange2);
+                    RunReleaseComObject(xlsRange2);
                     xlsRange2 = null;
                 }
                 if (rowcol == false)
@@ -679,6 +678,10 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
                     case BaseExcelInfo.prFlgItem.ExtraData:
                         this.ExtraDataPrintOut();
                         break;
+                    case BaseExcelInfo.prFlgItem.Print:
+                    case BaseExcelInfo.prFlgItem.PrintWatch:
+                        xlsWorkBook.PrintOut();
+                        break;
                 }
                 this.Dispose();
             }
@@ -708,19 +711,19 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
 
                 if (this.xlsRange != null)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.xlsRange);
+                    RunReleaseComObject(this.xlsRange);
                 }
                 if (this.xlsSeries != null)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.xlsSeries);
+                    RunReleaseComObject(this.xlsSeries);
                 }
                 if (this.xlsChart != null)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.xlsChart);
+                    RunReleaseComObject(this.xlsChart);
                 }
                 if (this.xlsCharObject != null)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.xlsCharObject);
+                    RunReleaseComObject(this.xlsCharObject);
                 }
 
                 this.xlsRange = null;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.IO;
 
-using MiteVio.DRADEBEX.Services.PrintUtility.Log;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel

@@ -1,5 +1,6 @@
 using System;
-using Excel;
+using Microsoft.Office.Interop.Excel;
+using Excel = Microsoft.Office.Interop.Excel;
 namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
 {
     /// <summary>

@@ -130,7 +130,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.word
         /// Starts a new Word process via the ProgID; this throws if Word is not installed.
         /// </summary>
         public WordApplication()
-            : base(Activator.CreateInstance(Type.GetTypeFromProgID("Word.Application")))
+            : base(new Microsoft.Office.Interop.Word.Application())
         {
 
         }

@@ -1,4 +1,3 @@
-using MiteVio.DRADEBEX.Services.PrintUtility.Common.other;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.xml
 {

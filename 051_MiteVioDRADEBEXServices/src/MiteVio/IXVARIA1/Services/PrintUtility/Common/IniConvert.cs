@@ -1,6 +1,6 @@
 using System;
 
-namespace MiteVio.IXVARIA1.Services.PrintUtility.Common
+namespace MiteVio.DRADEBEX.Services.PrintUtility.Common
 {
     /// <summary>
     /// 個人設定ＩＮＩファイルの内容を各種出力用のデータに変換するメソッドを集約する

@@ -1,0 +1,42 @@
+using System;
+using System.Windows.Forms;
+using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.Utilities;
+using MiteVio.DRADEBEX.UtilityEfml.Utility;
+using Xunit;
+
+namespace MiteVio.DRADEBEX.Tests
+{
+    /// <summary>印刷設定 CM01900, opened as the report pages open it before printing (MODE, SYUMOKUKUBUN).</summary>
+    [Collection("database")]
+    public class CM01900Tests
+    {
+        [Fact]
+        public void TheReprintChoiceGoesBackAndTheColumnCountGoesToThePrintSettings()
+        {
+            Pages.Host();
+            PrimaryGears.ShowPage("MN00100");
+            SharedData mine = PrimaryGears.GetSharedData("CM01900");
+            mine.Volatilly.SetValue("MODE", 1);
+            mine.Volatilly.SetValue("SYUMOKUKUBUN", 1);
+            mine.Volatilly.SetValue("REPRINT", null);
+
+            DialogResult result = Pages.Dialog<CM01900.CM01900>("CM01900", form =>
+            {
+                ComboBox columns = Pages.Find<ComboBox>(form, "comboBox_1");
+                Assert.Equal(4, columns.Items.Count);
+                columns.SelectedIndex = 3;
+                Pages.Find<CheckBox>(form, "leftCheckBox").Checked = true;
+                Pages.Find<Button>(form, "buttonOK").PerformClick();
+                // OK keeps the options through PrivateProFile.UpdateProFile (4th choice = 4 columns).
+                // It is read before the dialog closes: the report library's UpdateProFile keeps the
+                // value in memory only and CM01900 re-reads Print.ini on every page event.
+                Assert.Equal("4", PrivateProFile.GetProFileValue("RetusuTrack"));
+            });
+
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(1, mine.Volatilly["REPRINT"]);
+            Assert.Equal(0, mine.Volatilly["REVISION"]);
+        }
+    }
+}
