@@ -8,6 +8,7 @@ using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.ClientUtilities;
+using MiteVio.DRADEBEX.CM01600;
 
 namespace MiteVio.DRADEBEX.CM06700
 {

@@ -16,6 +16,7 @@ using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
+using MiteVio.DRADEBEX.MN01600;
 
 namespace MiteVio.DRADEBEX.CM06800
 {

@@ -12,6 +12,7 @@ using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
+using MiteVio.DRADEBEX.MN01600;
 using System.Text.RegularExpressions;
 using System.Collections.Generic;
 using System.Linq;

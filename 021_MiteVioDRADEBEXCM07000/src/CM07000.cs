@@ -9,12 +9,9 @@ using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryModel;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.SchemaManager;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.SQLEvaluator;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 
 namespace MiteVio.DRADEBEX.CM07000 {

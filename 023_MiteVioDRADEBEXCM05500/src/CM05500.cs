@@ -4,16 +4,9 @@ using System.Data;
 
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.MenuFramework;
-using MiteVio.DRADEBEX.CoreGadgets.ControlWrapper;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.DataSchema;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.AppManagement;
-using MiteVio.DRADEBEX.CoreGadgets.DataOperator;
-using MiteVio.DRADEBEX.CoreGadgets.InputCheck;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.CoreGadgets.CodeNameConverter;
 
 namespace MiteVio.DRADEBEX.CM05500
 {

@@ -4,16 +4,12 @@ using System.Drawing.Imaging;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.Browsers;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.TimerAccesses;
-using MiteVio.DRADEBEX.CoreGadgets.EnhancedOutput.Utilities;
 using System.Drawing.Printing;
-using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.AWARDHyojyun;
 using System.Text;
 
 namespace MiteVio.DRADEBEX.CM07100

@@ -1,6 +1,5 @@
 using System;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.ClientUtilities.UiDesignOperation;
 
 namespace MiteVio.DRADEBEX.MN01500  .Util .Excel
 {

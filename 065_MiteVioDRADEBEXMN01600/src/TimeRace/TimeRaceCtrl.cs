@@ -17,7 +17,6 @@ using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.MN01600.Util;
 using System.IO;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.ClientUtilities.Syncronization;
 using MiteVio.DRADEBEX.CoreGadgets;
 
 namespace MiteVio.DRADEBEX.MN01600.TimeRace
@@ -1464,7 +1463,7 @@ namespace MiteVio.DRADEBEX.MN01600.TimeRace
             vrd.SUBKIROKUKUBUN = unit.SUBKIROKUKUBUN;
             vrd.SUBMEI = unit.SYUMOKUMEI;
             vrd.SUBSYUMOKUKUBUN = unit.SUBSYUMOKUKUBUN;
-            vrd.SYOSYU = (int)unit.KUMI_SYOSYU;
+            vrd.SYOSYU = unit.KUMI_SYOSYU;
             vrd.SYUBETUMEI = unit.SYUBETUMEI;
             vrd.SYUMOKUKUBUN = unit.SYUMOKUKUBUN;
             vrd.TUKAKIROKU = unit.TUKAKIROKU;

@@ -3,10 +3,8 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Word;
 
-using MiteVio.DRADEBEX.CoreGadgets.UiPrimitives;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.ClientUtilities.Report;
 
 namespace MiteVio.DRADEBEX.MN01600.Util {
 	internal class Utility {

@@ -132,7 +132,7 @@ namespace MiteVio.DRADEBEX.MN01600.Util
         /// Starts a new word processor instance through its ProgID each time it is constructed.
         /// </summary>
         public WordApplication()
-            : base(Activator.CreateInstance(Type.GetTypeFromProgID("Word.Application")))
+            : base(new Microsoft.Office.Interop.Word.Application())
         {
         }
 

@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
-using MiteVio.DRADEBEX.CoreGadgets.Event;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.Structure;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 
 

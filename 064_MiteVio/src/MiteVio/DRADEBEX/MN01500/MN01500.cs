@@ -14,7 +14,7 @@ using MiteVio.DRADEBEX.UtilityEfml;
 using MiteVio.DRADEBEX.UtilityEfml.FinalList;
 using MiteVio.DRADEBEX.UtilityEfml.Utility;
 using MiteVio.DRADEBEX.MN01500.Util.Excel;
-using MiteVio.Dradebex.MN01500.Util.Office;
+using MiteVio.Nans21.MN01500.Util.Office;
 
 using PrimaryGears = MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
 using MiteVio.DRADEBEX.MN01500.MixedRace;
@@ -156,9 +156,9 @@ namespace MiteVio.DRADEBEX.MN01500
                     if (this.tabControl1.SelectedIndex == 0)
                     {
                         if (postedData != null
-                            && postedData is SharedDataSchema.ViewRoundData)
+                            && postedData is ClientUtilities.SharedDataSchema.ViewRoundData)
                         {
-                            controlNormalEvent.SetRound(postedData as SharedDataSchema.ViewRoundData);
+                            controlNormalEvent.SetRound(postedData as ClientUtilities.SharedDataSchema.ViewRoundData);
                         }
                         else
                         {
@@ -409,7 +409,7 @@ namespace MiteVio.DRADEBEX.MN01500
             {
                 _excelManager.WriteCell(_excelManager.ActiveRowIndex, col, group.KAISI_HIDUKE);
 
-                if (controlMixedRace.ExcelOutputMode != MixedRace.MixedRace.ExcelOutputModes.Easy
+                if (controlMixedRace.ExcelOutputMode != OutputMode.Simplicity
                     && this.tabControl1.SelectedIndex == 2)
                 {
                     _excelManager.WriteCell(_excelManager.ActiveRowIndex + 1, col, "～");
@@ -421,7 +421,7 @@ namespace MiteVio.DRADEBEX.MN01500
                                 col + 1, group.Round.IsMixedEvent ? group.Round.KYOGIMEI + " " + group.Round.SUBMEI : group.Round.KYOGIMEI);
 
             //混成競技
-            if (controlMixedRace.ExcelOutputMode != MixedRace.MixedRace.ExcelOutputModes.Easy
+            if (controlMixedRace.ExcelOutputMode != OutputMode.Simplicity
                 && group.SYUMOKU_LIST.Count > 0
                 && this.tabControl1.SelectedIndex == 2)
             {

@@ -39,7 +39,7 @@ namespace MiteVio.DRADEBEX.MN01500
             get { return ((this.SelectedRound != null) && (!this._IsEventAdditionMode)); }
         }
 
-        public MiteVio.Dradebex.MN01500.Util.Office.ExcelManager Excel
+        public MiteVio.Nans21.MN01500.Util.Office.ExcelManager Excel
         {
             get { return this._excel; }
             set { this._excel = value; }
@@ -50,7 +50,7 @@ namespace MiteVio.DRADEBEX.MN01500
         int _competitionNumber;                                                         //対象大会
         MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema.ViewRoundData _selectedRound;               //選択したラウンドデータ
         MiteVio.DRADEBEX.CoreGadgets.PageBuilder.PageHostFunctionHolder hostFunctions;
-        MiteVio.Dradebex.MN01500.Util.Office.ExcelManager _excel;                               //自組エクセル処理    //204.10.21 add
+        MiteVio.Nans21.MN01500.Util.Office.ExcelManager _excel;                               //自組エクセル処理    //204.10.21 add
         SQL_SEL060a _CommentDataList;                                                   //comment data 2013.8.28 add
         String _addsenceCommentString;
         String _noRecordCommentString;

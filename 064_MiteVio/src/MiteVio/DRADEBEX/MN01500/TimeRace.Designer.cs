@@ -12,6 +12,7 @@ using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.Nans21.MN01500.Util.Office;
+using Font = System.Drawing.Font;
 
 namespace MiteVio.DRADEBEX.MN01500
 {

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using MiteVio.Nans21.MN01500.Util.Office;
+using Font = System.Drawing.Font;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;

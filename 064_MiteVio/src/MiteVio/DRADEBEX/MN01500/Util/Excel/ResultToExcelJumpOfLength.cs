@@ -1,4 +1,3 @@
-using MiteVio.DRADEBEX.Core.Master;
 
 namespace MiteVio.DRADEBEX.MN01500.Util.Excel
 {

@@ -1,5 +1,4 @@
 using MiteVio.DRADEBEX.MN01500.Util.Excel;
-using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ClientCommon;
 using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Flagment;
 using System.Collections.Generic;
 
