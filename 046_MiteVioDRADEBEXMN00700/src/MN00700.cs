@@ -9,7 +9,6 @@ namespace MiteVio.DRADEBEX.MN00700
     using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
     using MiteVio.DRADEBEX.MN00700.Service;
     using MiteVio.DRADEBEX.MN00700.DTO;
-    using MiteVio.DRADEBEX.CoreGadgets.BufferedControl;
 
     [PageDefinition(PageType.Blank, "MN00700")]
     public class MN00700 : UserControl, IPage, IHostFunctionClient

@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using MiteVio.DRADEBEX.CoreGadgets.Gadget;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.MN00300.DTO;
-using MiteVio.DRADEBEX.MN00300.ControlGadgets;
 using MiteVio.DRADEBEX.MN00300.ServiceFunctionAdapter;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 

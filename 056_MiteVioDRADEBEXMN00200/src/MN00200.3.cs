@@ -6,11 +6,8 @@ using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.UIBuilder;
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.CoreGadgets.UIBuilder.ListEditor;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.MasterSearch;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 

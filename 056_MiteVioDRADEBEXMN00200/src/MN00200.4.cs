@@ -3,10 +3,8 @@ using System.Windows.Forms;
 
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.NumberOperate;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.Collections;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 
@@ -15,19 +13,6 @@ namespace MiteVio.DRADEBEX.MN00200
     /// <summary>
     /// 各マスタ登録、修正画面
     /// </summary>
-    [PageDefinition(PageType.Frame, ProjectPageName.MN00200)]
-    [PageLinkage(
-        ProjectPageName.CM00300,
-        ProjectPageName.CM00500,
-        ProjectPageName.CM00600,
-        ProjectPageName.CM00700,
-        ProjectPageName.CM04600,
-        ProjectPageName.CM04700,
-        ProjectPageName.CM04800,
-        ProjectPageName.CM04900,
-        ProjectPageName.CM08100,
-        ProjectPageName.CM08200
-        )]
     public partial class MN00200 : UserControl, IPage, IHostFunctionClient
     {
         #region ConstantValue

@@ -3,20 +3,15 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.DataSetAccessor;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.UiComponents;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.UiComponents.PrintComponents;
 using MiteVio.DRADEBEX.ClientUtilities;
 using System.Windows.Forms;
 
 namespace MiteVio.DRADEBEX.MN00200
 {
-    [PageDefinition(PageType.MP, "MN00200")]
-    [PageLinkage("CM00300", "CM00500", "CM00600", "CM00700", "CM04600", "CM04700", "CM04800", "CM04900", "CM08100", "CM08200")]
     public partial class MN00200 : UserControl, IPage, IHostFunctionClient
     {
         #region 画面更新データ設定メソッド

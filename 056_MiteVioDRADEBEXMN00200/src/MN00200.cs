@@ -3,13 +3,9 @@ using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.UtilityEfml.Excel;
-using MiteVio.DRADEBEX.UtilityEfml.BaseInfo;
+using prFlgItem = MiteVio.DRADEBEX.UtilityEfml.BaseInfo.prFlgItem;
 using MiteVio.DRADEBEX.UtilityEfml.Utility;
-using MiteVio.DRADEBEX.UtilityEfml.Caches.Control;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccessors;
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.UtilityEfml.Caches.Data;
 
 
 namespace MiteVio.DRADEBEX.MN00200

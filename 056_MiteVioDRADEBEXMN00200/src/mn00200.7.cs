@@ -6,7 +6,6 @@ namespace MiteVio.DRADEBEX.MN00200
     using MiteVio.DRADEBEX.CoreGadgets;
     using MiteVio.DRADEBEX.CoreGadgets.Utilities;
     using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-    using MiteVio.DRADEBEX.DataAccessors;
     using MiteVio.DRADEBEX.UtilityEfml;
     using MiteVio.DRADEBEX.UtilityEfml.Master;
     using CSV = MiteVio.DRADEBEX.ClientUtilities.CSV;
@@ -14,8 +13,6 @@ namespace MiteVio.DRADEBEX.MN00200
     /// <summary>
     /// 大会マスター メインページ
     /// </summary>
-    [PageLinkage(new string[] { "CM00300", "CM00500", "CM00600", "CM00700", "CM04600", "CM04700", "CM04800", "CM04900", "CM08100", "CM08200" })]
-    [PageDefinition(PageType.Normal, "MN00200")]
     public partial class MN00200 : System.Windows.Forms.UserControl, IPage, IHostFunctionClient
 	{
         /// <summary> 

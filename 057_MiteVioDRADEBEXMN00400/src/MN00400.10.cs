@@ -5,11 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
-using MiteVio.DRADEBEX.CoreGadgets.Data;
-using MiteVio.DRADEBEX.CoreGadgets.Screen;
-using MiteVio.DRADEBEX.DataAccessors.MasterData;
-using MiteVio.DRADEBEX.MN00400.Entity;
-using MiteVio.DRADEBEX.MN00400.Business;
 
 namespace MiteVio.DRADEBEX.MN00400
 {

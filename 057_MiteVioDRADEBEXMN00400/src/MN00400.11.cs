@@ -7,8 +7,6 @@ using System.Drawing;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.ImplicitParameters;
-using MiteVio.DRADEBEX.CoreGadgets.Security;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
@@ -21,8 +19,9 @@ using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 
 namespace MiteVio.DRADEBEX.MN00400
 {
-    [PageDefinition(PageType.Menu, "MN00400"), PageLinkage
-        (new string[] { "CM00900", "CM01100", "CM01200", "CM01300", "CM01400", "CM01500" })]
+    // ページ定義は MN00400.cs にあります（部分クラスに同じ属性は一度だけ付けられるため）
+    //[PageDefinition(PageType.Menu, "MN00400"), PageLinkage
+    //    (new string[] { "CM00900", "CM01100", "CM01200", "CM01300", "CM01400", "CM01500" })]
 
     /// <summary>
     /// 競技者登録メニュー

@@ -5,14 +5,11 @@ using System.Windows.Forms;
 
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.DataAccessors;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.UtilityEfml;
 using MiteVio.DRADEBEX.UtilityEfml.Competition;
 using MiteVio.DRADEBEX.ClientUtilities.CSV;
 using System.Linq;
-using MiteVio.DRADEBEX.CoreGadgets.Reflection;
-using MiteVio.DRADEBEX.CoreGadgets.Linq;
 
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
@@ -26,8 +23,9 @@ namespace MiteVio.DRADEBEX.MN00400
     /// <summary>
     /// 競技者登録画面クラス
     /// </summary>
-    [PageDefinition(PageType.MainPage, "MN00400")]
-    [PageLinkage("CM00900", "CM01100", "CM01200", "CM01300", "CM01400", "CM01500")]
+    // ページ定義は MN00400.cs にあります（部分クラスに同じ属性は一度だけ付けられるため）
+    //[PageDefinition(PageType.MainPage, "MN00400")]
+    //[PageLinkage("CM00900", "CM01100", "CM01200", "CM01300", "CM01400", "CM01500")]
     public partial class MN00400 : UserControl, IPage, IHostFunctionClient
     {
 

@@ -3,19 +3,12 @@ using System.Data;
 using System.Windows.Forms;
 
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.DBAccessor;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.GadgetStocker;
-using MiteVio.DRADEBEX.ClientUtilities.GadgetStocker.NumberInputBox;
-using MiteVio.DRADEBEX.CoreGadgets.ControlAdvancer;
-using MiteVio.DRADEBEX.CoreGadgets.ControlAdvancer.Toolkit;
-using MiteVio.DRADEBEX.ClientUtilities.CORGadget;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.ClientUtilities.StatusForm;
 
 namespace MiteVio.DRADEBEX.MN00400
 {

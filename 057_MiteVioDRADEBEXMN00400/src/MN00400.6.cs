@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.SystemFramework.UserInterface;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 
@@ -109,7 +108,7 @@ namespace MiteVio.DRADEBEX.MN00400
                 intOut.TAIKAINO = m_Taikaino;
                 // The maximum is read inside the loop, so it must be queried before each insert
                 // for the numbers to stay distinct.
-                SQL_SEL0220[] ret_MAX = CompetitionManagement.ExecuteSQL_SEL0220(intOut);
+                SQL_SEL0220 ret_MAX = CompetitionManagement.ExecuteSQL_SEL0220(intOut);
 
                 // Each affiliation takes the current maximum plus one, re-read on every pass so
                 // rows added earlier in this loop count. Example: MAX 12 gives 13, then 14 for the
@@ -156,7 +155,7 @@ namespace MiteVio.DRADEBEX.MN00400
             intOut0206.TAIKAINO = m_Taikaino;
             SQL_SEL0213Parameters intOut0213 = new SQL_SEL0213Parameters();
             intOut0213.TAIKAINO = intOut0206.TAIKAINO;
-            SQL_SEL0213[] ret_MAXKYOGISYANO = CompetitionManagement.ExecuteSQL_SEL0213(intOut0213);
+            SQL_SEL0213 ret_MAXKYOGISYANO = CompetitionManagement.ExecuteSQL_SEL0213(intOut0213);
             // The competitor number is the event-wide maximum plus one, e.g. MAX 250 gives 251;
             // the entry, best-mark and English-name rows below all reuse this number.
             intOut0206.KYOGISYANO = ret_MAXKYOGISYANO[0].MAX + 1;

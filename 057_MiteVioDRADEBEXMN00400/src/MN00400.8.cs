@@ -12,8 +12,6 @@ using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.CoreGadgets.PrintHandler;
-using MiteVio.DRADEBEX.Utility.Miscellaneous;
 
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 

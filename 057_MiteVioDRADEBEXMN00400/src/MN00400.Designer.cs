@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
+using QueryEvaluators = MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 #endregion using宣言
 
 namespace MiteVio.DRADEBEX.MN00400

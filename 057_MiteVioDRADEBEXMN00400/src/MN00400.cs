@@ -11,8 +11,6 @@ using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using WorksSystemIO;
-using MiteVio.DRADEBEX.NANS21ClientUtilities;
 
 namespace MiteVio.DRADEBEX.MN00400
 {

@@ -4,17 +4,13 @@ using System.Windows.Forms;
 using System.Text;
 using System.IO.Compression;
 
-using MiteVio.DRADEBEX.MN00600.Resources;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 
-using MiteVio.DRADEBEX.CoreGadgets.Gadgets;
-using MiteVio.DRADEBEX.CoreGadgets.Native.AccessX;
 
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 //実装用
-using MiteVio.DRADEBEX.CoreGadgets.ResultData;
 
 using MiteVio.DRADEBEX.ClientUtilities;
 

@@ -754,11 +754,11 @@ namespace MiteVio.DRADEBEX.MN01100
         private void GetPrimaryGearsCompetitionInfo()
         {
             // 競技会情報取得
-            if (NANS21.CoreGadgets.MissionAssistant.CompetitionBundler.Current.IsValid == true)
+            if (MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.CompetitionBundler.Current.IsValid == true)
             {
                 // If no valid competition is current, _taikaino keeps its previous value, which is
                 // 0 before the first one.
-                _taikaino = NANS21.CoreGadgets.MissionAssistant.CompetitionBundler.Current.Number;
+                _taikaino = MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.CompetitionBundler.Current.Number;
             }
         }
 

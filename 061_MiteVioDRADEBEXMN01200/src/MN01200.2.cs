@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using NANS21Client.Projects.Standards.COMMON;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
@@ -12,7 +11,8 @@ using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.UtilityEfml;
-using MiteVio.DRADEBEX.UtilityEfml.BaseInfo;
+using prFlgItem = MiteVio.DRADEBEX.UtilityEfml.BaseInfo.prFlgItem;
+using Utility = MiteVio.DRADEBEX.UtilityEfml.Utility;
 
 
 namespace MiteVio.DRADEBEX.MN01200

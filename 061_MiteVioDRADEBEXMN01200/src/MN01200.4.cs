@@ -9,13 +9,9 @@ using System.Collections.Generic;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.Container;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.GraphicProcessors;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.ClientUtilities;
-using ExForms;
 
 namespace MiteVio.DRADEBEX.MN01200
 {

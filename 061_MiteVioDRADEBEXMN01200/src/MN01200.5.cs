@@ -8,14 +8,11 @@ namespace MiteVio.DRADEBEX.MN01200
     using MiteVio.DRADEBEX.CoreGadgets;
     using MiteVio.DRADEBEX.CoreGadgets.Utilities;
     using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-    using MiteVio.DRADEBEX.CoreGadgets.MasterControl;
     using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
     using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-    using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryMediators;
     using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-    using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.CommonDictionaries;
     using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-    using MiteVio.DRADEBEX.ClientUtilities.CommonFunctions;
+    using static MiteVio.DRADEBEX.ClientUtilities.CommonFunctions;
     using MiteVio.DRADEBEX.UtilityEfml;
     using MiteVio.DRADEBEX.UtilityEfml.MixedTotal;
 

@@ -7,24 +7,14 @@ using System.Windows.Forms;
 
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.MessageManager;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.CodeMap.CodeTable;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.CoreGadgets.FormAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.FileHandling;
-using MiteVio.DRADEBEX.CoreGadgets.EventForUser.Specification;
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.MiteVioUtilityEfml;
-using MiteVio.DRADEBEX.ClientUtilities.FormAssistant;
 
-using CAL = MiteVio.MiteVioUtilityEfml.EfmlCalculator;
-using MROR = MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.MissionReturnObjectRepository;
-using ME = MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.MissionExecutor;
 
 
 namespace MiteVio.DRADEBEX.MN01200

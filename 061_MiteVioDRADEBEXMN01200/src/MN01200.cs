@@ -10,14 +10,11 @@ using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.Messaging;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.Extensions.Excel;
 using MiteVio.DRADEBEX.UtilityEfml;
-using MiteVio.DRADEBEX.UtilityEfml.BaseInfo;
-using MiteVio.DRADEBEX.ClientUtilities.Extensions.PDF;
+using prFlgItem = MiteVio.DRADEBEX.UtilityEfml.BaseInfo.prFlgItem;
 
 namespace MiteVio.DRADEBEX.MN01200
 {

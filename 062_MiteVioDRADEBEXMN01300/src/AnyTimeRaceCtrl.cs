@@ -13,6 +13,7 @@ using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using prFlgItem = MiteVio.DRADEBEX.UtilityEfml.BaseInfo.prFlgItem;
 using SharedDataSchema = MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.UtilityEfml.TimeraceTotal;
+using CodeMap = MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using System.Text.RegularExpressions;
 
 

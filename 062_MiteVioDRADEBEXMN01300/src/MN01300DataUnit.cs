@@ -1,6 +1,5 @@
 using System;
 
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.SmartSQL;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 
 namespace MiteVio.DRADEBEX.MN01300

@@ -15,6 +15,7 @@ using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.ClientUtilities;
 using MiteVio.DRADEBEX.UtilityEfml;
 using MiteVio.DRADEBEX.UtilityEfml.TimeraceTotal;
+using CodeMap = MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 
 namespace MiteVio.DRADEBEX.MN01300
 {

@@ -10,10 +10,9 @@ using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.Dialogs;
-using MiteVio.DRADEBEX.CoreGadgets.Forms;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.UtilityEfml;
+using Utility = MiteVio.DRADEBEX.UtilityEfml.Utility;
 
 
 namespace MiteVio.DRADEBEX.MN01400

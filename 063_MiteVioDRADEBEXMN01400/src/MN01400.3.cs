@@ -8,13 +8,9 @@ using System.Windows.Forms;
 
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.Logic;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.Controls.DataGrid;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.RecordTemplates;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.FilterExpressions;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 
 namespace MiteVio.DRADEBEX.MN01400

@@ -5,16 +5,11 @@ using System.Drawing.Printing;
 using System.Security.Principal;
 
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.Resources;
-using MiteVio.DRADEBEX.CoreGadgets.UniformSystem;
-using MiteVio.DRADEBEX.CoreGadgets.JoinTheEvents;
-using MiteVio.DRADEBEX.CoreGadgets.Spinada;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.UtilityEfml;
-using MiteVio.DRADEBEX.UtilityEfml.BaseInfo;
+using prFlgItem = MiteVio.DRADEBEX.UtilityEfml.BaseInfo.prFlgItem;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.MN01400;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;

@@ -9,8 +9,6 @@ using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.DataEntry.DataTypes;
-using MiteVio.DRADEBEX.CoreGadgets.DataEntry.InformationUtilities;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;

@@ -11,19 +11,9 @@ using System.Data.Common;
 using System.IO.Ports;
 
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
-using MiteVio.DRADEBEX.CoreGadgets.PrimarySystem.Miscellaneous;
-using MiteVio.DRADEBEX.CoreGadgets.PrimarySystem.SystemConfiguration;
-using MiteVio.DRADEBEX.CoreGadgets.PrimarySystem.Leverage;
-using MiteVio.DRADEBEX.CoreGadgets.Languages;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.GeneralHardware;
-using MiteVio.DRADEBEX.CoreGadgets.Borders;
-using MiteVio.DRADEBEX.CoreGadgets.Touches;
-using MiteVio.DRADEBEX.CoreGadgets.Gfx;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.Definition.Model;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl;
-using MiteVio.DRADEBEX.SyahanCore.Control;
 
 namespace MiteVio.DRADEBEX.MN08000
 {

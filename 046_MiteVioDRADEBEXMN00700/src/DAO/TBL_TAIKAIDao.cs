@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using MiteVio.DRADEBEX.DataAccessors;
 using MiteVio.DRADEBEX.MN00700.DAO.Entity;
 using MiteVio.DRADEBEX.MN00700.DTO;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;

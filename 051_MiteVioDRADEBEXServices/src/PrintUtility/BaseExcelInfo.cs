@@ -195,7 +195,10 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
             prFlgItemNo = ExcelVisible, IS_EXCEL = ExcelVisible, None = ExcelVisible,
             Yes = Print, KOSEI = Print, PrintExcel = Print, prFlgPreview = Print, Preview = Print,
             prFlgItemNoP = Print, Receive = Print, IS_BROWS = Print,
-            WithoutExcel = PrintWatch, prFlgView = PrintWatch, prFlgItemPP = PrintWatch, Watch = PrintWatch, IS_WATCH = PrintWatch
+            WithoutExcel = PrintWatch, prFlgView = PrintWatch, prFlgItemPP = PrintWatch, Watch = PrintWatch, IS_WATCH = PrintWatch,
+            print_no = ExcelVisible, EXCEL = ExcelVisible, AS_EXCEL = ExcelVisible, ExcelOPEN = ExcelVisible, FLAG_OFF = ExcelVisible,
+            print = Print, PRINT = Print, AS_PREVIEW = Print, FLAG_ON = Print,
+            PRINT_UKET = PrintWatch, printHTML = PrintWatch, prSCORE = PrintWatch, ON = PrintWatch
         }
 
         #region 共通

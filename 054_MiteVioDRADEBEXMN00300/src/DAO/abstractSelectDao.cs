@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.MN00300.DAO.Entity;
 using MiteVio.DRADEBEX.MN00300.ImpedanceMatchResources;
-using MiteVio.DRADEBEX.CoreGadgets.CommonProcClass;
 using System.Collections;
 
 namespace MiteVio.DRADEBEX.MN00300.DAO {

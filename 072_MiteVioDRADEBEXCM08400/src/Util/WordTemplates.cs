@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-using MiteVio.DRADEBEX.CoreGadgets.UserInterface;
 
 namespace MiteVio.DRADEBEX.CM08400.Util
 {

@@ -34,6 +34,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV {
         Team,
         Competition,
         Condition,
+        DATA17 = Condition,
         Program,
         Round,
         Group,

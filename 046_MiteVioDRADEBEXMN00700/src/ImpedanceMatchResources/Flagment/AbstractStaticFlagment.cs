@@ -80,6 +80,8 @@ namespace MiteVio.DRADEBEX.MN00700.ImpedanceMatchResources.Flagment
                 // Reading a static of T makes sure the static constructor of T has run and filled
                 // the maps before they are read; the object created here is thrown away.
                 System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(T));
+                // Mono では GetUninitializedObject が静的コンストラクタを走らせないため、明示して走らせる
+                System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
                 // Stays null when no instance is marked as default.
                 return _default;
             }
@@ -111,6 +113,8 @@ namespace MiteVio.DRADEBEX.MN00700.ImpedanceMatchResources.Flagment
             // Makes sure the static constructor of T has run before the map is read; without it a
             // lookup could find the map still empty.
             System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(T));
+            // Mono では GetUninitializedObject が静的コンストラクタを走らせないため、明示して走らせる
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
 
             T result;
 

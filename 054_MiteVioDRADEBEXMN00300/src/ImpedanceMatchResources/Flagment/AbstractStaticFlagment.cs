@@ -58,6 +58,8 @@ namespace MiteVio.DRADEBEX.MN00300.ImpedanceMatchResources.Flagment {
             get {
                 // 静的フィールドの型情報を確実に初期化する
                 T dummy = (T)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(T));
+                // Mono では GetUninitializedObject が静的コンストラクタを走らせないため、明示して走らせる
+                System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
 
                 // 標準値の返却
                 return AbstractStaticFlagment<T, DBType>._default;
@@ -73,6 +75,8 @@ namespace MiteVio.DRADEBEX.MN00300.ImpedanceMatchResources.Flagment {
         private static T valuOf<ValueMapType>(ValueMapType key, Dictionary<ValueMapType, T> map) {
             // 静的フィールドの型情報を確実に初期化する
             T dummy = (T)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(T));
+            // Mono では GetUninitializedObject が静的コンストラクタを走らせないため、明示して走らせる
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
 
             // 値を探索する
             T result;
