@@ -1,5 +1,3 @@
-using MiteVio.DRADEBEX.Lib.Gadgets;
-using MiteVio.DRADEBEX.Lib.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;

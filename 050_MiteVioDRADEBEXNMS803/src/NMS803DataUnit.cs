@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using MiteVio.DRADEBEX.Lib.Utility;
 using System.IO;
 using System.Data;
-using MiteVio.DRADEBEX.Lib.Gadgets;
-using MiteVio.DRADEBEX.Lib.Common;
 
 namespace MiteVio.DRADEBEX.NMS803
 {

@@ -5,31 +5,13 @@ using System.Collections.Generic;
 
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.CoreGadgets.Forms.UISetter;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using static MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
-using MiteVio.DRADEBEX.CoreGadgets.UICore;
 
-using MiteVio.DRADEBEX.AccessoriesLibrary.CommonApplication.Operation;
-using MiteVio.DRADEBEX.AccessoriesLibrary.CommonApplication.Forms.HanyouSenshuGuide;
-using MiteVio.DRADEBEX.AccessoriesLibrary.CommonApplication.Forms.HanyouSenshuShozokuGuide;
-using MiteVio.DRADEBEX.AccessoriesLibrary.KyogiChoriClient.Common;
-using MiteVio.DRADEBEX.AccessoriesLibrary.KyogiChoriClient.Forms.HanyouTaikaiGuide;
-using MiteVio.DRADEBEX.AccessoriesLibrary.KyogiChoriClient.Forms.HanyouKyogKumiWakeGuide;
-using MiteVio.DRADEBEX.AccessoriesLibrary.CommonApplication.Data.SQL_SEL;
-using MiteVio.DRADEBEX.ClientUtilities.SharedData;
-using MiteVio.DRADEBEX.ClientUtilities.Common.ApplicationExtentions;
-using MiteVio.DRADEBEX.ClientUtilities.Common;
-using MiteVio.DRADEBEX.ClientUtilities.Configuration;
-using MiteVio.DRADEBEX.ClientUtilities.UI;
-using MiteVio.DRADEBEX.ClientUtilities.UI.UnionMapUtilities;
-using MiteVio.DRADEBEX.ClientUtilities.Utility;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.ClientUtilities.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.ClientUtilities.UI.UnionData;
 
 using MiteVio.DRADEBEX.UM00100;
 

@@ -8,14 +8,10 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Xml.Schema;
 using static MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
-using MiteVio.DRADEBEX.CoreGadgets.ClientToolKit;
-using MiteVio.DRADEBEX.CoreGadgets.ClientAppearance;
-using MiteVio.DRADEBEX.CoreGadgets.ClientAppearance.ScenarioDesigners;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.ParameterEntities;
 using MiteVio.DRADEBEX.UM00100;
 
 #region 資料印刷表示装置クラス

@@ -28,10 +28,5 @@ namespace MiteVio.DRADEBEX.MN01900
                 return com == this.Holder.Comments[this.index];
             }
         }
-
-        /// <summary>
-        /// Callback shape for moving grid's current row to nextRowIndex.
-        /// </summary>
-        private delegate void DgvCurrentSetDelegate(DataGridView grid, int nextRowIndex);
     }
 }

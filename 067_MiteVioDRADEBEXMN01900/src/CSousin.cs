@@ -759,7 +759,7 @@ namespace MiteVio.DRADEBEX.MN01900
         {
             // Debug.Assert is gone in release builds, so a null list would then throw on Count
             // instead.
-            Debug.Assert((alNumbers != null) && alNumbers.Count > 0, "GetRichEditRowPos_Err:Args_Err!!!");
+            System.Diagnostics.Debug.Assert((alNumbers != null) && alNumbers.Count > 0, "GetRichEditRowPos_Err:Args_Err!!!");
 
             // Row numbers here start at 1; alNumbers holds each row's start offset, so row n spans
             // alNumbers[n-1] to alNumbers[n]. Row 0 and rows at or past Count return false.

@@ -12,7 +12,6 @@ using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.Searching;
 using MiteVio.DRADEBEX.UM00100;
 
 namespace MiteVio.DRADEBEX.MN01900

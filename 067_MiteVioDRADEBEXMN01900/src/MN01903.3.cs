@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.ApplicationUser;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;

@@ -9,7 +9,6 @@ using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.DataAccessors;
 
 namespace MiteVio.DRADEBEX.MN01900
 {
@@ -408,11 +407,11 @@ namespace MiteVio.DRADEBEX.MN01900
                     intSabuNo = this.SelectedRound.LAPNO;
                 }
 
-                SQL_SEL1117Parameters param = new SQL_SEL1117Parameters();
-                param.TAIKAINO = _taikaino;
-                param.KYOGINO = this.SelectedRound.KYOGINO;
-                param.SABUNO = intSabuNo;
-                SQL_SEL1117 result = Display.ExecuteSQL_SEL1117(param);
+                SQL_SEL1117Parameters param1 = new SQL_SEL1117Parameters();
+                param1.TAIKAINO = _taikaino;
+                param1.KYOGINO = this.SelectedRound.KYOGINO;
+                param1.SABUNO = intSabuNo;
+                SQL_SEL1117 result = Display.ExecuteSQL_SEL1117(param1);
 
                 if (result == null || result.Items == null)
                 {

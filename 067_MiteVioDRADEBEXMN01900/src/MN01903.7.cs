@@ -3,21 +3,11 @@ namespace MiteVio.DRADEBEX.MN01900
     #region using
 
     using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-    using MiteVio.DRADEBEX.CoreGadgets.CodeMap.EditDisplay;
-    using MiteVio.DRADEBEX.CoreGadgets.ConcreteValues;
-    using MiteVio.DRADEBEX.CoreGadgets.DataAccess.DataExecutors;
     using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-    using MiteVio.DRADEBEX.CoreGadgets.FunctionalParts.PopupWindow;
     using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
     using static MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
-    using MiteVio.DRADEBEX.CoreGadgets.ResultManipulater;
-    using MiteVio.DRADEBEX.CoreGadgets.ScreenFramework;
-    using MiteVio.DRADEBEX.CoreGadgets.SpecificFunctions;
-    using MiteVio.DRADEBEX.CoreGadgets.Tinderbox;
     using MiteVio.DRADEBEX.ClientUtilities;
-    using MiteVio.DRADEBEX.ClientUtilities.CentralGateway;
     using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-    using MiteVio.DRADEBEX.ClientUtilities.SpecificMap;
     using System.Collections.Generic;
     using System.Windows.Forms;
 

@@ -4,12 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Collections;
 
-using MiteVio.DRADEBEX.BaseAppl;
-using MiteVio.DRADEBEX.BaseWindow;
-using MiteVio.DRADEBEX.BaseMessage;
 using MiteVio.DRADEBEX.ClientUtilities;
-using MiteVio.DRADEBEX.DataAccessor;
-using MiteVio.DRADEBEX.CoreGadgets.Utility;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 

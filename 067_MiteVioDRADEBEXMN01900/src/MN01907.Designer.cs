@@ -403,7 +403,6 @@ namespace MiteVio.DRADEBEX.MN01900
         /// <summary>
         /// ファンクションキーイベントのデリゲートです。
         /// </summary>
-        public delegate void MN01907FunctionKeyDownEventHandleer(object sender, System.Windows.Forms.KeyEventArgs e);
         #endregion
 
         private CoreGadgets.CustomControl.CustomComboBox comboBoxSexes;

@@ -381,7 +381,7 @@ namespace MiteVio.DRADEBEX.MN01900
                 var leaveHostName = GetTailHostName(_lap_host);
                 //現在ステーションなら空にしてしまう
                 if (!string.IsNullOrEmpty(leaveHostName))
-                    if (leaveHostName.Equals(HostName.ToShortString))
+                    if (leaveHostName.Equals(HostName))
                         leaveHostName = string.Empty;
                 
                 // The departure host is not compared with the current station, so it is shown even

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using MiteVio.DRADEBEX.DataAccessors;
 using MiteVio.DRADEBEX.CoreGadgets;
 
 namespace MiteVio.DRADEBEX.UM00100
@@ -11,6 +10,18 @@ namespace MiteVio.DRADEBEX.UM00100
   {
     // 電光掲示板２０用公開データ表示行数
     public const int DENKO20_MEISAI_LINE = 8;
+
+    /// <summary>
+    /// 段組区分（TBL_LAYOUT.MULTILINE）
+    /// </summary>
+    public enum MULTILINE_TYPE
+    {
+      NORMAL = 0,
+      MULTILINE_2_TYPE1 = 1,
+      MULTILINE_2_TYPE2 = 2,
+      MULTILINE_3_TYPE1 = 3,
+      MULTILINE_3_TYPE2 = 4,
+    }
 
     /// <summary>
     /// 電光掲示板２０用データクラス

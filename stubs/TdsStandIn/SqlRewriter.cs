@@ -173,6 +173,28 @@ namespace TdsStandIn
             return d;
         }
 
+        /// <summary>
+        /// Names PostgreSQL gives a select item without an alias (COUNT(*) as "count", CASE as "case"):
+        /// the words of the text that stand only as function calls (or CASE) and never after AS.
+        /// SQL Server gives such columns no name.
+        /// </summary>
+        public static HashSet<string> UnnamedExpressionNames(string tsql)
+        {
+            var toks = Tokenize(tsql);
+            var called = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "case" };
+            var other = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            for (int i = 0; i < toks.Count; i++)
+            {
+                if (toks[i].Kind != TK.Word) continue;
+                bool call = i + 1 < toks.Count && toks[i + 1].Text == "(";
+                bool alias = i > 0 && toks[i - 1].Kind == TK.Word && toks[i - 1].Text.Equals("AS", StringComparison.OrdinalIgnoreCase);
+                if (call && !alias) called.Add(toks[i].Text);
+                else if (!toks[i].Text.Equals("case", StringComparison.OrdinalIgnoreCase) || alias) other.Add(toks[i].Text);
+            }
+            called.ExceptWith(other);
+            return called;
+        }
+
         public static List<Stmt> Rewrite(string tsql)
         {
             var all = Tokenize(tsql);

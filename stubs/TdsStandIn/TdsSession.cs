@@ -562,6 +562,7 @@ namespace TdsStandIn
                 Finish(rpc, true); return;
             }
             var spell = SqlRewriter.Spellings(tsql);
+            var unnamed = SqlRewriter.UnnamedExpressionNames(tsql);
             bool failed = false;
             foreach (var st in stmts)
             {
@@ -585,7 +586,7 @@ namespace TdsStandIn
                             {
                                 if (rd.FieldCount > 0 && !(rd.FieldCount == 1 && rd.GetDataTypeName(0) == "void"))
                                 {
-                                    long n = SendResult(rd, spell);
+                                    long n = SendResult(rd, spell, unnamed);
                                     Done(doneTok, 0x10 | 0x01, 0xC1, n);
                                     any = true;
                                 }
@@ -654,7 +655,7 @@ namespace TdsStandIn
             public byte Prec, Scale;
         }
 
-        long SendResult(NpgsqlDataReader rd, Dictionary<string, string> spell)
+        long SendResult(NpgsqlDataReader rd, Dictionary<string, string> spell, HashSet<string> unnamed)
         {
             int n = rd.FieldCount;
             var rows = new List<object[]>();
@@ -673,7 +674,7 @@ namespace TdsStandIn
             for (int i = 0; i < n; i++)
             {
                 string name = rd.GetName(i);
-                if (name == "?column?") name = "";
+                if (name == "?column?" || (schema[i].TableOID == 0 && unnamed.Contains(name))) name = "";
                 else if (schema[i].TableOID != 0) name = name.ToUpperInvariant(); // a table column: the schema's own (upper-case) name, as SQL Server gives it
                 else if (spell.TryGetValue(name, out var orig)) name = orig;
                 else name = name.ToUpperInvariant();

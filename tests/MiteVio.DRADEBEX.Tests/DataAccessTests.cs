@@ -160,6 +160,14 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void AnUnnamedCountIsReadAsColumn1()
+        {
+            var sel = new SQL_SEL0116(new SQL_SEL0116Parameters { LAPNO = 9108 });
+            DataAccessClient.Evaluate(sel);
+            Assert.Equal(0, sel.Items.Single().Column1);
+        }
+
+        [Fact]
         public void ErrorsReachTheCallerAsSqlException()
         {
             DataAccessClient.Evaluate(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = 9107, TAIKAIMEI = "重複" }));
