@@ -2,6 +2,7 @@
 // (ServiceFunctionController.New / Edit) が渡すもの・受け取るものから書いた最小の形です。
 // 受け取り: 共有データ "DTO_TAIKAI" (Dictionary<string, string>、DTO_TAIKAI.getParameterMap のキー)
 // 返し    : 入力後の同じ形の Dictionary を呼び出し元の共有データ "DTO_TAIKAI" に入れ、OK で閉じる
+//           MN00300 はそれを PAGE_ARRIVED で受け取る (ModifyDTO) ので、OK のとき呼び出し元に PAGE_ARRIVED を通知する
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -141,7 +142,34 @@ namespace MiteVio.DRADEBEX.MN00300
                 values[box.Key] = box.Value.Text;
             }
             PrimaryGears.GetSharedData(relativePageId).Volatilly.SetValue("DTO_TAIKAI", values);
+            IPage caller = FindPage(this.Owner, relativePageId);
+            if (caller != null)
+            {
+                caller.OnPageChanged(new PageChangedEventArgs(PageHostEvent.PAGE_ARRIVED, PageId, PrimaryGears.GetSharedData(relativePageId)));
+            }
             this.DialogResult = DialogResult.OK;
+        }
+
+        private static IPage FindPage(Control parent, string pageId)
+        {
+            if (parent == null)
+            {
+                return null;
+            }
+            foreach (Control child in parent.Controls)
+            {
+                IPage page = child as IPage;
+                if (page != null && page.PageId == pageId)
+                {
+                    return page;
+                }
+                page = FindPage(child, pageId);
+                if (page != null)
+                {
+                    return page;
+                }
+            }
+            return null;
         }
     }
 }

@@ -223,14 +223,13 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
-        public void CM00800HandsTheEnteredCompetitionBackToItsCaller()
+        public void MN00300CreatesTheCompetitionEnteredInCM00800()
         {
             ManagementHost.Create();
+            ManagementHost.Competition(16990, 0);   // the new one takes the next number, 16991
             PrimaryGears.ShowPage("MN00300");
             Application.DoEvents();
-            // as MN00300 新規 hands it over
-            var d = new Dictionary<string, string> { { "KYOGIJOUMEI", "試験競技場" }, { "KYOGIJOCODE", "1" }, { "RIKUKYOMEI", "" }, { "RIKUKYOCODE", "" }, { "KAISI", "2027/06/01" }, { "SYURYO", "2027/06/02" }, { "TAIKAIFLG", "NotOpen" } };
-            PrimaryGears.GetSharedData("CM00800").Volatilly.SetValue("DTO_TAIKAI", d);
+            var grid = TestHost.Find<DataGridView>("dataGridView1");
 
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -238,19 +237,19 @@ namespace MiteVio.DRADEBEX.Tests
                 var form = Application.OpenForms.OfType<MN00300.CM00800>().FirstOrDefault(f => f.Visible);
                 if (form == null) return;
                 timer.Stop();
-                Assert.Equal("試験競技場", form.Controls.Find("textBoxKYOGIJOUMEI", true).Single().Text);
                 form.Controls.Find("textBoxTAIKAIMEI", true).Single().Text = "試験競技会16061";
+                form.Controls.Find("textBoxKAISI", true).Single().Text = "2027/06/01";
+                form.Controls.Find("textBoxSYURYO", true).Single().Text = "2027/06/02";
                 ((Button)form.Controls.Find("buttonOK", true).Single()).PerformClick();
             };
             timer.Start();
-            var result = PrimaryGears.ShowDialog("CM00800");
+            ManagementHost.Call(grid, "新規");
             timer.Stop();
+            Application.DoEvents();
 
-            Assert.Equal(DialogResult.OK, result);
-            var back = (Dictionary<string, string>)PrimaryGears.GetSharedData("CM00800").Volatilly.GetValue("DTO_TAIKAI");
-            var dto = new MN00300.DTO.DTO_TAIKAI(back);
-            Assert.Equal("試験競技会16061", dto.Entity.TAIKAIMEI);
-            Assert.Equal(new System.DateTime(2027, 6, 1), dto.Entity.KAISI);
+            Assert.NotNull(RowOf(grid, "試験競技会16061"));
+            var created = CompetitionRegistration.ExecuteSQL_SEL0701().Single(u => u.TAIKAIMEI == "試験競技会16061");
+            Assert.Equal("20270601", created.KAISI);
         }
-}
+    }
 }

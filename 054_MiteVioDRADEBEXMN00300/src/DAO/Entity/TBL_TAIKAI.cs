@@ -115,7 +115,8 @@ namespace MiteVio.DRADEBEX.MN00300.DAO.Entity
         private SingleTypeEntityColumn<decimal?> _KYOGIKAICODE = new SingleTypeEntityColumn<decimal?>("KYOGIKAICODE");
         public decimal? KYOGIKAICODE
         {
-            get { return _KYOGIKAICODE.Value; }
+            // A NULL code is read as decimal.MinValue (the query evaluators' rule): it is no code.
+            get { return _KYOGIKAICODE.Value == decimal.MinValue ? null : _KYOGIKAICODE.Value; }
             set { _KYOGIKAICODE.Value = (value == null) ? null : value; }
         }
 
@@ -138,7 +139,8 @@ namespace MiteVio.DRADEBEX.MN00300.DAO.Entity
         /// </summary>
         public decimal? KYOGIJOCODE
         {
-            get { return _KYOGIJOCODE.Value; }
+            // A NULL code is read as decimal.MinValue (the query evaluators' rule): it is no code.
+            get { return _KYOGIJOCODE.Value == decimal.MinValue ? null : _KYOGIJOCODE.Value; }
             set { _KYOGIJOCODE.Value = (value == null) ? null : value; }
         }
 
