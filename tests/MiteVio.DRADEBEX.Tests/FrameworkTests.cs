@@ -36,5 +36,14 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.True(GenericCodeMap.GroupOf("CompetitionState").IsDefined(1));
             Assert.False(GenericCodeMap.GroupOf("CompetitionState").IsDefined(7));
         }
+
+        [Fact]
+        public void FlagmentLookupsWorkBeforeTheFlagmentTypeIsTouched()
+        {
+            // valueOfDB is the base class's static: the flag type's own static constructor, which
+            // fills the maps, must run first (Mono's GetUninitializedObject does not run it)
+            var open = SpecifiedDomainCommonFrame.ImpedanceMatchResources.Flagment.TAIKAIFLG.valueOfDB(1);
+            Assert.Same(SpecifiedDomainCommonFrame.ImpedanceMatchResources.Flagment.TAIKAIFLG.OPEN, open);
+        }
     }
 }

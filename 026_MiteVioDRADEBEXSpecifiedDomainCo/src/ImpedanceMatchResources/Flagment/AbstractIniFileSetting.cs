@@ -56,7 +56,9 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
         {
             get
             {
+                // Mono では GetUninitializedObject が静的コンストラクタを走らせないため、明示して走らせる
                 T newObj = (T)FormatterServices.GetUninitializedObject(typeof(T));
+                System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
                 return AbstractIniFileSetting<T>._default;
             }
         }
@@ -69,6 +71,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
             get
             {
                 T newObj = (T)FormatterServices.GetUninitializedObject(typeof(T));
+                System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
                 return valueOfString(getFile().GetValue(getSection(), getKey()));
             }
         }
@@ -82,6 +85,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
         private static T valuOf<ValueMapType>(ValueMapType key, Dictionary<ValueMapType, T> map)
         {
             T newObj = (T)FormatterServices.GetUninitializedObject(typeof(T));
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
             T result;
             if (map.TryGetValue(key, out result))
             {

@@ -57,6 +57,8 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
             get
             {
                 T temp = (T)FormatterServices.GetUninitializedObject(typeof(T));
+                // Mono では GetUninitializedObject が静的コンストラクタを走らせないため、明示して走らせる
+                System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
                 return _default;
             }
         }
@@ -74,6 +76,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
         private static T valuOf<ValueMapType>(ValueMapType key, Dictionary<ValueMapType, T> map)
         {
             T temp = (T)FormatterServices.GetUninitializedObject(typeof(T));
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
 
             T value;
             // A null key or an unknown value returns DEFAULT instead of throwing.
