@@ -13,6 +13,7 @@ using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.UtilityEfml.Printing;
 using MiteVio.DRADEBEX.UtilityEfml;
 using MiteVio.DRADEBEX.UtilityEfml.Utility;
+using PrintingForm = MiteVio.DRADEBEX.UtilityEfml.BaseInfo.PrintingForm;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.ClientUtilities;
 

@@ -182,7 +182,7 @@ namespace MiteVio.DRADEBEX.MN00600
                     // Returns the chosen folder without a trailing backslash. For example
                     // "D:\out\a.csv" gives "D:\out". This also runs when no event branch matched
                     // and no file was written.
-                    string savePath = dialog.FileName.Remove(dialog.FileName.LastIndexOf(@"\"));
+                    string savePath = Path.GetDirectoryName(dialog.FileName);
                     isExecute = true;
                     return savePath;
                 }

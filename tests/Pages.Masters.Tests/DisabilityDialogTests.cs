@@ -16,16 +16,10 @@ namespace MiteVio.DRADEBEX.Tests
             dialog.Volatilly.SetValue("KUBUNNO", no);
             dialog.Volatilly.SetValue("KUBUNMEI", name);
             dialog.Volatilly.SetValue("BIKO", remark);
-#if MN00200
             // opened from MN00200 as the program does: while the dialog is open the host joins the
             // caller's shared data with the dialog's, and MN00200 reads the result from the dialog's
             PrimaryGears.ShowPage("MN00200");
             SharedData caller = dialog;
-#else
-            // no caller page: the dialog's writes to GetSharedData("MN00200") stay there
-            SharedData caller = PrimaryGears.GetSharedData("MN00200");
-            caller.Volatilly.Clear();
-#endif
             return caller;
         }
 

@@ -1,45 +1,100 @@
 using System;
+using System.ComponentModel;
+using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
+using MiteVio.DRADEBEX.CoreGadgets.Logging;
 using Xunit;
 
 namespace MiteVio.DRADEBEX.Tests
 {
     /// <summary>
-    /// マスター管理 MN00200 as the host shows it from the menu: laps 15001-15003 made through the
-    /// program's own insert evaluator (SQL_INS0106).
+    /// マスター管理 MN00200 as the host shows it from the menu. Data made through the program's own
+    /// insert evaluators: laps 8401-8403, events 8401-8402, category 8401 (keys 8400-8499).
     /// </summary>
     [Collection("database")]
     public class MN00200Tests
     {
         private static bool loaded;
 
-        private static MN00200.MN00200 Show()
+        private static MN00200.MN00200 Show(int tab = 0)
         {
-            Masters.Host();
+            Form host = Masters.Host();
             if (!loaded)
             {
                 loaded = true;
+                // shown, so that the tab control raises its tab changes (Mono: not while hidden)
+                host.Show();
                 // once per database (the stand-in is started --fresh for a run); the delete test
-                // takes 15003 out, so each missing lap is put back
+                // takes 8403 out, so each missing lap is put back
                 var present = MasterMaintenance.ExecuteSQL_SEL010f(new SQL_SEL010fParameters { KUBUNFLG = 0 }).Items.Select(u => u.LAPNO).ToList();
-                foreach (int no in new[] { 15001, 15002, 15003 }.Where(n => !present.Contains(n)))
+                foreach (int no in new[] { 8401, 8402, 8403 }.Where(n => !present.Contains(n)))
                 {
                     DataAccessClient.Evaluate(new SQL_INS0106(new SQL_INS0106Parameters { LAPNO = no, LAPMEI = "試験" + no, LAPKANA = "シケン" + no, KUBUNFLG = 0, BIKOU = "備考" + no, PRINTNO = no }));
+                }
+                if (!MasterMaintenance.ExecuteSQL_SEL011b().Items.Any(u => u.SYUMOKUNO == 8401))
+                {
+                    MasterMaintenance.ExecuteSQL_INSf101(new SQL_INSf101Parameters { SYUMOKUNO = 8401, SYUMOKUMEI = "100m", SYUMOKUKANA = "ヒャク", KIROKUKUBUN = 1, SYUMOKUKUBUN = 1, PRINTNO = 8401, BIKOU = "" });
+                    MasterMaintenance.ExecuteSQL_INSf101(new SQL_INSf101Parameters { SYUMOKUNO = 8402, SYUMOKUMEI = "走高跳", SYUMOKUKANA = "ハシリタカトビ", KIROKUKUBUN = 3, SYUMOKUKUBUN = 5, PRINTNO = 8402, BIKOU = "" });
+                    MasterMaintenance.ExecuteSQL_INS0104(new SQL_INS0104Parameters { SYUBETUNO = 8401, SYUBETUMEI = "一般", SYUBETUKANA = "イッパン", PRINTNO = 8401 });
                 }
             }
             PrimaryGears.ShowPage("MN00200");
             Application.DoEvents();
+            TestHost.Find<TabControl>("masterTab").SelectedIndex = tab;
+            Application.DoEvents();
             return (MN00200.MN00200)TestHost.Find<TabControl>("masterTab").Parent;
         }
 
-        private static DataGridViewRow Lap(int no)
+        private static DataGridViewRow Row(string grid, string column, int no)
         {
-            return TestHost.Find<DataGridView>("lapDataGridView").Rows.Cast<DataGridViewRow>()
-                .SingleOrDefault(r => Convert.ToInt32(r.Cells["LAP_NO"].Value) == no);
+            return TestHost.Find<DataGridView>(grid).Rows.Cast<DataGridViewRow>()
+                .SingleOrDefault(r => Convert.ToInt32(r.Cells[column].Value) == no);
+        }
+
+        private static void Call(MN00200.MN00200 page, string id)
+        {
+            page.HostFunctions.Call(page.HostFunctions[id]);
+            Application.DoEvents();
+        }
+
+        /// <summary>Runs job and, once the page's CM00300 dialog is up, drive on it.</summary>
+        private static void WithCM00300(MN00200.MN00200 page, string id, Action<Form> drive)
+        {
+            Form host = Masters.Host();
+            Exception failed = null;
+            MethodInvoker run = null;
+            run = () =>
+            {
+                Form form = Application.OpenForms.OfType<CM00300.CM00300>().LastOrDefault();
+                if (form == null || !form.Visible)
+                {
+                    host.BeginInvoke(run);
+                    return;
+                }
+                try
+                {
+                    drive(form);
+                }
+                catch (Exception ex)
+                {
+                    failed = ex;
+                }
+                finally
+                {
+                    if (form.Visible)
+                    {
+                        form.Close();
+                    }
+                }
+            };
+            host.BeginInvoke(run);
+            Call(page, id);
+            Assert.Null(failed);
         }
 
         /// <summary>Answers the next message box (PrimaryGears.ShowQuestion) with the given result.</summary>
@@ -58,7 +113,7 @@ namespace MiteVio.DRADEBEX.Tests
                 }
                 timer.Stop();
                 asked = box.Text;
-                Button button = Controls(box).OfType<Button>().FirstOrDefault(b => b.DialogResult == answer);
+                Button button = Buttons(box).FirstOrDefault(b => b.DialogResult == answer);
                 if (button != null)
                 {
                     button.PerformClick();
@@ -71,12 +126,15 @@ namespace MiteVio.DRADEBEX.Tests
             timer.Start();
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Controls(Control parent)
+        private static System.Collections.Generic.IEnumerable<Button> Buttons(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
-                yield return c;
-                foreach (Control d in Controls(c))
+                if (c is Button)
+                {
+                    yield return (Button)c;
+                }
+                foreach (Button d in Buttons(c))
                 {
                     yield return d;
                 }
@@ -91,42 +149,138 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(0, TestHost.Find<TabControl>("masterTab").SelectedIndex);
             // the 障害区分 and 障害年齢区分 tabs are taken out in the constructor
             Assert.Equal(8, TestHost.Find<TabControl>("masterTab").TabPages.Count);
-            DataGridViewRow row = Lap(15002);
-            Assert.Equal("試験15002", row.Cells["LAP_NAME"].Value);
-            Assert.Equal("備考15002", row.Cells["LAP_BIKO"].Value);
-            Assert.True(Lap(15001).Index < row.Index);
+            DataGridViewRow row = Row("lapDataGridView", "LAP_NO", 8402);
+            Assert.Equal("試験8402", row.Cells["LAP_NAME"].Value);
+            Assert.Equal("備考8402", row.Cells["LAP_BIKO"].Value);
+            Assert.True(Row("lapDataGridView", "LAP_NO", 8401).Index < row.Index);
+        }
+
+        [Fact]
+        public void ReloadShowsARowWrittenSinceTheTabWasFilled()
+        {
+            MN00200.MN00200 page = Show(4);
+            Assert.NotNull(Row("classificationDataGridView", "SYUBETU_NO", 8401));
+            MasterMaintenance.ExecuteSQL_INS0104(new SQL_INS0104Parameters { SYUBETUNO = 8402, SYUBETUMEI = "少年", SYUBETUKANA = "ショウネン", PRINTNO = 8402 });
+
+            // a filled tab is not read again on a tab change, only by 再表示
+            TestHost.Find<TabControl>("masterTab").SelectedIndex = 0;
+            TestHost.Find<TabControl>("masterTab").SelectedIndex = 4;
+            Assert.Null(Row("classificationDataGridView", "SYUBETU_NO", 8402));
+            Call(page, "RELOAD");
+
+            Assert.Equal("少年", Row("classificationDataGridView", "SYUBETU_NO", 8402).Cells["SYUBETU_NAME"].Value);
+            MasterMaintenance.ExecuteSQL_DEL0104(new SQL_DEL0104Parameters { SYUBETUNO = 8402 });
+        }
+
+        [Fact]
+        public void NewEventEnteredInCM00300IsNumberedAfterTheLastAndGetsItsEnglishName()
+        {
+            MN00200.MN00200 page = Show(3);
+            int last = MasterMaintenance.ExecuteSQL_SEL011b().Items.Max(u => u.SYUMOKUNO);
+
+            WithCM00300(page, "NEW", form =>
+            {
+                Masters.Find<TextBox>(form, "inputSyumokuName").Text = "試験200m";
+                Masters.Find<TextBox>(form, "inputSyumokuKana").Text = "シケン";
+                Masters.Find<TextBox>(form, "inputSyumokuEng").Text = "200m";
+                Masters.Find<Button>(form, "okButton").PerformClick();
+            });
+
+            var added = MasterMaintenance.ExecuteSQL_SEL011b().Items.Single(u => u.SYUMOKUNO == last + 1);
+            Assert.Equal("試験200m", added.SYUMOKUMEI);
+            Assert.Equal("200m", added.SYUMOKUMEI_E);
+            Assert.NotNull(Row("itemDataGridView", "SYUMOKU_NO", added.SYUMOKUNO));
+        }
+
+        [Fact]
+        public void EditOpensCM00300WithTheRowAndWritesTheChangedName()
+        {
+            MN00200.MN00200 page = Show(3);
+            TestHost.Find<DataGridView>("itemDataGridView").CurrentCell = Row("itemDataGridView", "SYUMOKU_NO", 8402).Cells[1];
+            string shown = null;
+
+            WithCM00300(page, "EDIT", form =>
+            {
+                TextBox name = Masters.Find<TextBox>(form, "inputSyumokuName");
+                shown = name.Text;
+                name.Text = "走高跳（改）";
+                Masters.Find<Button>(form, "okButton").PerformClick();
+            });
+
+            Assert.Equal("走高跳", shown);
+            Assert.Equal("走高跳（改）", MasterMaintenance.ExecuteSQL_SEL011b().Items.Single(u => u.SYUMOKUNO == 8402).SYUMOKUMEI);
+            MasterMaintenance.ExecuteSQL_UPDf101(new SQL_UPDf101Parameters { SYUMOKUNO = 8402, SYUMOKUMEI = "走高跳", SYUMOKUKANA = "ハシリタカトビ", KONSEIFLG = 0, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = 3, SYUMOKUKUBUN = 5, PRINTNO = 8402, BIKOU = "" });
         }
 
         [Fact]
         public void DeleteAskedAndAnsweredOkRemovesTheLapFromTheMaster()
         {
             MN00200.MN00200 page = Show();
-            DataGridView grid = TestHost.Find<DataGridView>("lapDataGridView");
-            grid.CurrentCell = Lap(15003).Cells[1];
+            TestHost.Find<DataGridView>("lapDataGridView").CurrentCell = Row("lapDataGridView", "LAP_NO", 8403).Cells[1];
 
             Answer(DialogResult.OK);
-            page.HostFunctions.Call(page.HostFunctions["DELETE"]);
-            Application.DoEvents();
+            Call(page, "DELETE");
 
             Assert.Equal("確認 (MN00200_MSG00)", asked);
-            Assert.Null(Lap(15003));
-            Assert.DoesNotContain(MasterMaintenance.ExecuteSQL_SEL010f(new SQL_SEL010fParameters { KUBUNFLG = 0 }).Items, u => u.LAPNO == 15003);
+            Assert.Null(Row("lapDataGridView", "LAP_NO", 8403));
+            Assert.DoesNotContain(MasterMaintenance.ExecuteSQL_SEL010f(new SQL_SEL010fParameters { KUBUNFLG = 0 }).Items, u => u.LAPNO == 8403);
         }
 
         [Fact]
         public void DeleteAnsweredCancelKeepsTheLap()
         {
             MN00200.MN00200 page = Show();
-            DataGridView grid = TestHost.Find<DataGridView>("lapDataGridView");
-            grid.CurrentCell = Lap(15001).Cells[1];
+            TestHost.Find<DataGridView>("lapDataGridView").CurrentCell = Row("lapDataGridView", "LAP_NO", 8401).Cells[1];
 
             Answer(DialogResult.Cancel);
-            page.HostFunctions.Call(page.HostFunctions["DELETE"]);
-            Application.DoEvents();
+            Call(page, "DELETE");
 
             Assert.Equal("確認 (MN00200_MSG00)", asked);
-            Assert.NotNull(Lap(15001));
-            Assert.Contains(MasterMaintenance.ExecuteSQL_SEL010f(new SQL_SEL010fParameters { KUBUNFLG = 0 }).Items, u => u.LAPNO == 15001);
+            Assert.NotNull(Row("lapDataGridView", "LAP_NO", 8401));
+            Assert.Contains(MasterMaintenance.ExecuteSQL_SEL010f(new SQL_SEL010fParameters { KUBUNFLG = 0 }).Items, u => u.LAPNO == 8401);
+        }
+
+        [Fact]
+        public void ExcelHandsTheEventListToTheReportLibrarySortedLikeTheGrid()
+        {
+            MN00200.MN00200 page = Show(3);
+            DataGridView grid = TestHost.Find<DataGridView>("itemDataGridView");
+            grid.Sort(grid.Columns[1], ListSortDirection.Descending);
+            string log = Path.Combine(LogFileWriter.LogDirectory, "SYVORIA_" + DateTime.Now.ToString("yyyyMMdd") + ".log");
+            long before = File.Exists(log) ? new FileInfo(log).Length : 0;
+
+            Call(page, "EXCEL");
+
+            string written;
+            using (var stream = new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                stream.Seek(before, SeekOrigin.Begin);
+                written = new StreamReader(stream).ReadToEnd();
+            }
+            Assert.Contains("[020101マスター管理\t種目一覧]", written);
+            Assert.Contains("出力形式：Excel 表示", written);
+            Assert.Contains("並び替えフィールド名：SYUMOKUNO(降順)", written);
+            Assert.DoesNotContain("[FATAL]", written);
+        }
+
+        [Fact]
+        public void CsvOutputWritesTheCategoriesAndInputReadsThemBack()
+        {
+            MN00200.MN00200 page = Show(4);
+            string file = Path.Combine(Path.GetTempPath(), "mn00200-" + Guid.NewGuid().ToString("N") + ".csv");
+            Encoding sjis = Encoding.GetEncoding(932);
+
+            ScreenUser.Run(() => Call(page, "CSVOUT"), file);
+            string[] lines = File.ReadAllLines(file, sjis);
+            Assert.Contains(lines, l => l.StartsWith("8401,") && l.Contains(",一般,"));
+
+            string added = string.Join(",", lines[0].Split(',').Select(h => h == "種別名" ? "壮年" : h == "種別名カナ" ? "ソウネン" : "8409"));
+            File.WriteAllLines(file, lines.Concat(new[] { added }), sjis);
+            ScreenUser.Run(() => Call(page, "CSVIN"), file);
+
+            Assert.Empty(ScreenUser.Notices);
+            Assert.Equal("壮年", MasterMaintenance.ExecuteSQL_SEL0106().Items.Single(u => u.SYUBETUNO == 8409).SYUBETUMEI);
+            Assert.NotNull(Row("classificationDataGridView", "SYUBETU_NO", 8409));
         }
     }
 }

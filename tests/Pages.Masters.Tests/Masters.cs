@@ -7,17 +7,13 @@ namespace MiteVio.DRADEBEX.Tests
 {
     /// <summary>
     /// The host with this test project's pages, and a way to drive a page opened as a modal dialog
-    /// (PrimaryGears.ShowDialog) while it is shown. Keys of this project: TAIKAINO 15000-15999.
+    /// (PrimaryGears.ShowDialog) while it is shown. Keys of this project: TAIKAINO 15000-15999; MN00200's masters 8400-8499.
     /// </summary>
     public static class Masters
     {
         public static Form Host()
         {
-#if MN00200
-            Form host = TestHost.Create(typeof(CM08100.CM08100), typeof(CM08200.CM08200), typeof(CM08000.CM08000), typeof(MN00200.MN00200));
-#else
-            Form host = TestHost.Create(typeof(CM08100.CM08100), typeof(CM08200.CM08200), typeof(CM08000.CM08000));
-#endif
+            Form host = TestHost.Create(typeof(CM08100.CM08100), typeof(CM08200.CM08200), typeof(CM08000.CM08000), typeof(MN00200.MN00200), typeof(CM00300.CM00300));
             IntPtr handle = host.Handle;
             return host;
         }

@@ -98,6 +98,12 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
             C160201,
             C160202,
             C160203,            
+            C040601,
+            C040602,
+            C040901,
+            C020501,
+            C020601,
+            C020701,
         }
 
         /// <summary>
@@ -150,7 +156,9 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
         public enum PrintingForm
         {
             Calendar = 0,
-            Competition = 1
+            Competition = 1,
+            // 画面ごとの呼び名 (059 MN00600 / HtmlOutputStateMonitor, 078 MainForm)
+            KIROKU_YOUSI = Competition, nihon = Competition, Form2 = Competition
         }
 
         /// <summary>
@@ -198,7 +206,11 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
             WithoutExcel = PrintWatch, prFlgView = PrintWatch, prFlgItemPP = PrintWatch, Watch = PrintWatch, IS_WATCH = PrintWatch,
             print_no = ExcelVisible, EXCEL = ExcelVisible, AS_EXCEL = ExcelVisible, ExcelOPEN = ExcelVisible, FLAG_OFF = ExcelVisible,
             print = Print, PRINT = Print, AS_PREVIEW = Print, FLAG_ON = Print,
-            PRINT_UKET = PrintWatch, printHTML = PrintWatch, prSCORE = PrintWatch, ON = PrintWatch
+            PRINT_UKET = PrintWatch, printHTML = PrintWatch, prSCORE = PrintWatch, ON = PrintWatch,
+            // 競技管理 (MN00400) の呼び名: EXCEL印刷 / EXCEL起動 / 簡易データ入力・出力
+            excel = ExcelVisible, 簡易印刷 = ExcelVisible, 簡易データ入力 = 4, 簡易データ出力 = 5,
+            // 059 MN00600 (EXCEL起動 / EXCEL印刷 / HTML出力), 078 MainForm (印刷監視 / プレビュー)
+            ExcelOnly = ExcelVisible, Both = Print, OnHtml = ExtraData, PrMode = PrintWatch, PrvMode = ExcelVisible
         }
 
         #region 共通
@@ -654,6 +666,11 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
         {
             ///  帳票種別共通テンプレートファイルパスを取得
             string V_TempletePath = PrivateProFile.PrintCommonTemplate;
+            // 未設定 (ReadTempletePath を呼ばない画面からの印刷) はプログラムのテンプレートフォルダ
+            if (string.IsNullOrEmpty(V_TempletePath))
+            {
+                V_TempletePath = MiteVio.DRADEBEX.CoreGadgets.PrimaryGears.TemplatesPath;
+            }
 
             // Joins the common template folder and the file name with exactly one backslash
             // between them.

@@ -68,6 +68,9 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
                     case BaseExcelInfo.KinoItem.ResultRegistration:
                         this.CyohyoResultRegistration(MkInfo);
                         break;
+                    case BaseExcelInfo.KinoItem.Printing:
+                        this.CyohyoPrinting(MkInfo);
+                        break;
                     case BaseExcelInfo.KinoItem.RollCall:
                         this.CyohyoRollCall(MkInfo);
                         break;
@@ -136,6 +139,9 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
                     case BaseExcelInfo.Cyohyo.C020201:
                     case BaseExcelInfo.Cyohyo.C020301:
                     case BaseExcelInfo.Cyohyo.C020401:
+                    case BaseExcelInfo.Cyohyo.C020501:
+                    case BaseExcelInfo.Cyohyo.C020601:
+                    case BaseExcelInfo.Cyohyo.C020701:
                         {
                             break;
                         }
@@ -176,6 +182,9 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
                     case BaseExcelInfo.Cyohyo.C040501:	//混成種目得点表	
                     case BaseExcelInfo.Cyohyo.C040502:	//競歩種目非計測条件	
                     case BaseExcelInfo.Cyohyo.C040503:	//混成競技順序	
+                    case BaseExcelInfo.Cyohyo.C040601:	//項目別競技者名簿
+                    case BaseExcelInfo.Cyohyo.C040602:	//都道府県別出場者一覧
+                    case BaseExcelInfo.Cyohyo.C040901:	//簡易データ入出力
                         {
                             break;
                         }
@@ -351,6 +360,23 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
 
         }
         
+        /// <summary>
+        /// 印刷 (MN00600 印刷画面・印刷監視) に属する帳票の処理を行います…
+        /// </summary>
+        private void CyohyoPrinting(BaseExcelInfo MkInfo)
+        {
+            // As for the master reports, the listed IDs are accepted and print nothing here.
+            switch (MkInfo.GetCyohyoID)
+            {
+                case BaseExcelInfo.Cyohyo.C06Calendar:    //カレンダー別一覧
+                case BaseExcelInfo.Cyohyo.C06Competition: //競技別一覧
+                    break;
+                default:
+                    throw new Exception("印刷の帳票として判別できない帳票IDが指定されました。帳票ID："
+                        + MkInfo.GetCyohyoID) { Source = "MiteVio.DRADEBEX.Services.Utility.MakeExcelIFClass.CyohyoPrinting(BaseInfo MkInfo)" };
+            }
+        }
+
         /// <summary>
         /// ロールコールに属する帳票の処理を行います…
         /// </summary>
