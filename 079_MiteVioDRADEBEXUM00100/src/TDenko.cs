@@ -237,7 +237,7 @@ namespace MiteVio.DRADEBEX.UM00100
 			// Replaces the reader built at field initialisation. Every later read and write in
 			// this instance goes to the chosen file.
 			this.m_rwiIniFile_Denko = null;
-			this.m_rwiIniFile_Denko = new ReadWriteIni(result_path);
+			this.m_rwiIniFile_Denko = new ReadWriteIni(result_path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
 		}
 
 		/// <summary>

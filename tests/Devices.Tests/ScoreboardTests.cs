@@ -1,7 +1,11 @@
 using System;
 using System.IO;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Text;
+using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
@@ -25,9 +29,12 @@ namespace MiteVio.DRADEBEX.Tests
         {
             // Under vstest, Mono does not look beside the assembly for UM00100's INI stand-in
             // (dllmap in MiteVio.DRADEBEX.UM00100.dll.config); load it by its full path first so
-            // that the mapped name finds it (RTLD_NOW | RTLD_GLOBAL).
+            // that the mapped name finds it (RTLD_NOW | RTLD_GLOBAL); MN01900's user32 stand-in likewise.
             if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
                 dlopen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libum00100_privateprofile.so"), 0x102);
+                dlopen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libmn01900_user32.so"), 0x102);
+            }
         }
 
         private static void AddLayoutItem(int denkono, int syubetuno, int layoutno, int komokuno, string komokumei, int row)
@@ -86,15 +93,38 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
-        public void ScoreboardPageOpensFromTheHost()
+        public void ScoreboardSendReachesTheBoardAsTheFrameTheCodeBuilds()
         {
-            const int taikaino = 19001;
-            DataAccessClient.Evaluate(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = taikaino, TAIKAIMEI = "試験競技会" + taikaino, KAISI = "20270501", SYURYO = "20270502", TAIKAIFLG = 0 }));
-            TestHost.Create(typeof(MN01900.MN01900));
-            CompetitionBundler.Current.Update("試験競技会" + taikaino, taikaino, 0, "20270501", "20270502");
-            PrimaryGears.ShowPage("MN01900");
-            var page = TestHost.Find<MN01900.MN01900>("MN01900");
-            Assert.NotNull(page);
+            // Settings\Denko.ini (board 3 at 127.0.0.1:18403) is read from the working folder.
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            string received = Path.GetTempFileName();
+            using (new DeviceStandIn("board.py", "--out", received, "--tcp", "18403"))
+            {
+                const int taikaino = 8301;
+                DataAccessClient.Evaluate(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = taikaino, TAIKAIMEI = "試験競技会" + taikaino, KAISI = "20270501", SYURYO = "20270502", TAIKAIFLG = 0 }));
+                DeviceHost.Create();
+                CompetitionBundler.Current.Update("試験競技会" + taikaino, taikaino, 0, "20270501", "20270502");
+                PrimaryGears.ShowPage("MN01900");
+                var page = TestHost.Find<MN01900.MN01900>("MN01900");
+                page.tabControl1.SelectedIndex = 0;  // フリーレイアウト
+                var freeLayout = TestHost.Find<RichTextBox>("richTextFreeLayout");
+                freeLayout.Text = "100m  1 YAMADA 10.52";
+
+                page.HostFunctions.Call(page.HostFunctions["SEND"]);
+
+                // board 3: background colour number, no underline (free layout), top line, then the
+                // RTF (Shift_JIS) of the board text that CSousin builds from the free layout
+                var sousin = new MN01900.CSousin { SyubetuNo = 0, RichDenko = freeLayout };
+                const BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+                typeof(MN01900.CSousin).GetMethod("MakePreview", own).Invoke(sousin, null);
+                var board = (RichTextBox)typeof(MN01900.CSousin).GetField("richDenko", own).GetValue(sousin);
+                int colour = (int)typeof(MN01900.CSousin).GetMethod("ToColorNo", own, null, new[] { typeof(Color) }, null).Invoke(sousin, new object[] { board.BackColor });
+                byte top = (byte)(MN01900.CSousin.GetTopLine(board) + 1);
+                byte[] frame = new byte[] { (byte)colour, 0, 0, 0, top }.Concat(Encoding.GetEncoding(932).GetBytes(board.Rtf)).ToArray();
+                Assert.True(DeviceStandIn.WaitFor(() => new FileInfo(received).Length >= frame.Length));
+                Assert.Equal(frame, File.ReadAllBytes(received));
+                Assert.Contains("1 YAMADA 10.52", board.Rtf);
+            }
         }
     }
 }

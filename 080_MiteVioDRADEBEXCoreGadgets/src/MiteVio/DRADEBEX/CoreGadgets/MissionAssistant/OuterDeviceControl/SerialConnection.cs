@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
@@ -147,6 +148,10 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl
                 int count;
                 try
                 {
+                    // 疑似端末の読込みは Close で止まらないため、データが来るまで待ってから読みます
+                    // (待つ間に閉じられた場合、次の接続のデータを読み取らない)。
+                    FileStream file = source as FileStream;
+                    if (file != null && !WaitReadable(file)) continue;
                     count = source.Read(buffer, 0, buffer.Length);
                 }
                 catch (Exception ex)
@@ -190,6 +195,26 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl
                     }
                 }
             }
+        }
+
+        [StructLayout(LayoutKind.Sequential)]
+        private struct PollFd
+        {
+            public int fd;
+            public short events;
+            public short revents;
+        }
+
+        [DllImport("libc", SetLastError = true)]
+        private static extern int poll(ref PollFd fds, uint nfds, int timeout);
+
+        /// <summary>ファイルとして開いた疑似端末に、読めるデータがあるかを 100ms まで待ちます。</summary>
+        private static bool WaitReadable(FileStream file)
+        {
+            PollFd fd = new PollFd();
+            fd.fd = file.SafeFileHandle.DangerousGetHandle().ToInt32();
+            fd.events = 1; // POLLIN
+            return poll(ref fd, 1, 100) > 0;
         }
 
         private void Raise(ReceptionHelper helper)
