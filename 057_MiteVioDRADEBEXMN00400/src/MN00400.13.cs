@@ -280,7 +280,11 @@ namespace MiteVio.DRADEBEX.MN00400
             {
                 // 所属で並び替え
                 syozokuDataGridView.Sort(syozokuDataGridView.Columns[1], System.ComponentModel.ListSortDirection.Ascending);
-                return;
+                // Mono は行の無いグリッドの並べ替えで Sorted を起こさないため、その場合はここで読み込みます
+                if (syozokuDataGridView.Rows.Count > 0)
+                {
+                    return;
+                }
             }
 
             var now = DateTime.Now;

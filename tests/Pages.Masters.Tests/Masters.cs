@@ -13,7 +13,7 @@ namespace MiteVio.DRADEBEX.Tests
     {
         public static Form Host()
         {
-            Form host = TestHost.Create(typeof(CM08100.CM08100), typeof(CM08200.CM08200), typeof(CM08000.CM08000), typeof(MN00200.MN00200), typeof(CM00300.CM00300));
+            Form host = TestHost.Create(typeof(CM08100.CM08100), typeof(CM08200.CM08200), typeof(CM08000.CM08000), typeof(MN00200.MN00200), typeof(CM00300.CM00300), typeof(MN08000.MN08000));
             IntPtr handle = host.Handle;
             return host;
         }

@@ -22,10 +22,11 @@ namespace MiteVio.DRADEBEX.Tests
         private static bool loaded;
         internal static readonly List<string> Messages = new List<string>();
         internal static string EditName;
+        internal static bool Paused;
 
         private static Form Host()
         {
-            Form host = TestHost.Create(typeof(MN01700.MN01700), typeof(CM06700.CM06700));
+            Form host = TestHost.Create(typeof(MN01700.MN01700), typeof(CM06700.CM06700), typeof(MN01500.MN01500), typeof(CM03800.CM03800));
             IntPtr handle = host.Handle;
             if (!loaded)
             {
@@ -36,7 +37,7 @@ namespace MiteVio.DRADEBEX.Tests
                 {
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        if (form.Modal && form.Visible && form != host)
+                        if (form.Modal && form.Visible && form != host && !Paused)
                         {
                             // CM06700 (競技登録) answers through its own OK button, with the name set in EditName
                             var names = form.Controls.Find("textBoxKyogimei", true);

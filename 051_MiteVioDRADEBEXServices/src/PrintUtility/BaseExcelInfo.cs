@@ -92,6 +92,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
             C140102,
             C140103,
             C150201,
+            C150301,
             C160101,
             C160102,
             C160103,

@@ -594,6 +594,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
                 switch (MkInfo.GetCyohyoID)
                 {
                     case BaseExcelInfo.Cyohyo.C150201: //決勝一覧フィールド			
+                    case BaseExcelInfo.Cyohyo.C150301: //新記録一覧
                         {
                             break;
                         }

@@ -19,7 +19,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
         protected abstract PrivateProfile File();
 
         private string _Value;
-        private static Dictionary<string, T> _ValueMap;
+        private static Dictionary<string, T> _ValueMap = new Dictionary<string, T>();
         private static T _default;
 
         public string Value
@@ -39,6 +39,10 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
             this._Value = _Value;
             if (this is T)
             {
+                // GETSETTING reads the file, section and key that the subclass names.
+                getSection = Section;
+                getKey = Key;
+                getFile = File;
                 AbstractIniFileSetting<T>._ValueMap.Remove(this._Value);
                 AbstractIniFileSetting<T>._ValueMap.Add(this._Value, (T)this);
                 if (_isDefault)

@@ -539,10 +539,11 @@ namespace MiteVio.DRADEBEX.MN01500.MixedRace
                 int CurrentRoomCount = 1;
                 foreach (SQL_SEL1202Unit item in items)
                 {
+                    // kCLB has three columns: .NET drops a fourth value, Mono throws on it, so the
+                    // int.MinValue of MN01200's four-column list is left out here.
                     idx = kCLB.Rows.Add(item.SYUMOKUMEI,
                                         GenericCodeMap.GroupOf("EventState").IsDefined(item.KYOGIFLG) ? GenericCodeMap.GroupOf("EventState").GetValue(item.KYOGIFLG).Title : string.Empty,
-                                        item.SYUMOKUNO,
-                                        int.MinValue
+                                        item.SYUMOKUNO
                                         );
                     SI.SYUMOKUNO = item.SYUMOKUNO;
                     SI.SYUMOKUMEI = item.SYUMOKUMEI;
