@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using CmnData = MiteVio.DRADEBEX.DataAccessors;
 
 namespace MiteVio.DRADEBEX.Services
 {

@@ -22,6 +22,7 @@ using MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration;
 using MiteVio.DRADEBEX.Services.PrintUtility.RoadSyukei;
 using MiteVio.DRADEBEX.Services.PrintUtility.FinishCertificate;
 using MiteVio.DRADEBEX.Services.HtmlForMobile;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MiteVio.DRADEBEX.Services
 {
@@ -1033,6 +1034,15 @@ namespace MiteVio.DRADEBEX.Services
                                         ResultListGenerator.CreateResult(detail);
                                     }
                                     break;
+                                // 携帯用HTML(コンディション・総合記録一覧)出力 (078 の版から)
+                                case RequestType.コンディション:
+                                    ConditionGenerator.CreateCondition(detail);
+                                    break;
+                                case RequestType.タイムレース集計:
+                                case RequestType.混成集計:
+                                case RequestType.対抗戦集計:
+                                    TotalListGenerator.CreateTotalList(detail);
+                                    break;
                             }
                             break;
 
@@ -1544,7 +1554,7 @@ namespace MiteVio.DRADEBEX.Services
                 if (CompetitionBundler.Current.IsValid)
                 {
                     //フォルダ名の作成
-                    string strFolderName = @"\" + CompetitionBundler.Current.Number + @"_" + CmnApi.PathCheck(LblTaikaiMei.Text);
+                    string strFolderName = Path.DirectorySeparatorChar.ToString() + CompetitionBundler.Current.Number + @"_" + CmnApi.PathCheck(LblTaikaiMei.Text);
 
                     // Each folder is the configured base plus "\<number>_<title>", so base "X",
                     // number 12 and title T give "X\12_T" before AdjustPath. The title comes from
@@ -1756,7 +1766,7 @@ namespace MiteVio.DRADEBEX.Services
                 bool bRetFlg = false;
 
                 //ファイルパス
-                string strFilePath = mstrStatusFilePath + @"\PrintObserver_StatusFile.dat";
+                string strFilePath = Path.Combine(mstrStatusFilePath, "PrintObserver_StatusFile.dat");
 
                 //ファイルの存在チェック
                 if (File.Exists(strFilePath))

@@ -9,10 +9,8 @@ using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraData;
-using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ServiceResponse;
 using static MiteVio.DRADEBEX.CoreGadgets.PrimaryGears;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-using MiteVio.DRADEBEX.Services.ClientUtilities;
 #endregion
 
 namespace MiteVio.DRADEBEX.Services
@@ -826,7 +824,7 @@ namespace MiteVio.DRADEBEX.Services
 
                 string strPath = CmnApi.AdjustPath(Print2Settings.GetValue("Printer", "StatusFileDir"));
                 // The same path is used for reading the preserved lines and for the rewrite.
-                strPath = strPath + "\\PrintObserver_StatusFile.dat";
+                strPath = Path.Combine(strPath, "PrintObserver_StatusFile.dat");
                 // 既存プリンタ紐付け情報読みこみ及び、プリンタ印刷状態情報初期化情報取得
                 List<string> listFileInfo = read_print_layout_setting(strPath);
 

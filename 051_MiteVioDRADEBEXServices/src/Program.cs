@@ -6,7 +6,6 @@ using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using System.Diagnostics;
-using MiteVio.DRADEBEX.Server.Client.Utilities;
 
 namespace MiteVio.DRADEBEX.Services
 {

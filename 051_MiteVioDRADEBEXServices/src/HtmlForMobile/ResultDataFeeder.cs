@@ -8,7 +8,6 @@ using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.Html;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.Annex;
 
 using MiteVio.DRADEBEX.Services.DataUnit;
 

@@ -8,7 +8,6 @@ using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraData;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.Html;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using MiteVio.DRADEBEX.Services.DataUnit;
-using MiteVio.DRADEBEX.Services.CodeName;
 
 namespace MiteVio.DRADEBEX.Services.HtmlForMobile
 {

@@ -707,7 +707,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
             {
                 Path2 = @"\" + Path2;
             }
-            return Path1 + Path2;
+            return (Path1 + Path2).Replace('\\', System.IO.Path.DirectorySeparatorChar);
         }
 
         /// <summary>

@@ -3,7 +3,7 @@ using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.Html;
-using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage;
+using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraData;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 
 namespace MiteVio.DRADEBEX.Services.HtmlForMobile
@@ -118,7 +118,7 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
                         }
 
                         //貼付け対象ファイルへの出力
-                        MainForm.OutputMHtml(outputFileName, documentFactory.Materialize(printSlot));
+                        FrmMain.OutputMHtml(outputFileName, documentFactory.Materialize(printSlot));
                     }
 
                     data.Succeeded = true;

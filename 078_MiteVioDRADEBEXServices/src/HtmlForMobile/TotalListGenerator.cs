@@ -7,10 +7,9 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
     using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
     using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
     using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
-    using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage;
+    using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraData;
     using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.Html;
     using MiteVio.DRADEBEX.CoreGadgets.Utilities;
-    using MiteVio.DRADEBEX.CoreGadgets.Utilities.StructuredDataModel;
 
     /// <summary>
     /// 総合記録一覧情報を生成する機能を提供します。
@@ -50,18 +49,18 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
                     // of the event number.
                     switch (data.Request.Type)
                     {
-                        case RequestType.MixedTotal:      // 混成総合記録一覧
-                            MainForm.OutputMHtml(
+                        case RequestType.混成集計:      // 混成総合記録一覧
+                            FrmMain.OutputMHtml(
                                 string.Format(@"TC{0}.html", data.EventNo),
                                 CreateMixedTotalList(data, competition));
                             break;
-                        case RequestType.TimeraceTotal:   // 競走総合記録一覧            
-                            MainForm.OutputMHtml(
+                        case RequestType.タイムレース集計:   // 競走総合記録一覧            
+                            FrmMain.OutputMHtml(
                                 string.Format(@"TT{0}.html", data.EventNo),
                                 CreateTimeraceTotalList(data, competition));
                             break;
-                        case RequestType.OppositionTotal: // 対校戦総合記録一覧
-                            MainForm.OutputMHtml(
+                        case RequestType.対抗戦集計: // 対校戦総合記録一覧
+                            FrmMain.OutputMHtml(
                                 string.Format(@"TO{0}.html", data.SectionNo), // 対校戦番号を格納
                                 CreateOppositionTotalList(data, competition, data.SectionNo));
                             break;
@@ -112,7 +111,7 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
                     new KeyValue(@"day", competition.EndPeriod.Day),
                 };
             // Carries the current condition availability into the page.
-            dataSlot[@"CONDITION"] = new LinkageData(MainForm.ConditionIsAvailable);
+            dataSlot[@"CONDITION"] = new LinkageData(FrmMain.ConditionIsAvailable);
 
             ////
             //// 出場選手情報一覧
@@ -301,7 +300,7 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
                     new KeyValue(@"month", competition.EndPeriod.Month),
                     new KeyValue(@"day", competition.EndPeriod.Day),
                 };
-            dataSlot[@"CONDITION"] = new LinkageData(MainForm.ConditionIsAvailable);
+            dataSlot[@"CONDITION"] = new LinkageData(FrmMain.ConditionIsAvailable);
 
             ////
             //// 出場選手情報一覧
@@ -558,7 +557,7 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
                     new KeyValue(@"month", competition.EndPeriod.Month),
                     new KeyValue(@"day", competition.EndPeriod.Day),
                 };
-            dataSlot[@"CONDITION"] = new LinkageData(MainForm.ConditionIsAvailable);
+            dataSlot[@"CONDITION"] = new LinkageData(FrmMain.ConditionIsAvailable);
 
             ////
             //// 出場選手情報一覧

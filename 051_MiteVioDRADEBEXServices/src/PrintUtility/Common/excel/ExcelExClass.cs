@@ -64,7 +64,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
             if (comma.CompetitionBundler.Current.IsValid)
             {
                 // 大会フォルダの作成
-                dir = @"\" + comma.CompetitionBundler.Current.Number + "_" + CmnApi.PathCheck(comma.CompetitionBundler.Current.Title);
+                dir = System.IO.Path.DirectorySeparatorChar.ToString() + comma.CompetitionBundler.Current.Number + "_" + CmnApi.PathCheck(comma.CompetitionBundler.Current.Title);
             }
             // A value of "NULL" or an empty setting gives an empty base. The HTML path then stays
             // as only the competition suffix, which is not empty for a valid competition. That

@@ -56,6 +56,12 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant
             }
 
             underHolding = found;
+
+            // 競技会を選ばない端末 (印刷監視アプリ) では、開催中の競技会を現在の競技会とします。
+            if (!current.IsValid)
+            {
+                current = found;
+            }
         }
     }
 }

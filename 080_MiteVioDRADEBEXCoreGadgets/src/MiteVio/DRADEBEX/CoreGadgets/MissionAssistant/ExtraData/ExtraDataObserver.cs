@@ -21,9 +21,9 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraData
     public class ExtraDataObserver
     {
         internal const int StatusQueued = 0;
-        internal const int StatusProcessing = 1;
-        internal const int StatusCompleted = 2;
-        internal const int StatusFailed = 9;
+        internal const int StatusProcessing = 2;
+        internal const int StatusCompleted = 1;
+        internal const int StatusFailed = 1;
 
         private readonly DataType dataType;
         private readonly Timer timer = new Timer();

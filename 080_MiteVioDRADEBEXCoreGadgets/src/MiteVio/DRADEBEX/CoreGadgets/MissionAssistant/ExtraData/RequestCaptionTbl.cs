@@ -9,17 +9,17 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraData
         private const int FirstPrintingRequest = (int)RequestType.GroupList;
 
         private static readonly string[] mapTbl = new string[] {
-            "グループ分け",
-            "進出者一覧",
-            "ロールコール",
-            "結果一覧",
-            "結果一覧_総合",
-            "結果一覧_区間",
-            "結果一覧_関門",
-            "タイムレース集計",
-            "混成集計",
-            "コンディション",
-            "対抗戦集計",
+            "Kumiwake",
+            "Ranking",
+            "RollCall",
+            "Result",
+            "Result",
+            "Result",
+            "Result",
+            "TimeRace",
+            "Konsei",
+            "Taiko",
+            "Condition",
             "区間",
         };
 

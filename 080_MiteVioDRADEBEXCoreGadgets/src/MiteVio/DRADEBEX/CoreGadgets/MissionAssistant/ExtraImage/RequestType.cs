@@ -98,10 +98,10 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage
         WorkData = 0x400,
         Printing = 0x800,
         RandC2 = 0x1000,
-        出力_帳票 = 0x2000,
+        出力_帳票 = Picture,
         完走証_名簿 = 0x4000,
-        通信データ = 0x8000,
-        インデックスファイル = 0x10000,
+        通信データ = Json,
+        インデックスファイル = TextFile,
     }
 
     /// <summary>
