@@ -186,6 +186,9 @@ namespace TdsStandIn
             for (int i = 0; i < toks.Count; i++)
             {
                 if (toks[i].Kind != TK.Word) continue;
+                // a table-valued function (FROM dbo.f(...), a stored procedure's call) names no column
+                int before = i > 1 && toks[i - 1].Text == "." ? i - 3 : i - 1;
+                if (before >= 0 && (toks[before].Text.Equals("FROM", StringComparison.OrdinalIgnoreCase) || toks[before].Text.Equals("JOIN", StringComparison.OrdinalIgnoreCase))) continue;
                 bool call = i + 1 < toks.Count && toks[i + 1].Text == "(";
                 bool alias = i > 0 && toks[i - 1].Kind == TK.Word && toks[i - 1].Text.Equals("AS", StringComparison.OrdinalIgnoreCase);
                 if (call && !alias) called.Add(toks[i].Text);

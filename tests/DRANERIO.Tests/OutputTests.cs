@@ -17,12 +17,16 @@ namespace DRANERIO.Tests
         public SampleCompetition()
         {
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
-            if (Directory.Exists(ComDef.CNST_PATH_OUTPUT_HTML))
+            foreach (string dir in new[] { ComDef.CNST_PATH_OUTPUT_HTML, "Log" })
             {
-                Directory.Delete(ComDef.CNST_PATH_OUTPUT_HTML, true);
+                if (Directory.Exists(dir))
+                {
+                    Directory.Delete(dir, true);
+                }
             }
             string port = Environment.GetEnvironmentVariable("TDS_PORT") ?? "14330";
             ComIni.SetIniValue(ComDef.CNST_SYVORIA_HTML_SETTING_PATH, "Database", "SyvoriaDatabaseIpAddress", "127.0.0.1," + port);
+            ComFunc.Set_BASE_HTML();   // as the main form's start does
             using (var connection = new SqlConnection(ComFunc.GetConnectionString()))
             using (var command = new SqlCommand(File.ReadAllText("../../../../../077_DRANERIODRANERIO/SampleData/sample_competition.sql"), connection))
             {
@@ -63,6 +67,10 @@ namespace DRANERIO.Tests
             Assert.Contains("第1回テスト記録会", File.ReadAllText(shtml + "Taikai.json"));
             Assert.Contains("山田 太郎", File.ReadAllText(shtml + "SyozokuPlayer.json"));
             Assert.Contains("男子100m", File.ReadAllText(shtml + "TimeTable.json"));
+            foreach (string log in Directory.GetFiles("Log"))
+            {
+                Assert.DoesNotContain("エラー有", File.ReadAllText(log));
+            }
         }
 
         [Fact]
