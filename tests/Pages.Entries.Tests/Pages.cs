@@ -16,7 +16,7 @@ namespace MiteVio.DRADEBEX.Tests
         public static Form Host()
         {
             Form host = TestHost.Create(typeof(CM02500.CM02500), typeof(CM02800.CM02800),
-                typeof(CM02810.CM02810), typeof(CM02811.CM02811)
+                typeof(CM02810.CM02810), typeof(CM02811.CM02811), typeof(CM01700.CM01700)
 #if CM02000
                 , typeof(CM02000.CM02000)
 #endif

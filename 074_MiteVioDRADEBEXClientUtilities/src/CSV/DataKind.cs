@@ -95,5 +95,8 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV {
         // MN00300（競技会一覧）
         /// <summary>競技会情報（<see cref="Competition"/>）</summary>
         TaikaiKirokuKaigai = Competition,
+        // CM01700（組分編集）
+        /// <summary>番組編成の順位（<see cref="Program_Ranking"/>）</summary>
+        CM01700 = Program_Ranking,
     }
 }

@@ -1,0 +1,293 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
+using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
+using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
+using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
+using Xunit;
+
+namespace MiteVio.DRADEBEX.Tests
+{
+    /// <summary>
+    /// 組分編集 CM01700, opened as MN00500 (absent) opens it (DATA = MN00500AndCM01700Data): men's
+    /// 100m 8801 of competition 8801, round 1 in one heat of eight lanes, eight entrants of three clubs (8801-8808,
+    /// best record first), made through the program's own insert evaluators (keys 8800-8899).
+    /// </summary>
+    [Collection("database")]
+    public class CM01700Tests
+    {
+        private const int Taikai = 8801, Kyogino = 8801, Round = 1;
+
+        private static CM01700.CM01700 Open(string grouping = "NotYet")
+        {
+            var host = (CoreGadgets.GadgetAreas.MasterHostForm)Pages.Host();
+            if (host.CurrentPage is CM01700.CM01700)
+            {
+                PrimaryGears.BackToPrevious();
+            }
+            if (grouping == "NotYet")
+            {
+                Load();
+            }
+            CompetitionBundler.Current.Update("試験記録会88", Taikai, 0, "20270601", "20270602");
+            PrimaryGears.GetSharedData("CM01700").Volatilly.SetValue("DATA", new MN00500AndCM01700Data
+            {
+                KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = Round, PREROUNDNO = 0, KYOGIMEI = "男子100m", ROUNDMEI = "予選",
+                KUMISU = 1, TYAKUDORI = 2, PLUS = 2, SYUMOKUKUBUN = AthleticEventMap.GetValue("TrackInWindy").Code, KIROKUKUBUN = 1,
+                KUMIWAKEFLG = GenericCodeMap.GroupOf("GroupingState").GetValue(grouping).Code, GATTAIFLG = 0
+            });
+            PrimaryGears.ShowPage("CM01700");
+            return (CM01700.CM01700)host.CurrentPage;
+        }
+
+        private static void Load()
+        {
+            Sql("DELETE FROM TBL_SHUPPATSU_KAKUNIN WHERE TAIKAINO = 8801; DELETE FROM TBL_RANKING WHERE TAIKAINO = 8801; DELETE FROM TBL_ORDER WHERE TAIKAINO = 8801;"
+                + " DELETE FROM TBL_LANE WHERE TAIKAINO = 8801; DELETE FROM TBL_KUMI WHERE TAIKAINO = 8801; DELETE FROM TBL_ROUND WHERE TAIKAINO = 8801;"
+                + " DELETE FROM TBL_SANKAKYOGI WHERE TAIKAINO = 8801; DELETE FROM TBL_KYOGI WHERE TAIKAINO = 8801; DELETE FROM TBL_KYOGISYA WHERE TAIKAINO = 8801;"
+                + " DELETE FROM TBL_SYOZOKU WHERE TAIKAINO = 8801; DELETE FROM TBL_TAIKAI WHERE TAIKAINO = 8801; DELETE FROM TBL_SYUMOKU_MASTER WHERE SYUMOKUNO = 8801;"
+                + " DELETE FROM TBL_SYUBETU WHERE SYUBETUNO = 8801; DELETE FROM TBL_SYOZOKUTI WHERE SYOZOKUTINO BETWEEN 8801 AND 8803");
+            Insert(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = Taikai, TAIKAIMEI = "試験記録会88", KAISI = "20270601", SYURYO = "20270602", TAIKAIFLG = 0 }));
+            Insert(new SQL_INS0104(new SQL_INS0104Parameters { SYUBETUNO = 8801, SYUBETUMEI = "一般", SYUBETUKANA = "イッパン", PRINTNO = 8801 }));
+            Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8801, SYUMOKUMEI = "100m", SYUMOKUKANA = "100m", KONSEIFLG = 0, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = 1, SYUMOKUKUBUN = 1, PRINTNO = 8801 }));
+            Insert(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = Taikai, KYOGINO = Kyogino, SYUMOKUNO = 8801, SYUBETUNO = 8801, SEIBETUNO = 1, KYOGIMEI = "男子100m", KYOGIKANA = "男子100m", KYOGISEISIKI = "男子100m", GATTAIFLG = 0 }));
+            Insert(new SQL_INSf111(new SQL_INSf111Parameters
+            {
+                TAIKAINO = Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = Round, ROUNDMEI = "予選", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270601", KAISI = "0930",
+                SYOSYU = "0930", BASYO = "1", TYAKUDORI = 2, PLUS = 2, KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = "", KAISILANE = "1", LANESUU = 8
+            }));
+            Insert(new SQL_INSf112(new SQL_INSf112Parameters
+            {
+                TAIKAINO = Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = Round, KUMINO = 1, KAISI = "0930", SYOSYU = "0930", BASYO = "1", ROLLCALLFLG = 0,
+                KYOGIFLG = GenericCodeMap.GroupOf("EventState").GetValue("Incomplete").Code, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0
+            }));
+            for (int club = 1; club <= 3; club++)
+            {
+                Insert(new SQL_INSf104(new SQL_INSf104Parameters { SYOZOKUTINO = 8800 + club, SYOZOKUTIMEI = "試験県" + club, SYOZOKUTIKANA = "シケンケン", PRINTNO = 8800 + club }));
+                Insert(new SQL_INS0202(new SQL_INS0202Parameters { TAIKAINO = Taikai, SYOZOKUNO = 8800 + club, SYOZOKUTINO = 8800 + club, SYOZOKUMEI = "クラブ" + club, SYOZOKUKANA = "クラブ", SYOZOKURYAKU = "ク" + club, SYOZOKUSEISIKI = "クラブ" + club }));
+            }
+            for (int i = 1; i <= 8; i++)
+            {
+                Insert(new SQL_INS0203(new SQL_INS0203Parameters { TAIKAINO = Taikai, KYOGISYANO = 8800 + i, SYOZOKUNO1 = 8800 + (i - 1) % 3 + 1, NUMBER1 = "", NUMBER2 = 800 + i, KYOGISYAMEI = "選手" + i, KYOGISYAKANA = "センシュ", SEIBETU = 1, KYOGISYAFLG = 0 }));
+                Insert(new SQL_INS0205(new SQL_INS0205Parameters { TAIKAINO = Taikai, KYOGISYANO = 8800 + i, KYOGINO = Kyogino, KIROKU = 10.40m + i / 10m, KIROKUFLG = 2, OPENFLG = 0 }));
+            }
+        }
+
+        private static void Insert(QueryEvaluator insert)
+        {
+            DataAccessClient.Evaluate(insert);
+        }
+
+        private static List<object[]> Sql(string sql)
+        {
+            var rows = new List<object[]>();
+            using (var connection = new SqlConnection("Server=" + StandInDatabase.Server + ";Database=SYVORIA;User ID=sa;Password=stand-in"))
+            using (var command = new SqlCommand(sql, connection))
+            {
+                connection.Open();
+                using (var reader = command.ExecuteReader())
+                {
+                    do
+                    {
+                        while (reader.Read())
+                        {
+                            var row = new object[reader.FieldCount];
+                            reader.GetValues(row);
+                            rows.Add(row);
+                        }
+                    } while (reader.NextResult());
+                }
+            }
+            return rows;
+        }
+
+        private static string Host()
+        {
+            return Convert.ToString(Sql("SELECT HOST FROM TBL_ROUND WHERE TAIKAINO = 8801 AND KYOGINO = 8801 AND ROUNDNO = 1")[0][0]);
+        }
+
+        private static T Field<T>(object page, string name)
+        {
+            return (T)typeof(CM01700.CM01700).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+        }
+
+        private static object Call(object page, string name, params object[] args)
+        {
+            return typeof(CM01700.CM01700).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Static)
+                .Single(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(page, args);
+        }
+
+        private static void Function(object page, string id)
+        {
+            Call(page, "OnHostFunctionCalled", new HostFunctionEventArgs(new PageHostFunction(id, id, true)));
+        }
+
+        /// <summary>Groups by method A (zigzag) with the given lane rule (index of the group combo).</summary>
+        private static List<CM01700DataUnit> Group(CM01700.CM01700 page, string rule)
+        {
+            Find<ComboBox>(page, "cmbKumiwakeHoushiki").SelectedIndex = 0;
+            var group = Find<ComboBox>(page, "inputGroupComboBox");
+            group.SelectedIndex = group.Items.IndexOf(rule);
+            ScreenUser.Run(() => Call(page, "OnClickButtonKumiwake", Find<Button>(page, "buttonKumiwake"), EventArgs.Empty));
+            return Field<List<CM01700DataUnit>>(page, "m_List");
+        }
+
+        /// <summary>Runs job, answering its message boxes with OK (Mono's OK button carries no DialogResult).</summary>
+        private static void AnswerOk(Action job)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name.Contains("MessageBoxForm")).ToList())
+                {
+                    box.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                }
+            };
+            timer.Start();
+            try
+            {
+                job();
+            }
+            finally
+            {
+                timer.Stop();
+            }
+        }
+
+        private static T Find<T>(Control page, string name) where T : Control
+        {
+            return (T)page.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void OpeningLocksTheRoundListsTheEntrantsAndLeavingUnlocks()
+        {
+            var page = Open();
+
+            Assert.Equal(PrimaryGears.HostName, Host());
+            Assert.Equal(Enumerable.Range(8801, 8), Field<List<CM01700DataUnit>>(page, "m_List").Select(u => u.KYOGISYANO).OrderBy(n => n));
+
+            PrimaryGears.BackToPrevious();
+            Assert.Equal(string.Empty, Host());
+        }
+
+        [Fact]
+        public void Grouping2008DrawsTheFourBestInLanes3To6AndRegisteringWritesTheLanes()
+        {
+            var page = Open();
+            var list = Group(page, "シードレーン（２００８改正）");
+
+            Assert.All(list, u => Assert.Equal(1, u.KUMI));
+            int[] lanes = list.OrderBy(u => u.KYOGISYANO).Select(u => u.LANE).ToArray();
+            Assert.Equal(new[] { 3, 4, 5, 6 }, lanes.Take(4).OrderBy(l => l));
+            Assert.Equal(new[] { 7, 8 }, lanes.Skip(4).Take(2).OrderBy(l => l));
+            Assert.Equal(new[] { 1, 2 }, lanes.Skip(6).OrderBy(l => l));
+
+            ScreenUser.Run(() => Function(page, "UNIONDIVISION_REGIST"));
+
+            var rows = Sql("SELECT KUMINO, LANE, KYOGISYANO FROM TBL_LANE WHERE TAIKAINO = 8801 AND KYOGINO = 8801 AND ROUNDNO = 1 AND KYOGISYANO > 0");
+            Assert.Equal(list.Select(u => u.KUMI + "/" + u.LANE + "/" + u.KYOGISYANO).OrderBy(s => s), rows.Select(r => r[0] + "/" + r[1] + "/" + r[2]).OrderBy(s => s));
+            Assert.Equal(GenericCodeMap.GroupOf("GroupingState").GetValue("CompletedAll").Code, Convert.ToInt32(Sql("SELECT KUMIWAKEFLG FROM TBL_ROUND WHERE TAIKAINO = 8801")[0][0]));
+        }
+
+        [Fact]
+        public void AllDeleteErasesTheRegisteredLanes()
+        {
+            var page = Open();
+            Group(page, "ランダム");
+            ScreenUser.Run(() => Function(page, "UNIONDIVISION_REGIST"));
+            Assert.NotEmpty(Sql("SELECT 1 FROM TBL_LANE WHERE TAIKAINO = 8801 AND KYOGISYANO > 0"));
+            Application.DoEvents();
+            // registering goes back to the page that opened it
+            Assert.IsNotType<CM01700.CM01700>(((CoreGadgets.GadgetAreas.MasterHostForm)Pages.Host()).CurrentPage);
+
+            page = Open("CompletedAll");
+            AnswerOk(() => Function(page, "ALLDELETE"));
+
+            Assert.Empty(Sql("SELECT 1 FROM TBL_LANE WHERE TAIKAINO = 8801 AND KYOGISYANO > 0"));
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT KUMIWAKEFLG FROM TBL_ROUND WHERE TAIKAINO = 8801")[0][0]));
+        }
+
+        [Fact]
+        public void CsvOutWritesTheRankingsAndCsvInReadsThemBack()
+        {
+            var page = Open();
+            string file = Path.Combine(Path.GetTempPath(), "cm01700-" + Guid.NewGuid().ToString("N") + ".csv");
+            var list = Field<List<CM01700DataUnit>>(page, "m_List");
+
+            ScreenUser.Run(() => Function(page, "CSVOUT"), file);
+            Assert.True(File.Exists(file));
+            string[] lines = File.ReadAllLines(file, System.Text.Encoding.GetEncoding("shift_jis"));
+            Assert.Contains(lines, l => l.Contains("選手1"));
+
+            // the athlete 8808 (rank 8) is given rank 1 in the file
+            File.WriteAllLines(file, lines.Select(l => l.Contains("選手8") ? l.Substring(0, l.LastIndexOf(',') + 1) + "1" : l), System.Text.Encoding.GetEncoding("shift_jis"));
+            ScreenUser.Run(() => Function(page, "CSVIN"), file);
+            Assert.Equal(1, list.Single(u => u.KYOGISYANO == 8808).RANKING);
+        }
+
+        // ---- the grouping rules ----
+
+        private static CM01700.CM01700 Heat(params int[] clubs)
+        {
+            Pages.Host();
+            var page = new CM01700.CM01700();
+            var list = new List<CM01700DataUnit>();
+            typeof(CM01700.CM01700).GetField("m_List", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(page, list);
+            for (int i = 0; i < clubs.Length; i++)
+            {
+                list.Add(new CM01700DataUnit { KUMI = i % 2 + 1, KYOGISYANO = 8801 + i, RANKING = i + 1, SYOZOKUNO = clubs[i], KIROKU = 10.4m + i / 10m });
+            }
+            return page;
+        }
+
+        private static int[] LanesByRank(CM01700.CM01700 page, int kumi)
+        {
+            return Field<List<CM01700DataUnit>>(page, "m_List").Where(u => u.KUMI == kumi).OrderBy(u => u.RANKING).Select(u => u.LANE).ToArray();
+        }
+
+        [Fact]
+        public void SeedLaneRulesPlaceEachRankGroupInItsLanes()
+        {
+            var page = Heat(new int[18]);
+            Call(page, "NewGrouping2", 1, 8, 1, 0, 1);          // before 2008: 4 best in 3-6, others 1, 2, 7, 8
+            Assert.Equal(new[] { 3, 4, 5, 6 }, LanesByRank(page, 1).Take(4).OrderBy(l => l));
+            Call(page, "NewGrouping3", 1, 9, 2, 0, 1);          // 2008, lanes 2-10: 4 best in 4-7, 5th-6th in 8-9, rest 2, 3, 10
+            int[] lanes = LanesByRank(page, 1);
+            Assert.Equal(new[] { 4, 5, 6, 7 }, lanes.Take(4).OrderBy(l => l));
+            Assert.Equal(new[] { 8, 9 }, lanes.Skip(4).Take(2).OrderBy(l => l));
+            Assert.Equal(new[] { 2, 3, 10 }, lanes.Skip(6).OrderBy(l => l));
+            Call(page, "NewGrouping4_200m", 1, 8, 1, 0, 1);     // 2024 200m: 3 best in 5-7
+            Assert.Equal(new[] { 5, 6, 7 }, LanesByRank(page, 1).Take(3).OrderBy(l => l));
+            Call(page, "NewGrouping4_400m", 1, 9, 1, 0, 1);     // 2024 400m on 9 lanes: lane 9 joins the last draw
+            Assert.Equal(new[] { 1, 2, 9 }, LanesByRank(page, 1).Skip(6).OrderBy(l => l));
+            Call(page, "NewGrouping5_Straight", 1);             // WA 9 lanes straight: 3 best in 4-6, then 3/7, 2/8, 1/9
+            Assert.Equal(new[] { 4, 5, 6 }, LanesByRank(page, 1).Take(3).OrderBy(l => l));
+            Assert.Equal(new[] { 3, 7 }, LanesByRank(page, 1).Skip(3).Take(2).OrderBy(l => l));
+        }
+
+        [Fact]
+        public void SeedLanesAreTheCentreFourLanesAndTheDispersionSwapsOnlyWithinARankGroup()
+        {
+            Assert.Equal(new[] { false, false, true, true, true, true, false, false }, Enumerable.Range(1, 8).Select(l => (bool)Call(Heat(), "IsGroupingDispersion", l, 1, 8)));
+
+            // heat 1 holds ranks 1, 3, 5, 7, heat 2 ranks 2, 4, 6, 8; ranks 1 and 3 share club 1
+            var page = Heat(1, 2, 1, 3, 2, 3, 4, 5);
+            Call(page, "NewGrouping3", 1, 8, 1, 0, 1);
+            Call(page, "NewGrouping3", 2, 8, 1, 0, 1);
+            Call(page, "NewDispersionSyozoku");
+
+            var list = Field<List<CM01700DataUnit>>(page, "m_List");
+            Assert.All(list.GroupBy(u => u.KUMI), heat => Assert.Equal(heat.Count(), heat.Select(u => u.SYOZOKUNO).Distinct().Count()));
+            Assert.All(list.Where(u => u.RANKING <= 4), u => Assert.InRange(u.LANE, 3, 6));
+        }
+    }
+}
