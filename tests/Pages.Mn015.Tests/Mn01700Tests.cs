@@ -26,7 +26,7 @@ namespace MiteVio.DRADEBEX.Tests
 
         private static Form Host()
         {
-            Form host = TestHost.Create(typeof(MN01700.MN01700), typeof(CM06700.CM06700), typeof(MN01500.MN01500), typeof(CM03800.CM03800));
+            Form host = TestHost.Create(typeof(MN01700.MN01700), typeof(CM06700.CM06700), typeof(MN01500.MN01500), typeof(CM03800.CM03800), typeof(CM08000.CM08000));
             IntPtr handle = host.Handle;
             if (!loaded)
             {

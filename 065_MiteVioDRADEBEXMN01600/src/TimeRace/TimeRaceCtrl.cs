@@ -825,7 +825,8 @@ namespace MiteVio.DRADEBEX.MN01600.TimeRace
 
                 // The capture is written next to the entry assembly and removed after printing, so
                 // that folder must be writable.
-                mPrintScreenFilePath = Path.GetDirectoryName(assemblyPath) + "\\NansPrintScreen.png";
+                // Path.Combine: the capture is saved by native code, which takes no backslash as a separator under Mono
+                mPrintScreenFilePath = Path.Combine(Path.GetDirectoryName(assemblyPath), "NansPrintScreen.png");
 
                 // Captures the whole primary screen, not only this control.
                 Bitmap myImage = new Bitmap(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
