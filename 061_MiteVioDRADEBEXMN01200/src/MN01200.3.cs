@@ -538,7 +538,8 @@ namespace MiteVio.DRADEBEX.MN01200
                 foreach (SQL_SEL1202Unit unit in intResults)
                 {
                     //左下のリストにセットする
-                    intKClmn = kCLB.Rows.Add(new object[] { false, unit.SYUMOKUMEI, unit.SYUMOKUNO, int.MinValue });
+                    // kCLB has three columns; .NET drops the fourth value, Mono throws on it
+                    intKClmn = kCLB.Rows.Add(new object[] { false, unit.SYUMOKUMEI, unit.SYUMOKUNO });
 
                     //Tagにセットしたいデータ
                     sumokuItemInf.SYUMOKUNO = unit.SYUMOKUNO;

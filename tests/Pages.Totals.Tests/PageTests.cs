@@ -14,7 +14,7 @@ namespace MiteVio.DRADEBEX.Tests
     public class PageTests
     {
         /// <summary>One value read back from the stand-in (checks only; parameters, no literals).</summary>
-        private static object Scalar(string sql, params object[] values)
+        internal static object Scalar(string sql, params object[] values)
         {
             using (var connection = new SqlConnection("Data Source=" + StandInDatabase.Server + ";Initial Catalog=SYVORIA;User ID=sa;Password=stand-in"))
             using (var command = new SqlCommand(sql, connection))

@@ -26,10 +26,14 @@ namespace MiteVio.DRADEBEX.Tests
 
         private static bool answering;
 
+        /// <summary>How the message boxes are answered.</summary>
+        public static DialogResult Answer = DialogResult.OK;
+
         public static Form Host()
         {
             Form host = TestHost.Create(typeof(CM05500.CM05500), typeof(CM05700.CM05700), typeof(CM06000.CM06000),
-                typeof(CM06700.CM06700), typeof(CM07000.CM07000), typeof(CM07100.CM07100));
+                typeof(CM06700.CM06700), typeof(CM07000.CM07000), typeof(CM07100.CM07100), typeof(CM01900.CM01900), typeof(CM03300.CM03300), typeof(CM02600.CM02600),
+                typeof(MN01000.MN01000), typeof(MN01100.MN01100), typeof(MN01200.MN01200), typeof(MN01300.MN01300), typeof(MN01400.MN01400));
             if (!host.Visible)
             {
                 host.Show();
@@ -46,7 +50,7 @@ namespace MiteVio.DRADEBEX.Tests
                         if (form.Modal && form.GetType().Name.Contains("MessageBox") && form.Visible)
                         {
                             Messages.Add(form.Text + " " + string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text).Where(t => t.Length > 3)));
-                            form.DialogResult = DialogResult.OK;
+                            form.DialogResult = Answer;
                             form.Close();
                         }
                     }
