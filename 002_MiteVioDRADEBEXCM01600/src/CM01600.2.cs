@@ -498,6 +498,9 @@ namespace MiteVio.DRADEBEX.CM01600
         this.RefreshingRoundNo();
         if (InputValidation())
         {
+          // buttonOK carries no DialogResult: Mono closes a modal form as soon as a button sets
+          // it, before this check runs (Windows keeps it open after None).
+          this.DialogResult = DialogResult.OK;
           var selectedEvent = GetCurrentEvent();
           List<MN00500AndCM01600DataUnit> roundData = new List<MN00500AndCM01600DataUnit>();
           foreach (RoundPanelData roundPanelData in m_RoundsInf)

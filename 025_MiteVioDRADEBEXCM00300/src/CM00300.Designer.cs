@@ -177,7 +177,7 @@ namespace MiteVio.DRADEBEX.CM00300
             // okButton
             // 
             this.okButton.AutoSize = true;
-            this.okButton.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.okButton.DialogResult = System.Windows.Forms.DialogResult.None;
             this.okButton.Font = new System.Drawing.Font("MS UI Gothic", 11F);
             this.okButton.ForeColor = System.Drawing.SystemColors.MenuText;
             this.okButton.Location = new System.Drawing.Point(422, 588);

@@ -608,6 +608,9 @@ namespace MiteVio.DRADEBEX.CM00300
                 }
                 else
                 {
+                    // okButton carries no DialogResult: Mono closes a modal form as soon as a
+                    // button sets it, before this check runs (Windows keeps it open after None).
+                    this.DialogResult = DialogResult.OK;
                     //		SharedDataを使用して画面間でデータの受け渡しを行う
                     SharedData parameter = PrimaryGears.GetSharedData("MN00200");//移行先フォームから戻り値を取得するための変数
                     //		フォーカス移し

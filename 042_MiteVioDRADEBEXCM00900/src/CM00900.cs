@@ -527,7 +527,7 @@ namespace MiteVio.DRADEBEX.CM00900
             // 
             // buttonOk
             // 
-            this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonOk.Location = new System.Drawing.Point(22, 6);
             this.buttonOk.Margin = new System.Windows.Forms.Padding(4);
             this.buttonOk.Name = "buttonOk";
@@ -587,7 +587,8 @@ namespace MiteVio.DRADEBEX.CM00900
             this.Name = "CM00900";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "競技";
-            this.Load += new System.EventHandler(this.CM00900_Load);
+            // CM00900_Load runs from the Activated page event (see OnPageChanged).
+            //this.Load += new System.EventHandler(this.CM00900_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnKeyPress);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnKeyDown);
             this.competitionPanel.ResumeLayout(false);
@@ -652,6 +653,10 @@ namespace MiteVio.DRADEBEX.CM00900
                 {
                     // ページをアクティブになる直前に発生します。
                     relativePageId = e.RelativePageId;
+                    // The lists load here, not in Form.Load: the host raises Activated before the
+                    // form is shown (MODE 1 below needs them), and Mono raises no second Load for
+                    // a dialog shown again (Windows does, Closed drops them).
+                    this.CM00900_Load(this, EventArgs.Empty);
                     // The records are recreated on every activation because Closed sets them to
                     // null. Any handler that reaches them before the next activation throws, and
                     // the exception is only logged.
@@ -1144,6 +1149,9 @@ namespace MiteVio.DRADEBEX.CM00900
                 }
                 else if (this.InputValidation())
                 {
+                    // buttonOk carries no DialogResult: Mono closes a modal form as soon as a
+                    // button sets it, before this check runs (Windows keeps it open after None).
+                    this.DialogResult = DialogResult.OK;
                     // Results go to the calling page's shared data. They use the same keys that
                     // OnPageChanged reads in mode 1.
                     SharedData ownSharedData = PrimaryGears.GetSharedData(relativePageId);

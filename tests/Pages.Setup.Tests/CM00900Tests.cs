@@ -9,9 +9,6 @@ using Xunit;
 namespace MiteVio.DRADEBEX.Tests
 {
     /// <summary>競技編集 CM00900, opened as MN00400 opens it (ShowDialog with MODE / READONLY).</summary>
-    // One opening per test process: CM00900 loads its item and class lists in Form.Load and drops
-    // them when it is closed, and the host's second ShowDialog of the same form raises no Load
-    // (reported to the lead).
     [Collection("database")]
     public class CM00900Tests
     {

@@ -88,6 +88,9 @@ namespace MiteVio.DRADEBEX.CM02100
             //入力チェック
             if (InputValidation())
             {
+                // The OK buttons carry no DialogResult: Mono closes a modal form as soon as a
+                // button sets it, before this check runs (Windows keeps it open after None).
+                this.DialogResult = DialogResult.OK;
                 //selectedData
                 MN00500AndCM02100Data selectedData = new MN00500AndCM02100Data();
                 // The heat count is passed back unchanged so the caller keeps its range.
