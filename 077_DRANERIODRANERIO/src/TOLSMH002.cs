@@ -25,6 +25,8 @@ namespace DRANERIO.DRANERIO
             // SetInitialize must be called before the form is shown, because the load error
             // handler logs through PLogOutput and nothing else assigns it.
             InitializeComponent();
+            // Mono's font scaling leaves a form without a control box shorter than its buttons: grow to hold them
+            AutoSize = true;
         }
         #endregion
 

@@ -26,6 +26,8 @@ namespace DRANERIO.DRANERIO
 		public TOLSMH004()
 		{
 			InitializeComponent();
+			// Mono's font scaling leaves a form without a control box shorter than its buttons: grow to hold them
+			AutoSize = true;
 		}
 
 		/// <summary>
