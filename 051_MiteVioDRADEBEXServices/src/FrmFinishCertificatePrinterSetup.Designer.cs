@@ -87,7 +87,8 @@ namespace MiteVio.DRADEBEX.Services
             // 
             // BtnOK
             // 
-            this.BtnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by BtnOK_Click once the checks pass (Mono closes before the handler can reset it)
+            this.BtnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.BtnOK.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.BtnOK.Location = new System.Drawing.Point(44, 152);
             this.BtnOK.Name = "BtnOK";

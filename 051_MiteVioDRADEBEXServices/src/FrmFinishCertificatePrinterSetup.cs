@@ -126,8 +126,7 @@ namespace MiteVio.DRADEBEX.Services
                 if (string.IsNullOrEmpty(TxtTabletMei.Text))
                 {
                     MessageBox.Show("タブレット名称が入力されていません", "WARNING", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    // BtnOK has DialogResult OK, so resetting it to None keeps the dialog open for
-                    // correction.
+                    // Resetting to None keeps the dialog open for correction.
                     this.DialogResult = DialogResult.None;
                     return;
                 }
@@ -161,6 +160,7 @@ namespace MiteVio.DRADEBEX.Services
                 // after every check has passed.
                 mstrTabletMei = TxtTabletMei.Text;
                 mstrPrinter = CmbPrinter.SelectedItem.ToString();
+                this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {
