@@ -1505,7 +1505,7 @@ namespace MiteVio.DRADEBEX.CM02000
                 string location = assembly.Location;
 
                 // Ећ»ј—Ёо»Доі гЎЌйўЏααјЈЎЉЁ ј“
-                m_PrintScreenFilePath = System.IO.Path.GetDirectoryName(location) + "\\NansPrintScreen.png";
+                m_PrintScreenFilePath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(location), "NansPrintScreen.png");
 
                 // Captures the whole primary screen, not just this form.
                 System.Drawing.Bitmap bmp = 

@@ -1615,7 +1615,7 @@ namespace MiteVio.DRADEBEX.CM03800
             this.dataGridTimeTable.Name = "dataGridTimeTable";
             this.dataGridTimeTable.ReadOnly = true;
             this.dataGridTimeTable.RowHeadersVisible = false;
-            this.dataGridTimeTable.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F);
+            this.dataGridTimeTable.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F);
             this.dataGridTimeTable.RowTemplate.Height = 21;
             this.dataGridTimeTable.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridTimeTable.Size = new System.Drawing.Size(988, 582);

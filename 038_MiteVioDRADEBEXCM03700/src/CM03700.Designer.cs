@@ -125,7 +125,9 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxManCombine.Size = new System.Drawing.Size(56, 19);
             this.cbxManCombine.TabIndex = 4;
             this.cbxManCombine.Text = "混成";
-            this.cbxManCombine.ThreeState = true;
+            // ThreeState off on every group box: Mono cycles a three-state box Unchecked -> Indeterminate, which the
+            // MouseClick handlers fold back to Unchecked; the handlers still set Indeterminate themselves.
+            this.cbxManCombine.ThreeState = false;
             this.cbxManCombine.UseVisualStyleBackColor = true;
             this.cbxManCombine.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxManCombine_MouseClick);
             // 
@@ -138,7 +140,7 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxManRoad.Size = new System.Drawing.Size(56, 19);
             this.cbxManRoad.TabIndex = 5;
             this.cbxManRoad.Text = "道路";
-            this.cbxManRoad.ThreeState = true;
+            this.cbxManRoad.ThreeState = false;
             this.cbxManRoad.UseVisualStyleBackColor = true;
             this.cbxManRoad.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxManRoad_MouseClick);
             // 
@@ -151,7 +153,7 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxManField.Size = new System.Drawing.Size(79, 19);
             this.cbxManField.TabIndex = 3;
             this.cbxManField.Text = "フィールド";
-            this.cbxManField.ThreeState = true;
+            this.cbxManField.ThreeState = false;
             this.cbxManField.UseVisualStyleBackColor = true;
             this.cbxManField.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxManField_MouseClick);
             // 
@@ -164,7 +166,7 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxManTrack.Size = new System.Drawing.Size(66, 19);
             this.cbxManTrack.TabIndex = 2;
             this.cbxManTrack.Text = "トラック";
-            this.cbxManTrack.ThreeState = true;
+            this.cbxManTrack.ThreeState = false;
             this.cbxManTrack.UseVisualStyleBackColor = true;
             this.cbxManTrack.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxManTrack_MouseClick);
             // 
@@ -177,7 +179,7 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxMix.Size = new System.Drawing.Size(86, 19);
             this.cbxMix.TabIndex = 1;
             this.cbxMix.Text = "混合競技";
-            this.cbxMix.ThreeState = true;
+            this.cbxMix.ThreeState = false;
             this.cbxMix.UseVisualStyleBackColor = true;
             this.cbxMix.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxMix_MouseClick);
             // 
@@ -190,7 +192,7 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxWoman.Size = new System.Drawing.Size(86, 19);
             this.cbxWoman.TabIndex = 1;
             this.cbxWoman.Text = "女子競技";
-            this.cbxWoman.ThreeState = true;
+            this.cbxWoman.ThreeState = false;
             this.cbxWoman.UseVisualStyleBackColor = true;
             this.cbxWoman.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxWoman_MouseClick);
             // 
@@ -203,7 +205,7 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxMan.Size = new System.Drawing.Size(86, 19);
             this.cbxMan.TabIndex = 1;
             this.cbxMan.Text = "男子競技";
-            this.cbxMan.ThreeState = true;
+            this.cbxMan.ThreeState = false;
             this.cbxMan.UseVisualStyleBackColor = true;
             this.cbxMan.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxMan_MouseClick);
             // 
@@ -356,7 +358,7 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxWomanCombine.Size = new System.Drawing.Size(56, 19);
             this.cbxWomanCombine.TabIndex = 4;
             this.cbxWomanCombine.Text = "混成";
-            this.cbxWomanCombine.ThreeState = true;
+            this.cbxWomanCombine.ThreeState = false;
             this.cbxWomanCombine.UseVisualStyleBackColor = true;
             this.cbxWomanCombine.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxWomanCombine_MouseClick);
             // 
@@ -369,7 +371,7 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxWomanRoad.Size = new System.Drawing.Size(56, 19);
             this.cbxWomanRoad.TabIndex = 5;
             this.cbxWomanRoad.Text = "道路";
-            this.cbxWomanRoad.ThreeState = true;
+            this.cbxWomanRoad.ThreeState = false;
             this.cbxWomanRoad.UseVisualStyleBackColor = true;
             this.cbxWomanRoad.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxWomanRoad_MouseClick);
             // 
@@ -382,7 +384,7 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxWomanField.Size = new System.Drawing.Size(79, 19);
             this.cbxWomanField.TabIndex = 3;
             this.cbxWomanField.Text = "フィールド";
-            this.cbxWomanField.ThreeState = true;
+            this.cbxWomanField.ThreeState = false;
             this.cbxWomanField.UseVisualStyleBackColor = true;
             this.cbxWomanField.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxWomanField_MouseClick);
             // 
@@ -395,7 +397,7 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxWomanTrack.Size = new System.Drawing.Size(66, 19);
             this.cbxWomanTrack.TabIndex = 2;
             this.cbxWomanTrack.Text = "トラック";
-            this.cbxWomanTrack.ThreeState = true;
+            this.cbxWomanTrack.ThreeState = false;
             this.cbxWomanTrack.UseVisualStyleBackColor = true;
             this.cbxWomanTrack.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxWomanTrack_MouseClick);
             // 
@@ -408,7 +410,7 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxMixCombine.Size = new System.Drawing.Size(56, 19);
             this.cbxMixCombine.TabIndex = 4;
             this.cbxMixCombine.Text = "混成";
-            this.cbxMixCombine.ThreeState = true;
+            this.cbxMixCombine.ThreeState = false;
             this.cbxMixCombine.UseVisualStyleBackColor = true;
             this.cbxMixCombine.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxMixCombine_MouseClick);
             // 
@@ -421,7 +423,7 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxMixRoad.Size = new System.Drawing.Size(56, 19);
             this.cbxMixRoad.TabIndex = 5;
             this.cbxMixRoad.Text = "道路";
-            this.cbxMixRoad.ThreeState = true;
+            this.cbxMixRoad.ThreeState = false;
             this.cbxMixRoad.UseVisualStyleBackColor = true;
             this.cbxMixRoad.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxMixRoad_MouseClick);
             // 
@@ -434,7 +436,7 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxMixField.Size = new System.Drawing.Size(79, 19);
             this.cbxMixField.TabIndex = 3;
             this.cbxMixField.Text = "フィールド";
-            this.cbxMixField.ThreeState = true;
+            this.cbxMixField.ThreeState = false;
             this.cbxMixField.UseVisualStyleBackColor = true;
             this.cbxMixField.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxMixField_MouseClick);
             // 
@@ -447,7 +449,7 @@ namespace MiteVio.DRADEBEX.CM03700
             this.cbxMixTrack.Size = new System.Drawing.Size(66, 19);
             this.cbxMixTrack.TabIndex = 2;
             this.cbxMixTrack.Text = "トラック";
-            this.cbxMixTrack.ThreeState = true;
+            this.cbxMixTrack.ThreeState = false;
             this.cbxMixTrack.UseVisualStyleBackColor = true;
             this.cbxMixTrack.MouseClick += new System.Windows.Forms.MouseEventHandler(this.cbxMixTrack_MouseClick);
             // 

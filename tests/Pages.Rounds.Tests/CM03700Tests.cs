@@ -94,6 +94,24 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void ClickingMensTrackTicksTheMensTrackEvents()
+        {
+            Open(0, 0);
+            Rounds.Dialog<CM03700.CM03700>("CM03700", form =>
+            {
+                // a click as the user gives it: the box's own click, then the page's MouseClick handler
+                var track = Rounds.Find<CheckBox>(form, "cbxManTrack");
+                track.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(track, new object[] { EventArgs.Empty });
+                Rounds.Call(form, "cbxManTrack_MouseClick", track, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+
+                Assert.Equal(CheckState.Checked, track.CheckState);
+                Assert.Equal(new[] { "男子100m", "男子4×100mR" }, Checked(Rounds.Find<CheckedListBox>(form, "SyukeiKyogiMei")));
+                Assert.Equal(CheckState.Indeterminate, Rounds.Find<CheckBox>(form, "cbxMan").CheckState);
+                Rounds.Find<Button>(form, "buttonCancel").PerformClick();
+            });
+        }
+
+        [Fact]
         public void OKWithoutANameOrWithoutAnEventIsRefused()
         {
             SharedData caller = Open(0, 0);

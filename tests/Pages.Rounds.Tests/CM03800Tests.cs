@@ -92,6 +92,15 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void AnUngroupedRoundIsGreyedAndTheOthersAreNot()
+        {
+            var grid = Open("MN01500");
+            // each row keeps its own style (Mono shares RowTemplate.DefaultCellStyle among rows)
+            Assert.Equal(System.Drawing.SystemColors.GrayText, grid.Rows[RowOf(grid, "男子走幅跳")].DefaultCellStyle.ForeColor);
+            Assert.Equal(System.Drawing.SystemColors.ControlText, grid.Rows[RowOf(grid, "男子100m")].DefaultCellStyle.ForeColor);
+        }
+
+        [Fact]
         public void TheSexFilterHidesTheOtherSexesRows()
         {
             var grid = Open("MN01500");

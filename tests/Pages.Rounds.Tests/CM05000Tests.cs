@@ -4,6 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using Xunit;
 
@@ -13,14 +15,14 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class CM05000Tests
     {
-        private static SharedData Open(int syumokukubun)
+        private static SharedData Open(int syumokukubun, int kyogino = Rounds.Kyogi100m)
         {
             Rounds.Host();
             PrimaryGears.ShowPage("CM01700");
             SharedData mine = PrimaryGears.GetSharedData("CM05000");
             mine.Volatilly.SetValue("DATA", new CM01700AndCM05000Data { KUMI = 1, LANE = 5, SYUMOKUKUBUN = syumokukubun });
             mine.Volatilly.SetValue("LIST", new List<CM01700DataUnit>());
-            mine.Volatilly.SetValue("KYOGINO", Rounds.Kyogi100m);
+            mine.Volatilly.SetValue("KYOGINO", kyogino);
             mine.Volatilly.SetValue("FROM_YOBIDASHI_FLAG", false);
             mine.Volatilly.SetValue("ADD_CONTROL_DISP_FLAG", false);
             // while the dialog is open the host joins CM01700's store to CM05000's: the selection
@@ -58,6 +60,33 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(5, data.LANE);
             Assert.Equal(101, data.NUMBER2);
             Assert.Equal("試験クラブ", data.SYOZOKUMEI);
+        }
+
+        [Fact]
+        public void ARelayTeamFoundByNameGoesBackToCM01700()
+        {
+            SharedData caller = Open(4, Rounds.KyogiRelay);
+            // a team (KYOGISYAFLG 1) entered in the relay
+            if (!ProgramOrganization.ExecuteSQL_SEL031f(new SQL_SEL031fParameters { TAIKAINO = Rounds.Taikai, KYOGISYANO = 9310, KYOGINO = Rounds.KyogiRelay }).Any())
+            {
+                Rounds.Insert(new SQL_INS0203(new SQL_INS0203Parameters { TAIKAINO = Rounds.Taikai, KYOGISYANO = 9310, SYOZOKUNO1 = 12001, NUMBER1 = "", NUMBER2 = 0, KYOGISYAMEI = "試験リレーB", KYOGISYAKANA = "シケンリレーB", SEIBETU = 1, KYOGISYAFLG = 1 }));
+                Rounds.Insert(new SQL_INSf10d(new SQL_INSf10dParameters { TAIKAINO = Rounds.Taikai, KYOGINO = Rounds.KyogiRelay, KYOGISYANO = 9310, OPENFLG = 0 }));
+            }
+
+            DialogResult result = Rounds.Dialog<CM05000.CM05000>("CM05000", form =>
+            {
+                Assert.Equal("チーム名", Rounds.Find<RadioButton>(form, "rdoSearchByName").Text);
+                Rounds.Find<RadioButton>(form, "rdoSearchByName").Checked = true;
+                Rounds.Find<TextBox>(form, "inputNumber").Text = "リレー";
+                Rounds.Find<Button>(form, "buttonSearch").PerformClick();
+                var grid = Rounds.Find<DataGridView>(form, "dataGridView");
+                Assert.Equal(1, grid.Rows.Count);
+                grid.Rows[0].Selected = true;
+                Rounds.Find<Button>(form, "buttonOK").PerformClick();
+            });
+
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(9310, ((CM01700AndCM05000Data)caller.Volatilly["DATA"]).KYOGISYANO);
         }
 
         [Fact]

@@ -44,6 +44,25 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void PlusAlphaListsOnlyTheAdvancersByRecord()
+        {
+            Open(2, Rounds.Kyogi100m);
+            var counts = new List<int>();
+            Rounds.Dialog<CM06600.CM06600>("CM06600", form =>
+            {
+                var grid = Rounds.Find<DataGridView>(form, "dataGridMain");
+                // both 100m athletes went on by place (PLUS 1): 進出者 lists them, +α none
+                foreach (string radio in new[] { "radioButtonPlus", "radioButtonPlusAlpha", "radioButtonAll" })
+                {
+                    Rounds.Find<RadioButton>(form, radio).Checked = true;
+                    counts.Add(grid.Rows.Cast<DataGridViewRow>().Count(r => r.Visible));
+                }
+                Rounds.Find<Button>(form, "buttonOk").PerformClick();
+            });
+            Assert.Equal(new[] { 2, 0, 2 }, counts);
+        }
+
+        [Fact]
         public void ARelayTeamDoubleClickedShowsItsOrderInCM04100()
         {
             Open(2, Rounds.KyogiRelay);

@@ -32,7 +32,8 @@ namespace MiteVio.DRADEBEX.Tests
         public static Form Host()
         {
             Form host = TestHost.Create(typeof(Caller), typeof(CM03700.CM03700), typeof(CM03800.CM03800),
-                typeof(CM03900.CM03900), typeof(CM05000.CM05000), typeof(CM06400.CM06400), typeof(CM06600.CM06600), typeof(CM04100.CM04100));
+                typeof(CM03900.CM03900), typeof(CM05000.CM05000), typeof(CM06400.CM06400), typeof(CM06600.CM06600), typeof(CM04100.CM04100),
+                typeof(CM02000.CM02000), typeof(CM01900.CM01900), typeof(CM02600.CM02600));
             IntPtr handle = host.Handle;
             if (!loaded)
             {
