@@ -271,7 +271,8 @@ namespace MiteVio.DRADEBEX.CM05000
             // 
             // buttonOK
             // 
-            this.buttonOK.DialogResult = DialogResult.OK;
+            // OK is set by OnClickButtonOK where the dialog is to close (Mono closes before the handler can reset it)
+            this.buttonOK.DialogResult = DialogResult.None;
             this.buttonOK.Location = new Point(124, 393);
             this.buttonOK.Name = "buttonOK";
             this.buttonOK.Size = new Size(80, 25);
@@ -627,12 +628,14 @@ namespace MiteVio.DRADEBEX.CM05000
                 // データなし⇒処理終了
                 if (dataGridView.Rows.Count == 0)
                 {
+                    this.DialogResult = DialogResult.OK;
                     return;
                 }
 
                 // 行が未選択⇒処理終了
                 if (dataGridView.SelectedRows.Count == 0)
                 {
+                    this.DialogResult = DialogResult.OK;
                     return;
                 }
 
@@ -647,8 +650,7 @@ namespace MiteVio.DRADEBEX.CM05000
                 {
                     PrimaryGears.ShowError("CM05000_MSG08",
                                            "組に入力されている値が不正です");
-                    // buttonOK carries DialogResult.OK, which would close the dialog after this
-                    // handler. Setting None keeps it open so the user can correct the input; the
+                    // Setting None keeps the dialog open so the user can correct the input; the
                     // same applies to the returns below.
                     this.DialogResult = DialogResult.None;
                     return;
@@ -723,6 +725,7 @@ namespace MiteVio.DRADEBEX.CM05000
                 shareddata.SYOZOKUMEI_E = unit.SYOZOKUMEI_E;
                 shareddata.COUNTRY = unit.COUNTRY;
                 sharedData.Volatilly.SetValue("DATA", shareddata);
+                this.DialogResult = DialogResult.OK;
             }
             catch (Exception exp)
             {

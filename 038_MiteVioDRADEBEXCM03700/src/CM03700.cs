@@ -2721,9 +2721,8 @@ namespace MiteVio.DRADEBEX.CM03700
         {
             try
             {
-                // buttonOk has DialogResult OK, so the dialog closes after this handler unless
-                // DialogResult is set to None. Every failed check below does that to keep the
-                // dialog open.
+                // The dialog closes with OK only when every check below passes; a failed check sets
+                // None to keep it open.
                 string SyukeiMei = this.SyukeiMei.Text;
                 if (string.IsNullOrEmpty(SyukeiMei))
                 {
@@ -2818,6 +2817,7 @@ namespace MiteVio.DRADEBEX.CM03700
                 Sd.Volatilly.SetValue("SyukeiHouhou", SyukeiHouhou);
                 Sd.Volatilly.SetValue("JyuniSelect", JyuniSelectNo);
                 Sd.Volatilly.SetValue("KyogiNoList", KyogiNoList);
+                this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {
