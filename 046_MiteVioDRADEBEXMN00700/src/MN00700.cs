@@ -102,6 +102,8 @@ namespace MiteVio.DRADEBEX.MN00700
             // refreshed data.
             controller.refresh();
             controller.DataSource.CurrentIndex = e.RowIndex;
+            // Mono raises SelectionChanged before RowEnter: the buttons follow the entered row here.
+            controller.refresh();
         }
 
         private void dataGridView1_SelectionChanged(object sender, EventArgs e)

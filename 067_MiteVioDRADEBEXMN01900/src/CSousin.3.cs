@@ -2378,7 +2378,9 @@ namespace MiteVio.DRADEBEX.MN01900
             }
             finally
             {
-                fontBase.Dispose();
+                // Mono's RichTextBox keeps the Font object itself (not a copy as the native control
+                // does), so board 48's font stays alive with the box instead of being disposed here.
+                if (!this.Denko.DenkoNo.Equals(48)) fontBase.Dispose();
             }
             
             for (i = 0; i < tblLayout.Count; i++)

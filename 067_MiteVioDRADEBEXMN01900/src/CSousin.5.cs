@@ -586,7 +586,7 @@ namespace MiteVio.DRADEBEX.MN01900
 			}
 
             //出力ファイルのパス
-            strDefaultDir = strDefaultDir + "\\" + strParamFileName + ".rtf";
+            strDefaultDir = strDefaultDir + System.IO.Path.DirectorySeparatorChar + strParamFileName + ".rtf";
 			rtxParamDenko.SaveFile(strDefaultDir, System.Windows.Forms.RichTextBoxStreamType.RichText);
 		}
 
@@ -602,7 +602,7 @@ namespace MiteVio.DRADEBEX.MN01900
 			// "RTFOutputDir"は 無い場合
 			String DenkoDefDir = "Denko";//デフォルトに定義しているディレクトリ
 
-			String strCompleteDir = DenkoDefDir + "\\" + strParamTaikaiName;
+			String strCompleteDir = DenkoDefDir + System.IO.Path.DirectorySeparatorChar + strParamTaikaiName;
 
 			//存在確認
 			blnIsExistDir = System.IO.Directory.Exists(strCompleteDir);
@@ -628,7 +628,7 @@ namespace MiteVio.DRADEBEX.MN01900
 
 			String strWorkKaisai = string.Empty;
 
-			strWorkKaisai = strParamTargetDir + "\\" + strParamTaikaiName;
+			strWorkKaisai = strParamTargetDir + System.IO.Path.DirectorySeparatorChar + strParamTaikaiName;
 
 			//存在確認
 			blnIsExistDir = System.IO.Directory.Exists(strWorkKaisai);

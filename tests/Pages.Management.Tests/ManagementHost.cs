@@ -18,7 +18,7 @@ namespace MiteVio.DRADEBEX.Tests
 
         public static Form Create()
         {
-            Form host = TestHost.Create(typeof(MN00300.MN00300), typeof(MN00700.MN00700), typeof(MN00900.MN00900), typeof(CM02900.CM02900));
+            Form host = TestHost.Create(typeof(MN00300.MN00300), typeof(MN00700.MN00700), typeof(MN00900.MN00900), typeof(CM02900.CM02900), typeof(CM05300.CM05300));
             string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dradebex-management");
             System.IO.Directory.CreateDirectory(dir);
             string mission = System.IO.Path.Combine(dir, "Mission.ini");

@@ -19,6 +19,16 @@ namespace MiteVio.DRADEBEX.MN00700.DTO
             this.entity = entity;
         }
 
+        /// <summary>
+        /// Same entity key, same DTO: the refreshed list (new objects) finds the selected row again,
+        /// as ServiceFunctionController.refresh expects; without it every row after the first
+        /// refresh was lost and the buttons acted on the first row.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            return obj is abstractDto<EntityType> && entity.Equals(((abstractDto<EntityType>)obj).entity);
+        }
+
         public override int GetHashCode()
         {
 	        return base.GetHashCode();

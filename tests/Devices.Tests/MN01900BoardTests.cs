@@ -1,0 +1,89 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Windows.Forms;
+using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
+using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
+using Xunit;
+
+namespace MiteVio.DRADEBEX.Tests
+{
+    /// <summary>
+    /// MN01900 送信/消去 for the boards other than 3: the VGA server board 100 (TCP) and the RTF
+    /// board 48 (files). Each test reads its own Settings\Denko.ini from a working folder of its
+    /// own. Keys: TAIKAINO 9740-9749.
+    /// </summary>
+    [Collection("database")]
+    public class MN01900BoardTests
+    {
+        [DllImport("libdl.so.2")]
+        private static extern IntPtr dlopen(string file, int mode);
+
+        static MN01900BoardTests()
+        {
+            // as in ScoreboardTests: the INI and user32 stand-ins, loaded by full path
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                dlopen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libum00100_privateprofile.so"), 0x102);
+                dlopen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libmn01900_user32.so"), 0x102);
+            }
+        }
+
+        /// <summary>A working folder whose Settings\Denko.ini names the board; MN01900 shown with free text on its first tab.</summary>
+        private static MN01900.MN01900 Show(int taikaino, string denko)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "dradebex-mn01900-" + taikaino);
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            Directory.CreateDirectory(Path.Combine(dir, "Settings"));
+            File.WriteAllText(Path.Combine(dir, "Settings", "Denko.ini"), denko);
+            Directory.SetCurrentDirectory(dir);
+            DataAccessClient.Evaluate(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = taikaino, TAIKAIMEI = "試験競技会" + taikaino, KAISI = "20270501", SYURYO = "20270502", TAIKAIFLG = 0 }));
+            DeviceHost.Create();
+            CompetitionBundler.Current.Update("試験競技会" + taikaino, taikaino, 0, "20270501", "20270502");
+            PrimaryGears.ShowPage("MN01900");
+            var page = TestHost.Find<MN01900.MN01900>("MN01900");
+            page.tabControl1.SelectedIndex = 0;  // フリーレイアウト
+            TestHost.Find<RichTextBox>("richTextFreeLayout").Text = "100m  1 YAMADA 10.52";
+            return page;
+        }
+
+        [Fact]
+        public void Board100GetsTheVgaFrameThenTheClearFrame()
+        {
+            string received = Path.GetTempFileName();
+            using (new DeviceStandIn("board.py", "--out", received, "--tcp", "18404"))
+            {
+                var page = Show(9741, "[Denko]\r\nDenkoNo=100\r\nSockServer=127.0.0.1:18404\r\n");
+                page.HostFunctions.Call(page.HostFunctions["SEND"]);
+                Assert.True(DeviceStandIn.WaitFor(() => File.ReadAllText(received, Encoding.GetEncoding(932)).Contains("}")));
+                byte[] sent = File.ReadAllBytes(received);
+                Assert.Equal(new byte[] { 2, 1 }, sent.Take(2));   // STX, display command; then colour, underline and top line
+                Assert.Contains("1 YAMADA 10.52", Encoding.GetEncoding(932).GetString(sent));
+
+                page.HostFunctions.Call(page.HostFunctions["DELETE"]);
+                Assert.True(DeviceStandIn.WaitFor(() => new FileInfo(received).Length == sent.Length + 7));
+                Assert.Equal(new byte[] { 2, 0xFF, 1, 1, 1, 1, 1 }, File.ReadAllBytes(received).Skip(sent.Length));
+                Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            }
+        }
+
+        [Fact]
+        public void Board48WritesTheBoardAsAnRtfFileInTheCompetitionFolder()
+        {
+            var page = Show(9742, "[Denko]\r\nDenkoNo=48\r\n");
+            page.HostFunctions.Call(page.HostFunctions["SEND"]);
+
+            // no [DenkoDispSetup]RTFOutputDir: the file goes to Denko/<competition>/ under the working folder
+            string folder = Path.Combine(Directory.GetCurrentDirectory(), "Denko", "試験競技会9742");
+            Assert.True(Directory.Exists(folder), string.Join(", ", Directory.GetFileSystemEntries(Directory.GetCurrentDirectory())));
+            string file = Directory.GetFiles(folder, "*.rtf").Single();
+            Assert.StartsWith("{\\rtf1", File.ReadAllText(file));
+            Assert.Contains("1 YAMADA 10.52", File.ReadAllText(file));
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+        }
+    }
+}

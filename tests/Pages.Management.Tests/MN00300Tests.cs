@@ -1,0 +1,65 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
+using Xunit;
+
+namespace MiteVio.DRADEBEX.Tests
+{
+    /// <summary>MN00300 (競技会基本情報): 修正 and the CSV functions. Keys: TAIKAINO 9700-9799.</summary>
+    [Collection("database")]
+    public class MN00300Tests
+    {
+        private static DataGridView Show(int taikaino)
+        {
+            ManagementHost.Create();
+            ManagementHost.Competition(taikaino, 0);
+            PrimaryGears.ShowPage("MN00300");
+            Application.DoEvents();
+            var grid = TestHost.Find<DataGridView>("dataGridView1");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells.Cast<DataGridViewCell>().Any(c => System.Convert.ToString(c.Value) == "試験競技会" + taikaino)).Cells[0];
+            Application.DoEvents();
+            return grid;
+        }
+
+        [Fact]
+        public void MN00300EditsTheSelectedCompetitionInCM00800()
+        {
+            var grid = Show(9701);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<MN00300.CM00800>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                Assert.Equal("試験競技会9701", form.Controls.Find("textBoxTAIKAIMEI", true).Single().Text);
+                form.Controls.Find("textBoxTAIKAIMEI", true).Single().Text = "改名競技会9701";
+                ((Button)form.Controls.Find("buttonOK", true).Single()).PerformClick();
+            };
+            timer.Start();
+            ManagementHost.Call(grid, "修正");
+            timer.Stop();
+
+            Assert.Equal("改名競技会9701", ManagementHost.Read(9701).TAIKAIMEI);
+            Assert.Equal("20270501", ManagementHost.Read(9701).KAISI);
+        }
+
+        [Fact]
+        public void MN00300WritesTheCompetitionCsvAndReadsItBackAsANewCompetition()
+        {
+            var grid = Show(9702);
+            string file = Path.Combine(Path.GetTempPath(), "dradebex-mn00300-taikai.csv");
+            File.Delete(file);
+            ScreenUser.Run(() => ManagementHost.Call(grid, "CSV出力"), file);
+            Assert.Contains("試験競技会9702", File.ReadAllText(file, System.Text.Encoding.GetEncoding("shift-jis")));
+
+            int before = CompetitionRegistration.ExecuteSQL_SEL0701().Count(u => u.TAIKAIMEI == "試験競技会9702");
+            ScreenUser.Run(() => ManagementHost.Call(grid, "CSV入力"), file);
+            Application.DoEvents();
+            Assert.True(ScreenUser.Notices.Count == 0, string.Join(" / ", ScreenUser.Notices));
+            Assert.Equal(before + 1, CompetitionRegistration.ExecuteSQL_SEL0701().Count(u => u.TAIKAIMEI == "試験競技会9702"));
+            Assert.Equal(2, grid.Rows.Cast<DataGridViewRow>().Count(r => r.Cells.Cast<DataGridViewCell>().Any(c => System.Convert.ToString(c.Value) == "試験競技会9702")));
+        }
+    }
+}

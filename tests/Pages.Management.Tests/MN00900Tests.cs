@@ -1,0 +1,100 @@
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
+using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
+using Xunit;
+
+namespace MiteVio.DRADEBEX.Tests
+{
+    /// <summary>MN00900 (結果登録): the category filters and ラップ編集 (the lap lock around CM05300). Keys: TAIKAINO 9700-9799, 種目/ラップ 9701-9702.</summary>
+    [Collection("database")]
+    public class MN00900Tests
+    {
+        private static string[] Hosts(int taikaino)
+        {
+            return ResultRegistration.ExecuteSQL_SEL062c(new SQL_SEL062cParameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = ManagementHost.Final, KUMINO = 1 }).Select(u => u.HOST).ToArray();
+        }
+
+        /// <summary>Back to 未開催, so that MN00700's test can still open one competition.</summary>
+        private static void Close(int taikaino)
+        {
+            CompetitionDeclarator.ExecuteSQL_UPD0501(new SQL_UPD0501Parameters { TAIKAINO = taikaino, TAIKAIFLG = 0 });
+        }
+
+        [Fact]
+        public void MN00900FiltersTheHeatsByCategory()
+        {
+            ManagementHost.Create();
+            ManagementHost.OneHeat(9732);   // one 100m heat
+            CompetitionBundler.Current.Update("試験競技会9732", 9732, 0, "20270501", "20270502");
+            PrimaryGears.ShowPage("MN00100");
+            Application.DoEvents();
+            PrimaryGears.ShowPage("MN00900");
+            Application.DoEvents();
+            var grid = TestHost.Find<DataGridView>("eventDataGrid");
+
+            TestHost.Find<RadioButton>("radioButtonField").Checked = true;
+            Application.DoEvents();
+            Assert.Equal(0, grid.Rows.GetRowCount(DataGridViewElementStates.Visible));   // rows are hidden, not removed
+            TestHost.Find<RadioButton>("radioButtonTrack").Checked = true;
+            Application.DoEvents();
+            Assert.Equal(1, grid.Rows.GetRowCount(DataGridViewElementStates.Visible));
+            Close(9732);
+        }
+
+        [Fact]
+        public void MN00900LapEditLocksTheLapsWhileCM05300IsOpen()
+        {
+            const int taikaino = 9731;
+            ManagementHost.Create();
+            ManagementHost.OneHeat(taikaino);
+            // the heat's event becomes a 5000m (TrackWithLap) with two laps
+            try
+            {
+                DataAccessClient.Evaluate(new SQL_INSf101(new SQL_INSf101Parameters { SYUMOKUNO = 9701, SYUMOKUMEI = "5000m", SYUMOKUKANA = "5000m", KONSEIFLG = 0, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = 1, SYUMOKUKUBUN = 3, PRINTNO = 2 }));
+                for (int i = 1; i <= 2; i++)
+                {
+                    DataAccessClient.Evaluate(new SQL_INSf105(new SQL_INSf105Parameters { LAPNO = 9700 + i, LAPMEI = i + "000m", LAPKANA = string.Empty, KUBUNFLG = 0, BIKOU = string.Empty, PRINTNO = i }));
+                    DataAccessClient.Evaluate(new SQL_INSf106(new SQL_INSf106Parameters { SYUMOKUNO = 9701, LAPNO = 9700 + i, ID = i }));
+                }
+            }
+            catch (System.Exception) { }
+            using (var c = new SqlConnection("Data Source=" + StandInDatabase.Server + ";Initial Catalog=SYVORIA;User ID=sa;Password=stand-in"))
+            {
+                c.Open();
+                var update = new SqlCommand("UPDATE TBL_KYOGI SET SYUMOKUNO = 9701 WHERE TAIKAINO = @TAIKAINO", c);
+                update.Parameters.AddWithValue("@TAIKAINO", taikaino);
+                update.ExecuteNonQuery();
+            }
+            CompetitionBundler.Current.Update("試験競技会" + taikaino, taikaino, 0, "20270501", "20270502");
+            PrimaryGears.ShowPage("MN00100");
+            Application.DoEvents();
+            PrimaryGears.ShowPage("MN00900");
+            Application.DoEvents();
+            var grid = TestHost.Find<DataGridView>("eventDataGrid");
+            grid.CurrentCell = grid.Rows[0].Cells[1];
+            Application.DoEvents();
+
+            string[] whileOpen = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<CM05300.CM05300>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                whileOpen = Hosts(taikaino);
+                ((Button)form.Controls.Find("buttonOk", true).Single()).PerformClick();
+            };
+            timer.Start();
+            TestHost.Find<Button>("buttonEditLap").PerformClick();
+            timer.Stop();
+
+            Assert.Equal(new[] { PrimaryGears.HostName, PrimaryGears.HostName }, whileOpen);
+            Assert.All(Hosts(taikaino), h => Assert.True(string.IsNullOrEmpty(h)));
+            Close(taikaino);
+        }
+    }
+}
