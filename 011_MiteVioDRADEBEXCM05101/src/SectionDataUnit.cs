@@ -368,16 +368,16 @@ namespace MiteVio.DRADEBEX.CM05101
 			_syozokumei			= unit.SYOZOKUMEI;
 			_syozokutimei		= unit.SYOZOKUTIMEI;
 			_kojinsyozokutimei	= unit.KOJINSYOZOKUTIMEI;
-			// The query uses -1 for a missing time. Each -1 is turned into 0 so the times here are
+			// The query uses -1 for a missing time (a missing row reads as decimal.MinValue). Each -1 is turned into 0 so the times here are
 			// never negative, which means 0 stands for both no time and a real zero.
-			_starttime			= (unit.NOWSTARTTIME == -1) ? 0 : unit.NOWSTARTTIME;
-			_tukatime			= (unit.NOWRECORD == -1) ? 0 : unit.NOWRECORD; ;
+			_starttime			= (unit.NOWSTARTTIME < 0) ? 0 : unit.NOWSTARTTIME;
+			_tukatime			= (unit.NOWRECORD < 0) ? 0 : unit.NOWRECORD; ;
 			_kukankiroku		= 0;
 			_tukakiroku			= 0;
-			_prestarttime		= (unit.PRESTARTTIME == -1) ? 0 : unit.PRESTARTTIME;
-			_pretukatime		= (unit.PRERECORD == -1) ? 0 : unit.PRERECORD; ;
-			_nextstarttime		= (unit.NEXTSTARTTIME == -1) ? 0 : unit.NEXTSTARTTIME;
-			_nexttukatime		= (unit.NEXTRECORD == -1) ? 0 : unit.NEXTRECORD; ;
+			_prestarttime		= (unit.PRESTARTTIME < 0) ? 0 : unit.PRESTARTTIME;
+			_pretukatime		= (unit.PRERECORD < 0) ? 0 : unit.PRERECORD; ;
+			_nextstarttime		= (unit.NEXTSTARTTIME < 0) ? 0 : unit.NEXTSTARTTIME;
+			_nexttukatime		= (unit.NEXTRECORD < 0) ? 0 : unit.NEXTRECORD; ;
 			// Ranks arrive as strings. Null or empty becomes 0, and any other text must parse as
 			// an integer or Convert.ToInt32 throws FormatException.
 			_tukajyuni			= (string.IsNullOrEmpty(unit.NOWORDER)) ? 0 : Convert.ToInt32(unit.NOWORDER);

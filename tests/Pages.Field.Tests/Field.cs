@@ -29,7 +29,7 @@ namespace MiteVio.DRADEBEX.Tests
         public static Form Host()
         {
             Form host = TestHost.Create(typeof(CM02200.CM02200), typeof(CM02201.CM02201), typeof(CM03000.CM03000),
-                typeof(CM03100.CM03100), typeof(CM03300.CM03300));
+                typeof(CM03100.CM03100), typeof(CM03300.CM03300), typeof(CM01900.CM01900));
             IntPtr handle = host.Handle;
             if (!started)
             {
@@ -67,7 +67,7 @@ namespace MiteVio.DRADEBEX.Tests
             PrimaryGears.PrintSettings.Reload();
         }
 
-        /// <summary>Answers every message box with Answer and keeps its text in Messages.</summary>
+        /// <summary>Answers every message box with Answer and keeps its text in Messages; CM01900 with OK.</summary>
         private static void StartAnswering()
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -75,6 +75,11 @@ namespace MiteVio.DRADEBEX.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
+                    if (form is CM01900.CM01900 && form.Visible)
+                    {
+                        // the report options asked before printing: OK, as they stand
+                        ((Button)form.Controls.Find("buttonOK", true).Single()).PerformClick();
+                    }
                     if (form.Modal && form.GetType().Name.Contains("MessageBox") && form.Visible)
                     {
                         // Mono's message box draws its text itself (field msgbox_text); the caption carries the message id

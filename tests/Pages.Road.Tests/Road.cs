@@ -37,7 +37,7 @@ namespace MiteVio.DRADEBEX.Tests
         public static Form Host()
         {
             Form host = TestHost.Create(typeof(CM05200.CM05200), typeof(CM05201.CM05201), typeof(CM05100.CM05100),
-                typeof(CM05101.CM05101), typeof(CM05300.CM05300));
+                typeof(CM05101.CM05101), typeof(CM05300.CM05300), typeof(CM01900.CM01900), typeof(CM05500.CM05500), typeof(CM05700.CM05700));
             if (!host.Visible)
             {
                 // MasterHost shows its window; the pages test their panels' Visible

@@ -124,12 +124,13 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(2, Lane(10104, 3).SYUKKETU);
         }
 
-        [Fact(Skip = "確定 opens the print-watch dialog CM01900 (041) before it writes the state; CM01900 builds once the report library UtilityEfml is in")]
+        [Fact]
         public void DetermineMarksTheHeatCompleted()
         {
             Open(10105);
             EnterAttempt(1, "6", "80", "+0.5");
             var question = Dialogs.Answer(DialogResult.OK);
+            Dialogs.Answer(DialogResult.Cancel, f => f.GetType().Name == "CM01900");
             CallHostFunction("DETERMINE");
 
             Assert.Contains("競技結果を確定します", question.Seen);

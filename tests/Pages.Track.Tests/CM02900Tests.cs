@@ -77,6 +77,7 @@ namespace MiteVio.DRADEBEX.Tests
         {
             Open(10013, 2, true);
             var question = Dialogs.Answer(DialogResult.OK);
+            Dialogs.Answer(DialogResult.Cancel, f => f.GetType().Name == "CM01900");
             CallHostFunction("DETERMINE");
 
             Assert.Contains("競技結果を確定します", question.Seen);

@@ -9,11 +9,12 @@ namespace MiteVio.DRADEBEX.Tests
 {
     /// <summary>
     /// The host with every page part of this test project that is built beside it (CM02300, CM02600,
-    /// CM02700, CM02900): TestHost makes one host per process, so each test asks for all of them.
+    /// CM02700, CM02900, and the report options dialog CM01900): TestHost makes one host per process,
+    /// so each test asks for all of them.
     /// </summary>
     public static class TrackHost
     {
-        private static readonly string[] Parts = { "CM02300", "CM02600", "CM02700", "CM02900" };
+        private static readonly string[] Parts = { "CM02300", "CM02600", "CM02700", "CM02900", "CM01900" };
 
         public static Form Create()
         {

@@ -103,7 +103,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant
 
         private static bool HasTime(decimal time)
         {
-            return time != 0 && time != -1;
+            // decimal.MinValue is a NULL time as the query evaluators read it
+            return time != 0 && time != -1 && time != decimal.MinValue;
         }
     }
 

@@ -58,23 +58,23 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage
         /// </summary>
         public static void RequestToCreateMHtml(RequestType type)
         {
-            RequestToCreateMHtml(type, CurrentCompetitionNo(), 0, 0, 0, 0);
+            RequestToCreateMHtml(type, 0, 0, 0, 0, 0);
         }
 
         /// <summary>
-        /// 競技・ラウンドのMHTMLの作成を要求します。
+        /// 現在の競技会の競技・ラウンド・組のMHTMLの作成を要求します。
         /// </summary>
-        public static void RequestToCreateMHtml(RequestType type, int competitionNo, int eventNo, int subNo, int roundNo)
+        public static void RequestToCreateMHtml(RequestType type, int eventNo, int subNo, int roundNo, int groupNo)
         {
-            RequestToCreateMHtml(type, competitionNo, eventNo, subNo, roundNo, 0);
+            RequestToCreateMHtml(type, eventNo, subNo, roundNo, groupNo, 0);
         }
 
         /// <summary>
-        /// 競技・ラウンド・組のMHTMLの作成を要求します。
+        /// 現在の競技会の競技・ラウンド・組と区間（区間・試技順・対抗戦などの番号）のMHTMLの作成を要求します。
         /// </summary>
-        public static void RequestToCreateMHtml(RequestType type, int competitionNo, int eventNo, int subNo, int roundNo, int groupNo)
+        public static void RequestToCreateMHtml(RequestType type, int eventNo, int subNo, int roundNo, int groupNo, int sectionNo)
         {
-            Enqueue(DataType.通信データ, type, competitionNo, eventNo, subNo, roundNo, groupNo);
+            Enqueue(DataType.通信データ, type, CurrentCompetitionNo(), eventNo, subNo, roundNo, groupNo, sectionNo);
         }
 
         /// <summary>
@@ -82,10 +82,10 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage
         /// </summary>
         public static void RequestToCreateMHtmlIndex(RequestType type)
         {
-            Enqueue(DataType.インデックスファイル, type, CurrentCompetitionNo(), 0, 0, 0, 0);
+            Enqueue(DataType.インデックスファイル, type, CurrentCompetitionNo(), 0, 0, 0, 0, 0);
         }
 
-        private static void Enqueue(DataType dataType, RequestType type, int competitionNo, int eventNo, int subNo, int roundNo, int groupNo)
+        private static void Enqueue(DataType dataType, RequestType type, int competitionNo, int eventNo, int subNo, int roundNo, int groupNo, int sectionNo)
         {
             SQL_INS200bParameters parameters = new SQL_INS200bParameters();
             parameters.TYPENO = (int)dataType;
@@ -97,7 +97,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage
             parameters.SUBNO = subNo;
             parameters.ROUNDNO = roundNo;
             parameters.KUMINO = groupNo;
-            parameters.KUKANNO = 0;
+            parameters.KUKANNO = sectionNo;
             parameters.KYOGISYANO = 0;
             parameters.CYOHYOFLG = 0;
             parameters.KAITEI = 0;
