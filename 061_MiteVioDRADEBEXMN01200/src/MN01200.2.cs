@@ -354,6 +354,7 @@ namespace MiteVio.DRADEBEX.MN01200
                     //記録順で再ソート
                     SortRDGV(false, true);
                     GetStatus();
+                    GetSankaKyougiInf();
                     foreach (DataGridViewRow dr in rDGV.Rows)
                     {
                         //レコードならレコードコメントをつける

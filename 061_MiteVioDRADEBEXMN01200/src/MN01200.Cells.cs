@@ -104,7 +104,7 @@ namespace MiteVio.DRADEBEX.MN01200
                 //各競技者の出欠
                 DataGridViewCell SYUKKETU = currentRow.Cells[7];
 
-                MIXEDCELL RUDATA = (MIXEDCELL)SYUKKETU.Tag;
+                MIXEDCELL RUDATA = SYUKKETU.Tag is MIXEDCELL ? (MIXEDCELL)SYUKKETU.Tag : default(MIXEDCELL);
 
                 if (RUDATA.SYUKKETU == GenericCodeMap.GroupOf("Attendance").GetValue("Absence").Code)
                 {

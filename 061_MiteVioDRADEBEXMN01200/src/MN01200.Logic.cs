@@ -496,7 +496,7 @@ namespace MiteVio.DRADEBEX.MN01200
                     tempFind = temp.Find(
                         delegate(SQL_SELb722Unit obj)
                         {
-                            return obj.KYOGISYANO == To_Int(rDGV.Rows[i].Tag);
+                            return obj.KYOGISYANO == ((KyogisyaItem)rDGV.Rows[i].Tag).KYOGISYANO;
                         });
                     if (tempFind != null)
                     {

@@ -98,7 +98,7 @@ namespace MiteVio.DRADEBEX.MN01200
         /// <summary>
         /// 参加競技大会情報
         /// </summary>
-        private List<SQL_SELb722Unit> m_SankaKyogugiExteInf = null;
+        private List<SQL_SELb722Unit> m_SankaKyogugiExteInf = new List<SQL_SELb722Unit>();
 
         /// <summary>
         /// 得点フラグ
