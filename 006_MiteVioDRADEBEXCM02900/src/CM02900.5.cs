@@ -10,6 +10,7 @@ using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
+using DeviceDataUnit = MiteVio.DRADEBEX.CM02300.DeviceDataUnit;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
