@@ -15,6 +15,7 @@ using OuterDeviceControl = MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDe
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using Microsoft.VisualBasic;
 using System.Threading;
+using DeviceDataUnit = MiteVio.DRADEBEX.CM02300.DeviceDataUnit;
 
 namespace MiteVio.DRADEBEX.CM03100
 {

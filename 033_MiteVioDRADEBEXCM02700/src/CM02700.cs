@@ -17,6 +17,7 @@ using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl;
 using DataReceivedEventHandler = MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl.DataReceivedEventHandler;
 using System.Net.Sockets; // ver14.30 の電光対応
+using DeviceDataUnit = MiteVio.DRADEBEX.CM02300.DeviceDataUnit;
 
 namespace MiteVio.DRADEBEX.CM02700
 {

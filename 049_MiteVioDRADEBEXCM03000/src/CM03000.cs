@@ -13,6 +13,7 @@ using MiteVio.DRADEBEX.MS138;
 using MiteVio.DRADEBEX.NMS803;
 using System.Runtime.InteropServices;
 using System.Net.Sockets;
+using DeviceDataUnit = MiteVio.DRADEBEX.CM02300.DeviceDataUnit;
 namespace MiteVio.DRADEBEX.CM03000
 {
     /// <summary>

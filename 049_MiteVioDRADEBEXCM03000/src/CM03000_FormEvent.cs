@@ -14,6 +14,7 @@ using MiteVio.DRADEBEX.MS138;
 using MiteVio.DRADEBEX.NMS803;
 using System.Runtime.InteropServices;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
+using DeviceDataUnit = MiteVio.DRADEBEX.CM02300.DeviceDataUnit;
 
 namespace MiteVio.DRADEBEX.CM03000
 {
