@@ -140,7 +140,7 @@ namespace MiteVio.DRADEBEX.MN01900
             {
                 string body = unit.BODY_ ?? string.Empty;
                 if (body.StartsWith(@"{\rtf"))
-                    richTextFreeLayout.Rtf = body;
+                    richTextFreeLayout.SelectedRtf = body;  // into the cleared box: under Mono a body set through Rtf gives an empty SelectedRtf to CSousin
                 else
                     richTextFreeLayout.Text = body;
             }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
@@ -51,6 +52,22 @@ namespace MiteVio.DRADEBEX.Tests
             return page;
         }
 
+        /// <summary>プレビュー (MN01902) as the page opens it: the text it shows, then closed.</summary>
+        private static string Preview(MN01900.MN01900 page)
+        {
+            string shown = null;
+            Form host = TestHost.Create();
+            IntPtr handle = host.Handle;
+            host.BeginInvoke(new MethodInvoker(() =>
+            {
+                Form preview = Application.OpenForms.OfType<MN01900.MN01902Preview>().Last();
+                shown = preview.Controls.Find("richPreview", true).OfType<RichTextBox>().Single().Text;
+                preview.Close();
+            }));
+            page.HostFunctions.Call(page.HostFunctions["PREVIEW"]);
+            return shown;
+        }
+
         [Fact]
         public void Board100GetsTheVgaFrameThenTheClearFrame()
         {
@@ -83,6 +100,41 @@ namespace MiteVio.DRADEBEX.Tests
             string file = Directory.GetFiles(folder, "*.rtf").Single();
             Assert.StartsWith("{\\rtf1", File.ReadAllText(file));
             Assert.Contains("1 YAMADA 10.52", File.ReadAllText(file));
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+        }
+
+        [Fact]
+        public void PreviewShowsWhatTheBoardWouldGetWithoutSending()
+        {
+            var page = Show(9743, "[Denko]\r\nDenkoNo=48\r\n");
+            Assert.Contains("1 YAMADA 10.52", Preview(page));
+            Assert.False(Directory.Exists(Path.Combine(Directory.GetCurrentDirectory(), "Denko")));
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+        }
+
+        [Fact]
+        public void LayoutEditAddsAFreeLayoutThatTheBoardPageListsOnReturn()
+        {
+            var page = Show(9744, "[Denko]\r\nDenkoNo=48\r\n");
+            // the page keeps the board it was created with (tests share one page): the editor reads the same board
+            var board = (UM00100.TDenko)typeof(MN01900.MN01900).GetField("m_DenkoObj", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+            File.WriteAllText(Path.Combine("Settings", "Denko.ini"), "[Denko]\r\nDenkoNo=" + board.DenkoNo + "\r\n");
+            page.HostFunctions.Call(page.HostFunctions["LAYOUTEDIT"]);
+            var editor = TestHost.Find<MN02000.MN02000>("MN02000");
+            TestHost.Find<TextBox>("txtName").Text = "開門案内";
+            TestHost.Find<ComboBox>("cmbBgColor").SelectedIndex = 4;
+            TestHost.Find<RichTextBox>("richBody").Text = "9:00 GATES OPEN";
+            editor.HostFunctions.Call(editor.HostFunctions["NEW"]);
+
+            var layout = Layout.ExecuteSQL_SEL1306(new SQL_SEL1306Parameters { DENKONO = board.DenkoNo }).Single(l => l.LAYOUTMEI == "開門案内");
+            Assert.Equal(4, layout.BGCOLOR);
+            editor.HostFunctions.Call(editor.HostFunctions["BACK"]);
+            Assert.Contains("9:00 GATES OPEN", TestHost.Find<RichTextBox>("richTextFreeLayout").Text);
+            Assert.Contains("9:00 GATES OPEN", Preview(page));
+
+            page.HostFunctions.Call(page.HostFunctions["LAYOUTEDIT"]);
+            editor.HostFunctions.Call(editor.HostFunctions["DELETE"]);
+            Assert.Empty(Layout.ExecuteSQL_SEL1306(new SQL_SEL1306Parameters { DENKONO = board.DenkoNo }));
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
         }
     }
