@@ -40,6 +40,8 @@ namespace MiteVio.DRADEBEX.MN00200
 
 							prevRowCount = itemDataGridView.Rows.Count;
 
+							// 新規：前の修正で渡した値（CM00300 の MODE = 1 など）を残さずに開きます
+							PrimaryGears.GetSharedData("CM00300").Volatilly.Clear();
 							switch (PrimaryGears.ShowDialog("CM00300"))
 							{
 								case DialogResult.OK:
@@ -192,6 +194,7 @@ namespace MiteVio.DRADEBEX.MN00200
 
 							prevRowCount = classificationDataGridView.Rows.Count;
 
+							PrimaryGears.GetSharedData("CM00500").Volatilly.Clear();
 							switch (PrimaryGears.ShowDialog("CM00500"))
 							{
 								case DialogResult.OK:
@@ -232,6 +235,7 @@ namespace MiteVio.DRADEBEX.MN00200
 
 							prevRowCount = commentDataGridView.Rows.Count;
 
+							PrimaryGears.GetSharedData("CM00600").Volatilly.Clear();
 							switch (PrimaryGears.ShowDialog("CM00600"))
 							{
 								case DialogResult.OK:
@@ -277,6 +281,7 @@ namespace MiteVio.DRADEBEX.MN00200
 
 							prevRowCount = positionGroundDataGridView.Rows.Count;
 
+							PrimaryGears.GetSharedData("CM00700").Volatilly.Clear();
 							switch (PrimaryGears.ShowDialog("CM00700"))
 							{
 								case DialogResult.OK:
@@ -342,6 +347,7 @@ namespace MiteVio.DRADEBEX.MN00200
 
 								prevRowCount = lapDataGridView.Rows.Count;
 
+								PrimaryGears.GetSharedData("CM04600").Volatilly.Clear();
 								switch (PrimaryGears.ShowDialog("CM04600"))
 								{
 									case DialogResult.OK:
@@ -395,6 +401,7 @@ namespace MiteVio.DRADEBEX.MN00200
 
 								prevRowCount = gatewayDataGridView.Rows.Count;
 
+								PrimaryGears.GetSharedData("CM04700").Volatilly.Clear();
 								switch (PrimaryGears.ShowDialog("CM04700"))
 								{
 									case DialogResult.OK:
@@ -448,6 +455,7 @@ namespace MiteVio.DRADEBEX.MN00200
 
 								prevRowCount = sectionDataGridView.Rows.Count;
 
+								PrimaryGears.GetSharedData("CM04800").Volatilly.Clear();
 								switch (PrimaryGears.ShowDialog("CM04800"))
 								{
 									case DialogResult.OK:

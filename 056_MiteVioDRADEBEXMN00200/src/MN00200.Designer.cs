@@ -117,7 +117,7 @@ namespace MiteVio.DRADEBEX.MN00200
             this.gatewayDataGridView.MultiSelect = false;
             this.gatewayDataGridView.RowHeadersVisible = false;
             this.gatewayDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.gatewayDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.KANMON_PRINTNO, this.KANMON_NO, this.KANMON_NAME, this.KANMON_KANA, this.KANMON_BIKO });
+            this.gatewayDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.KUKAN_PRINTNO, this.KUKAN_NO, this.KUKAN_NAME, this.KUKAN_KANA, this.KUKAN_BIKO });
             this.gatewayDataGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnKeyDown);
             this.gatewayDataGridView.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView_CellDoubleClick);
             this.sectionDataGridView.Name = "sectionDataGridView";
@@ -129,7 +129,7 @@ namespace MiteVio.DRADEBEX.MN00200
             this.sectionDataGridView.MultiSelect = false;
             this.sectionDataGridView.RowHeadersVisible = false;
             this.sectionDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.sectionDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.KUKAN_PRINTNO, this.KUKAN_NO, this.KUKAN_NAME, this.KUKAN_KANA, this.KUKAN_BIKO });
+            this.sectionDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.KANMON_PRINTNO, this.KANMON_NO, this.KANMON_NAME, this.KANMON_KANA, this.KANMON_BIKO });
             this.sectionDataGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnKeyDown);
             this.sectionDataGridView.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView_CellDoubleClick);
             this.itemDataGridView.Name = "itemDataGridView";

@@ -62,15 +62,15 @@ namespace MiteVio.DRADEBEX.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Runs job and, once the page's CM00300 dialog is up, drive on it.</summary>
-        private static void WithCM00300(MN00200.MN00200 page, string id, Action<Form> drive)
+        /// <summary>Runs job and, once the page's dialog of type T is up, drive on it.</summary>
+        private static void With<T>(MN00200.MN00200 page, string id, Action<T> drive) where T : Form
         {
             Form host = Masters.Host();
             Exception failed = null;
             MethodInvoker run = null;
             run = () =>
             {
-                Form form = Application.OpenForms.OfType<CM00300.CM00300>().LastOrDefault();
+                T form = Application.OpenForms.OfType<T>().LastOrDefault();
                 if (form == null || !form.Visible)
                 {
                     host.BeginInvoke(run);
@@ -178,7 +178,7 @@ namespace MiteVio.DRADEBEX.Tests
             MN00200.MN00200 page = Show(3);
             int last = MasterMaintenance.ExecuteSQL_SEL011b().Items.Max(u => u.SYUMOKUNO);
 
-            WithCM00300(page, "NEW", form =>
+            With<CM00300.CM00300>(page, "NEW", form =>
             {
                 Masters.Find<TextBox>(form, "inputSyumokuName").Text = "試験200m";
                 Masters.Find<TextBox>(form, "inputSyumokuKana").Text = "シケン";
@@ -199,7 +199,7 @@ namespace MiteVio.DRADEBEX.Tests
             TestHost.Find<DataGridView>("itemDataGridView").CurrentCell = Row("itemDataGridView", "SYUMOKU_NO", 8402).Cells[1];
             string shown = null;
 
-            WithCM00300(page, "EDIT", form =>
+            With<CM00300.CM00300>(page, "EDIT", form =>
             {
                 TextBox name = Masters.Find<TextBox>(form, "inputSyumokuName");
                 shown = name.Text;
@@ -281,6 +281,95 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Empty(ScreenUser.Notices);
             Assert.Equal("壮年", MasterMaintenance.ExecuteSQL_SEL0106().Items.Single(u => u.SYUBETUNO == 8409).SYUBETUMEI);
             Assert.NotNull(Row("classificationDataGridView", "SYUBETU_NO", 8409));
+        }
+
+        [Fact]
+        public void NewAndEditOnTheGatewayTabGoThroughCM04700()
+        {
+            MN00200.MN00200 page = Show(1);
+            int gateway = 2;
+
+            With<CM04700.CM04700>(page, "NEW", form =>
+            {
+                Masters.Find<TextBox>(form, "txtName").Text = "試験関門";
+                Masters.Find<Button>(form, "btnOK").PerformClick();
+            });
+            var added = MasterMaintenance.ExecuteSQL_SEL010f(new SQL_SEL010fParameters { KUBUNFLG = gateway }).Items.Single(u => u.LAPMEI == "試験関門");
+            TestHost.Find<DataGridView>("gatewayDataGridView").CurrentCell = Row("gatewayDataGridView", "KUKAN_NO", added.LAPNO).Cells[2];
+            string shown = null;
+
+            With<CM04700.CM04700>(page, "EDIT", form =>
+            {
+                shown = Masters.Find<TextBox>(form, "txtName").Text;
+                Masters.Find<TextBox>(form, "txtBiko").Text = "備考G";
+                Masters.Find<Button>(form, "btnOK").PerformClick();
+            });
+
+            Assert.Equal("試験関門", shown);
+            Assert.Equal("備考G", MasterMaintenance.ExecuteSQL_SEL010f(new SQL_SEL010fParameters { KUBUNFLG = gateway }).Items.Single(u => u.LAPNO == added.LAPNO).BIKOU);
+        }
+
+        [Fact]
+        public void CM00600HandsBackTheGroupCodeAndTheBreakdownFlag()
+        {
+            MN00200.MN00200 page = Show(5);
+
+            With<CM00600.CM00600>(page, "NEW", form =>
+            {
+                Masters.Find<TextBox>(form, "txtRyaku").Text = "試験DQ";
+                Masters.Find<CheckBox>(form, "chkUtiwake").Checked = true;
+                Masters.Find<Button>(form, "btnOK").PerformClick();
+            });
+
+            var added = MasterMaintenance.ExecuteSQL_SEL0117().Items.Single(u => u.COMMENTRYAKU == "試験DQ");
+            Assert.Equal("1", added.BUNRUI);
+            Assert.Equal(1, added.UTIWAKE);
+        }
+
+        [Fact]
+        public void CM08300RefusesAShortNameThatAnotherRowHas()
+        {
+            MasterMaintenance.ExecuteSQL_INS010c(new SQL_INS010cParameters { COMMENTNO = 8470, COMMENTRYAKU = "試1", COMMENTIMI = "", BIKO = "", PRINTNO = 8470 });
+            MasterMaintenance.ExecuteSQL_INS010c(new SQL_INS010cParameters { COMMENTNO = 8471, COMMENTRYAKU = "試2", COMMENTIMI = "", BIKO = "", PRINTNO = 8471 });
+            MN00200.MN00200 page = Show(6);
+            Call(page, "RELOAD");
+            TestHost.Find<DataGridView>("advancingCommentDataGridView").CurrentCell = Row("advancingCommentDataGridView", "ADVANCING_COMMENTNO", 8471).Cells[2];
+            string seen = null;
+            bool stayed = false;
+
+            With<CM08300.CM08300>(page, "EDIT", form =>
+            {
+                Masters.Find<TextBox>(form, "txtRyaku").Text = "試1";
+                Masters.CloseNextMessage(Masters.Host(), text => seen = text);
+                Masters.Find<Button>(form, "btnOK").PerformClick();
+                stayed = form.DialogResult == DialogResult.None;
+            });
+
+            Assert.Equal("警告 (CM08300_MSG03)", seen);
+            Assert.True(stayed);
+            Assert.Equal("試2", MasterMaintenance.ExecuteSQL_SEL0125().Items.Single(u => u.COMMENTNO == 8471).COMMENTRYAKU);
+        }
+
+        [Fact]
+        public void PrintOrderChangeInCM04900RenumbersTheRowsInTheOrderShown()
+        {
+            int section = 1;
+            DataAccessClient.Evaluate(new SQL_INS0106(new SQL_INS0106Parameters { LAPNO = 8460, LAPMEI = "区間A", LAPKANA = "", KUBUNFLG = section, BIKOU = "", PRINTNO = 1 }));
+            DataAccessClient.Evaluate(new SQL_INS0106(new SQL_INS0106Parameters { LAPNO = 8461, LAPMEI = "区間B", LAPKANA = "", KUBUNFLG = section, BIKOU = "", PRINTNO = 2 }));
+            MN00200.MN00200 page = Show(2);
+            Call(page, "RELOAD");
+
+            With<CM04900.CM04900>(page, "PRINTORDERCHANGE", form =>
+            {
+                DataGridView order = Masters.Find<DataGridView>(form, "dgvOrder");
+                order.CurrentCell = order.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[1].Value) == 8461).Cells[2];
+                Masters.Find<Button>(form, "btnUp").PerformClick();
+                Masters.Find<Button>(form, "btnOK").PerformClick();
+            });
+
+            var rows = MasterMaintenance.ExecuteSQL_SEL010f(new SQL_SEL010fParameters { KUBUNFLG = section }).Items;
+            Assert.True(rows.Single(u => u.LAPNO == 8461).PRINTNO < rows.Single(u => u.LAPNO == 8460).PRINTNO);
+            Assert.Equal(Enumerable.Range(1, rows.Length), rows.Select(u => u.PRINTNO).OrderBy(n => n));
         }
     }
 }

@@ -13,7 +13,8 @@ namespace MiteVio.DRADEBEX.Tests
     {
         public static Form Host()
         {
-            Form host = TestHost.Create(typeof(CM08100.CM08100), typeof(CM08200.CM08200), typeof(CM08000.CM08000), typeof(MN00200.MN00200), typeof(CM00300.CM00300), typeof(MN08000.MN08000));
+            Form host = TestHost.Create(typeof(CM08100.CM08100), typeof(CM08200.CM08200), typeof(CM08000.CM08000), typeof(MN00200.MN00200), typeof(CM00300.CM00300), typeof(MN08000.MN08000),
+                typeof(CM00600.CM00600), typeof(CM04700.CM04700), typeof(CM04900.CM04900), typeof(CM08300.CM08300));
             IntPtr handle = host.Handle;
             return host;
         }

@@ -33,7 +33,7 @@ namespace MiteVio.DRADEBEX.Tests
         {
             Form host = TestHost.Create(typeof(Caller), typeof(CM03700.CM03700), typeof(CM03800.CM03800),
                 typeof(CM03900.CM03900), typeof(CM05000.CM05000), typeof(CM06400.CM06400), typeof(CM06600.CM06600), typeof(CM04100.CM04100),
-                typeof(CM02000.CM02000), typeof(CM01900.CM01900), typeof(CM02600.CM02600));
+                typeof(CM02000.CM02000), typeof(CM01900.CM01900), typeof(CM02600.CM02600), typeof(CM06300.CM06300));
             IntPtr handle = host.Handle;
             if (!loaded)
             {
