@@ -114,5 +114,40 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(new List<int> { 8002 }, caller.Volatilly["KYOGISYA_DELETE_LIST"] as List<int>);
             Assert.Null(caller.Volatilly["KYOGISYA_ADD_LIST"]);
         }
+
+        [Fact]
+        public void AllDeletePutsEveryMemberTheCallerSentInTheDeleteList()
+        {
+            Pages.Host();
+            PrimaryGears.ShowPage("MN00100");
+            SharedData caller = Open(new List<object[]>
+            {
+                new object[] { 8001, "N", 16, "ヤマダタロウ", "山田太郎", 1, "試験クラブ" },
+                new object[] { 8002, "N", 17, "スズキハナコ", "鈴木花子", 2, "試験クラブ" }
+            });
+
+            Pages.Dialog<CM01400.CM01400>("CM01400", form =>
+            {
+                // 全削除 asks first (OK/Cancel); answered with OK as the user does
+                var answer = new Timer { Interval = 100 };
+                answer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name.Contains("MessageBoxForm"));
+                    Button ok = box == null ? null : box.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "OK");
+                    if (ok != null)
+                    {
+                        answer.Stop();
+                        ok.PerformClick();
+                    }
+                };
+                answer.Start();
+                Pages.Find<Button>(form, "buttonAllDelete").PerformClick();
+                answer.Stop();
+                Assert.Equal(0, Pages.Find<DataGridView>(form, "RightDataGridView").Rows.Count);
+                Pages.Find<Button>(form, "buttonOk").PerformClick();
+            });
+
+            Assert.Equal(new List<int> { 8001, 8002 }, caller.Volatilly["KYOGISYA_DELETE_LIST"] as List<int>);
+        }
     }
 }

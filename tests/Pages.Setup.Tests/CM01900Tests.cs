@@ -38,5 +38,27 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(1, mine.Volatilly["REPRINT"]);
             Assert.Equal(0, mine.Volatilly["REVISION"]);
         }
+
+        [Fact]
+        public void ThePrintModeAsksToPrintAndHandsBackTheRevisionChoice()
+        {
+            // MODE 3: CM05200's interim list after 確定 (MODE 2, its EXCEL印刷, shows the same)
+            Pages.Host();
+            PrimaryGears.ShowPage("MN00100");
+            SharedData mine = PrimaryGears.GetSharedData("CM01900");
+            mine.Volatilly.SetValue("MODE", 3);
+            mine.Volatilly.SetValue("SYUMOKUKUBUN", 9);
+
+            DialogResult result = Pages.Dialog<CM01900.CM01900>("CM01900", form =>
+            {
+                Assert.Equal("帳票を印刷します。よろしいですか？", Pages.Find<Label>(form, "viewMsg").Text);
+                Pages.Find<CheckBox>(form, "rightCheckBox").Checked = true;
+                Pages.Find<Button>(form, "buttonOK").PerformClick();
+            });
+
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(0, mine.Volatilly["REPRINT"]);
+            Assert.Equal(1, mine.Volatilly["REVISION"]);
+        }
     }
 }

@@ -31,7 +31,7 @@ namespace MiteVio.DRADEBEX.Tests
         public static Form Host()
         {
             Form host = TestHost.Create(typeof(CM01400.CM01400), typeof(CM00900.CM00900), typeof(CM00300.CM00300),
-                typeof(CM01600.CM01600), typeof(CM02100.CM02100), typeof(CM01900.CM01900));
+                typeof(CM01600.CM01600), typeof(CM02100.CM02100), typeof(CM01900.CM01900), typeof(MN00500.MN00500), typeof(CM01700.CM01700));
             IntPtr handle = host.Handle;
             if (!loaded)
             {
@@ -101,6 +101,14 @@ namespace MiteVio.DRADEBEX.Tests
         /// </summary>
         public static DialogResult Dialog<T>(string pageId, Action<T> drive) where T : Form
         {
+            DialogResult result = DialogResult.None;
+            Dialog<T>(() => result = PrimaryGears.ShowDialog(pageId), drive);
+            return result;
+        }
+
+        /// <summary>Runs open (which shows the dialog T, e.g. a page's function) and drive on the dialog once it is shown.</summary>
+        public static void Dialog<T>(Action open, Action<T> drive) where T : Form
+        {
             Form host = Host();
             Exception failed = null;
             MethodInvoker run = null;
@@ -130,12 +138,11 @@ namespace MiteVio.DRADEBEX.Tests
                 }
             };
             host.BeginInvoke(run);
-            DialogResult result = PrimaryGears.ShowDialog(pageId);
+            open();
             if (failed != null)
             {
                 throw new Exception("while the dialog was shown", failed);
             }
-            return result;
         }
 
         public static T Find<T>(Control form, string name) where T : Control
