@@ -40,6 +40,8 @@ namespace MiteVio.DRADEBEX.Tests
                     .GetField("catalog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(host);
                 catalog.AddAssembly(typeof(MN00400.MN00400).Assembly);
                 catalog.AddAssembly(typeof(CM00900.CM00900).Assembly);
+                catalog.AddAssembly(typeof(CM01100.CM01100).Assembly);
+                catalog.AddAssembly(typeof(CM01200.CM01200).Assembly);
                 added = true;
             }
             if (taikai > 0)
@@ -312,6 +314,102 @@ namespace MiteVio.DRADEBEX.Tests
             timer.Stop();
             Assert.Contains("試験一般", listed);
             Assert.Contains("[040602競技管理", log);
+        }
+    
+
+        /// <summary>Runs the host function caption; drive fills the dialog T when it shows (it presses OK itself).</summary>
+        private static void WithDialog<T>(Form host, string caption, Action<T> drive) where T : Form
+        {
+            Exception failed = null;
+            MethodInvoker run = null;
+            run = () =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (form == null || !form.Visible) { host.BeginInvoke(run); return; }
+                try { drive(form); }
+                catch (Exception ex) { failed = ex; form.Close(); }
+            };
+            host.BeginInvoke(run);
+            Press(caption);
+            Assert.Null(failed);
+        }
+
+        private static T In<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void NewClubIsWrittenFromTheClubDialog()
+        {
+            Form host = Open(9660);
+            Tab(2, "syozokuDataGridView");
+            WithDialog<CM01200.CM01200>(host, "新規", f =>
+            {
+                In<TextBox>(f, "textBoxMei").Text = "新規クラブ";
+                In<TextBox>(f, "textBoxEng").Text = "New Club";
+                In<ComboBox>(f, "comboBoxTi").SelectedValue = 8501;
+                In<Button>(f, "buttonOK").PerformClick();
+            });
+            SQL_SEL0205Unit club = CompetitionManagement.ExecuteSQL_SEL0205(new SQL_SEL0205Parameters { TAIKAINO = 9660 }).Items.Single(u => u.SYOZOKUNO == 3);
+            Assert.Equal("新規クラブ", club.SYOZOKUMEI);
+            Assert.Equal("New Club", club.SYOZOKUMEI_E);
+            Assert.Equal("試験県", club.SYOZOKUTIMEI);
+        }
+
+        [Fact]
+        public void ChangeClubOpensTheDialogWithTheClubAndWritesTheEdit()
+        {
+            Form host = Open(9661);
+            Select(Tab(2, "syozokuDataGridView"), "空きクラブ");
+            string shown = null;
+            WithDialog<CM01200.CM01200>(host, "修正", f =>
+            {
+                shown = In<TextBox>(f, "textBoxMei").Text + "," + In<TextBox>(f, "textBoxKana").Text;
+                In<TextBox>(f, "textBoxMei").Text = "変更クラブ";
+                In<Button>(f, "buttonOK").PerformClick();
+            });
+            Assert.Equal("空きクラブ,アキクラブ", shown);
+            SQL_SEL0205Unit club = CompetitionManagement.ExecuteSQL_SEL0205(new SQL_SEL0205Parameters { TAIKAINO = 9661 }).Items.Single(u => u.SYOZOKUNO == 2);
+            Assert.Equal("変更クラブ", club.SYOZOKUMEI);
+            Assert.Equal("アキクラブ", club.SYOZOKUKANA);
+        }
+
+        [Fact]
+        public void NewHistoricalRecordIsWrittenFromTheRecordDialog()
+        {
+            Form host = Open(9662);
+            Tab(1, "rekidaikirokuDataGridView");
+            WithDialog<CM01100.CM01100>(host, "新規", f =>
+            {
+                In<ComboBox>(f, "comboBoxKyogi").SelectedValue = 3;
+                In<ComboBox>(f, "comboBoxComment").SelectedValue = 8501;
+                In<TextBox>(f, "textBoxSensyu").Text = "試験次郎";
+                In<Button>(f, "buttonOK").PerformClick();
+            });
+            SQL_SEL0225Unit record = CompetitionManagement.ExecuteSQL_SEL0225(new SQL_SEL0225Parameters { TAIKAINO = 9662 }).Items.Single(u => u.REKIDAINO == 2);
+            Assert.Equal(3, record.KYOGINO);
+            Assert.Equal(8501, record.COMMENTNO);
+            Assert.Equal("試験次郎", record.SENSYUMEI);
+        }
+
+        [Fact]
+        public void ChangeHistoricalRecordOpensTheDialogWithTheRecordAndKeepsItsTime()
+        {
+            Form host = Open(9663);
+            Select(Tab(1, "rekidaikirokuDataGridView"), "試験太郎");
+            string shown = null;
+            WithDialog<CM01100.CM01100>(host, "修正", f =>
+            {
+                shown = In<ComboBox>(f, "comboBoxKyogi").Text + "," + In<TextBox>(f, "textBoxKiroku").Text;
+                In<TextBox>(f, "textBoxSensyu").Text = "試験花子";
+                In<Button>(f, "buttonOK").PerformClick();
+            });
+            Assert.Equal("男子試験100m,10.01", shown);
+            SQL_SEL0225Unit record = CompetitionManagement.ExecuteSQL_SEL0225(new SQL_SEL0225Parameters { TAIKAINO = 9663 }).Items.Single();
+            Assert.Equal("試験花子", record.SENSYUMEI);
+            Assert.Equal(10.01m, record.KIROKU);
+            Assert.Equal(8501, record.COMMENTNO);
         }
     }
 }

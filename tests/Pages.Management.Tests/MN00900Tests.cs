@@ -96,5 +96,58 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.All(Hosts(taikaino), h => Assert.True(string.IsNullOrEmpty(h)));
             Close(taikaino);
         }
+    
+
+        private static bool pagesAdded;
+
+        /// <summary>MN00900 routes a heat by its event's kind: high jump, long jump and road race (総合) heats open their pages. Keys: TAIKAINO and 種目 9671-9673.</summary>
+        [Theory]
+        [InlineData(9671, 5, 3, "CM03000")]
+        [InlineData(9672, 6, 3, "CM02300")]
+        [InlineData(9673, 9, 2, "CM05200")]
+        public void MN00900OpensThePageOfTheHeatsEventKind(int taikaino, int syumokukubun, int kirokukubun, string pageId)
+        {
+            Form host = ManagementHost.Create();
+            if (!pagesAdded)
+            {
+                var catalog = (CoreGadgets.GadgetAreas.PageCatalog)host.GetType()
+                    .GetField("catalog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(host);
+                catalog.AddAssembly(typeof(CM03000.CM03000).Assembly);
+                catalog.AddAssembly(typeof(CM02300.CM02300).Assembly);
+                catalog.AddAssembly(typeof(CM05200.CM05200).Assembly);
+                pagesAdded = true;
+            }
+            ManagementHost.OneHeat(taikaino);
+            DataAccessClient.Evaluate(new SQL_INSf101(new SQL_INSf101Parameters { SYUMOKUNO = taikaino, SYUMOKUMEI = pageId, SYUMOKUKANA = pageId, KONSEIFLG = 0, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = kirokukubun, SYUMOKUKUBUN = syumokukubun, PRINTNO = 3 }));
+            using (var c = new SqlConnection("Data Source=" + StandInDatabase.Server + ";Initial Catalog=SYVORIA;User ID=sa;Password=stand-in"))
+            {
+                c.Open();
+                var update = new SqlCommand("UPDATE TBL_KYOGI SET SYUMOKUNO = @SYUMOKUNO WHERE TAIKAINO = @TAIKAINO", c);
+                update.Parameters.AddWithValue("@SYUMOKUNO", taikaino);
+                update.Parameters.AddWithValue("@TAIKAINO", taikaino);
+                update.ExecuteNonQuery();
+            }
+            CompetitionBundler.Current.Update("試験競技会" + taikaino, taikaino, 0, "20270501", "20270502");
+            PrimaryGears.ShowPage("MN00100");
+            Application.DoEvents();
+            PrimaryGears.ShowPage("MN00900");
+            Application.DoEvents();
+
+            var seen = new System.Collections.Generic.List<string>();
+            Timer timer = ManagementHost.Answer(DialogResult.OK, seen);
+            var grid = TestHost.Find<DataGridView>("eventDataGrid");
+            grid.Rows[0].Selected = true;
+            var page = ManagementHost.Page(grid);
+            page.GetType().GetMethod("OnEventDataGridCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(page, new object[] { grid, new DataGridViewCellEventArgs(4, 0) });
+            Application.DoEvents();
+            timer.Stop();
+
+            Assert.True(((CoreGadgets.PageBuilder.IPage)ManagementHost.Shown(host)).PageId == pageId, "messages: " + string.Join(" / ", seen));
+            var data = (ClientUtilities.SharedDataSchema.MN00900AndSomeData)PrimaryGears.GetSharedData(pageId).Volatilly["DATA"];
+            Assert.Equal(1, data.KYOGINO);
+            Assert.Equal(1, data.KUMINO);
+            Close(taikaino);
+        }
     }
 }
