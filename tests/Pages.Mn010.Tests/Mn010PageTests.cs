@@ -8,6 +8,7 @@ using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
+using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using Xunit;
 
 namespace MiteVio.DRADEBEX.Tests
@@ -78,7 +79,38 @@ namespace MiteVio.DRADEBEX.Tests
 
                 var stored = Anemometry.ExecuteSQL_SEL0a04(new SQL_SEL0a04Parameters { TAIKAINO = taikaino }).Items.Single();
                 Assert.Equal(new object[] { 1, 6, 1, "+1.3" }, new object[] { stored.KYOGINO, stored.ROUNDNO, stored.KUMINO, stored.FURYOKU });
-                PrimaryGears.ShowPage("MN00100");  // leaving closes the gauge's port
+                PrimaryGears.BackToPrevious();  // back to CM00200: leaving closes the gauge's port
+                File.WriteAllText(PrimaryGears.MissionSettingsPath, "");
+                PrimaryGears.MissionSettings.ReadProfile(PrimaryGears.MissionSettingsPath);
+            }
+        }
+
+        [Fact]
+        public void IniReloadOpensTheGaugeThatTheSettingsNowName()
+        {
+            const int taikaino = 9790;
+            string link = Path.Combine(Path.GetTempPath(), "dradebex-wind-" + taikaino);
+            TestHost.Create(typeof(MN01000.MN01000), typeof(CM00200.CM00200));
+            // no gauge in the settings yet: the page opens without one
+            File.WriteAllText(PrimaryGears.MissionSettingsPath, "");
+            PrimaryGears.MissionSettings.ReadProfile(PrimaryGears.MissionSettingsPath);
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            ChooseCompetitionThenOpen("MN01000", taikaino, "20270901", "20270901");
+            Assert.Equal("未接続", TestHost.Find<Label>("viewPortName").Text);
+
+            using (var gauge = new DeviceStandIn("windgauge.py", link))
+            {
+                File.WriteAllText(PrimaryGears.MissionSettingsPath, "[TrackWind]\r\nType=WINDGAUGE\r\nComPort=" + link + "\r\n");
+                // INI読込
+                var page = (IHostFunctionClient)((CoreGadgets.GadgetAreas.MasterHostForm)TestHost.Create()).CurrentPage;
+                page.HostFunctions.Call(page.HostFunctions["READINI"]);
+
+                Assert.Equal(link, TestHost.Find<Label>("viewPortName").Text);
+                gauge.Send("-0.45");
+                var readings = TestHost.Find<DataGridView>("furyokuDataGridView");
+                Assert.True(DeviceStandIn.WaitFor(() => readings.Rows.Cast<DataGridViewRow>().Any(r => "-0.4m/s".Equals(r.Cells["furyoku"].Value))));
+                // back to CM00200, the page it came from: the page acts on that leave only, closing the port and clearing the readings
+                PrimaryGears.BackToPrevious();
                 File.WriteAllText(PrimaryGears.MissionSettingsPath, "");
                 PrimaryGears.MissionSettings.ReadProfile(PrimaryGears.MissionSettingsPath);
             }

@@ -34,7 +34,7 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         /// <summary>Combined event 1 of <paramref name="taikai"/> with two finished sub-events, each one heat with athlete 1 in lane 1 and a mark.</summary>
-        private static void CombinedEvent(int taikai)
+        internal static void CombinedEvent(int taikai)
         {
             int syumoku = taikai;
             DataAccessClient.Evaluate(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = syumoku, SYUMOKUMEI = "混成" + syumoku, SYUMOKUKANA = "コンセイ", KONSEIFLG = 1, KONSEISYUMOKUSUU = 2, KIROKUKUBUN = 1, SYUMOKUKUBUN = 8, PRINTNO = syumoku }));
@@ -56,7 +56,7 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         /// <summary>Time race (category 2, round 7) event 1 of <paramref name="taikai"/>: one finished heat, athletes 1 and 2 in lanes 1 and 2 with marks.</summary>
-        private static void TimeRace(int taikai)
+        internal static void TimeRace(int taikai)
         {
             // event masters 9451-9466 belong to PrintJobTests
             int syumoku = taikai + 300;

@@ -33,7 +33,8 @@ namespace MiteVio.DRADEBEX.Tests
         {
             Form host = TestHost.Create(typeof(CM05500.CM05500), typeof(CM05700.CM05700), typeof(CM06000.CM06000),
                 typeof(CM06700.CM06700), typeof(CM07000.CM07000), typeof(CM07100.CM07100), typeof(CM01900.CM01900), typeof(CM03300.CM03300), typeof(CM02600.CM02600),
-                typeof(MN01000.MN01000), typeof(MN01100.MN01100), typeof(MN01200.MN01200), typeof(MN01300.MN01300), typeof(MN01400.MN01400));
+                typeof(MN01000.MN01000), typeof(MN01100.MN01100), typeof(MN01200.MN01200), typeof(MN01300.MN01300), typeof(MN01400.MN01400),
+                typeof(CM03600.CM03600), typeof(CM03000.CM03000));
             if (!host.Visible)
             {
                 host.Show();
