@@ -499,7 +499,7 @@ namespace MiteVio.DRADEBEX.CM01700
             this.dataGridView4_1.Name = "dataGridView4_1";
             this.dataGridView4_1.ReadOnly = true;
             this.dataGridView4_1.RowHeadersVisible = false;
-            this.dataGridView4_1.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F);
+            this.dataGridView4_1.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F);
             this.dataGridView4_1.RowTemplate.Height = 21;
             this.dataGridView4_1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView4_1.Size = new System.Drawing.Size(380, 254);
@@ -718,7 +718,7 @@ namespace MiteVio.DRADEBEX.CM01700
             this.dataGridView4_4.Name = "dataGridView4_4";
             this.dataGridView4_4.ReadOnly = true;
             this.dataGridView4_4.RowHeadersVisible = false;
-            this.dataGridView4_4.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.dataGridView4_4.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.dataGridView4_4.RowTemplate.Height = 21;
             this.dataGridView4_4.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView4_4.Size = new System.Drawing.Size(380, 254);
@@ -817,7 +817,7 @@ namespace MiteVio.DRADEBEX.CM01700
             this.dataGridView4_3.Name = "dataGridView4_3";
             this.dataGridView4_3.ReadOnly = true;
             this.dataGridView4_3.RowHeadersVisible = false;
-            this.dataGridView4_3.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.dataGridView4_3.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.dataGridView4_3.RowTemplate.Height = 21;
             this.dataGridView4_3.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView4_3.Size = new System.Drawing.Size(380, 254);
@@ -916,7 +916,7 @@ namespace MiteVio.DRADEBEX.CM01700
             this.dataGridView4_2.Name = "dataGridView4_2";
             this.dataGridView4_2.ReadOnly = true;
             this.dataGridView4_2.RowHeadersVisible = false;
-            this.dataGridView4_2.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F);
+            this.dataGridView4_2.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F);
             this.dataGridView4_2.RowTemplate.Height = 21;
             this.dataGridView4_2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView4_2.Size = new System.Drawing.Size(380, 254);
@@ -1416,7 +1416,7 @@ namespace MiteVio.DRADEBEX.CM01700
             this.dataGridView2_2.Name = "dataGridView2_2";
             this.dataGridView2_2.ReadOnly = true;
             this.dataGridView2_2.RowHeadersVisible = false;
-            this.dataGridView2_2.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.dataGridView2_2.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.dataGridView2_2.RowTemplate.Height = 21;
             this.dataGridView2_2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView2_2.Size = new System.Drawing.Size(380, 541);
@@ -1515,7 +1515,7 @@ namespace MiteVio.DRADEBEX.CM01700
             this.dataGridView2_1.Name = "dataGridView2_1";
             this.dataGridView2_1.ReadOnly = true;
             this.dataGridView2_1.RowHeadersVisible = false;
-            this.dataGridView2_1.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.dataGridView2_1.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.dataGridView2_1.RowTemplate.Height = 21;
             this.dataGridView2_1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView2_1.Size = new System.Drawing.Size(380, 541);
@@ -1659,7 +1659,7 @@ namespace MiteVio.DRADEBEX.CM01700
             this.dataGridView1_1.Name = "dataGridView1_1";
             this.dataGridView1_1.ReadOnly = true;
             this.dataGridView1_1.RowHeadersVisible = false;
-            this.dataGridView1_1.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.dataGridView1_1.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.dataGridView1_1.RowTemplate.Height = 21;
             this.dataGridView1_1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1_1.Size = new System.Drawing.Size(766, 541);

@@ -315,7 +315,14 @@ namespace TdsStandIn
                         if (t[j].Is("ASC") || t[j].Is("DESC")) { t.RemoveAt(j); }
                     continue;
                 }
-                if (x.Is("ISNULL") && i + 1 < t.Count && t[i + 1].Is("(")) { t[i] = W("COALESCE", x.Space); continue; }
+                if (x.Is("ISNULL") && i + 1 < t.Count && t[i + 1].Is("("))
+                {
+                    // ISNULL(a, '') takes the type of a, so '' becomes 0 when a is a number (compat.sql)
+                    int c = Close(t, i + 1);
+                    bool blank = c - 2 > i + 1 && t[c - 1].Kind == TK.Str && t[c - 1].Text == "''" && t[c - 2].Is(",");
+                    t[i] = W(blank ? "dbo.tsql_isnull_blank" : "COALESCE", x.Space);
+                    continue;
+                }
                 if (x.Is("IDENTITY"))
                 {
                     string start = "1", inc = "1"; int len = 1;

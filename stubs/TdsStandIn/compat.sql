@@ -23,6 +23,16 @@ CREATE OR REPLACE FUNCTION dbo.charindex(find text, s text, start integer) RETUR
                 WHEN strpos(substr(s, start), find) = 0 THEN 0
                 ELSE strpos(substr(s, start), find) + start - 1 END $$;
 
+-- ISNULL(a, ''): the result takes a's type, and '' read as a number is 0
+CREATE OR REPLACE FUNCTION dbo.tsql_isnull_blank(a text, b text) RETURNS text
+    LANGUAGE sql IMMUTABLE AS $$ SELECT COALESCE(a, b) $$;
+CREATE OR REPLACE FUNCTION dbo.tsql_isnull_blank(a integer, b text) RETURNS integer
+    LANGUAGE sql IMMUTABLE AS $$ SELECT COALESCE(a, CASE WHEN b = '' THEN 0 ELSE b::integer END) $$;
+CREATE OR REPLACE FUNCTION dbo.tsql_isnull_blank(a bigint, b text) RETURNS bigint
+    LANGUAGE sql IMMUTABLE AS $$ SELECT COALESCE(a, CASE WHEN b = '' THEN 0 ELSE b::bigint END) $$;
+CREATE OR REPLACE FUNCTION dbo.tsql_isnull_blank(a numeric, b text) RETURNS numeric
+    LANGUAGE sql IMMUTABLE AS $$ SELECT COALESCE(a, CASE WHEN b = '' THEN 0 ELSE b::numeric END) $$;
+
 -- string + string
 CREATE OR REPLACE FUNCTION dbo.tsql_concat(a text, b text) RETURNS text
     LANGUAGE sql IMMUTABLE AS $$ SELECT a || b $$;

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
+using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
@@ -26,21 +27,23 @@ namespace MiteVio.DRADEBEX.Tests
     {
         private const int Taikai = 8801, Kyogino = 8801, Round = 1;
 
-        private static CM01700.CM01700 Open(string grouping = "NotYet")
+        private static CM01700.CM01700 Open(string grouping = "NotYet", int round = Round, int preRound = 0)
         {
             var host = (CoreGadgets.GadgetAreas.MasterHostForm)Pages.Host();
+            // a registration before leaves its RequestBackToPrevious queued: let it run now
+            Application.DoEvents();
             if (host.CurrentPage is CM01700.CM01700)
             {
                 PrimaryGears.BackToPrevious();
             }
-            if (grouping == "NotYet")
+            if (grouping == "NotYet" && round == Round)
             {
                 Load();
             }
             CompetitionBundler.Current.Update("試験記録会88", Taikai, 0, "20270601", "20270602");
             PrimaryGears.GetSharedData("CM01700").Volatilly.SetValue("DATA", new MN00500AndCM01700Data
             {
-                KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = Round, PREROUNDNO = 0, KYOGIMEI = "男子100m", ROUNDMEI = "予選",
+                KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = round, PREROUNDNO = preRound, KYOGIMEI = "男子100m", ROUNDMEI = "予選",
                 KUMISU = 1, TYAKUDORI = 2, PLUS = 2, SYUMOKUKUBUN = AthleticEventMap.GetValue("TrackInWindy").Code, KIROKUKUBUN = 1,
                 KUMIWAKEFLG = GenericCodeMap.GroupOf("GroupingState").GetValue(grouping).Code, GATTAIFLG = 0
             });
@@ -50,9 +53,9 @@ namespace MiteVio.DRADEBEX.Tests
 
         private static void Load()
         {
-            Sql("DELETE FROM TBL_SHUPPATSU_KAKUNIN WHERE TAIKAINO = 8801; DELETE FROM TBL_RANKING WHERE TAIKAINO = 8801; DELETE FROM TBL_ORDER WHERE TAIKAINO = 8801;"
+            Sql("DELETE FROM TBL_SHUPPATSU_KAKUNIN WHERE TAIKAINO = 8801; DELETE FROM TBL_RESULT WHERE TAIKAINO = 8801; DELETE FROM TBL_RANKING WHERE TAIKAINO = 8801; DELETE FROM TBL_ORDER WHERE TAIKAINO = 8801;"
                 + " DELETE FROM TBL_LANE WHERE TAIKAINO = 8801; DELETE FROM TBL_KUMI WHERE TAIKAINO = 8801; DELETE FROM TBL_ROUND WHERE TAIKAINO = 8801;"
-                + " DELETE FROM TBL_SANKAKYOGI WHERE TAIKAINO = 8801; DELETE FROM TBL_KYOGI WHERE TAIKAINO = 8801; DELETE FROM TBL_KYOGISYA WHERE TAIKAINO = 8801;"
+                + " DELETE FROM TBL_SANKAKYOGI WHERE TAIKAINO = 8801; DELETE FROM TBL_KYOGI WHERE TAIKAINO = 8801; DELETE FROM TBL_KYOGISYA_EXTE WHERE TAIKAINO = 8801; DELETE FROM TBL_KYOGISYA WHERE TAIKAINO = 8801;"
                 + " DELETE FROM TBL_SYOZOKU WHERE TAIKAINO = 8801; DELETE FROM TBL_TAIKAI WHERE TAIKAINO = 8801; DELETE FROM TBL_SYUMOKU_MASTER WHERE SYUMOKUNO = 8801;"
                 + " DELETE FROM TBL_SYUBETU WHERE SYUBETUNO = 8801; DELETE FROM TBL_SYOZOKUTI WHERE SYOZOKUTINO BETWEEN 8801 AND 8803");
             Insert(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = Taikai, TAIKAIMEI = "試験記録会88", KAISI = "20270601", SYURYO = "20270602", TAIKAIFLG = 0 }));
@@ -232,6 +235,147 @@ namespace MiteVio.DRADEBEX.Tests
             File.WriteAllLines(file, lines.Select(l => l.Contains("選手8") ? l.Substring(0, l.LastIndexOf(',') + 1) + "1" : l), System.Text.Encoding.GetEncoding("shift_jis"));
             ScreenUser.Run(() => Function(page, "CSVIN"), file);
             Assert.Equal(1, list.Single(u => u.KYOGISYANO == 8808).RANKING);
+        }
+
+        /// <summary>The athlete numbers in lanes 1..8 of heat 1.</summary>
+        private static int[] ByLane(CM01700.CM01700 page)
+        {
+            var list = Field<List<CM01700DataUnit>>(page, "m_List");
+            return Enumerable.Range(1, 8).Select(l => list.Single(u => u.KUMI == 1 && u.LANE == l).KYOGISYANO).ToArray();
+        }
+
+        private static void MoveOrSwap(CM01700.CM01700 page, string button, int fromLane, int toLane)
+        {
+            Find<NumeralTextBox>(page, "inputFromKumi").Text = "1";
+            Find<NumeralTextBox>(page, "inputFromLane").Text = fromLane.ToString();
+            Find<NumeralTextBox>(page, "inputToKumi").Text = "1";
+            Find<NumeralTextBox>(page, "inputToLane").Text = toLane.ToString();
+            Call(page, "OnClickButtonMove", Find<Button>(page, button), EventArgs.Empty);
+        }
+
+        /// <summary>Clicks the row of the given lane in the one-heat grid (as a click on the screen selects it).</summary>
+        private static void ClickLane(CM01700.CM01700 page, int lane)
+        {
+            var grid = Find<DataGridView>(page, "dataGridView1_1");
+            int row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells[0].Value) == lane).Index;
+            grid.Rows[row].Selected = true;
+            Call(page, "OnCellClickDataGridView", grid, new DataGridViewCellEventArgs(0, row));
+        }
+
+        [Fact]
+        public void SwappingTwoLanesExchangesThemAndMovingALaneClosesTheGap()
+        {
+            var page = Open();
+            Group(page, "ランダム");
+            int[] before = ByLane(page);
+
+            MoveOrSwap(page, "buttonChange", 3, 6);
+            Assert.Equal(new[] { before[0], before[1], before[5], before[3], before[4], before[2], before[6], before[7] }, ByLane(page));
+
+            before = ByLane(page);
+            MoveOrSwap(page, "buttonMove", 1, 8);
+            Assert.Equal(before.Skip(1).Concat(before.Take(1)), ByLane(page));
+
+            ScreenUser.Run(() => Function(page, "UNIONDIVISION_REGIST"));
+            var rows = Sql("SELECT LANE, KYOGISYANO FROM TBL_LANE WHERE TAIKAINO = 8801 AND ROUNDNO = 1 AND KUMINO = 1 AND KYOGISYANO > 0 ORDER BY LANE");
+            Assert.Equal(before.Skip(1).Concat(before.Take(1)), rows.Select(r => Convert.ToInt32(r[1])));
+        }
+
+        [Fact]
+        public void ManualGroupingInCM01800PutsTheChosenAthleteInTheLaneGiven()
+        {
+            var page = Open();
+            Group(page, "ランダム");
+            int[] before = ByLane(page);
+            ClickLane(page, 2);
+
+            Pages.While<CM01800.CM01800>(() => Call(page, "OnClickButtonManual", Find<Button>(page, "buttonManual"), EventArgs.Empty), form =>
+            {
+                var grid = Pages.Find<DataGridView>(form, "dgvKyogisya");
+                Assert.Equal(before[1], ((CM01700DataUnit)grid.CurrentRow.Tag).KYOGISYANO);
+                grid.CurrentRow.Cells["colLane"].Value = "7";
+                grid.Rows.Cast<DataGridViewRow>().Single(r => ((CM01700DataUnit)r.Tag).KYOGISYANO == before[6]).Cells["colLane"].Value = "2";
+                Pages.Find<Button>(form, "buttonOK").PerformClick();
+            });
+
+            Assert.Equal(new[] { before[0], before[6], before[2], before[3], before[4], before[5], before[1], before[7] }, ByLane(page));
+            // the grid shows the list in its order: heat and lane
+            Assert.Equal(Enumerable.Range(1, 8), Field<List<CM01700DataUnit>>(page, "m_List").Select(u => u.LANE));
+        }
+
+        [Fact]
+        public void AdvancersChosenInCM02000BecomeTheNextRoundsEntrants()
+        {
+            var page = Open();
+            var list = Group(page, "ランダム");
+            ScreenUser.Run(() => Function(page, "UNIONDIVISION_REGIST"));
+            // round 1 results: athlete 8800 + n placed n-th; the final (round 6) follows it
+            foreach (CM01700DataUnit unit in list)
+            {
+                Insert(new SQL_INS0601(new SQL_INS0601Parameters { TAIKAINO = Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = Round, KUMINO = unit.KUMI, LANE = unit.LANE }));
+                Insert(new SQL_UPD0604(new SQL_UPD0604Parameters
+                {
+                    TAIKAINO = Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = Round, KUMINO = unit.KUMI, LANE = unit.LANE,
+                    KIROKU = 10.40m + (unit.KYOGISYANO - 8800) / 10m, JYUNI = unit.KYOGISYANO - 8800, EXTEND2 = "", EXTEND3 = "", EXTEND4 = ""
+                }));
+            }
+            Insert(new SQL_INSf111(new SQL_INSf111Parameters
+            {
+                TAIKAINO = Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270602", KAISI = "1500",
+                SYOSYU = "1500", BASYO = "1", TYAKUDORI = 0, PLUS = 0, KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = "", KAISILANE = "1", LANESUU = 8
+            }));
+            Application.DoEvents();
+            page = Open("NotYet", 6, Round);
+
+            Pages.While<CM02000.CM02000>(() => Function(page, "PLUS"), form => Pages.Find<Button>(form, "buttonFixation").PerformClick());
+
+            // two by place and two by time from the one heat: places 1 to 4, without heat or lane
+            var entrants = Field<List<CM01700DataUnit>>(page, "m_List");
+            Assert.Equal(new[] { 8801, 8802, 8803, 8804 }, entrants.Select(u => u.KYOGISYANO).OrderBy(n => n));
+            Assert.All(entrants, u => Assert.Equal(0, u.KUMI + u.LANE));
+            Assert.Equal(4, Sql("SELECT 1 FROM TBL_RESULT WHERE TAIKAINO = 8801 AND ROUNDNO = 1 AND PLUS > 0").Count);
+        }
+
+        [Fact]
+        public void AnAthleteAddedThroughCM01300IsRegisteredAndEnteredInTheEvent()
+        {
+            var page = Open();
+
+            Pages.While<CM01300.CM01300>(() => Call(page, "InsertKyougishaInfFromButton"), form =>
+            {
+                Pages.Find<TextBox>(form, "inputNumber1").Text = string.Empty;
+                Pages.Find<TextBox>(form, "inputNumber2").Text = "899";
+                Pages.Find<TextBox>(form, "inputKyogisyamei").Text = "新選手";
+                Pages.Find<TextBox>(form, "inputKyogisyakana").Text = "シンセンシュ";
+                var club = Pages.Find<ComboBox>(form, "comboSyozoku1");
+                club.SelectedIndex = club.Items.IndexOf("クラブ2");
+                Pages.Find<Button>(form, "buttonOK").PerformClick();
+            });
+
+            var row = Sql("SELECT KYOGISYANO, NUMBER2, SYOZOKUNO1 FROM TBL_KYOGISYA WHERE TAIKAINO = 8801 AND KYOGISYAMEI = '新選手'").Single();
+            Assert.Equal(new object[] { 899, 8802 }, new[] { row[1], row[2] }.Select(v => (object)Convert.ToInt32(v)));
+            Assert.Single(Sql("SELECT 1 FROM TBL_SANKAKYOGI WHERE TAIKAINO = 8801 AND KYOGINO = 8801 AND KYOGISYANO = " + row[0]));
+            Assert.Contains(Field<List<CM01700DataUnit>>(page, "m_List"), u => u.KYOGISYAMEI == "新選手");
+        }
+
+        [Fact]
+        public void EditingTheChosenAthleteInCM01300UpdatesTheAthlete()
+        {
+            var page = Open();
+            Group(page, "ランダム");
+            int first = ByLane(page)[0];
+            ClickLane(page, 1);
+
+            Pages.While<CM01300.CM01300>(() => Call(page, "UpdateKyougishaInfWithGrid"), form =>
+            {
+                var name = Pages.Find<TextBox>(form, "inputKyogisyamei");
+                Assert.Equal("選手" + (first - 8800), name.Text);
+                name.Text = "改名選手";
+                Pages.Find<Button>(form, "buttonOK").PerformClick();
+            });
+
+            Assert.Equal("改名選手", Sql("SELECT KYOGISYAMEI FROM TBL_KYOGISYA WHERE TAIKAINO = 8801 AND KYOGISYANO = " + first)[0][0]);
+            Assert.Equal("改名選手", Field<List<CM01700DataUnit>>(page, "m_List").Single(u => u.KYOGISYANO == first).KYOGISYAMEI);
         }
 
         // ---- the grouping rules ----

@@ -16,7 +16,7 @@ namespace MiteVio.DRADEBEX.Tests
         public static Form Host()
         {
             Form host = TestHost.Create(typeof(CM02500.CM02500), typeof(CM02800.CM02800),
-                typeof(CM02810.CM02810), typeof(CM02811.CM02811), typeof(CM01700.CM01700)
+                typeof(CM02810.CM02810), typeof(CM02811.CM02811), typeof(CM01700.CM01700), typeof(CM01300.CM01300), typeof(CM01800.CM01800)
 #if CM02000
                 , typeof(CM02000.CM02000)
 #endif
@@ -58,6 +58,60 @@ namespace MiteVio.DRADEBEX.Tests
                 throw new Exception("while the dialog was shown", failed);
             }
             return result;
+        }
+
+        /// <summary>
+        /// Runs job (a page's handler that opens a dialog with PrimaryGears.ShowDialog) and drive
+        /// on that dialog once it is shown; drive must close it.
+        /// </summary>
+        public static void While<T>(Action job, Action<T> drive) where T : Form
+        {
+            Host();
+            Exception failed = null;
+            bool shown = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+                if (form == null)
+                {
+                    return;
+                }
+                timer.Stop();
+                shown = true;
+                try
+                {
+                    drive(form);
+                }
+                catch (Exception ex)
+                {
+                    failed = ex;
+                }
+                finally
+                {
+                    if (form.Visible)
+                    {
+                        form.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                job();
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            if (failed != null)
+            {
+                throw new Exception("while the dialog was shown", failed);
+            }
+            if (!shown)
+            {
+                throw new Exception(typeof(T).Name + " was not shown");
+            }
         }
 
         public static T Find<T>(Control form, string name) where T : Control
