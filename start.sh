@@ -14,6 +14,8 @@ case "$prog" in
 esac
 cd "$dir"
 export FONTCONFIG_FILE="$PWD/fonts/fonts.conf"
+# the serial boards' stand-ins are pseudo-terminals (stubs/Devices/README.md)
+export LD_PRELOAD="$PWD/libpty_modemlines.so"
 if [ -z "${DISPLAY:-}" ]; then
   exec xvfb-run -a -s "-screen 0 1280x1024x24" mono "$exe"
 fi

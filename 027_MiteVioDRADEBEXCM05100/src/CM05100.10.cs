@@ -332,7 +332,7 @@ namespace MiteVio.DRADEBEX.CM05100
             this.dataGridIntegrate.RowHeadersVisible = false;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridIntegrate.RowsDefaultCellStyle = dataGridViewCellStyle2;
-            this.dataGridIntegrate.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.dataGridIntegrate.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.dataGridIntegrate.RowTemplate.Height = 41;
             this.dataGridIntegrate.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dataGridIntegrate.Size = new System.Drawing.Size(1001, 557);
@@ -432,7 +432,7 @@ namespace MiteVio.DRADEBEX.CM05100
             this.dataGridLap.Name = "dataGridLap";
             this.dataGridLap.ReadOnly = true;
             this.dataGridLap.RowHeadersVisible = false;
-            this.dataGridLap.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.dataGridLap.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.dataGridLap.RowTemplate.Height = 41;
             this.dataGridLap.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridLap.Size = new System.Drawing.Size(199, 557);
@@ -502,7 +502,7 @@ namespace MiteVio.DRADEBEX.CM05100
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle8.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridSection.RowsDefaultCellStyle = dataGridViewCellStyle8;
-            this.dataGridSection.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.dataGridSection.RowsDefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.dataGridSection.RowTemplate.Height = 41;
             this.dataGridSection.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dataGridSection.Size = new System.Drawing.Size(796, 557);

@@ -14,9 +14,9 @@ using Xunit;
 namespace MiteVio.DRADEBEX.Tests
 {
     /// <summary>
-    /// MN01900 送信/消去 for the boards other than 3: the VGA server board 100 (TCP) and the RTF
-    /// board 48 (files). Each test reads its own Settings\Denko.ini from a working folder of its
-    /// own. Keys: TAIKAINO 9740-9749.
+    /// MN01900 送信/消去 for the boards other than 3: the VGA server board 100 (TCP), the serial
+    /// board 1 (a pseudo-terminal) and the RTF board 48 (files). Each test reads its own
+    /// Settings\Denko.ini from a working folder of its own. Keys: TAIKAINO 9740-9749, 9760.
     /// </summary>
     [Collection("database")]
     public class MN01900BoardTests
@@ -84,6 +84,32 @@ namespace MiteVio.DRADEBEX.Tests
                 page.HostFunctions.Call(page.HostFunctions["DELETE"]);
                 Assert.True(DeviceStandIn.WaitFor(() => new FileInfo(received).Length == sent.Length + 7));
                 Assert.Equal(new byte[] { 2, 0xFF, 1, 1, 1, 1, 1 }, File.ReadAllBytes(received).Skip(sent.Length));
+                Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            }
+        }
+
+        [Fact]
+        public void SerialBoard1GetsItsFrameThenTheClearFrameOnThePseudoTerminal()
+        {
+            // Mono lists only /dev/ttyS* (and ttyUSB*, ttyACM*) as port names, and CSousin sends only to
+            // a listed port: the stand-in's link goes there. Needs libpty_modemlines.so preloaded (README).
+            string link = "/dev/ttyS-dradebex-" + System.Diagnostics.Process.GetCurrentProcess().Id;
+            string received = Path.GetTempFileName();
+            using (new DeviceStandIn("board.py", "--out", received, "--pty", link))
+            {
+                var page = Show(9760, "[Denko]\r\nDenkoNo=1\r\nComPort=" + link + "\r\n");
+                page.HostFunctions.Call(page.HostFunctions["SEND"]);
+                // board 1 (日立): STX "C1F " charset 2, a colour per row (6), 6 rows of 28 characters, ETX, BCC
+                Assert.True(DeviceStandIn.WaitFor(() => new FileInfo(received).Length >= 182));
+                byte[] sent = File.ReadAllBytes(received);
+                Assert.Equal(182, sent.Length);
+                Assert.Equal(Encoding.ASCII.GetBytes("\u0002C1F 2444444100m  1 YAMADA 10.52"), sent.Take(32));
+                Assert.Equal(3, sent[180]);
+                Assert.Equal(sent.Skip(1).Take(180).Aggregate((a, b) => (byte)(a ^ b)), sent[181]);
+
+                page.HostFunctions.Call(page.HostFunctions["DELETE"]);
+                Assert.True(DeviceStandIn.WaitFor(() => new FileInfo(received).Length == 190));
+                Assert.Equal(new byte[] { 2, 0x43, 0x31, 0x46, 0x20, 0x33, 3, 0x24 }, File.ReadAllBytes(received).Skip(182));   // STX "C1F 3" ETX BCC
                 Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             }
         }

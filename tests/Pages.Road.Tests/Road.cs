@@ -37,7 +37,8 @@ namespace MiteVio.DRADEBEX.Tests
         public static Form Host()
         {
             Form host = TestHost.Create(typeof(CM05200.CM05200), typeof(CM05201.CM05201), typeof(CM05100.CM05100),
-                typeof(CM05101.CM05101), typeof(CM05300.CM05300), typeof(CM01900.CM01900), typeof(CM05500.CM05500), typeof(CM05700.CM05700));
+                typeof(CM05101.CM05101), typeof(CM05300.CM05300), typeof(CM01900.CM01900), typeof(CM05500.CM05500), typeof(CM05700.CM05700),
+                typeof(CM03000.CM02400), typeof(CM02500.CM02500), typeof(CM02600.CM02600));
             if (!host.Visible)
             {
                 // MasterHost shows its window; the pages test their panels' Visible
@@ -208,7 +209,7 @@ namespace MiteVio.DRADEBEX.Tests
         /// </summary>
         public static void WithDialog<T>(Action action, Action<T> drive) where T : Form
         {
-            Form host = Host();
+            Form host = TestHost.Create();
             Exception failed = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
@@ -231,7 +232,7 @@ namespace MiteVio.DRADEBEX.Tests
 
         public static IPage Page()
         {
-            return ((CoreGadgets.GadgetAreas.MasterHostForm)Host()).CurrentPage;
+            return ((CoreGadgets.GadgetAreas.MasterHostForm)TestHost.Create()).CurrentPage;
         }
 
         public static T Find<T>(Control form, string name) where T : Control

@@ -115,6 +115,10 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
                     panel.Controls.Add(this.CreateParameterControl(function.Parameter));
                 }
             }
+
+            // 左右の帯の幅が変わらなくても並べ直します(Mono は空になった左の帯の幅を残し、
+            // その上に中央の帯を重ねたままにするため、次のページの左のボタンが隠れます)。
+            this.PerformLayout();
         }
 
         private Control CreateParameterControl(PrecachedFunctionParameters parameter)

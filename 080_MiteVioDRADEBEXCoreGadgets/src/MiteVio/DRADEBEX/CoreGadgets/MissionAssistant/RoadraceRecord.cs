@@ -47,10 +47,13 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant
             checkPoints[id] = new CheckPoint { PassTime = passTime, NextStartTime = nextStartTime };
         }
 
-        /// <summary>登録された区間（地点）の数です。</summary>
+        /// <summary>
+        /// 地点の数にスタート（地点 0）を加えた数です（地点が無ければ 0）。呼び出し元は登録した地点番号 n を
+        /// n &lt; SectionCount（CM05100, MN01903）や n &lt;= SectionCount（CM05101, CSV 出力）で確かめます。
+        /// </summary>
         public int SectionCount
         {
-            get { return checkPoints.Count; }
+            get { return checkPoints.Count == 0 ? 0 : checkPoints.Count + 1; }
         }
 
         /// <summary>
