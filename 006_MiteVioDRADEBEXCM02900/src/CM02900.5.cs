@@ -933,6 +933,8 @@ namespace MiteVio.DRADEBEX.CM02900
         {
             try
             {
+                // the page stays open across heats: a heat without reaction times must not keep the last one's
+                UseReactiontime = false;
                 // Reaction-time settings apply only when the FalseStart "Use" setting is exactly
                 // "0".
                 if (PrimaryGears.MissionSettings["FalseStart"]["Use"].Value == "0")

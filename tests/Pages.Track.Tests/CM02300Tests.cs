@@ -147,6 +147,42 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void Top8SelectionWritesTheAttemptOrderOfTheBestEight()
+        {
+            Open(9910);
+            EnterAttempt(1, "7", "05", "+1.2");
+            EnterAttempt(2, "6", "80", "+0.5");
+            Dialogs.Answer(DialogResult.OK, f => f.GetType().Name == "CM02800");
+            var page = TestHost.Find<Button>("buttonTop8_3Selection").Parent;
+            while (!(page is IPage)) page = page.Parent;
+            page.GetType().GetMethod("OnClickButtonTop8_3Selection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(page, new object[] { null, System.EventArgs.Empty });
+
+            Assert.Equal(new[] { "2", "1" }, new[] { Lane(9910, 1).EXTEND2, Lane(9910, 2).EXTEND2 });
+        }
+
+        [Fact]
+        public void ReadIniOpensTheDistanceMeterNamedInTheSettings()
+        {
+            string link = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dradebex-meter-9911");
+            using (new DeviceStandIn("windgauge.py", link))
+            {
+                Open(9911);
+                try
+                {
+                    TrackData.Settings("[JumpDistance]\r\nType=DISTANCE\r\nComPort=" + link + "\r\n");
+                    CallHostFunction("READINI");
+
+                    Assert.Equal(link, TestHost.Find<Label>("viewPortName").Text);
+                }
+                finally
+                {
+                    TrackData.Settings();
+                    CallHostFunction("READINI");
+                }
+            }
+        }
+
+        [Fact]
         public void EnterShowsTheHeatsEntrants()
         {
             Open(10101);

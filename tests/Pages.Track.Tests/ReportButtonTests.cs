@@ -21,12 +21,12 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class ReportButtonTests
     {
-        private const int Relay = 9201;   // 4x100mR（リレー）
+        internal const int Relay = 9201;   // 4x100mR（リレー）
 
-        private static IHostFunctionClient Open(string pageId, int taikai, int syumokuno, int syumokukubun, string kyogimei, Action<int> more = null)
+        internal static IHostFunctionClient Open(string pageId, int taikai, int syumokuno, int syumokukubun, string kyogimei, Action<int> more = null, string settings = "", int subsyumokukubun = 0)
         {
             TrackHost.Create();
-            TrackData.Settings();
+            TrackData.Settings(settings);
             TrackData.OneHeat(taikai, syumokuno, kyogimei);
             if (more != null)
             {
@@ -34,7 +34,9 @@ namespace MiteVio.DRADEBEX.Tests
             }
             CompetitionBundler.Current.Update("試験記録会" + taikai, taikai, 0, "20270501", "20270502");
             PrimaryGears.ShowPage("MN00100");
-            PrimaryGears.GetSharedData(pageId).Volatilly.SetValue("DATA", TrackData.Heat(syumokukubun, 1));
+            var heat = TrackData.Heat(syumokukubun, 1);
+            heat.SUBSYUMOKUKUBUN = subsyumokukubun;
+            PrimaryGears.GetSharedData(pageId).Volatilly.SetValue("DATA", heat);
             Timer answering;
             Dialogs.AnswerAll(out answering);
             PrimaryGears.ShowPage(pageId);
@@ -49,7 +51,7 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         /// <summary>Presses the host function, answers CM01900 with OK; returns the folder the Office stand-in wrote to.</summary>
-        private static string Press(IHostFunctionClient page, string id)
+        internal static string Press(IHostFunctionClient page, string id)
         {
             string dir = Path.Combine(Path.GetTempPath(), "track-reports-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("OFFICE_STANDIN_PRINT_DIR", dir);
@@ -68,7 +70,7 @@ namespace MiteVio.DRADEBEX.Tests
             return dir;
         }
 
-        private static ISheet Sheet(string dir)
+        internal static ISheet Sheet(string dir)
         {
             using (var stream = File.OpenRead(Directory.GetFiles(dir, "*.xls").Single()))
             {
@@ -76,14 +78,14 @@ namespace MiteVio.DRADEBEX.Tests
             }
         }
 
-        private static string Text(ISheet sheet)
+        internal static string Text(ISheet sheet)
         {
             return string.Join("\n", Enumerable.Range(0, sheet.LastRowNum + 1).Select(r => sheet.GetRow(r)).Where(r => r != null)
                 .Select(r => string.Join(",", r.Cells.Select(c => c.ToString()))));
         }
 
         /// <summary>Two teams (KYOGISYANO 11, 12) on lanes 4 and 5 of the relay heat, four runners each in TBL_ORDER.</summary>
-        private static void Teams(int taikai)
+        internal static void Teams(int taikai)
         {
             for (int t = 0; t < 2; t++)
             {
@@ -102,7 +104,7 @@ namespace MiteVio.DRADEBEX.Tests
             }
         }
 
-        private static void RelayMaster()
+        internal static void RelayMaster()
         {
             try
             {

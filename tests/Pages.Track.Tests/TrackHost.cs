@@ -8,13 +8,13 @@ using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 namespace MiteVio.DRADEBEX.Tests
 {
     /// <summary>
-    /// The host with every page part of this test project that is built beside it (CM02300, CM02600,
-    /// CM02700, CM02900, and the report options dialog CM01900): TestHost makes one host per process,
+    /// The host with every page part of this test project that is built beside it (CM02300, CM02600, CM02601,
+    /// CM02700, CM02900, the team dialog CM01500, the report options dialog CM01900 the Top 8 dialog CM02800): TestHost makes one host per process,
     /// so each test asks for all of them.
     /// </summary>
     public static class TrackHost
     {
-        private static readonly string[] Parts = { "CM02300", "CM02600", "CM02700", "CM02900", "CM01900" };
+        private static readonly string[] Parts = { "CM02300", "CM02600", "CM02601", "CM02700", "CM02900", "CM01500", "CM01900", "CM02800" };
 
         public static Form Create()
         {

@@ -1,0 +1,49 @@
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
+using Xunit;
+
+namespace MiteVio.DRADEBEX.Tests
+{
+    /// <summary>
+    /// CM02900 with its timing device: the photo-finish device ([Track] NMF1000) is a windgauge.py stand-in on
+    /// a pseudo-terminal; its wind telegram fills the wind box (+1.23 rounded up to +1.3). TAIKAINO 9905.
+    /// </summary>
+    [Collection("database")]
+    public class CM02900DeviceTests
+    {
+        [Fact]
+        public void ThePhotoFinishWindReadingFillsTheWind()
+        {
+            string link = Path.Combine(Path.GetTempPath(), "dradebex-track-9905");
+            using (var device = new DeviceStandIn("windgauge.py", link))
+            {
+                TrackHost.Create();
+                string path = Path.Combine(Path.GetTempPath(), "dradebex-track-mission-9905.ini");
+                File.WriteAllText(path, "[Track]\r\nType=NMF1000\r\nComPort=" + link + "\r\n");
+                PrimaryGears.MissionSettings.ReadProfile(path);
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                try
+                {
+                    TrackData.OneHeat(9905, TrackData.Sprint, "男子100m");
+                    CompetitionBundler.Current.Update("試験記録会9905", 9905, 0, "20270501", "20270502");
+                    PrimaryGears.ShowPage("MN00100");
+                    PrimaryGears.GetSharedData("CM02900").Volatilly.SetValue("DATA", TrackData.Heat(1, 1));
+                    PrimaryGears.ShowPage("CM02900");
+                    Application.DoEvents();
+
+                    device.Send("+1.23");
+
+                    Assert.True(DeviceStandIn.WaitFor(() => TestHost.Find<TextBox>("inputWind").Text == "+1.3"));
+                }
+                finally
+                {
+                    PrimaryGears.ShowPage("MN00100");
+                    TrackData.Settings();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace MiteVio.DRADEBEX.Tests
+{
+    /// <summary>
+    /// CM02900's EXCEL起動 for the layouts the other report tests leave out: the reaction-time lists
+    /// ([FalseStart] Use=0: C090112 relay, C090511 combined) and the lap layout of a race with laps.
+    /// TAIKAINO 9906-.
+    /// </summary>
+    [Collection("database")]
+    public class ReactionTimeAndLapReportTests
+    {
+        private const string ReactionTime = "[FalseStart]\r\nUse=0\r\nSendPort=\r\n";
+
+        private static string File(string dir)
+        {
+            return Path.GetFileName(Directory.GetFiles(dir, "*.xls").Single());
+        }
+
+        [Fact]
+        public void ExcelOfARelayWithReactionTimesIsTheRtRelayList()
+        {
+            TrackData.Masters();
+            ReportButtonTests.RelayMaster();
+            var page = ReportButtonTests.Open("CM02900", 9906, ReportButtonTests.Relay, 4, "男子4x100mR", ReportButtonTests.Teams, ReactionTime);
+
+            Assert.Contains("090112", File(ReportButtonTests.Press(page, "EXCEL")));
+        }
+
+        [Fact]
+        public void ExcelOfACombinedTrackHeatWithReactionTimesIsTheRtCombinedList()
+        {
+            var page = ReportButtonTests.Open("CM02900", 9907, TrackData.Sprint, 8, "男子十種100m", t => TrackData.Results(t), ReactionTime, 1);
+
+            Assert.Contains("090511", File(ReportButtonTests.Press(page, "EXCEL")));
+        }
+
+        /// <summary>
+        /// The list of a race with laps is the track list (not the RT list of an earlier heat: the page stays
+        /// open across heats). Its lap table is built from the laps, but the Office stand-in's AddOLEObject reads
+        /// the lap workbook from disk, where it is still blank, so the sheet does not show it yet.
+        /// </summary>
+        [Fact]
+        public void ExcelOfARaceWithLapsIsTheTrackList()
+        {
+            var page = ReportButtonTests.Open("CM02900", 9908, TrackData.Distance, 3, "男子3000m", t => { TrackData.Results(t); TrackData.Laps(t); }, "", 3);
+            string dir = ReportButtonTests.Press(page, "EXCEL");
+
+            Assert.Contains("090101", File(dir));
+        }
+    }
+}
