@@ -592,6 +592,7 @@ namespace MiteVio.DRADEBEX.CM05100
 
           // Selecting the record column (4) makes EditRecord act on this row; the edit handler
           // runs it only while the section view is shown.
+          dataGridSection.ClearSelection();  // Mono keeps the cell chosen before (.NET drops it: MultiSelect is off)
           dataGridSection.Rows[nInputRow].Cells[4].Selected = true;
           this.OnClickButtonEditRecord(buttonEditRecord, new EventArgs());
 
@@ -640,6 +641,7 @@ namespace MiteVio.DRADEBEX.CM05100
               return;
             }
 
+            dataGridSection.ClearSelection();  // Mono keeps the cell chosen before (.NET drops it: MultiSelect is off)
             dataGridSection.Rows[nInputRow].Cells[4].Selected = true;
             this.OnClickButtonEditRecord(buttonEditRecord, new EventArgs());
 

@@ -4,12 +4,13 @@ using System.Collections.Generic;
 namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant
 {
     /// <summary>
-    /// ロードレース・駅伝の記録 － スタート時刻と各地点の通過時刻（時刻の秒数）から区間ごとの記録を求めます。
+    /// ロードレース・駅伝の記録 － スタート時刻（時刻の秒数）と各地点の通過記録（スタートからの秒数）から区間ごとの記録を求めます。
     /// </summary>
     /// <remarks>
-    /// RegisterCheckPoint で地点（区間の終わり）ごとに通過時刻と、次の区間のスタート時刻（繰上げスタートの時刻）を登録します。
-    /// 区間 n のスタートは、前の地点に次区間のスタート時刻が登録されていればその時刻、なければ前の地点の通過時刻
-    /// （最初の区間はレースのスタート時刻）です。前の地点の通過時刻と異なるスタートは繰上げ（IsAdvancing）です。
+    /// RegisterCheckPoint で地点（区間の終わり）ごとに通過記録と、次の区間のスタート時刻（繰上げスタートの時刻）を登録します
+    /// （CM05100 などは TBL_RESULT_SIGI の通過 KIROKU = スタートからの記録、次区間スタート = STARTTIME + 通過記録 を渡します）。
+    /// 区間 n のスタートは、前の地点に次区間のスタート時刻が登録されていればその時刻、なければ前の地点の通過時
+    /// （最初の区間はレースのスタート）です。前の地点の通過時と異なるスタートは繰上げ（IsAdvancing）です。
     /// 時刻 0 と -1 は記録なしです。
     /// </remarks>
     public class RoadraceRecord
@@ -35,13 +36,13 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant
         {
         }
 
-        /// <summary>地点の通過時刻を登録します。</summary>
+        /// <summary>地点の通過記録（スタートからの秒数）を登録します。</summary>
         public void RegisterCheckPoint(int id, decimal passTime)
         {
             RegisterCheckPoint(id, passTime, null);
         }
 
-        /// <summary>地点の通過時刻と、次の区間のスタート時刻を登録します。</summary>
+        /// <summary>地点の通過記録（スタートからの秒数）と、次の区間のスタート時刻を登録します。</summary>
         public void RegisterCheckPoint(int id, decimal passTime, decimal? nextStartTime)
         {
             checkPoints[id] = new CheckPoint { PassTime = passTime, NextStartTime = nextStartTime };
@@ -75,7 +76,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant
                 bool startKnown;
                 if (i == 0)
                 {
-                    legStart = startTime;
+                    legStart = 0;
                     startKnown = startTime >= 0;
                 }
                 else
@@ -83,7 +84,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant
                     CheckPoint previous = checkPoints.Values[i - 1];
                     if (previous.NextStartTime.HasValue && HasTime(previous.NextStartTime.Value))
                     {
-                        legStart = previous.NextStartTime.Value;
+                        legStart = previous.NextStartTime.Value - startTime;
                         advancing = legStart != previous.PassTime;
                     }
                     else
@@ -95,7 +96,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant
 
                 bool valid = HasTime(point.PassTime) && startKnown;
                 decimal sectionRecord = valid ? point.PassTime - legStart : -1m;
-                decimal recordTime = HasTime(point.PassTime) ? point.PassTime - startTime : -1m;
+                decimal recordTime = HasTime(point.PassTime) ? point.PassTime : -1m;
                 chainValid = chainValid && valid;
                 realRecord = chainValid ? realRecord + sectionRecord : recordTime;
 
@@ -131,13 +132,13 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant
             this.isAdvancing = isAdvancing;
         }
 
-        /// <summary>レースのスタートからの経過時間（通過時刻 - スタート時刻）です。通過時刻がない場合は -1 です。</summary>
+        /// <summary>レースのスタートからの経過時間（登録した通過記録）です。通過記録がない場合は -1 です。</summary>
         public decimal RecordTime { get { return recordTime; } }
 
         /// <summary>区間記録を積み上げた通過記録です（繰上げスタートがなければ RecordTime と同じです）。</summary>
         public decimal RealRecordTime { get { return realRecordTime; } }
 
-        /// <summary>区間記録（通過時刻 - 区間のスタート時刻）です。求められない場合は -1 です。</summary>
+        /// <summary>区間記録（通過記録 - 区間のスタート）です。求められない場合は -1 です。</summary>
         public decimal SectionRecord { get { return sectionRecord; } }
 
         /// <summary>区間記録が求められたかどうかです。</summary>
