@@ -49,12 +49,13 @@ public partial class CM02900 : UserControl, IPage {
 			if (this._device.TYPE == "NMF1000")
 			{
 				// Missing or empty footer fields default to "0", and NUL padding from the device
-				// is stripped, so the wind string is built from text only.
+				// is stripped, so the wind string is built from text only. A telegram without any
+				// wind field is a time reading.
 				string sign = string.IsNullOrEmpty(r.GetFooterData("Sign"))		? "0" : r.GetFooterData("Sign").Replace("\0", string.Empty);
 				string m = string.IsNullOrEmpty(r.GetFooterData("Meters"))		? "0" : r.GetFooterData("Meters").Replace("\0", string.Empty);
 				string cm = string.IsNullOrEmpty(r.GetFooterData("Centis"))		? "0" : r.GetFooterData("Centis").Replace("\0", string.Empty);
 
-				if (string.IsNullOrEmpty(sign + m + cm) == false)
+				if (string.IsNullOrEmpty(r.GetFooterData("Sign") + r.GetFooterData("Meters") + r.GetFooterData("Centis")) == false)
 				{
 					// 受付可能な状態のときのみ処理する
 					if (this.inputWind.Enabled == false)

@@ -3,14 +3,18 @@
 # linked at LINK (set [TrackWind]ComPort / [FieldWind]ComPort in Mission.ini to LINK). Each reading
 # ("+1.23", "-0.4", "0.00") is sent as one telegram of the framework's serial format
 # (OuterDeviceControl.SerialConnection): "Sign=+,Meters=1,Centis=23" CR LF, the fields that
-# MN01000 reads. Readings come from the command line (one every --interval seconds) and then
-# from stdin, one a line. It prints "ready" once LINK exists, and runs until it is stopped.
+# MN01000 reads. A reading that holds "=" is a whole telegram and is sent as written, CR LF framed
+# (the time telegram of a timing device: "Lane=3,Number=103,Minutes=0,Seconds=10,Milliseconds=52").
+# Readings come from the command line (one every --interval seconds) and then from stdin, one a
+# line. It prints "ready" once LINK exists, and runs until it is stopped.
 #   windgauge.py LINK [--interval SECONDS] [READING ...]
 import argparse, os, signal, sys, time, tty
 
 
 def telegram(reading):
     reading = reading.strip()
+    if "=" in reading:
+        return (reading + "\r\n").encode("ascii")
     sign = reading[0] if reading[:1] in ("+", "-") else ""
     meters, _, centis = reading.lstrip("+-").partition(".")
     return ("Sign=%s,Meters=%s,Centis=%s\r\n" % (sign, meters or "0", centis or "0")).encode("ascii")
