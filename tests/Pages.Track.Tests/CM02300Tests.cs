@@ -161,6 +161,48 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void TopNSelectionWritesTheNextAttemptOrderOfTheChosenNumber()
+        {
+            Open(9960);
+            EnterAttempt(1, "7", "05", "+1.2");
+            EnterAttempt(2, "6", "80", "+0.5");
+            EnterAttempt(3, "7", "20", "+0.3");
+            // CM02810: choose 上位 2, 選出, OK (its OK refuses until 選出 has picked someone); a dialog
+            // still open after OK is closed so that the test fails instead of hanging
+            bool driven = false;
+            int ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "CM02810");
+                if (form == null)
+                {
+                    if (++ticks > 100) timer.Stop();
+                    return;
+                }
+                if (driven)
+                {
+                    timer.Stop();
+                    form.Close();
+                    return;
+                }
+                driven = true;
+                ((NumericUpDown)form.Controls.Find("numUpDwnSensyutuNinzu", true).Single()).Value = 2;
+                ((Button)form.Controls.Find("btnSensyutu", true).Single()).PerformClick();
+                ((Button)form.Controls.Find("btnOk", true).Single()).PerformClick();
+            };
+            timer.Start();
+            TestHost.Find<Button>("buttonNextSelection").PerformClick();
+            timer.Stop();
+
+            // ranks: athlete 3 (7m20) 1, athlete 1 (7m05) 2; 下位から上位へ: the 2nd goes first
+            var orders = new[] { 1, 2, 3 }.Select(lane => ResultRegistration.ExecuteSQL_SEL0647(new SQL_SEL0647Parameters { TAIKAINO = 9960, KYOGINO = 1, SUBNO = 0, ROUNDNO = TrackData.Final, KUMINO = 1, LANE = lane }).Items.Single().SHIGI2);
+            Assert.Equal(new[] { 1, 0, 2 }, orders.ToArray());
+            Assert.Equal(7, KyogiFlg(9960));
+            Assert.Equal(2, TestHost.Find<DataGridView>("dataGridMain").Rows.Count);   // the 上位選出 view shows the two chosen
+        }
+
+        [Fact]
         public void ReadIniOpensTheDistanceMeterNamedInTheSettings()
         {
             string link = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dradebex-meter-9911");

@@ -1,5 +1,7 @@
 using System.IO;
 using System.Linq;
+using System.Text;
+using MiteVio.DRADEBEX.CoreGadgets;
 using Xunit;
 
 namespace MiteVio.DRADEBEX.Tests
@@ -39,16 +41,22 @@ namespace MiteVio.DRADEBEX.Tests
 
         /// <summary>
         /// The list of a race with laps is the track list (not the RT list of an earlier heat: the page stays
-        /// open across heats). Its lap table is built from the laps, but the Office stand-in's AddOLEObject reads
-        /// the lap workbook from disk, where it is still blank, so the sheet does not show it yet.
+        /// open across heats), with the lap table (lap names, bib, times) built from the laps.
         /// </summary>
         [Fact]
-        public void ExcelOfARaceWithLapsIsTheTrackList()
+        public void ExcelOfARaceWithLapsIsTheTrackListWithItsLapTable()
         {
             var page = ReportButtonTests.Open("CM02900", 9908, TrackData.Distance, 3, "男子3000m", t => { TrackData.Results(t); TrackData.Laps(t); }, "", 3);
+            // the lap table is printed only with [Print] LapHyo=1 (Print.ini, re-read on every press)
+            System.IO.File.WriteAllText(PrimaryGears.PrintSettingsPath, "[Print]\r\nLapHyo=1\r\n", new UTF8Encoding(true));
             string dir = ReportButtonTests.Press(page, "EXCEL");
 
             Assert.Contains("090101", File(dir));
+            string text = ReportButtonTests.Text(ReportButtonTests.Sheet(dir));
+            Assert.Contains("ラップ表", text);
+            Assert.Contains("1000m", text);
+            Assert.Contains("2000m", text);
+            Assert.Contains("325.00", text);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace MiteVio.DRADEBEX.Tests
     /// </summary>
     public static class TrackHost
     {
-        private static readonly string[] Parts = { "CM02300", "CM02600", "CM02601", "CM02700", "CM02900", "CM01500", "CM01900", "CM02800" };
+        private static readonly string[] Parts = { "CM02300", "CM02600", "CM02601", "CM02700", "CM02900", "CM01500", "CM01900", "CM02800", "CM02810" };
 
         public static Form Create()
         {

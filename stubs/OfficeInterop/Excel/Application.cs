@@ -110,6 +110,9 @@ namespace Microsoft.Office.Interop.Excel
         private readonly Application application;
         private readonly List<Workbook> items = new List<Workbook>();
 
+        /// <summary>The workbooks open in every Application of the program (one Excel for OLE links).</summary>
+        internal static readonly List<Workbook> AllOpen = new List<Workbook>();
+
         internal Workbooks(Application application)
         {
             this.application = application;
@@ -154,6 +157,7 @@ namespace Microsoft.Office.Interop.Excel
             string path = Path.GetFullPath(Filename);
             Workbook book = Workbook.Load(application, path, OfficeStandIn.ToBool(ReadOnly, false));
             items.Add(book);
+            AllOpen.Add(book);
             if (application.Visible)
             {
                 book.WriteShownCopy();
@@ -178,6 +182,7 @@ namespace Microsoft.Office.Interop.Excel
                 book = Workbook.CreateNew(application, items.Count + 1);
             }
             items.Add(book);
+            AllOpen.Add(book);
             return book;
         }
 
@@ -194,6 +199,7 @@ namespace Microsoft.Office.Interop.Excel
         internal void Remove(Workbook book)
         {
             items.Remove(book);
+            AllOpen.Remove(book);
         }
 
         public IEnumerator GetEnumerator()

@@ -3,6 +3,7 @@
 // This file: Shapes (a text box; an embedded workbook), Shape and its text frame, and the chart
 // types that the program only declares.
 using System;
+using System.IO;
 using Microsoft.Office.Core;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -28,14 +29,17 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>
         /// Embeds the workbook file Filename at the active cell. The stand-in puts the used cells of
         /// its first sheet (values, styles, merges, heights) into this sheet from the active cell,
-        /// where Excel would float the embedded workbook.
+        /// where Excel would float the embedded workbook. As in Excel, a workbook of that name that
+        /// is still open gives its current cells; otherwise the file is read.
         /// </summary>
         public Shape AddOLEObject(object ClassType = null, object Filename = null, object Link = null,
             object DisplayAsIcon = null, object IconFileName = null, object IconIndex = null, object IconLabel = null,
             object Left = null, object Top = null, object Width = null, object Height = null)
         {
+            string path = Path.GetFullPath(Convert.ToString(Filename));
             Application application = new Application();
-            Workbook source = application.Workbooks.Open(Convert.ToString(Filename));
+            Workbook source = Workbooks.AllOpen.Find(b => string.Equals(b.FullName, path, StringComparison.OrdinalIgnoreCase))
+                ?? application.Workbooks.Open(path);
             try
             {
                 Worksheet first = source.Sheets[1];

@@ -80,6 +80,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl
             try
             {
                 port = new SerialPort(portName, 9600, Parity.None, 8, StopBits.One);
+                // 読込みを 100ms ごとに戻し、Close を見て止まれるようにします
+                port.ReadTimeout = 100;
                 port.Open();
                 stream = port.BaseStream;
             }
@@ -103,6 +105,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl
         public void Close()
         {
             closing = true;
+            Thread running = reader;
             try
             {
                 if (stream != null) stream.Close();
@@ -115,6 +118,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl
                 stream = null;
                 reader = null;
             }
+            // 読込みが止まるのを待ちます(次に開いたポートのデータを古い読込みが取らないように)
+            if (running != null && running != Thread.CurrentThread) running.Join(1000);
         }
 
         /// <summary>送信する電文を組み立てるアダプタを作ります。</summary>
@@ -153,6 +158,10 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl
                     FileStream file = source as FileStream;
                     if (file != null && !WaitReadable(file)) continue;
                     count = source.Read(buffer, 0, buffer.Length);
+                }
+                catch (TimeoutException)
+                {
+                    continue;
                 }
                 catch (Exception ex)
                 {
