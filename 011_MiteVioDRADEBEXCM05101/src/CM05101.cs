@@ -1996,7 +1996,9 @@ namespace MiteVio.DRADEBEX.CM05101
                 if (target.TUKATIME == 0 && target.SYUKKETU == 1)
                 {
                     //現在、選択されている列のｾﾙを選択状態にする
-                    row.Cells[this.dataGridMain.SelectedCells[0].ColumnIndex].Selected = true;
+                    int column = this.dataGridMain.SelectedCells[0].ColumnIndex;
+                    this.dataGridMain.ClearSelection();  // Mono keeps the cell chosen before (.NET drops it: MultiSelect is off)
+                    row.Cells[column].Selected = true;
 
                     isResult = true;
                     break;
@@ -2637,6 +2639,7 @@ namespace MiteVio.DRADEBEX.CM05101
                 }
 
                 //記録を編集する
+                this.dataGridMain.ClearSelection();  // Mono keeps the cell chosen before (.NET drops it: MultiSelect is off)
                 this.dataGridMain.Rows[index].Cells[3].Selected = true;
                 // The edit goes through the same checks as the button. Focus then returns to the
                 // search box for the next entry.

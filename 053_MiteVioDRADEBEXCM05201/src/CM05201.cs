@@ -883,7 +883,9 @@ namespace MiteVio.DRADEBEX.CM05201
                                 {
                                     if (Convert.ToInt32(row.Cells[0].Value) == data.KYOGISYANO)
                                     {
-                                        row.Cells[dataGridMain.SelectedCells[0].ColumnIndex].Selected = true;
+                                        int column = dataGridMain.SelectedCells[0].ColumnIndex;
+                                        dataGridMain.ClearSelection();  // Mono keeps the cell chosen before (.NET drops it: MultiSelect is off)
+                                        row.Cells[column].Selected = true;
                                         dataGridMain.FirstDisplayedScrollingRowIndex = row.Index;
                                         break;
                                     }
@@ -1134,6 +1136,7 @@ namespace MiteVio.DRADEBEX.CM05201
                 }
 
                 // 同じ行に該当するDataGridのカラムを選択状態にする
+                dataGridMain.ClearSelection();  // Mono keeps the cell chosen before (.NET drops it: MultiSelect is off)
                 dataGridMain.Rows[index].Cells[5].Selected = true;
 
                 // 記録入力
@@ -1545,6 +1548,7 @@ namespace MiteVio.DRADEBEX.CM05201
                     }
 
                     // 同じ行に該当するDataGridのカラムを選択状態にする
+                    dataGridMain.ClearSelection();  // Mono keeps the cell chosen before (.NET drops it: MultiSelect is off)
                     dataGridMain.Rows[index].Cells[5].Selected = true;
 
                     // 記録入力
@@ -2111,7 +2115,9 @@ namespace MiteVio.DRADEBEX.CM05201
                 // 記録未入力の競技者に移動する
                 if (data.TUKAKIROKU == 0 && data.SYUKKETU == GenericCodeMap.GroupOf("Attendance")["Presence"].Code)
                 {
-                    row.Cells[this.dataGridMain.SelectedCells[0].ColumnIndex].Selected = true;
+                    int column = this.dataGridMain.SelectedCells[0].ColumnIndex;
+                    this.dataGridMain.ClearSelection();  // Mono keeps the cell chosen before (.NET drops it: MultiSelect is off)
+                    row.Cells[column].Selected = true;
                     ret = true;
                     break;
                 }

@@ -42,9 +42,6 @@ namespace MiteVio.DRADEBEX.Tests
             // the first checkpoint (5km) is chosen and locked for this host in TBL_RESULT_LAP
             Assert.Equal(PrimaryGears.HostName, Convert.ToString(Road.Scalar("SELECT HOST FROM TBL_RESULT_LAP WHERE TAIKAINO = @p0 AND KYOGINO = @p1 AND LAPNO = @p2", Road.Taikai, Road.KyogiRoad, Road.LapA)));
 
-            // Mono's DataGridView keeps the old cell selected when the page selects the found row's cell
-            // (MultiSelect = false does not clear it there), so the selection is cleared as a click would
-            TestHost.Find<DataGridView>("dataGridSubRight").ClearSelection();
             TestHost.Find<TextBox>("inputNumber").Text = "1302";
             Road.WithDialog<CM05600.CM05600>(() => Road.Call(page, "OnClickButtonInputKiroku", null, EventArgs.Empty), dialog =>
             {

@@ -399,7 +399,9 @@ namespace MiteVio.DRADEBEX.CM05200
                 {
                     // Moves to the first present competitor with no record, staying in the
                     // currently selected column.
-                    row.Cells[dataGridSubRight.SelectedCells[0].ColumnIndex].Selected = true;
+                    int column = dataGridSubRight.SelectedCells[0].ColumnIndex;
+                    dataGridSubRight.ClearSelection();  // Mono keeps the cell chosen before (.NET drops it: MultiSelect is off)
+                    row.Cells[column].Selected = true;
                     moved = true;
                     break;
                 }

@@ -763,6 +763,7 @@ namespace MiteVio.DRADEBEX.CM05200
 
                     // Selecting the record cell (column 6) of the matched row lets the record-edit
                     // action run against that competitor.
+                    dataGridSubRight.ClearSelection();  // Mono keeps the cell chosen before (.NET drops it: MultiSelect is off)
                     dataGridSubRight.Rows[index].Cells[6].Selected = true;
 
                     OnClickButtonEditKiroku(buttonEditKiroku, new System.EventArgs());
@@ -936,6 +937,7 @@ namespace MiteVio.DRADEBEX.CM05200
                             return;
                         }
 
+                        dataGridSubRight.ClearSelection();  // Mono keeps the cell chosen before (.NET drops it: MultiSelect is off)
                         dataGridSubRight.Rows[index].Cells[6].Selected = true;
                         OnClickButtonEditKiroku(buttonEditKiroku, new System.EventArgs());
 

@@ -720,7 +720,9 @@ namespace MiteVio.DRADEBEX.CM05200
                 if ( targetComp.KIROKU == 0
                     && targetComp.SYUKKETU == GenericCodeMap.GroupOf( "Attendance" )["Presence"].Code
                     ) {
-                    row.Cells[this.dataGridMain.SelectedCells[0].ColumnIndex].Selected = true;
+                    int column = this.dataGridMain.SelectedCells[0].ColumnIndex;
+                    this.dataGridMain.ClearSelection();  // Mono keeps the cell chosen before (.NET drops it: MultiSelect is off)
+                    row.Cells[column].Selected = true;
                     break;
                 }
             }

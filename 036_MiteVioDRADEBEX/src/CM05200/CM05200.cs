@@ -568,7 +568,9 @@ namespace MiteVio.DRADEBEX.CM05200
                     {
                         if (Convert.ToInt32(row.Cells[0].Value) == dataKanmon.KYOGISYANO)
                         {
-                            row.Cells[dataGridSubRight.SelectedCells[0].ColumnIndex].Selected = true;
+                            int column = dataGridSubRight.SelectedCells[0].ColumnIndex;
+                            dataGridSubRight.ClearSelection();  // Mono keeps the cell chosen before (.NET drops it: MultiSelect is off)
+                            row.Cells[column].Selected = true;
                             dataGridSubRight.FirstDisplayedScrollingRowIndex = row.Index;
                             break;
                         }
