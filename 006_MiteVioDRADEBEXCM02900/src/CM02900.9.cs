@@ -302,7 +302,7 @@ namespace MiteVio.DRADEBEX.CM02900
                     string.Concat(rec.NUMBER1, rec.NUMBER2),
                     rec.KYOGISYAMEI,
                     rec.SYOZOKUMEI,
-                    (rec.KIROKU <= 0) ? string.Empty : new EventRecord(rec.KIROKU).ToString(m_Data.KIROKUKUBUN, 0),
+                    (rec.KIROKU <= 0) ? string.Empty : new EventRecord(rec.KIROKU).ToString(KirokuKubun, 0),
                     rec.JYUNI == 0 ? string.Empty : rec.JYUNI.ToString(),
                     rec.REACTIONTIME,
                     rec.TOKUTEN == 0 ? string.Empty : rec.TOKUTEN.ToString(),
@@ -319,6 +319,12 @@ namespace MiteVio.DRADEBEX.CM02900
             }
         }
 
+        /// <summary>記録の表示単位（混成競技は個別競技の記録区分）。</summary>
+        private int KirokuKubun
+        {
+            get { return m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code ? m_Data.SUBKIROKUKUBUN : m_Data.KIROKUKUBUN; }
+        }
+
         /// <summary>
         /// 計測機から受信して割り当てられなかった記録（予約）を表示する。
         /// </summary>
@@ -327,7 +333,7 @@ namespace MiteVio.DRADEBEX.CM02900
             listReservation.Items.Clear();
             foreach (ReservationData r in mReservationDataList)
             {
-                listReservation.Items.Add(string.Format("{0}レーン {1} {2}", r.LANE, r.NUMBER, new EventRecord(r.KIROKU).ToString(m_Data.KIROKUKUBUN, 0)));
+                listReservation.Items.Add(string.Format("{0}レーン {1} {2}", r.LANE, r.NUMBER, new EventRecord(r.KIROKU).ToString(KirokuKubun, 0)));
             }
         }
 

@@ -92,6 +92,45 @@ namespace MiteVio.DRADEBEX.Tests
             page.HostFunctions.Call(page.HostFunctions[id]);
         }
 
+        /// <summary>
+        /// Clicks the opener and, once the dialog shows, lets act drive it; a dialog still open after
+        /// that is closed so that the test fails instead of hanging.
+        /// </summary>
+        private static void Drive(string dialog, string opener, System.Action<Form> act)
+        {
+            bool driven = false;
+            int ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == dialog);
+                if (form == null)
+                {
+                    if (++ticks > 100) timer.Stop();
+                    return;
+                }
+                if (driven)
+                {
+                    timer.Stop();
+                    form.Close();
+                    return;
+                }
+                driven = true;
+                act(form);
+            };
+            timer.Start();
+            TestHost.Find<Button>(opener).PerformClick();
+            timer.Stop();
+        }
+
+        /// <summary>CM02810: 上位 2, 選出, OK (its OK refuses until 選出 has picked someone).</summary>
+        private static void ChooseTopTwo(Form form)
+        {
+            ((NumericUpDown)form.Controls.Find("numUpDwnSensyutuNinzu", true).Single()).Value = 2;
+            ((Button)form.Controls.Find("btnSensyutu", true).Single()).PerformClick();
+            ((Button)form.Controls.Find("btnOk", true).Single()).PerformClick();
+        }
+
         [Fact]
         public void EditRecordEntersTheAttemptThroughCM02700()
         {
@@ -167,39 +206,29 @@ namespace MiteVio.DRADEBEX.Tests
             EnterAttempt(1, "7", "05", "+1.2");
             EnterAttempt(2, "6", "80", "+0.5");
             EnterAttempt(3, "7", "20", "+0.3");
-            // CM02810: choose 上位 2, 選出, OK (its OK refuses until 選出 has picked someone); a dialog
-            // still open after OK is closed so that the test fails instead of hanging
-            bool driven = false;
-            int ticks = 0;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "CM02810");
-                if (form == null)
-                {
-                    if (++ticks > 100) timer.Stop();
-                    return;
-                }
-                if (driven)
-                {
-                    timer.Stop();
-                    form.Close();
-                    return;
-                }
-                driven = true;
-                ((NumericUpDown)form.Controls.Find("numUpDwnSensyutuNinzu", true).Single()).Value = 2;
-                ((Button)form.Controls.Find("btnSensyutu", true).Single()).PerformClick();
-                ((Button)form.Controls.Find("btnOk", true).Single()).PerformClick();
-            };
-            timer.Start();
-            TestHost.Find<Button>("buttonNextSelection").PerformClick();
-            timer.Stop();
+            Drive("CM02810", "buttonNextSelection", ChooseTopTwo);
 
             // ranks: athlete 3 (7m20) 1, athlete 1 (7m05) 2; 下位から上位へ: the 2nd goes first
             var orders = new[] { 1, 2, 3 }.Select(lane => ResultRegistration.ExecuteSQL_SEL0647(new SQL_SEL0647Parameters { TAIKAINO = 9960, KYOGINO = 1, SUBNO = 0, ROUNDNO = TrackData.Final, KUMINO = 1, LANE = lane }).Items.Single().SHIGI2);
             Assert.Equal(new[] { 1, 0, 2 }, orders.ToArray());
             Assert.Equal(7, KyogiFlg(9960));
             Assert.Equal(2, TestHost.Find<DataGridView>("dataGridMain").Rows.Count);   // the 上位選出 view shows the two chosen
+        }
+
+        [Fact]
+        public void ReleaseResetsTheAttemptOrderOfTheLastSelection()
+        {
+            Open(9970);
+            EnterAttempt(1, "7", "05", "+1.2");
+            EnterAttempt(2, "6", "80", "+0.5");
+            EnterAttempt(3, "7", "20", "+0.3");
+            Drive("CM02810", "buttonNextSelection", ChooseTopTwo);
+            // CM02811: 解除 is open while the chosen have no mark in the next attempt
+            Drive("CM02811", "buttonReleaseOrNextSelection", form => ((Button)form.Controls.Find("btnSensyutuKaijo", true).Single()).PerformClick());
+
+            var orders = new[] { 1, 2, 3 }.Select(lane => ResultRegistration.ExecuteSQL_SEL0647(new SQL_SEL0647Parameters { TAIKAINO = 9970, KYOGINO = 1, SUBNO = 0, ROUNDNO = TrackData.Final, KUMINO = 1, LANE = lane }).Items.Single().SHIGI2);
+            Assert.Equal(new[] { 0, 0, 0 }, orders.ToArray());
+            Assert.True(TestHost.Find<Button>("buttonNextSelection").Visible);   // back to the state before 上位選出
         }
 
         [Fact]

@@ -1,6 +1,8 @@
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Windows.Forms;
+using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using MiteVio.DRADEBEX.CoreGadgets;
 using Xunit;
 
@@ -37,6 +39,30 @@ namespace MiteVio.DRADEBEX.Tests
             var page = ReportButtonTests.Open("CM02900", 9907, TrackData.Sprint, 8, "男子十種100m", t => TrackData.Results(t), ReactionTime, 1);
 
             Assert.Contains("090511", File(ReportButtonTests.Press(page, "EXCEL")));
+        }
+
+        /// <summary>A combined event keeps its points unit (得点); the heat of its 100m shows the times in seconds.</summary>
+        [Fact]
+        public void ACombinedHeatShowsItsMarksInTheUnitOfItsComponent()
+        {
+            TrackHost.Create();
+            TrackData.Settings(ReactionTime);
+            TrackData.OneHeat(9972, TrackData.Sprint, "男子十種100m");
+            TrackData.Results(9972);
+            CompetitionBundler.Current.Update("試験記録会9972", 9972, 0, "20270501", "20270502");
+            PrimaryGears.ShowPage("MN00100");
+            var heat = TrackData.Heat(8, 4);
+            heat.SUBSYUMOKUKUBUN = 1;
+            heat.SUBKIROKUKUBUN = 1;
+            PrimaryGears.GetSharedData("CM02900").Volatilly.SetValue("DATA", heat);
+            Timer answering;
+            Dialogs.AnswerAll(out answering);
+            PrimaryGears.ShowPage("CM02900");
+            Application.DoEvents();
+            answering.Stop();
+
+            var lane1 = TestHost.Find<DataGridView>("dataGridMain").Rows.Cast<DataGridViewRow>().Single(r => System.Convert.ToInt32(r.Cells[1].Value) == 1);
+            Assert.Equal("10.52", lane1.Cells[5].Value);
         }
 
         /// <summary>
