@@ -139,10 +139,10 @@ namespace MiteVio.DRADEBEX.CM05200
                     return;
                 }
 
-                m_Lapno = Convert.ToInt32(dataGridSubLeft.SelectedRows[0].Cells[0].Value);
+                int lapno = Convert.ToInt32(dataGridSubLeft.SelectedRows[0].Cells[0].Value);
                 // Reads the lock holder for the chosen lap from the lap list that GetLapList just
                 // loaded. This assumes the lap has a row there.
-                DataRow[] LockData = m_DataSEL061e.ResultSet.Tables[0].Select("LAPNO = '" + m_Lapno.ToString() + "'");
+                DataRow[] LockData = m_DataSEL061e.ResultSet.Tables[0].Select("LAPNO = '" + lapno.ToString() + "'");
 
                 // The lap counts as locked only when another host name is recorded. An empty or
                 // null host, or this machine's own name, lets the selection go ahead.
@@ -171,6 +171,9 @@ namespace MiteVio.DRADEBEX.CM05200
 
                     return;
                 }
+
+                // the chosen lap becomes current only when no other host holds it
+                m_Lapno = lapno;
 
                 //項目が使われていない場合
                 UnLock();
