@@ -137,6 +137,7 @@ namespace MiteVio.DRADEBEX.CM01300
             int syozokuNo1 = isNew ? Convert.ToInt32(this.mShared.Volatilly["SYOZOKUNO"]) : Convert.ToInt32(this.mShared.Volatilly["SYOZOKUNO_1"]);
             this.comboSyozoku1.SelectedIndex = this.mSyozokuList.FindIndex(u => u.SYOZOKUNO == syozokuNo1);
             int syozokuNo2 = isNew ? 0 : Convert.ToInt32(this.mShared.Volatilly["SYOZOKUNO_2"]);
+            this.mShared.Volatilly.SetValue("SYOZOKUNO_2", 0);   // 第2所属のない競技者では呼出元が渡さないので、前の競技者の値を残さない
             this.comboSyozoku2.SelectedIndex = this.mSyozokuList.FindIndex(u => u.SYOZOKUNO == syozokuNo2) + 1;
 
             // 参加競技（MODE 2 の新規登録は呼出元の競技で 1 行つくる）
@@ -165,7 +166,7 @@ namespace MiteVio.DRADEBEX.CM01300
                 {
                     string name;
                     kyogiMei.TryGetValue(Convert.ToInt32(entry[0]), out name);
-                    this.dgvEntry.Rows.Add(name, Convert.ToDecimal(entry[1]).ToString(), Convert.ToInt32(entry[2]) == 1);
+                    this.dgvEntry.Rows.Add(name, Convert.ToDecimal(entry[1]) == decimal.MinValue ? string.Empty : Convert.ToDecimal(entry[1]).ToString(), Convert.ToInt32(entry[2]) == 1);
                 }
             }
 

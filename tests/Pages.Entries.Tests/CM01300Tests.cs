@@ -85,5 +85,25 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(new object[] { 9855, 11.20m }, entry.Take(2));
             Assert.Empty((List<object[]>)data.Volatilly["SHOZOKUINF"]);
         }
+
+        [Fact]
+        public void TheNextAthleteShowsNoSecondClubOrMarkThatItsCallerLeftUnset()
+        {
+            SharedData data = Open(1);
+            data.Volatilly.SetValue("READONLY", 1);
+            data.Volatilly.SetValue("SYOZOKUNO_1", 9851);
+            data.Volatilly.SetValue("SYOZOKUNO_2", 9852);
+            data.Volatilly.SetValue("ENTRY_KYOGI", new List<object[]> { new object[] { 9850, 10.5m, 0, 2 } });
+            Pages.Dialog<CM01300.CM01300>("CM01300", form => Assert.Equal("試験部2", Pages.Find<ComboBox>(form, "comboSyozoku2").Text));
+
+            // as CM03000 / MN01200 open the next athlete: SYOZOKUNO_2 unset without a second club, no mark yet (MinValue)
+            data.Volatilly.SetValue("READONLY", 1);
+            data.Volatilly.SetValue("ENTRY_KYOGI", new List<object[]> { new object[] { 9850, decimal.MinValue, 0, 0 } });
+            Pages.Dialog<CM01300.CM01300>("CM01300", form =>
+            {
+                Assert.Equal(string.Empty, Pages.Find<ComboBox>(form, "comboSyozoku2").Text);
+                Assert.Equal(string.Empty, Pages.Find<DataGridView>(form, "dgvEntry").Rows[0].Cells[1].Value);
+            });
+        }
     }
 }
