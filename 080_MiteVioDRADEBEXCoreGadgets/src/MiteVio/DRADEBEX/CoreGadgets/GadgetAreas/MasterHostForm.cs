@@ -34,6 +34,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
         private Panel headerPanel = new Panel();
         private Label pageNameLabel = new Label();
         private Label competitionLabel = new Label();
+        private Button menuButton = new Button();
         private Panel contentPanel = new Panel();
         private FunctionBar functionBar = new FunctionBar();
 
@@ -66,8 +67,16 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
             this.headerPanel.Dock = DockStyle.Top;
             this.headerPanel.Height = 40;
             this.headerPanel.BackColor = Color.FromArgb(0, 64, 128);
+            // メニュー以外のページからメニューに戻るボタン(ページが自分で戻らないメニューのページのため)
+            this.menuButton.Dock = DockStyle.Right;
+            this.menuButton.Width = 96;
+            this.menuButton.Text = "メニュー";
+            this.menuButton.BackColor = SystemColors.Control;
+            this.menuButton.Click += delegate { this.ShowPage(MN00100.Id); };
+
             this.headerPanel.Controls.Add(this.pageNameLabel);
             this.headerPanel.Controls.Add(this.competitionLabel);
+            this.headerPanel.Controls.Add(this.menuButton);
 
             this.contentPanel.Dock = DockStyle.Fill;
 
@@ -268,6 +277,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
 
                 this.current = next;
                 this.pageNameLabel.Text = next.PageName;
+                this.menuButton.Visible = next.PageId != MN00100.Id;
                 this.RefreshCompetition();
 
                 IHostFunctionClient client = next as IHostFunctionClient;
