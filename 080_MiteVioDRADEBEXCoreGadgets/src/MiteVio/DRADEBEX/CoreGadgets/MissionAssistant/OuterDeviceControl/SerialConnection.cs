@@ -77,20 +77,27 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl
             this.transmitterType = transmitterType ?? string.Empty;
             this.context = SynchronizationContext.Current;
 
-            try
+            if (IsPseudoTerminal(portName))
             {
-                port = new SerialPort(portName, 9600, Parity.None, 8, StopBits.One);
-                // 読込みを 100ms ごとに戻し、Close を見て止まれるようにします
-                port.ReadTimeout = 100;
-                port.Open();
-                stream = port.BaseStream;
-            }
-            catch (IOException) when (File.Exists(portName))
-            {
-                // 疑似端末は信号線（DTR/RTS）を設定できないため、シリアルポートとしては開けない。
-                port.Dispose();
-                port = null;
+                // 疑似端末は信号線（DTR/RTS）を設定できないため（機器の代わりのプログラムの
+                // 信号線の代わり libpty_modemlines があっても）、ファイルとして読み書きします。
                 stream = new FileStream(portName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1, false);
+            }
+            else
+            {
+                try
+                {
+                    port = new SerialPort(portName, 9600, Parity.None, 8, StopBits.One);
+                    port.Open();
+                    stream = port.BaseStream;
+                }
+                catch (IOException) when (File.Exists(portName))
+                {
+                    // 疑似端末は信号線（DTR/RTS）を設定できないため、シリアルポートとしては開けない。
+                    port.Dispose();
+                    port = null;
+                    stream = new FileStream(portName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1, false);
+                }
             }
 
             closing = false;
@@ -159,10 +166,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl
                     if (file != null && !WaitReadable(file)) continue;
                     count = source.Read(buffer, 0, buffer.Length);
                 }
-                catch (TimeoutException)
-                {
-                    continue;
-                }
                 catch (Exception ex)
                 {
                     if (!closing) LogSender.SendTraceLog(TraceType.Error, ex);
@@ -216,6 +219,28 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.OuterDeviceControl
 
         [DllImport("libc", SetLastError = true)]
         private static extern int poll(ref PollFd fds, uint nfds, int timeout);
+
+        [DllImport("libc", SetLastError = true)]
+        private static extern IntPtr realpath(string path, IntPtr resolved);
+
+        [DllImport("libc")]
+        private static extern void free(IntPtr pointer);
+
+        /// <summary>ポート名（リンクならその先）が疑似端末（/dev/pts/N）かどうかです。</summary>
+        private static bool IsPseudoTerminal(string portName)
+        {
+            if (Environment.OSVersion.Platform != PlatformID.Unix) return false;
+            IntPtr resolved = realpath(portName, IntPtr.Zero);
+            if (resolved == IntPtr.Zero) return false;
+            try
+            {
+                return Marshal.PtrToStringAnsi(resolved).StartsWith("/dev/pts/", StringComparison.Ordinal);
+            }
+            finally
+            {
+                free(resolved);
+            }
+        }
 
         /// <summary>ファイルとして開いた疑似端末に、読めるデータがあるかを 100ms まで待ちます。</summary>
         private static bool WaitReadable(FileStream file)
