@@ -113,8 +113,40 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void ExcelButtonShowsTheAdvancersList()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "cm02000-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("OFFICE_STANDIN_SHOW_DIR", dir);
+            Run(Rounds.Kyogi100m, false, form =>
+            {
+                // 山田太郎 advances by place; the page adds 鈴木一郎 by record (2 places in 1 heat)
+                var data = (CM01700AndCM02000Data)PrimaryGears.GetSharedData("CM02000").Volatilly["DATA"];
+                data.LIST.Single(u => u.KYOGISYANO == 12001).PLUS = GenericCodeMap.GroupOf("AdvancingType")["RankedByOrder"].Code;
+                Rounds.Find<RadioButton>(form, "radioButtonPlus").Checked = true;
+                Rounds.Find<Button>(form, "buttonExcel").PerformClick();
+                Rounds.Find<Button>(form, "buttonClose").PerformClick();
+            });
+
+            using (var stream = File.OpenRead(Directory.GetFiles(dir).Single()))
+            {
+                var book = new HSSFWorkbook(stream);
+                Func<string, List<string>> cells = name => Enumerable.Range(0, book.GetSheet(name).LastRowNum + 1).Select(book.GetSheet(name).GetRow)
+                    .Where(r => r != null).SelectMany(r => r.Cells).Select(c => c.ToString()).ToList();
+                Assert.Contains("山田太郎", cells("進出競技者一覧"));
+                Assert.Contains("鈴木一郎", cells("進出競技者一覧"));
+                Assert.Equal(new[] { false, true }, new[] { "山田太郎", "鈴木一郎" }.Select(cells("＋α競技者").Contains));
+            }
+        }
+
+        [Fact]
         public void ConfirmingRegistersTheAdvancersPrintWatchRequest()
         {
+            // 確定 prints the advancers list of the round before (round 1 of 9301) first
+            Rounds.Insert(new SQL_INSf111(new SQL_INSf111Parameters
+            {
+                TAIKAINO = Rounds.Taikai, KYOGINO = 9301, SUBNO = 0, ROUNDNO = 1, ROUNDMEI = "予選", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270601",
+                KAISI = "0930", SYOSYU = "0930", BASYO = "1", TYAKUDORI = 2, PLUS = 0, KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = "", KAISILANE = "1", LANESUU = 8
+            }));
             Run(9301, true, form => Rounds.Find<Button>(form, "buttonFixation").PerformClick());
 
             using (var connection = new System.Data.SqlClient.SqlConnection("Server=" + StandInDatabase.Server + ";Database=SYVORIA;User ID=sa;Password=stand-in"))

@@ -228,7 +228,10 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
                         break;
                     case BaseExcelInfo.Cyohyo.C050202: //番組編成（R）			
                         break;
-                    case BaseExcelInfo.Cyohyo.C050301: //番組編成（W）			
+                    case BaseExcelInfo.Cyohyo.C050301: //番組編成（W）	=>50301	
+                        C050301EXECUTE _w = new C050301EXECUTE();
+                        _w.ParamSet(MkInfo);
+                        _w.Execute();
                         break;
                     case BaseExcelInfo.Cyohyo.C050303: //番組編成（H）	=>50303	
                         C050303EXECUTE _h = new C050303EXECUTE();
@@ -242,7 +245,10 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
                         break;
                     case BaseExcelInfo.Cyohyo.C050402: //グループ構成表			
                         break;
-                    case BaseExcelInfo.Cyohyo.C050501: //番組編成（Ａ）			
+                    case BaseExcelInfo.Cyohyo.C050501: //番組編成（Ａ）	=>50501	
+                        C050501EXECUTE _a2 = new C050501EXECUTE();
+                        _a2.ParamSet(MkInfo);
+                        _a2.Execute();
                         break;
                     case BaseExcelInfo.Cyohyo.C050503: //番組編成（J）	=>50503	
                         C050503EXECUTE _j = new C050503EXECUTE();
