@@ -371,11 +371,17 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
         /// </summary>
         private void CyohyoPrinting(BaseExcelInfo MkInfo)
         {
-            // As for the master reports, the listed IDs are accepted and print nothing here.
             switch (MkInfo.GetCyohyoID)
             {
                 case BaseExcelInfo.Cyohyo.C06Calendar:    //カレンダー別一覧
                 case BaseExcelInfo.Cyohyo.C06Competition: //競技別一覧
+                    // 印刷画面のラウンド・組を、帳票種別ごとの組単位の帳票で出力します
+                    // (所属別・レーン侵害等の一覧 C0624xx / C0625xx の帳票クラスはありません)
+                    MiteVio.DRADEBEX.UtilityEfml.Printing.C06Parameter _p = MkInfo as MiteVio.DRADEBEX.UtilityEfml.Printing.C06Parameter;
+                    if (_p != null)
+                    {
+                        _p.OutputRounds();
+                    }
                     break;
                 default:
                     throw new Exception("印刷の帳票として判別できない帳票IDが指定されました。帳票ID："

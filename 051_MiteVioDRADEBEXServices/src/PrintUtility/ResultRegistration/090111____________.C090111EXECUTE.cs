@@ -52,9 +52,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration
                                                              @"\ResultRegistration\" +
                                                      "090111" +
                                 "リザルトリスト（トラック１列RT）.xls"));
-                // An empty HTML file name is assigned explicitly, so this sheet produces no HTML
-                // copy from this job.
-                MyExcel.OutputHtmlFileName = string.Empty;
+                MyExcel.OutputHtmlFileName = ValueHtmlOutputPath;  // 印刷画面の HTML出力先 (指定のない印刷は HTML を出力しません)
                 MyExcel.OutputBackUpFileName = this.ValueCyohyoBackUpName;
                 MyExcel.PrinterNames = this.ValuePrinterNames;
                 // Open must follow the output settings above, because the workbook is created from

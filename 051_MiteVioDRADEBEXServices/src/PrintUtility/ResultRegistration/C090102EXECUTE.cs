@@ -29,7 +29,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration
                     GetTempletePath("\\ResultRegistration\\090102リザルトリスト（リレー１列）.xls")
                     , GetOutPath("\\ResultRegistration\\090102リザルトリスト（リレー１列）.xls"));
 
-                ExcelFile.OutputHtmlFileName = string.Empty;
+                ExcelFile.OutputHtmlFileName = ValueHtmlOutputPath;  // 印刷画面の HTML出力先 (指定のない印刷は HTML を出力しません)
                 ExcelFile.OutputBackUpFileName = ValueCyohyoBackUpName;
                 ExcelFile.PrinterNames = ValuePrinterNames;
 

@@ -28,7 +28,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration
                                                       , this.GetTempletePath("\\ResultRegistration\\090112リザルトリスト（リレー１列RT）.xls")
                                                       , this.GetOutPath("\\ResultRegistration\\090112リザルトリスト（リレー１列RT）.xls")
                                                       );
-                clsExcel.OutputHtmlFileName = string.Empty;
+                clsExcel.OutputHtmlFileName = ValueHtmlOutputPath;  // 印刷画面の HTML出力先 (指定のない印刷は HTML を出力しません)
                 clsExcel.OutputBackUpFileName = this.ValueCyohyoBackUpName;
                 clsExcel.PrinterNames = this.ValuePrinterNames;
 

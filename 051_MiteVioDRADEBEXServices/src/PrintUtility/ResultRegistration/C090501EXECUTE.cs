@@ -37,7 +37,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration
                 mOutput = new ExcelExClass(base.ValueOutputFlg,
                                             GetTempletePath("\\ResultRegistration\\090501リザルトリスト（混成トラック１列）.xls"),
                                             GetOutPath("\\ResultRegistration\\090501リザルトリスト（混成トラック１列）.xls"));
-                mOutput.OutputHtmlFileName = string.Empty;
+                mOutput.OutputHtmlFileName = ValueHtmlOutputPath;  // 印刷画面の HTML出力先 (指定のない印刷は HTML を出力しません)
                 //印刷履歴用に様式名を保存しておく
                 mOutput.OutputBackUpFileName = ValueCyohyoBackUpName;
                 //プリンター名を取得

@@ -30,7 +30,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration
                 string CreatePath = GetOutPath("\\ResultRegistration\\090511リザルトリスト（混成トラック１列RT）.xls");
 
                 ExcelFile = new ExcelExClass(ValueOutputFlg, TempletePath, CreatePath);
-                ExcelFile.OutputHtmlFileName = string.Empty;
+                ExcelFile.OutputHtmlFileName = ValueHtmlOutputPath;  // 印刷画面の HTML出力先 (指定のない印刷は HTML を出力しません)
                 ExcelFile.OutputBackUpFileName = ValueCyohyoBackUpName;
                 ExcelFile.PrinterNames = ValuePrinterNames;
 

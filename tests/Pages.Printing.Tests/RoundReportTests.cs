@@ -1,0 +1,78 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using Xunit;
+
+namespace MiteVio.DRADEBEX.Tests
+{
+    /// <summary>
+    /// MN00600's requests printed by the per-heat report classes (the Office stand-in writes the
+    /// workbook it shows, or the HTML): the chosen list of the heat selected on the calendar tab, and
+    /// the result pages of HTML出力.
+    /// </summary>
+    [Collection("database")]
+    public class RoundReportTests
+    {
+        /// <summary>EXCEL起動 on the calendar tab for 男子100m 予選 1組 with the list of the given index; the cells of the workbook shown.</summary>
+        private static string[] ExcelOfTheHeat(int list)
+        {
+            var page = PrintingData.Open();
+            var grid = TestHost.Find<DataGridView>("dataGridCal");
+            grid.ClearSelection();
+            grid.Rows[0].Selected = true;
+            TestHost.Find<ComboBox>("comboBoxCChyohyo").SelectedIndex = list;
+            string dir = Path.Combine(Path.GetTempPath(), "mn00600-shown-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("OFFICE_STANDIN_SHOW_DIR", dir);
+            PrintingData.Press(page, "EXCEL");
+            using (var stream = File.OpenRead(Directory.GetFiles(dir).Single()))
+            {
+                IWorkbook book = new HSSFWorkbook(stream);
+                return Enumerable.Range(0, book.NumberOfSheets).Select(book.GetSheetAt)
+                    .SelectMany(s => Enumerable.Range(0, s.LastRowNum + 1).Select(s.GetRow)).Where(r => r != null)
+                    .SelectMany(r => r.Cells).Select(c => c.ToString()).ToArray();
+            }
+        }
+
+        [Fact]
+        public void ProgrammeListsTheAthletesOfTheRound()
+        {
+            string[] cells = ExcelOfTheHeat(0);   // プログラム: 全競技者一覧, by place
+            Assert.Contains("男子100m", cells);
+            Assert.True(Array.IndexOf(cells, "山田太郎86") > 0 && Array.IndexOf(cells, "山田太郎86") < Array.IndexOf(cells, "鈴木一郎86"), string.Join("|", cells));
+        }
+
+        [Fact]
+        public void RollCallIsTheStartListOfTheHeatInLaneOrder()
+        {
+            string[] cells = ExcelOfTheHeat(2);   // ロールコール: 競技者スタートリスト
+            Assert.Contains("予選 1組2着＋2", cells);
+            int yamada = Array.IndexOf(cells, "山田太郎86"), suzuki = Array.IndexOf(cells, "鈴木一郎86");
+            Assert.True(yamada > 0 && suzuki > yamada, string.Join("|", cells));
+            Assert.Equal("3", cells[yamada - 2]);   // レーン, ﾅﾝﾊﾞｰ, 氏名
+        }
+
+        [Fact]
+        public void HtmlOutputWritesTheResultPageOfTheTrackRound()
+        {
+            PrintingData.Open();
+            string dir = Path.Combine(Path.GetTempPath(), "mn00600-html-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "Html"));
+            Directory.CreateDirectory(Path.Combine(dir, "Excel"));
+            var monitor = new MN00600.HtmlOutputStateMonitor(PrintingData.Taikai, dir);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => { if (monitor.Visible && monitor.Controls["btnClose"].Enabled) monitor.Close(); };
+            timer.Start();
+            monitor.ShowDialog();
+            timer.Stop();
+
+            string html = File.ReadAllText(Path.Combine(dir, "Html", "RS8601_0_1.html"));
+            Assert.Contains("山田太郎86", html);
+            Assert.True(File.Exists(Path.Combine(dir, "Excel", "RS8601_0_1.xls")));
+            // 走幅跳 (a field event) has no result-list class
+            Assert.False(File.Exists(Path.Combine(dir, "Html", "RS8602_0_6.html")));
+        }
+    }
+}
