@@ -29,7 +29,7 @@ namespace MiteVio.DRADEBEX.Tests
         public static Form Host()
         {
             Form host = TestHost.Create(typeof(CM02200.CM02200), typeof(CM02201.CM02201), typeof(CM03000.CM03000),
-                typeof(CM03100.CM03100), typeof(CM03300.CM03300), typeof(CM01900.CM01900));
+                typeof(CM03100.CM03100), typeof(CM03300.CM03300), typeof(CM01900.CM01900), typeof(MN00800.MN00800));
             IntPtr handle = host.Handle;
             if (!started)
             {
