@@ -233,7 +233,7 @@ namespace MiteVio.DRADEBEX.MN02000
             var prms = new SQL_UPD1301Parameters();
             prms.DENKONO = m_DenkoObj.DenkoNo;
             prms.LAYOUTNO = layoutNo;
-            prms.BODY_ = richBody.Rtf;
+            prms.BODY_ = TDenko.ToRtf(richBody);
             CoreGadgets.DataAccess.Layout.ExecuteSQL_UPD1301(prms);
         }
 

@@ -493,7 +493,7 @@ namespace MiteVio.DRADEBEX.MN01900
 						}
 					}
                     ParentDenko.SelectAll();
-                    richDenko.SelectedRtf = ParentDenko.SelectedRtf;
+                    richDenko.SelectedRtf = TDenko.ToRtf(ParentDenko);
                     richDenko.BackColor = ParentDenko.BackColor;
                     // Free text has no underline, so the underline settings are reset.
                     ULFlag = 0;

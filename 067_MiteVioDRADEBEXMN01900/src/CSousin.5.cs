@@ -1261,7 +1261,7 @@ namespace MiteVio.DRADEBEX.MN01900
 						sendData.Add((Byte) ULLine);
 						sendData.Add((Byte) ULColor);
 						sendData.Add((Byte) (GetTopLine(richDenko) + 1));
-						sendData.AddRange(Encoding.GetEncoding("shift-jis").GetBytes(richDenko.Rtf));
+						sendData.AddRange(Encoding.GetEncoding("shift-jis").GetBytes(TDenko.ToRtf(richDenko)));
 
 						byte[] buf = sendData.ToArray();
 						// 送信

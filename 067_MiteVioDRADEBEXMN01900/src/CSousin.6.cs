@@ -1247,7 +1247,7 @@ namespace MiteVio.DRADEBEX.MN01900
 						data1.Add((byte)(GetTopLine(richDenko) + 1));
 
 						//'RTFで送信
-						data1.AddRange(Encoding.GetEncoding("shift-jis").GetBytes(richDenko.Rtf));
+						data1.AddRange(Encoding.GetEncoding("shift-jis").GetBytes(TDenko.ToRtf(richDenko)));
 
 						byte[] send = data1.ToArray();
 						netStream.Write(send, 0, send.Length);

@@ -86,7 +86,7 @@ namespace MiteVio.DRADEBEX.MN01900
 
             RichTextBox preview = cClass.Preview();
             this.richPreview.BackColor = preview.BackColor;
-            this.richPreview.Rtf = preview.Rtf;
+            this.richPreview.Rtf = UM00100.TDenko.ToRtf(preview);
         }
 
         #endregion

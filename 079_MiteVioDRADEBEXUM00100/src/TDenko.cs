@@ -170,6 +170,29 @@ namespace MiteVio.DRADEBEX.UM00100
 			return ret;
 		}
 
+		/// <summary>リッチテキストボックスの内容を、全角文字も掲示板に届く RTF にして取得</summary>
+		/// <param name="box">リッチテキストボックス</param>
+		/// <returns>RTF（ASCII 以外の文字は \uN? で書く）</returns>
+		public static string ToRtf( System.Windows.Forms.RichTextBox box )
+		{
+			// Mono writes a non-ASCII character of the text as \' and its code in hex (曇 as \'66C7),
+			// which a reader takes as one byte and text: each such escape, matched against the next
+			// non-ASCII character of the text, and any raw non-ASCII character (a font name) become \uN?.
+			string rtf = box.Rtf, text = box.Text;
+			StringBuilder sb = new StringBuilder();
+			int t = 0;
+			for ( int i = 0; i < rtf.Length; i++ )
+			{
+				while ( t < text.Length && text[ t ] < 0x80 ) t++;
+				string hex = t < text.Length ? "\\'" + ( ( int )text[ t ] ).ToString( "X" ) : null;
+				char c = rtf[ i ];
+				if ( hex != null && string.CompareOrdinal( rtf, i, hex, 0, hex.Length ) == 0 ) { c = text[ t++ ]; i += hex.Length - 1; }
+				else if ( c == '\\' && i + 1 < rtf.Length ) { sb.Append( rtf, i++, 2 ); continue; }
+				sb.Append( c < 0x80 ? c.ToString() : "\\u" + ( short )c + "?" );
+			}
+			return sb.ToString();
+		}
+
 		/// <summary>コンストラクタ</summary>
 		public TDenko()
 		{
