@@ -69,6 +69,15 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void ConditionRowReachesTheBoardInTheShippedLayout()
+        {
+            string[] board = Send(Show(9331));
+
+            Assert.Equal(new[] { "コンディション", "時刻　10:00", "天候　曇", "気温　18.5℃", "湿度　62.0％", "風向　南", "風速　2.3m/s", "" }, board.Take(8));
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+        }
+
+        [Fact]
         public void FreeLayoutWithJapaneseTextIsStoredAndReachesTheBoardAsThatText()
         {
             const string text = "本日の競技は９時開始 4×100mR 鹿児島";
