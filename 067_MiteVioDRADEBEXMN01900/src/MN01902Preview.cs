@@ -86,6 +86,7 @@ namespace MiteVio.DRADEBEX.MN01900
 
             RichTextBox preview = cClass.Preview();
             this.richPreview.BackColor = preview.BackColor;
+            this.richPreview.ForeColor = preview.ForeColor;  // Mono draws RTF text in the box's own colour
             this.richPreview.Rtf = UM00100.TDenko.ToRtf(preview);
         }
 

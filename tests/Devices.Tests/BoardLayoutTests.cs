@@ -78,6 +78,26 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void PreviewOfAConditionRowShowsItsTextInTheBoardColours()
+        {
+            var page = Show(9332);
+            RichTextBox shown = null;
+            Form host = TestHost.Create();
+            IntPtr handle = host.Handle;
+            host.BeginInvoke(new MethodInvoker(() =>
+            {
+                Form preview = Application.OpenForms.OfType<MN01900.MN01902Preview>().Last();
+                shown = preview.Controls.Find("richPreview", true).OfType<RichTextBox>().Single();
+                preview.Close();
+            }));
+            page.HostFunctions.Call(page.HostFunctions["PREVIEW"]);
+
+            Assert.Equal("天候　曇", shown.Lines[2].TrimEnd());
+            Assert.Equal(System.Drawing.Color.White, shown.ForeColor);   // board 3's text on its black background
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+        }
+
+        [Fact]
         public void FreeLayoutWithJapaneseTextIsStoredAndReachesTheBoardAsThatText()
         {
             const string text = "本日の競技は９時開始 4×100mR 鹿児島";
