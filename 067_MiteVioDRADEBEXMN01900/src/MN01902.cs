@@ -324,9 +324,10 @@ namespace MiteVio.DRADEBEX.MN01900
         private void SetConditionGrid()
         {
             // Remembers the current row before the grid is cleared so the same position can be
-            // selected again after reloading; -1 means the grid was empty.
+            // selected again after reloading; -1 means no row was current (an empty grid, or rows
+            // loaded while the grid was hidden, which under Mono leaves no current row).
             int index = -1;
-            if (ConditionDGV.RowCount > 0)
+            if (ConditionDGV.CurrentRow != null)
             {
                 // Indexの取得
                 index = ConditionDGV.CurrentRow.Index;

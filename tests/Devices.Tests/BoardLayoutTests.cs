@@ -124,5 +124,21 @@ namespace MiteVio.DRADEBEX.Tests
             editor.HostFunctions.Call(editor.HostFunctions["BACK"]);
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
         }
+
+        [Fact]
+        public void ComingBackFromLayoutEditReloadsAConditionListThatHasNoCurrentRow()
+        {
+            var page = Show(9334);
+            var grid = TestHost.Find<DataGridView>("ConditionDGV");
+            grid.CurrentCell = null;   // as the list loaded while its tab was hidden
+            Condition.ExecuteSQL_INS0801(new SQL_INS0801Parameters { ID = 2, TAIKAINO = 9334, HIDUKE = "2027/05/01", JIKOKU = "11:00", TENKI = "晴", FUKO = "北" });
+
+            page.HostFunctions.Call(page.HostFunctions["LAYOUTEDIT"]);
+            var editor = TestHost.Find<MN02000.MN02000>("MN02000");
+            editor.HostFunctions.Call(editor.HostFunctions["BACK"]);
+
+            Assert.Equal(2, grid.RowCount);
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+        }
     }
 }
