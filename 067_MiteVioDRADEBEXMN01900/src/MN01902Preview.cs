@@ -86,7 +86,8 @@ namespace MiteVio.DRADEBEX.MN01900
 
             RichTextBox preview = cClass.Preview();
             this.richPreview.BackColor = preview.BackColor;
-            this.richPreview.Rtf = preview.Rtf;
+            this.richPreview.ForeColor = preview.ForeColor;  // Mono draws RTF text in the box's own colour
+            this.richPreview.Rtf = UM00100.TDenko.ToRtf(preview);
         }
 
         #endregion
