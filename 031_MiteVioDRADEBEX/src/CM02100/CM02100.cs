@@ -629,6 +629,11 @@ namespace MiteVio.DRADEBEX.CM02100
         /// </summary>
         private void DataGridToInputData()
         {
+            // 選択を外しただけの変更（選択行なし）では入力欄をそのままにする
+            if (this.dtvKumiInf.SelectedRows.Count == 0)
+            {
+                return;
+            }
             this.startTime.Value = ConvertToDateTime(this.dtvKumiInf.SelectedRows[0].Cells[0].Value.ToString().Replace("：", string.Empty), "HHmm");
             this.endTime.Value = ConvertToDateTime(this.dtvKumiInf.SelectedRows[0].Cells[1].Value.ToString().Replace("：", string.Empty), "HHmm");
             this.groupNumber.Text = this.dtvKumiInf.SelectedRows[0].Cells[2].Value.ToString();
