@@ -614,11 +614,6 @@ namespace MiteVio.DRADEBEX.CM01700
         {
             SetTableSchema_KumiwakeGoInf();
             DataTable table = m_dstKumiwakeGoInf.Tables[CS_TABLENAME_KUMIWAKEGO];
-            if (!table.Columns.Contains(CS_CULUMNNAME_KUMIWAKEGO_TEAMMEI))
-            {
-                table.Columns.Add(CS_CULUMNNAME_KUMIWAKEGO_TEAMMEI);
-                table.Columns.Add(CS_CULUMNNAME_KUMIWAKEGO_TEAMMEI_KANA);
-            }
             table.Rows.Clear();
 
             foreach (CM01700DataUnit unit in m_List)
@@ -631,16 +626,14 @@ namespace MiteVio.DRADEBEX.CM01700
                 row[CS_CULUMNNAME_KUMIWAKEGO_KUMI] = unit.KUMI;
                 row[CS_CULUMNNAME_KUMIWAKEGO_LANE] = unit.LANE;
                 row[CS_CULUMNNAME_KUMIWAKEGO_NUMBER] = unit.NUMBER1 + unit.NUMBER2.ToString();
-                row[CS_CULUMNNAME_KUMIWAKEGO_KYOUGISHAMEI] = unit.KYOGISYAMEI;
-                row[CS_CULUMNNAME_KUMIWAKEGO_KYOUGISHAMEI_KANA] = unit.KYOGISYAKANA;
+                // 列 3・4 は開くときに競技者名（リレー/マーチ系はチーム名）の名前に付け替えられる
+                row[3] = unit.KYOGISYAMEI;
+                row[4] = unit.KYOGISYAKANA;
                 row[CS_CULUMNNAME_KUMIWAKEGO_SHOZOKUMEI] = unit.SYOZOKUMEI;
                 row[CS_CULUMNNAME_KUMIWAKEGO_SHOZOKUMEI_KANA] = unit.SYOZOKUKANA;
                 row[CS_CULUMNNAME_KUMIWAKEGO_KYOUGISHANO] = unit.KYOGISYANO;
                 row[CS_CULUMNNAME_KUMIWAKEGO_NUMBER_1] = unit.NUMBER1;
                 row[CS_CULUMNNAME_KUMIWAKEGO_NUMBER_2] = unit.NUMBER2;
-                // チーム競技ではチーム名（所属名）で検索する
-                row[CS_CULUMNNAME_KUMIWAKEGO_TEAMMEI] = unit.SYOZOKUMEI;
-                row[CS_CULUMNNAME_KUMIWAKEGO_TEAMMEI_KANA] = unit.SYOZOKUKANA;
                 table.Rows.Add(row);
             }
         }
