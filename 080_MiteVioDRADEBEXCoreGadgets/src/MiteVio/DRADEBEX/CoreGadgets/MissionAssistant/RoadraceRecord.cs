@@ -58,11 +58,13 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant
         }
 
         /// <summary>
-        /// 地点番号を指定して区間の記録を取得します。登録されていない地点は null です。
+        /// 地点番号を指定して区間の記録を取得します。最後の地点の次の区間は通過記録なしで、スタート（繰上げ）だけが分かります。
+        /// ほかの登録されていない地点は null です。
         /// </summary>
         public RoadraceSection GetSection(int id)
         {
             int index = checkPoints.IndexOfKey(id);
+            if (index < 0 && checkPoints.Count > 0 && id == checkPoints.Keys[checkPoints.Count - 1] + 1) index = checkPoints.Count;
             if (index < 0) return null;
 
             decimal realRecord = 0;
@@ -70,7 +72,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant
             RoadraceSection section = null;
             for (int i = 0; i <= index; i++)
             {
-                CheckPoint point = checkPoints.Values[i];
+                CheckPoint point = i < checkPoints.Count ? checkPoints.Values[i] : new CheckPoint { PassTime = -1 };
                 decimal legStart;
                 bool advancing = false;
                 bool startKnown;
