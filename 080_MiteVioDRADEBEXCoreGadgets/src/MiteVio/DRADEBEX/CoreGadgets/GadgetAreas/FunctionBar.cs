@@ -32,6 +32,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
 
             this.leftPanel.Dock = DockStyle.Left;
             this.leftPanel.AutoSize = true;
+            // 幅 0 にしません(Mono は幅 0 になった帯のウィンドウを隠し、ボタンが戻っても隠したままにすることがあります)
+            this.leftPanel.MinimumSize = new Size(1, 0);
             this.leftPanel.WrapContents = false;
 
             this.centerPanel.Dock = DockStyle.Fill;
