@@ -728,6 +728,7 @@ namespace MiteVio.DRADEBEX.CM07100
             // here. The whole CSV text goes into OptionalData. Every list is sent as a Printing
             // request of type Overwrite.
             ExtraImageData InExtraImageData = new ExtraImageData();
+            InExtraImageData.CompetitionNo = competition.Number;
             InExtraImageData.DataType = DataType.Printing;
             InExtraImageData.RequestType = RequestType.Overwrite;
             InExtraImageData.TargetFilePath = fileName;
