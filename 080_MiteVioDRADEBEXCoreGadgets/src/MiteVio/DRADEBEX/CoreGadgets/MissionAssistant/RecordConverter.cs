@@ -183,6 +183,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant
         ///   時間: [時, 分, 秒(, 小数部)]、メートル: [m, cm]、得点: [得点]。
         /// 小数部の文字列は記録方法の桁数の単位で読みます（1/100 秒の記録方法で "3" は 0.03 秒、"30" は 0.30 秒）。
         /// それより長い小数部はその桁数で読みます（"123" は 0.123 秒）。空の要素は 0 です。
+        /// メートルの cm が 99 を超える場合は FormatException です。
         /// </summary>
         public static decimal ConvertToDecimal(int recordUnit, int recordingMethod, params string[] parts)
         {
@@ -217,6 +218,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant
                     }
                 case IdMeters:
                     if (parts.Length == 1) return Whole(parts[0]) * 100;
+                    if (Whole(parts[1]) > 99) throw new FormatException("センチメートルは 99 までです。");
                     return Whole(parts[0]) * 100 + Whole(parts[1]);
                 case IdScore:
                     return Whole(parts[0]);
