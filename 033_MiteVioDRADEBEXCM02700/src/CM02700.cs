@@ -2478,7 +2478,6 @@ namespace MiteVio.DRADEBEX.CM02700
            this.textBoxCM.Name = "textBoxCM";
            this.textBoxCM.Size = new System.Drawing.Size(49, 22);
            this.textBoxCM.TabIndex = 13;
-           this.textBoxCM.TabStop = false;
            this.textBoxCM.TextChanged += new System.EventHandler(this.textBoxM_TextChanged);
            // 
            // label3
@@ -2499,7 +2498,6 @@ namespace MiteVio.DRADEBEX.CM02700
            this.textBoxM.Name = "textBoxM";
            this.textBoxM.Size = new System.Drawing.Size(49, 22);
            this.textBoxM.TabIndex = 11;
-           this.textBoxM.TabStop = false;
            this.textBoxM.TextChanged += new System.EventHandler(this.textBoxM_TextChanged);
            // 
            // label2
@@ -2520,7 +2518,6 @@ namespace MiteVio.DRADEBEX.CM02700
            this.textBoxWind.Name = "textBoxWind";
            this.textBoxWind.Size = new System.Drawing.Size(65, 22);
            this.textBoxWind.TabIndex = 16;
-           this.textBoxWind.TabStop = false;
            // 
            // label1
            // 
