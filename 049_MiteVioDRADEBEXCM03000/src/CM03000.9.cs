@@ -198,15 +198,14 @@ namespace MiteVio.DRADEBEX.CM03000
                                     int cntAsInt = 0;
                                     int cntAsCk = 0;
                                     int workCnt = 0;
-                                    // Counts the results of every jump-off competitor at the
-                                    // attempt whose EXTEND2 equals j. Every competitor is assumed
-                                    // to have such an attempt, because Find returns null when none
-                                    // matches and the SIGI access then throws.
+                                    // Counts the results of every jump-off competitor at this
+                                    // jump-off height (the same SIGINO); every jump-off competitor
+                                    // has it, since a jump-off height is added for all of them.
                                     for (int z = 0; z < workList.Count; z++)
                                     {
                                         CM03000DataUnitSub work = workList[z].SIGILIST.Find(delegate(CM03000DataUnitSub n)
                                         {
-                                            if (n.EXTEND2 == j)
+                                            if (n.SIGINO == workSubList[j].SIGINO)
                                             {
                                                 return true;
                                             }
@@ -247,13 +246,12 @@ namespace MiteVio.DRADEBEX.CM03000
                                     }
                                     if (workSubList[j].SIGI[0] == GenericCodeMap.GroupOf("AttemptResult")["Abstention"].Code)
                                     {
-                                        // The competitors compared against are those whose EXTEND1
-                                        // is one less than the EXTEND2 of this competitor's j-th
-                                        // attempt. That attempt is read by its position in the
-                                        // full SIGILIST, not in the filtered workSubList.
+                                        // The competitors compared against are those of this
+                                        // jump-off (EXTEND1 equal to the EXTEND2 of this height),
+                                        // at the same jump-off height.
                                         List<CM03000DataUnit> workList2 = workList.FindAll(delegate(CM03000DataUnit n)
                                         {
-                                            if (workList[i].SIGILIST[j].EXTEND2 - 1 == n.EXTEND1)
+                                            if (workSubList[j].EXTEND2 == n.EXTEND1)
                                             {
                                                 return true;
                                             }
@@ -264,7 +262,7 @@ namespace MiteVio.DRADEBEX.CM03000
                                         {
                                             CM03000DataUnitSub work = workList2[y].SIGILIST.Find(delegate(CM03000DataUnitSub n)
                                             {
-                                                if (n.EXTEND2 == j)
+                                                if (n.SIGINO == workSubList[j].SIGINO)
                                                 {
                                                     return true;
                                                 }
@@ -289,7 +287,7 @@ namespace MiteVio.DRADEBEX.CM03000
                                     {
                                         List<CM03000DataUnit> workList2 = workList.FindAll(delegate(CM03000DataUnit n)
                                         {
-                                            if (workList[i].SIGILIST[j].EXTEND2 - 1 == n.EXTEND1)
+                                            if (workSubList[j].EXTEND2 == n.EXTEND1)
                                             {
                                                 return true;
                                             }
@@ -300,7 +298,7 @@ namespace MiteVio.DRADEBEX.CM03000
                                         {
                                             CM03000DataUnitSub work = workList2[y].SIGILIST.Find(delegate(CM03000DataUnitSub n)
                                             {
-                                                if (n.EXTEND2 == j)
+                                                if (n.SIGINO == workSubList[j].SIGINO)
                                                 {
                                                     return true;
                                                 }
@@ -328,7 +326,7 @@ namespace MiteVio.DRADEBEX.CM03000
                                 {
                                     List<CM03000DataUnit> workList2 = workList.FindAll(delegate(CM03000DataUnit n)
                                     {
-                                        if (workList[i].SIGILIST[j].EXTEND2 - 1 == n.EXTEND1)
+                                        if (workSubList[j].EXTEND2 == n.EXTEND1)
                                         {
                                             return true;
                                         }
@@ -343,7 +341,7 @@ namespace MiteVio.DRADEBEX.CM03000
                                     {
                                         CM03000DataUnitSub work = workList2[y].SIGILIST.Find(delegate(CM03000DataUnitSub n)
                                         {
-                                            if (n.EXTEND2 == j)
+                                            if (n.SIGINO == workSubList[j].SIGINO)
                                             {
                                                 return true;
                                             }
@@ -364,7 +362,7 @@ namespace MiteVio.DRADEBEX.CM03000
                                 {
                                     List<CM03000DataUnit> workList2 = workList.FindAll(delegate(CM03000DataUnit n)
                                     {
-                                        if (workList[i].SIGILIST[j].EXTEND2 - 1 == n.EXTEND1)
+                                        if (workSubList[j].EXTEND2 == n.EXTEND1)
                                         {
                                             return true;
                                         }
@@ -375,7 +373,7 @@ namespace MiteVio.DRADEBEX.CM03000
                                     {
                                         CM03000DataUnitSub work = workList2[y].SIGILIST.Find(delegate(CM03000DataUnitSub n)
                                         {
-                                            if (n.EXTEND2 == j)
+                                            if (n.SIGINO == workSubList[j].SIGINO)
                                             {
                                                 return true;
                                             }
