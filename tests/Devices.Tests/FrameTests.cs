@@ -20,13 +20,6 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
-        public void Ms138LayoutLoadFailsWithoutItsLayoutFile()
-        {
-            // Configurations\MS138_H.dat is not shipped with the repo, so loading reports false.
-            Assert.False(new MS138.MS138().Layout_Load(5));
-        }
-
-        [Fact]
         public void Nms803ChecksumIsCrcCcittXmodem()
         {
             // The check value of CRC-16/XMODEM for "123456789" is 0x31C3.

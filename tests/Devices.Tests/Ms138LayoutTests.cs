@@ -1,0 +1,72 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
+using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
+using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
+using Xunit;
+
+namespace MiteVio.DRADEBEX.Tests
+{
+    /// <summary>
+    /// CM03000's F1-F3 on the MS138 board: the frames are built from the shipped layout
+    /// Configurations\MS138_H.dat and reach the board stand-in.
+    /// </summary>
+    [Collection("database")]
+    public class Ms138LayoutTests
+    {
+        [Fact]
+        public void F1ToF3SendTheAthleteLinesOfTheHighJumpLayout()
+        {
+            const int taikaino = 8304;
+            string received = Path.GetTempFileName();
+            using (new DeviceStandIn("board.py", "--out", received, "--pty", DeviceHost.BoardLink))
+            {
+                Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("ja-JP");
+                FieldData.FieldCompetition(taikaino, 1);
+                DataAccessClient.Evaluate(new SQL_INSf117(new SQL_INSf117Parameters
+                {
+                    TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = FieldData.Final, KUMINO = 1, LANE = 1, SIGINO = 1, KIROKU = 180m,
+                    EXTEND1 = "0,0,0", EXTEND2 = "", EXTEND3 = "", EXTEND4 = "", EXTEND5 = ""
+                }));
+                DeviceHost.Create();
+                CompetitionBundler.Current.Update("試験競技会" + taikaino, taikaino, 0, "20270501", "20270502");
+                PrimaryGears.ShowPage("MN00100");
+                PrimaryGears.GetSharedData("CM03000").Volatilly.SetValue("DATA", new MN00900AndSomeData
+                {
+                    KYOGINO = 1, SUBNO = 0, ROUNDNO = FieldData.Final, PREROUNDNO = -1, KUMINO = 1, KUMISU = 1, ROUNDMEI = "決勝",
+                    KYOGIMEI = "男子走高跳", SYUMOKUKUBUN = 5, KIROKUKUBUN = 3, SEIBETUNO = 1, GATTAIFLG = 0
+                });
+                PrimaryGears.ShowPage("CM03000");
+                var page = TestHost.Find<CM03000.CM03000>("CM03000");
+                var grid = TestHost.Find<DataGridView>("dataGridMain");
+                grid.CurrentCell = grid.Rows[0].Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Name.StartsWith("colSigi")).Index];
+
+                const BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+                MethodInfo press = typeof(CM03000.CM03000).GetMethod("OnClickButtonFunction", own);
+                foreach (string button in new[] { "buttonF1", "buttonF2", "buttonF3" })
+                {
+                    press.Invoke(page, new object[] { typeof(CM03000.CM03000).GetField(button, own).GetValue(page), EventArgs.Empty });
+                }
+
+                Func<string> text = () => Encoding.GetEncoding("shift_jis").GetString(File.ReadAllBytes(received));
+                Assert.True(DeviceStandIn.WaitFor(() => text().Split(new[] { "\u0002F3" }, StringSplitOptions.None).Length == 4));
+                string[] sends = text().Split(new[] { "\u0002B\u0003" }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.Equal(3, sends.Length);
+                Assert.All(sends, s => Assert.Contains("男子走高跳", s));
+                Assert.All(sends, s => Assert.Contains("   101  跳躍一郎", s));
+                Assert.Contains("１ｍ８０", sends[0]);
+                Assert.Contains("○", sends[1]);
+                Assert.Contains("×", sends[2]);
+                PrimaryGears.ShowPage("MN00100");
+            }
+        }
+    }
+}
