@@ -30,6 +30,12 @@ namespace MiteVio.DRADEBEX.CM02300
 				// columns sit between them.
 				int intSigi = -1;
 
+                // 競技者が居ない（選択セルが無い）場合は送信しない
+                if (dataGridMain.CurrentCell == null)
+                {
+                    return;
+                }
+
                 //列選択
                 if (dataGridMain.CurrentCell.ColumnIndex == 5)
                 {
