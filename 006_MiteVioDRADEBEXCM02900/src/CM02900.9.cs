@@ -230,6 +230,19 @@ namespace MiteVio.DRADEBEX.CM02900
             param.ROUNDNO = m_Data.ROUNDNO;
             param.KUMINO = m_Data.KUMINO;
             param.KYOGISYAFLG = (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code) ? 1 : 0;
+            // 組分・点呼は結果の行を作らないため、行の無いレーン（記録が NULL で読める）には記録 0 の行を作る
+            // （順位付け・次の人への移動は記録 0 を記録なしとして扱う）
+            using (TransactionHelper.Scope)
+            {
+                foreach (SQL_SEL0601Unit unit in ResultRegistration.ExecuteSQL_SEL0601(param))
+                {
+                    if (unit.KIROKU == Constants.LongKIROKU_INPUT_ERROR)
+                    {
+                        InsertResult(unit.LANE);
+                    }
+                }
+                DataAccessClient.Commit();
+            }
             m_List.Clear();
             m_CommentStrList.Clear();
             foreach (SQL_SEL0601Unit unit in ResultRegistration.ExecuteSQL_SEL0601(param))
