@@ -194,7 +194,7 @@ namespace MiteVio.DRADEBEX.MN01200
                 foreach (DataGridViewRow dr in kCLB.Rows)
                 {
                     DataGridViewCheckBoxCell cell = (DataGridViewCheckBoxCell)dr.Cells[VALUE.Index];
-                    if (cell.Value == cell.TrueValue)
+                    if (Equals(cell.Value, cell.TrueValue))
                     {
                         int syumokuNo = To_Int(dr.Cells[S_SYUMOKUNO.Index].Value);
                         SyumokuItem _syumokuItem = (SyumokuItem)m_htbSyumoku[syumokuNo];

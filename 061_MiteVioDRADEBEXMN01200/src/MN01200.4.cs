@@ -241,7 +241,7 @@ namespace MiteVio.DRADEBEX.MN01200
 								row2.DefaultCellStyle.ForeColor = System.Drawing.SystemColors.GrayText;
 								// A disabled discipline is also unchecked, so a discipline that is
 								// not completed is never left selected.
-								if (objDataGridViewCheckBoxCell.TrueValue == objDataGridViewCheckBoxCell.Value)
+								if (Equals(objDataGridViewCheckBoxCell.TrueValue, objDataGridViewCheckBoxCell.Value))
 								{
 									objDataGridViewCheckBoxCell.Value = objDataGridViewCheckBoxCell.FalseValue;
 								}

@@ -699,9 +699,10 @@ namespace MiteVio.DRADEBEX.MN01200
                         if (siSyumoku.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code ||
                            siSyumoku.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
                         {
-                            // -1 marks a cell with no wind figure; it is left out of the sum but
-                            // still counted by intTmpCnt below.
-                            if (To_Decimal(mc.KAZE) != -1)
+                            // -1 or an empty wind (decimal.MinValue from To_Decimal) marks a cell
+                            // with no wind figure; it is left out of the sum but still counted by
+                            // intTmpCnt below.
+                            if (To_Decimal(mc.KAZE) != -1 && To_Decimal(mc.KAZE) != decimal.MinValue)
                             {
                                 dcmSumOfTrackAve = dcmSumOfTrackAve + To_Decimal(mc.KAZE);
                             }
@@ -709,7 +710,7 @@ namespace MiteVio.DRADEBEX.MN01200
                             //風力ありトラック種目の風力合計を取る
                             if (siSyumoku.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code)
                             {
-                                if (To_Decimal(mc.KAZE) != -1)
+                                if (To_Decimal(mc.KAZE) != -1 && To_Decimal(mc.KAZE) != decimal.MinValue)
                                 {
                                     dcmSumOfTrack = dcmSumOfTrack + To_Decimal(mc.KAZE);
                                 }

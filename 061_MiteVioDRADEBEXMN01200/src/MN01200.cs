@@ -110,8 +110,8 @@ namespace MiteVio.DRADEBEX.MN01200
         /// </summary>
         private Hashtable m_htbSyumoku;
 
-        // Checked cells hold the string "1" (TrueValue), not a bool. Code reading the state has to
-        // compare with "1". Cells with no value display as unchecked through NullValue = false.
+        // Checked cells hold the bool true (TrueValue), the only value Mono draws ticked; code
+        // reading the state compares by value. Unset cells display unchecked (NullValue = false).
         private DataGridViewCheckBoxColumn VALUE;
         private DataGridViewTextBoxColumn NAME;
         private DataGridViewTextBoxColumn S_SYUMOKUNO;
@@ -373,7 +373,7 @@ namespace MiteVio.DRADEBEX.MN01200
             this.VALUE.DefaultCellStyle = dataGridViewCellStyle6;
             this.VALUE.HeaderText = "";
             this.VALUE.Name = "VALUE";
-            this.VALUE.TrueValue = "1";
+            this.VALUE.TrueValue = true;
             this.VALUE.Width = 20;
 
             this.NAME.HeaderText = "";
