@@ -441,8 +441,9 @@ namespace MiteVio.DRADEBEX.MN01300
 
                         // KIROKUSTR is the text that registration saves and the print reads. When
                         // EXTEND2 is "2" it is formatted with flag 3, so the saved and printed
-                        // text can differ from this grid cell.
-                        if (0 <= mN01300DataUnit.KIROKU && mN01300DataUnit.EXTEND2.Equals("2"))
+                        // text can differ from this grid cell. An absent athlete's row (b740) has
+                        // no EXTEND2.
+                        if (0 <= mN01300DataUnit.KIROKU && "2".Equals(mN01300DataUnit.EXTEND2))
                         {
                             kirokuStr = this.KirokuChange(mN01300DataUnit.KIROKU, "3");
                         }
@@ -682,7 +683,7 @@ namespace MiteVio.DRADEBEX.MN01300
                             datGridRow.Add(kirokuStr);
                         }
 
-                        if (0 <= mN01300DataUnit.KIROKU && mN01300DataUnit.EXTEND2.Equals("2"))
+                        if (0 <= mN01300DataUnit.KIROKU && "2".Equals(mN01300DataUnit.EXTEND2))
                         {
                             kirokuStr = this.KirokuChange(mN01300DataUnit.KIROKU, "3");
                         }

@@ -99,5 +99,21 @@ namespace MiteVio.DRADEBEX.Tests
             DataGridView results = TestHost.Find<DataGridView>("rDGV");
             Assert.All(results.Columns.Cast<DataGridViewColumn>().Where(c => c.Tag is int), c => Assert.NotEqual("", Convert.ToString(results.Rows[0].Cells[c.Index].Value)));
         }
+
+        [Fact]
+        public void MN01300_TotalListsTheAbsentRunnerOfTheTimeRace()
+        {
+            AggregationTests.TimeRace(9342);
+            // athlete 3 in lane 3, marked absent (出欠) before any time: CM02900 leaves his row at 0 with no EXTEND2
+            DataAccessClient.Evaluate(new SQL_INSf10c(new SQL_INSf10cParameters { TAIKAINO = 9342, KYOGISYANO = 3, NUMBER1 = "3", KYOGISYAMEI = "試験3", KYOGISYAKANA = "シケン", KYOGISYARYAKU = "試験", KYOGISYASEISIKI = "試験3", SEIBETU = 1, GAKUNEN = "", SEINEN = "", GAPPI = "", KOJINSYOZOKUTIMEI = "", RIKUREN = "", KYOGISYAFLG = 0 }));
+            DataAccessClient.Evaluate(new SQL_INS0205(new SQL_INS0205Parameters { TAIKAINO = 9342, KYOGINO = 1, KYOGISYANO = 3, OPENFLG = 0, KIROKUFLG = 0 }));
+            DataAccessClient.Evaluate(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = 9342, KYOGINO = 1, SUBNO = 0, ROUNDNO = 7, KUMINO = 1, LANE = 3, SYUKKETU = 2, KYOGISYANO = 3 }));
+            DataAccessClient.Evaluate(new SQL_INS0601(new SQL_INS0601Parameters { TAIKAINO = 9342, KYOGINO = 1, SUBNO = 0, ROUNDNO = 7, KUMINO = 1, LANE = 3 }));
+            PageTests.Scalar("UPDATE TBL_RESULT SET KIROKU = 0, JYUNI = 0, EXTEND2 = '' WHERE TAIKAINO = @p0 AND LANE = 3", 9342);
+            Open("MN01300", 9342);
+            Control standard = TestHost.Find<Control>("timeRaceCtrl");
+            Totals.Find<Button>(standard, "buttonSyukei").PerformClick();
+            Assert.Equal(3, Totals.Find<DataGridView>(standard, "rDGV").Rows.Count);
+        }
     }
 }
