@@ -308,9 +308,9 @@ namespace MiteVio.DRADEBEX.MN01400
                     return;
                 }
 
-                // Events and results are built only when a tally row is selected. Otherwise rDGV
-                // stays cleared.
-                if (1 <= kDGV.SelectedRows.Count)
+                // Events and results are built only when a tally row is selected and current
+                // (there is no current row while the page is left). Otherwise rDGV stays cleared.
+                if (1 <= kDGV.SelectedRows.Count && null != kDGV.CurrentRow)
                 {
                     #region 競技リストを生成 rDGVのヘッダー設定
 

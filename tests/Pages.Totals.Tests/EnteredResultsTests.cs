@@ -115,5 +115,21 @@ namespace MiteVio.DRADEBEX.Tests
             Totals.Find<Button>(standard, "buttonSyukei").PerformClick();
             Assert.Equal(3, Totals.Find<DataGridView>(standard, "rDGV").Rows.Count);
         }
+
+        [Fact]
+        public void MN01400_LeavingThePageWithATallyChosenLogsNoError()
+        {
+            Open("MN01400", Totals.Taikai);
+            Assert.Equal(1, TestHost.Find<DataGridView>("kDGV").SelectedRows.Count);
+            string log = Path.Combine(LogFileWriter.LogDirectory, "SYVORIA_" + DateTime.Now.ToString("yyyyMMdd") + ".log");
+            long before = File.Exists(log) ? new FileInfo(log).Length : 0;
+            PrimaryGears.ShowPage("MN00100");
+            Application.DoEvents();
+            using (var stream = new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                stream.Seek(before, SeekOrigin.Begin);
+                Assert.DoesNotContain("[ERROR]", new StreamReader(stream).ReadToEnd());
+            }
+        }
     }
 }
