@@ -48,7 +48,9 @@ namespace MiteVio.DRADEBEX.CM03300
                     recordID = Convert.ToInt32(e.SharedData.Volatilly["ID"]);
                     taikaiNo = Convert.ToInt32(e.SharedData.Volatilly["TAIKAI"]);
                     //検索条件の初期表示
-                    this.dateTimePickerCondition.Text = e.SharedData.Volatilly["HIDUKE"] as string;
+                    // The date is parsed as the .NET picker's Text does (Mono's reads only its
+                    // short date pattern), so a stored yyyy/MM/dd date reads back.
+                    this.dateTimePickerCondition.Value = DateTime.Parse(e.SharedData.Volatilly["HIDUKE"] as string);
                     this.timeUpDownCondition.Text = e.SharedData.Volatilly["JIKOKU"] as string;
                     this.comboBoxTenki.Text = e.SharedData.Volatilly["TENKI"] as string;
                     this.textBoxKion.Text = e.SharedData.Volatilly["KION"] as string;
@@ -155,7 +157,9 @@ namespace MiteVio.DRADEBEX.CM03300
             // Values go to the shared data of MN01100, under key names that differ in case from
             // the ones read in OnPageChanged.
             SharedData GamenData = PrimaryGears.GetSharedData("MN01100");
-            GamenData.Volatilly.SetValue("Hiduke", dateTimePickerCondition.Text);
+            // Stored as yyyy/MM/dd, the form the condition readers parse (the picker's text
+            // follows the culture, e.g. 12/13/2026 under Mono).
+            GamenData.Volatilly.SetValue("Hiduke", dateTimePickerCondition.Value.ToString("yyyy/MM/dd"));
             GamenData.Volatilly.SetValue("Jikoku", timeUpDownCondition.Text);
             GamenData.Volatilly.SetValue("Tenki", comboBoxTenki.Text);
             GamenData.Volatilly.SetValue("Kion", textBoxKion.Text);

@@ -131,5 +131,30 @@ namespace MiteVio.DRADEBEX.Tests
                 Assert.DoesNotContain("[ERROR]", new StreamReader(stream).ReadToEnd());
             }
         }
+
+        [Fact]
+        public void CM03300_ConditionDateIsStoredAsYyyyMmDdAndReadBackForEditing()
+        {
+            if (!File.Exists(PrimaryGears.PrintSettingsPath))
+            {
+                // what MN01100 / CM03300 read: the pressure column (Print.ini) and the weather list (Mission.ini)
+                File.WriteAllText(PrimaryGears.PrintSettingsPath, "[Print]\r\nKiatu=1\r\n", new UTF8Encoding(true));
+                File.AppendAllText(PrimaryGears.MissionSettingsPath, "\r\n[Condition]\r\nWeather=晴,曇,雨,雪\r\n", new UTF8Encoding(true));
+                PrimaryGears.PrintSettings.Reload();
+                PrimaryGears.MissionSettings.Reload();
+            }
+            var page = (IHostFunctionClient)Open("MN01100", 9343);
+            Totals.WithDialog<CM03300.CM03300>(() => page.HostFunctions.Call(page.HostFunctions["NEW"]),
+                form => Totals.Find<Button>(form, "buttonOK").PerformClick());
+            string today = DateTime.Today.ToString("yyyy/MM/dd");
+            Assert.Equal(today, PageTests.Scalar("SELECT HIDUKE FROM TBL_CONDITION WHERE TAIKAINO = @p0 AND ID = 1", 9343));
+            // 修正 opens the stored reading
+            Totals.WithDialog<CM03300.CM03300>(() => page.HostFunctions.Call(page.HostFunctions["EDIT"]), form =>
+            {
+                Assert.Equal(DateTime.Today, Totals.Find<DateTimePicker>(form, "dateTimePickerCondition").Value.Date);
+                Totals.Find<Button>(form, "buttonOK").PerformClick();
+            });
+            Assert.Equal(today, PageTests.Scalar("SELECT HIDUKE FROM TBL_CONDITION WHERE TAIKAINO = @p0 AND ID = 1", 9343));
+        }
     }
 }
