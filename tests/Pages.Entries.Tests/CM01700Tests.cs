@@ -65,7 +65,7 @@ namespace MiteVio.DRADEBEX.Tests
             Insert(new SQL_INSf111(new SQL_INSf111Parameters
             {
                 TAIKAINO = Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = Round, ROUNDMEI = "予選", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270601", KAISI = "0930",
-                SYOSYU = "0930", BASYO = "1", TYAKUDORI = 2, PLUS = 2, KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = "", KAISILANE = "1", LANESUU = 8
+                SYOSYU = "0930", BASYO = "1", TYAKUDORI = 2, PLUS = 2, KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8
             }));
             Insert(new SQL_INSf112(new SQL_INSf112Parameters
             {
@@ -322,7 +322,7 @@ namespace MiteVio.DRADEBEX.Tests
             Insert(new SQL_INSf111(new SQL_INSf111Parameters
             {
                 TAIKAINO = Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270602", KAISI = "1500",
-                SYOSYU = "1500", BASYO = "1", TYAKUDORI = 0, PLUS = 0, KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = "", KAISILANE = "1", LANESUU = 8
+                SYOSYU = "1500", BASYO = "1", TYAKUDORI = 0, PLUS = 0, KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8
             }));
             Application.DoEvents();
             page = Open("NotYet", 6, Round);

@@ -41,7 +41,7 @@ namespace MiteVio.DRADEBEX.Tests
                 Insert(new SQL_INSf111(new SQL_INSf111Parameters
                 {
                     TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270601", KAISI = "1000",
-                    SYOSYU = "0930", BASYO = "1", TYAKUDORI = 0, PLUS = 0, KUMIWAKEFLG = relay ? 2 : 0, ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = "", KAISILANE = "1", LANESUU = 8
+                    SYOSYU = "0930", BASYO = "1", TYAKUDORI = 0, PLUS = 0, KUMIWAKEFLG = relay ? 2 : 0, ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8
                 }));
                 Insert(new SQL_INSf112(new SQL_INSf112Parameters
                 {

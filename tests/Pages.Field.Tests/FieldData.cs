@@ -51,8 +51,8 @@ namespace MiteVio.DRADEBEX.Tests
         public static void Event(int taikaino, int kyogino, int syumokuno, string kyogimei, int rollcallflg)
         {
             DataAccessClient.Evaluate(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = taikaino, KYOGINO = kyogino, SYUMOKUNO = syumokuno, SYUBETUNO = Category, SEIBETUNO = 1, KYOGIMEI = kyogimei, KYOGIKANA = kyogimei, KYOGISEISIKI = kyogimei, GATTAIFLG = 0 }));
-            DataAccessClient.Evaluate(new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = taikaino, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = Final, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270501", KAISI = "1000", SYOSYU = "0930", TYAKUDORI = 0, PLUS = 0, TUKAKIROKU = 0, KUMIWAKEFLG = 2, ROLLCALLFLG = rollcallflg, KYOGIFLG = 0, HOST = string.Empty, LANESUU = 8 }));
-            DataAccessClient.Evaluate(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikaino, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = Final, KUMINO = 1, KAISI = "1000", SYOSYU = "0930", ROLLCALLFLG = rollcallflg, KYOGIFLG = 0, HOST = string.Empty, STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
+            DataAccessClient.Evaluate(new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = taikaino, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = Final, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270501", KAISI = "1000", SYOSYU = "0930", TYAKUDORI = 0, PLUS = 0, TUKAKIROKU = 0, KUMIWAKEFLG = 2, ROLLCALLFLG = rollcallflg, KYOGIFLG = 6, HOST = string.Empty, LANESUU = 8 }));
+            DataAccessClient.Evaluate(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikaino, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = Final, KUMINO = 1, KAISI = "1000", SYOSYU = "0930", ROLLCALLFLG = rollcallflg, KYOGIFLG = 6, HOST = string.Empty, STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
         }
 
         /// <summary>An athlete (or, with team = true, a relay team) of the club.</summary>
@@ -74,7 +74,7 @@ namespace MiteVio.DRADEBEX.Tests
         /// <summary>Heat 2 of the final of event kyogino, with one athlete (KYOGISYANO 4) on lane 1.</summary>
         public static void SecondHeat(int taikaino, int kyogino)
         {
-            DataAccessClient.Evaluate(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikaino, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = Final, KUMINO = 2, KAISI = "1030", SYOSYU = "1000", ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = string.Empty, STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
+            DataAccessClient.Evaluate(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikaino, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = Final, KUMINO = 2, KAISI = "1030", SYOSYU = "1000", ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = string.Empty, STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
             Athlete(taikaino, 4, 104, "跳躍四郎", false);
             DataAccessClient.Evaluate(new SQL_INS0205(new SQL_INS0205Parameters { TAIKAINO = taikaino, KYOGINO = kyogino, KYOGISYANO = 4, KIROKU = 0, OPENFLG = 0, KIROKUFLG = 0 }));
             DataAccessClient.Evaluate(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = taikaino, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = Final, KUMINO = 2, LANE = 1, SYUKKETU = 1, KYOGISYANO = 4 }));

@@ -44,8 +44,8 @@ namespace MiteVio.DRADEBEX.Tests
             DataAccessClient.Evaluate(new SQL_INS0208(new SQL_INS0208Parameters { TAIKAINO = taikai, TEAMNO = 10, ID = 1, KYOGISYANO = 1 }));
             DataAccessClient.Evaluate(new SQL_INS0208(new SQL_INS0208Parameters { TAIKAINO = taikai, TEAMNO = 10, ID = 2, KYOGISYANO = 2 }));
             // the relay's final with its one heat (a programme, as MN00500 stores it)
-            DataAccessClient.Evaluate(new SQL_INS0302(new SQL_INS0302Parameters { TAIKAINO = taikai, KYOGINO = 2, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270601", KAISI = "1500", SYOSYU = "1430", TYAKUDORI = 0, PLUS = 0, BASYO = "1", KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 0 }));
-            DataAccessClient.Evaluate(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikai, KYOGINO = 2, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, KAISI = "1500", SYOSYU = "1430", ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = string.Empty, STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
+            DataAccessClient.Evaluate(new SQL_INS0302(new SQL_INS0302Parameters { TAIKAINO = taikai, KYOGINO = 2, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270601", KAISI = "1500", SYOSYU = "1430", TYAKUDORI = 0, PLUS = 0, BASYO = "1", KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 6 }));
+            DataAccessClient.Evaluate(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikai, KYOGINO = 2, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, KAISI = "1500", SYOSYU = "1430", ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = string.Empty, STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
             DataAccessClient.Evaluate(new SQL_INS0209(new SQL_INS0209Parameters { TAIKAINO = taikai, REKIDAINO = 1, KYOGINO = 1, SABUNO = 0, COMMENTNO = 8501, KIROKU = 10.01m, SENSYUMEI = "試験太郎", SYOZOKUMEI = "試験クラブ", HIDUKE = "20200601", SOKUTEI = 0, KOJINSYOZOKUTIMEI = string.Empty }));
         }
 

@@ -61,7 +61,7 @@ namespace MiteVio.DRADEBEX.Tests
             Insert(new SQL_INS0201(new SQL_INS0201Parameters { TAIKAINO = Taikai, KYOGINO = no, SYUMOKUNO = no, SYUBETUNO = 15001, SEIBETUNO = 1, KYOGIMEI = "男子" + name, KYOGIKANA = name, KYOGISEISIKI = "男子" + name }));
             Insert(new SQL_UPDf107(new SQL_UPDf107Parameters { TAIKAINO = Taikai, KYOGINO = no, SYUMOKUNO = no, SYUBETUNO = 15001, SEIBETUNO = 1, KYOGIMEI = "男子" + name, KYOGIKANA = name, KYOGISEISIKI = "男子" + name, GATTAIFLG = 0 }));
             Insert(new SQL_INS0205(new SQL_INS0205Parameters { TAIKAINO = Taikai, KYOGINO = no, KYOGISYANO = 15001, OPENFLG = 0, KIROKUFLG = 0 }));
-            Insert(new SQL_INS0302(new SQL_INS0302Parameters { TAIKAINO = Taikai, KYOGINO = no, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 2, KUMINONINZUU = 8, HIDUKE = "20270601", KAISI = "1000", SYOSYU = "0945", TYAKUDORI = 0, PLUS = 0, BASYO = "1", KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 0 }));
+            Insert(new SQL_INS0302(new SQL_INS0302Parameters { TAIKAINO = Taikai, KYOGINO = no, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 2, KUMINONINZUU = 8, HIDUKE = "20270601", KAISI = "1000", SYOSYU = "0945", TYAKUDORI = 0, PLUS = 0, BASYO = "1", KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 6 }));
         }
 
         private static void Insert(QueryEvaluator insert)

@@ -52,7 +52,7 @@ namespace MiteVio.DRADEBEX.Tests
                 Insert(new SQL_INS0201(new SQL_INS0201Parameters { TAIKAINO = Taikai, KYOGINO = no, SYUMOKUNO = Taikai, SYUBETUNO = Taikai, SEIBETUNO = 1, KYOGIMEI = name, KYOGIKANA = name, KYOGISEISIKI = name }));
                 Insert(new SQL_UPDf107(new SQL_UPDf107Parameters { TAIKAINO = Taikai, KYOGINO = no, SYUMOKUNO = Taikai, SYUBETUNO = Taikai, SEIBETUNO = 1, KYOGIMEI = name, KYOGIKANA = name, KYOGISEISIKI = name, GATTAIFLG = 0 }));
                 Insert(new SQL_INS0205(new SQL_INS0205Parameters { TAIKAINO = Taikai, KYOGINO = no, KYOGISYANO = Taikai, OPENFLG = 0, KIROKUFLG = 0 }));
-                Insert(new SQL_INS0302(new SQL_INS0302Parameters { TAIKAINO = Taikai, KYOGINO = no, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 2, KUMINONINZUU = 8, HIDUKE = "20270802", KAISI = "1000", SYOSYU = "0945", TYAKUDORI = 0, PLUS = 0, BASYO = "1", KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 0 }));
+                Insert(new SQL_INS0302(new SQL_INS0302Parameters { TAIKAINO = Taikai, KYOGINO = no, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 2, KUMINONINZUU = 8, HIDUKE = "20270802", KAISI = "1000", SYOSYU = "0945", TYAKUDORI = 0, PLUS = 0, BASYO = "1", KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 6 }));
             }
             TimeraceTotal.ExecuteSQL_INS0e02(new SQL_INS0e02Parameters { TAIKAINO = Taikai, SYUKEINO = 1, SYUKEIMEI = "既存集計", SYUKEIMEI_E = "" });
             TimeraceTotal.ExecuteSQL_INS0e03(new SQL_INS0e03Parameters { TAIKAINO = Taikai, SYUKEINO = 1, ID = 1, KYOGINO = 9602, SUBNO = 0, ROUNDNO = 6 });

@@ -55,7 +55,7 @@ namespace MiteVio.DRADEBEX.Tests
                 {
                     TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = round, ROUNDMEI = e == 1 ? "決勝" : "タイムレース", KUMISUU = e, KUMINONINZUU = 8,
                     HIDUKE = "20270801", KAISI = "100" + e, SYOSYU = "0010", BASYO = "1", TYAKUDORI = 0, PLUS = 0, KUMIWAKEFLG = 2,
-                    ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = "", KAISILANE = "1", LANESUU = 8
+                    ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8
                 }));
                 for (int i = 1; i <= 2; i++)
                 {

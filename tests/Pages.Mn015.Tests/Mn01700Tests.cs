@@ -106,12 +106,12 @@ namespace MiteVio.DRADEBEX.Tests
                 {
                     TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8,
                     HIDUKE = "20270701", KAISI = "100" + i, SYOSYU = "0010", BASYO = "1", TYAKUDORI = 2, PLUS = 2, KUMIWAKEFLG = 2,
-                    ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = "", KAISILANE = "1", LANESUU = 8
+                    ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8
                 }));
                 Insert(new SQL_INSf112(new SQL_INSf112Parameters
                 {
                     TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, KAISI = "100" + i, SYOSYU = "0010",
-                    BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0
+                    BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0
                 }));
                 Insert(new SQL_INSf10d(new SQL_INSf10dParameters { TAIKAINO = Taikai, KYOGINO = kyogino, KYOGISYANO = kyogino, OPENFLG = 0 }));
                 Insert(new SQL_INSf113(new SQL_INSf113Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, LANE = 3 + i, SOUJUN = 1, KYOGISYANO = kyogino }));

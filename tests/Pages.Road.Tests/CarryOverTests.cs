@@ -32,9 +32,9 @@ namespace MiteVio.DRADEBEX.Tests
                 Road.Insert(new SQL_INSf111(new SQL_INSf111Parameters
                 {
                     TAIKAINO = Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270701", KAISI = "0900",
-                    SYOSYU = "0830", BASYO = "1", TYAKUDORI = 0, PLUS = 0, KUMIWAKEFLG = 2, ROLLCALLFLG = 1, KYOGIFLG = 0, HOST = "", KAISILANE = "1", LANESUU = 8
+                    SYOSYU = "0830", BASYO = "1", TYAKUDORI = 0, PLUS = 0, KUMIWAKEFLG = 2, ROLLCALLFLG = 1, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8
                 }));
-                Road.Insert(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, KAISI = "0900", SYOSYU = "0830", BASYO = "1", ROLLCALLFLG = 1, KYOGIFLG = 0, HOST = "", STARTTIME = 32400, LAPFLG = 0, KINOUFLG = 0 }));
+                Road.Insert(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, KAISI = "0900", SYOSYU = "0830", BASYO = "1", ROLLCALLFLG = 1, KYOGIFLG = 6, HOST = "", STARTTIME = 32400, LAPFLG = 0, KINOUFLG = 0 }));
                 Road.Insert(new SQL_INS0203(new SQL_INS0203Parameters { TAIKAINO = Taikai, KYOGISYANO = Team, SYOZOKUNO1 = Taikai, NUMBER1 = "", NUMBER2 = Team, KYOGISYAMEI = "試験チーム", KYOGISYAKANA = "シケン", SEIBETU = 1, KYOGISYAFLG = 1 }));
                 Road.Insert(new SQL_INSf10d(new SQL_INSf10dParameters { TAIKAINO = Taikai, KYOGINO = Kyogino, KYOGISYANO = Team, OPENFLG = 0 }));
                 Road.Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, LANE = 1, SYUKKETU = 1, KYOGISYANO = Team }));

@@ -41,9 +41,9 @@ namespace MiteVio.DRADEBEX.Tests
                 Road.Insert(new SQL_INSf111(new SQL_INSf111Parameters
                 {
                     TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270701", KAISI = "0900",
-                    SYOSYU = "0830", BASYO = "1", TYAKUDORI = 0, PLUS = 0, KUMIWAKEFLG = 2, ROLLCALLFLG = relay ? 1 : 0, KYOGIFLG = 0, HOST = "", KAISILANE = "1", LANESUU = 8
+                    SYOSYU = "0830", BASYO = "1", TYAKUDORI = 0, PLUS = 0, KUMIWAKEFLG = 2, ROLLCALLFLG = relay ? 1 : 0, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8
                 }));
-                Road.Insert(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, KAISI = "0900", SYOSYU = "0830", BASYO = "1", ROLLCALLFLG = relay ? 1 : 0, KYOGIFLG = 0, HOST = "", STARTTIME = 32400, LAPFLG = 0, KINOUFLG = 0 }));
+                Road.Insert(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, KAISI = "0900", SYOSYU = "0830", BASYO = "1", ROLLCALLFLG = relay ? 1 : 0, KYOGIFLG = 6, HOST = "", STARTTIME = 32400, LAPFLG = 0, KINOUFLG = 0 }));
                 for (int lane = 1; lane <= 3; lane++)
                 {
                     int no = kyogino * 10 + lane;

@@ -145,7 +145,7 @@ namespace MiteVio.DRADEBEX.Tests
             Rounds.Insert(new SQL_INSf111(new SQL_INSf111Parameters
             {
                 TAIKAINO = Rounds.Taikai, KYOGINO = 9301, SUBNO = 0, ROUNDNO = 1, ROUNDMEI = "予選", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270601",
-                KAISI = "0930", SYOSYU = "0930", BASYO = "1", TYAKUDORI = 2, PLUS = 0, KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = "", KAISILANE = "1", LANESUU = 8
+                KAISI = "0930", SYOSYU = "0930", BASYO = "1", TYAKUDORI = 2, PLUS = 0, KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8
             }));
             Run(9301, true, form => Rounds.Find<Button>(form, "buttonFixation").PerformClick());
 

@@ -51,12 +51,12 @@ namespace MiteVio.DRADEBEX.Tests
             foreach (int kyogino in new[] { LongJump, HighJump })
             {
                 Rounds.Insert(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SYUMOKUNO = kyogino == LongJump ? 12002 : 12003, SYUBETUNO = 12001, SEIBETUNO = 1, KYOGIMEI = "男子2組", KYOGIKANA = "男子2組", KYOGISEISIKI = "男子2組", GATTAIFLG = 0 }));
-                Rounds.Insert(new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 2, KUMINONINZUU = 8, HIDUKE = "20270601", KAISI = "1100", SYOSYU = "1100", BASYO = "1", TYAKUDORI = 2, PLUS = 2, KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = "", KAISILANE = "1", LANESUU = 8 }));
+                Rounds.Insert(new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 2, KUMINONINZUU = 8, HIDUKE = "20270601", KAISI = "1100", SYOSYU = "1100", BASYO = "1", TYAKUDORI = 2, PLUS = 2, KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8 }));
                 for (int kumi = 1; kumi <= 2; kumi++)
                 {
                     int athlete = 12000 + kumi;
                     decimal kiroku = kyogino == LongJump ? 720m - kumi * 10 : 215m - kumi * 5;
-                    Rounds.Insert(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = kumi, KAISI = "1100", SYOSYU = "1100", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
+                    Rounds.Insert(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = kumi, KAISI = "1100", SYOSYU = "1100", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
                     Rounds.Insert(new SQL_INSf10d(new SQL_INSf10dParameters { TAIKAINO = Taikai, KYOGINO = kyogino, KYOGISYANO = athlete, OPENFLG = 0 }));
                     Rounds.Insert(new SQL_INSf113(new SQL_INSf113Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = kumi, LANE = 1, SOUJUN = 1, KYOGISYANO = athlete }));
                     Rounds.Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = kumi, LANE = 1, SYUKKETU = 1, KYOGISYANO = athlete }));

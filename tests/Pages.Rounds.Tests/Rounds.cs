@@ -148,12 +148,12 @@ namespace MiteVio.DRADEBEX.Tests
             {
                 TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = roundno, ROUNDMEI = name, KUMISUU = 1, KUMINONINZUU = 8,
                 HIDUKE = day, KAISI = start, SYOSYU = start, BASYO = "1", TYAKUDORI = 2, PLUS = 2, KUMIWAKEFLG = grouped,
-                ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = "", KAISILANE = "1", LANESUU = 8
+                ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8
             }));
             Insert(new SQL_INSf112(new SQL_INSf112Parameters
             {
                 TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = roundno, KUMINO = 1, KAISI = start, SYOSYU = start,
-                BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 0, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0
+                BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0
             }));
         }
 

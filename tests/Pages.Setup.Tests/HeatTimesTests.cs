@@ -32,10 +32,10 @@ namespace MiteVio.DRADEBEX.Tests
             {
                 DataAccessClient.Evaluate(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = taikai, KYOGINO = Kyogino, SYUMOKUNO = 8001, SYUBETUNO = 8001, SEIBETUNO = 1, KYOGIMEI = "番組試験E走", KYOGIKANA = "番組試験E走", KYOGISEISIKI = "番組試験E走", GATTAIFLG = 0 }));
             }
-            DataAccessClient.Evaluate(new SQL_INS0302(new SQL_INS0302Parameters { TAIKAINO = Pages.Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 2, KUMINONINZUU = 8, HIDUKE = "20270501", KAISI = "1000", SYOSYU = "0945", TYAKUDORI = 0, PLUS = 0, BASYO = "1", KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 0 }));
+            DataAccessClient.Evaluate(new SQL_INS0302(new SQL_INS0302Parameters { TAIKAINO = Pages.Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 2, KUMINONINZUU = 8, HIDUKE = "20270501", KAISI = "1000", SYOSYU = "0945", TYAKUDORI = 0, PLUS = 0, BASYO = "1", KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 6 }));
             for (int kumi = 1; kumi <= 2; kumi++)
             {
-                DataAccessClient.Evaluate(new SQL_INS0303(new SQL_INS0303Parameters { TAIKAINO = Pages.Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = kumi, KAISI = "1000", SYOSYU = "0945", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 0, KINOUFLG = 0 }));
+                DataAccessClient.Evaluate(new SQL_INS0303(new SQL_INS0303Parameters { TAIKAINO = Pages.Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = kumi, KAISI = "1000", SYOSYU = "0945", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 6, KINOUFLG = 0 }));
             }
         }
 

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.GadgetAreas;
@@ -30,10 +31,10 @@ namespace MiteVio.DRADEBEX.Tests
             {
                 return;
             }
-            DataAccessClient.Evaluate(new SQL_INS0302(new SQL_INS0302Parameters { TAIKAINO = Pages.Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = kumisuu, KUMINONINZUU = 8, HIDUKE = "20270501", KAISI = "1000", SYOSYU = "0945", TYAKUDORI = 0, PLUS = 0, BASYO = "1", KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 0 }));
+            DataAccessClient.Evaluate(new SQL_INS0302(new SQL_INS0302Parameters { TAIKAINO = Pages.Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = kumisuu, KUMINONINZUU = 8, HIDUKE = "20270501", KAISI = "1000", SYOSYU = "0945", TYAKUDORI = 0, PLUS = 0, BASYO = "1", KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 6 }));
             for (int kumi = 1; kumi <= kumisuu; kumi++)
             {
-                DataAccessClient.Evaluate(new SQL_INS0303(new SQL_INS0303Parameters { TAIKAINO = Pages.Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = kumi, KAISI = "1000", SYOSYU = "0945", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 0, KINOUFLG = 0 }));
+                DataAccessClient.Evaluate(new SQL_INS0303(new SQL_INS0303Parameters { TAIKAINO = Pages.Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = kumi, KAISI = "1000", SYOSYU = "0945", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 6, KINOUFLG = 0 }));
             }
         }
 
@@ -84,6 +85,8 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal("1100", round.KAISI);
             Assert.Equal("Final", round.ROUNDMEI_E);
             Assert.Equal(new[] { "1100", "1100" }, Heats(9801).Select(h => h.KAISI).ToArray());
+            // a new heat is one that grouping (CM01700) may still edit: EventState Incomplete
+            Assert.All(Heats(9801), h => Assert.Equal(GenericCodeMap.GroupOf("EventState").GetValue("Incomplete").Code, h.KYOGIFLG));
         }
 
         [Fact]

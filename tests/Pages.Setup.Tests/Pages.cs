@@ -71,7 +71,7 @@ namespace MiteVio.DRADEBEX.Tests
             Insert(new SQL_INS0205(new SQL_INS0205Parameters { TAIKAINO = Taikai, KYOGINO = 8001, KYOGISYANO = 8002, OPENFLG = 0, KIROKUFLG = 0 }));
             Insert(new SQL_INS0205(new SQL_INS0205Parameters { TAIKAINO = Taikai, KYOGINO = 8001, KYOGISYANO = 8001, OPENFLG = 0, KIROKUFLG = 0 }));
             // the final of event 8001, stored as MN00500 stores a programme
-            Insert(new SQL_INS0302(new SQL_INS0302Parameters { TAIKAINO = Taikai, KYOGINO = 8001, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270501", KAISI = "1000", SYOSYU = "0945", TYAKUDORI = 0, PLUS = 0, BASYO = "1", KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 0 }));
+            Insert(new SQL_INS0302(new SQL_INS0302Parameters { TAIKAINO = Taikai, KYOGINO = 8001, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270501", KAISI = "1000", SYOSYU = "0945", TYAKUDORI = 0, PLUS = 0, BASYO = "1", KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 6 }));
             // a combined event (試験混成 = 試験走 + 試験跳) and its event in the competition
             Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8011, SYUMOKUMEI = "試験跳", SYUMOKUKANA = "シケンチョウ", KONSEIFLG = 1, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = 3, SYUMOKUKUBUN = 6, PRINTNO = 8011 }));
             Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8010, SYUMOKUMEI = "試験混成", SYUMOKUKANA = "シケンコンセイ", KONSEIFLG = 0, KONSEISYUMOKUSUU = 2, KIROKUKUBUN = 4, SYUMOKUKUBUN = 8, PRINTNO = 8010 }));

@@ -91,7 +91,7 @@ namespace MiteVio.DRADEBEX.Tests
             Dialogs.Answer(DialogResult.Cancel);
             CallHostFunction("DETERMINE");
 
-            Assert.Equal(0, KyogiFlg(10014));
+            Assert.Equal(6, KyogiFlg(10014));
         }
 
         [Fact]
@@ -102,7 +102,7 @@ namespace MiteVio.DRADEBEX.Tests
             CallHostFunction("DETERMINE");
 
             Assert.Contains("風力が設定されていません", warning.Seen);
-            Assert.Equal(0, KyogiFlg(10015));
+            Assert.Equal(6, KyogiFlg(10015));
         }
 
         [Fact]

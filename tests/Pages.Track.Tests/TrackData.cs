@@ -55,8 +55,8 @@ namespace MiteVio.DRADEBEX.Tests
             DataAccessClient.Evaluate(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = taikaino, TAIKAIMEI = "試験競技会" + taikaino, KAISI = "20270501", SYURYO = "20270502", TAIKAIFLG = 0 }));
             DataAccessClient.Evaluate(new SQL_INSf109(new SQL_INSf109Parameters { TAIKAINO = taikaino, SYOZOKUNO = 1, SYOZOKUTINO = Prefecture, SYOZOKUMEI = "試験クラブ", SYOZOKUKANA = "シケンクラブ", SYOZOKURYAKU = "試験ク", SYOZOKUSEISIKI = "試験クラブ" }));
             DataAccessClient.Evaluate(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = taikaino, KYOGINO = 1, SYUMOKUNO = syumokuno, SYUBETUNO = Category, SEIBETUNO = 1, KYOGIMEI = kyogimei, KYOGIKANA = kyogimei, KYOGISEISIKI = kyogimei, GATTAIFLG = gattaiflg }));
-            DataAccessClient.Evaluate(new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = Final, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270501", KAISI = "1000", SYOSYU = "0930", TYAKUDORI = 0, PLUS = 0, TUKAKIROKU = 0, KUMIWAKEFLG = 1, ROLLCALLFLG = 1, KYOGIFLG = 0, HOST = string.Empty, LANESUU = 8 }));
-            DataAccessClient.Evaluate(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = Final, KUMINO = 1, KAISI = "1000", SYOSYU = "0930", ROLLCALLFLG = 1, KYOGIFLG = 0, HOST = string.Empty, STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
+            DataAccessClient.Evaluate(new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = Final, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270501", KAISI = "1000", SYOSYU = "0930", TYAKUDORI = 0, PLUS = 0, TUKAKIROKU = 0, KUMIWAKEFLG = 1, ROLLCALLFLG = 1, KYOGIFLG = 6, HOST = string.Empty, LANESUU = 8 }));
+            DataAccessClient.Evaluate(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = Final, KUMINO = 1, KAISI = "1000", SYOSYU = "0930", ROLLCALLFLG = 1, KYOGIFLG = 6, HOST = string.Empty, STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
             for (int i = 1; i <= 3; i++)
             {
                 string name = "試験" + "一二三".Substring(i - 1, 1) + "郎";
@@ -91,7 +91,7 @@ namespace MiteVio.DRADEBEX.Tests
                 int lapno = 9931 + i;
                 Try(() => DataAccessClient.Evaluate(new SQL_INSf105(new SQL_INSf105Parameters { LAPNO = lapno, LAPMEI = (i + 1) + "000m", LAPKANA = (i + 1) + "000m", KUBUNFLG = 0, BIKOU = string.Empty, PRINTNO = lapno })));
                 Try(() => DataAccessClient.Evaluate(new SQL_INSf106(new SQL_INSf106Parameters { SYUMOKUNO = Distance, LAPNO = lapno, ID = i + 1 })));
-                DataAccessClient.Evaluate(new SQL_INS030a(new SQL_INS030aParameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = Final, KUMINO = 1, LAPNO = lapno, KIROKU = 160m + i * 165m, NUMBER = "101", RCOMMENT = string.Empty, KYOGIFLG = 0, HOST = string.Empty, KYOGIFLG2 = 0, HOST2 = string.Empty }));
+                DataAccessClient.Evaluate(new SQL_INS030a(new SQL_INS030aParameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = Final, KUMINO = 1, LAPNO = lapno, KIROKU = 160m + i * 165m, NUMBER = "101", RCOMMENT = string.Empty, KYOGIFLG = 6, HOST = string.Empty, KYOGIFLG2 = 0, HOST2 = string.Empty }));
             }
         }
 
