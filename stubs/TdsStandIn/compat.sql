@@ -112,21 +112,30 @@ CREATE OR REPLACE VIEW tsql_information_schema.columns AS
 -- SQL Server converts varchar to int/bigint/decimal where an expression mixes them (int has the
 -- higher precedence): varchar_col = int_col, varchar + int, a '20240101123000' string into a bigint
 -- column. The same one-way casts here: implicit to integer, on assignment to bigint and numeric
--- (implicit ones to all three would make varchar = int ambiguous). (Creating casts on built-in types needs a superuser;
--- stubs/database.sh makes the local role one.)
+-- (implicit ones to all three would make varchar = int ambiguous). An empty (or blank) string is 0
+-- as an int or bigint, as SQL Server converts it ('' = 1 is false, not an error). (Creating casts
+-- on built-in types needs a superuser; stubs/database.sh makes the local role one.)
+CREATE OR REPLACE FUNCTION dbo.tsql_int(s text) RETURNS integer
+    LANGUAGE sql IMMUTABLE STRICT AS $$ SELECT CASE WHEN btrim(s) = '' THEN 0 ELSE int4in(s::cstring) END $$;
+CREATE OR REPLACE FUNCTION dbo.tsql_bigint(s text) RETURNS bigint
+    LANGUAGE sql IMMUTABLE STRICT AS $$ SELECT CASE WHEN btrim(s) = '' THEN 0 ELSE int8in(s::cstring) END $$;
 DO $$ BEGIN
     IF (SELECT rolsuper FROM pg_roles WHERE rolname = current_user) THEN
-        IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = 'varchar'::regtype AND casttarget = 'int4'::regtype) THEN
-            CREATE CAST (varchar AS integer) WITH INOUT AS IMPLICIT;
+        IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = 'varchar'::regtype AND casttarget = 'int4'::regtype AND castfunc = 'dbo.tsql_int(text)'::regprocedure) THEN
+            DROP CAST IF EXISTS (varchar AS integer);
+            CREATE CAST (varchar AS integer) WITH FUNCTION dbo.tsql_int(text) AS IMPLICIT;
         END IF;
-        IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = 'text'::regtype AND casttarget = 'int4'::regtype) THEN
-            CREATE CAST (text AS integer) WITH INOUT AS IMPLICIT;
+        IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = 'text'::regtype AND casttarget = 'int4'::regtype AND castfunc = 'dbo.tsql_int(text)'::regprocedure) THEN
+            DROP CAST IF EXISTS (text AS integer);
+            CREATE CAST (text AS integer) WITH FUNCTION dbo.tsql_int(text) AS IMPLICIT;
         END IF;
-        IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = 'varchar'::regtype AND casttarget = 'int8'::regtype) THEN
-            CREATE CAST (varchar AS bigint) WITH INOUT AS ASSIGNMENT;
+        IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = 'varchar'::regtype AND casttarget = 'int8'::regtype AND castfunc = 'dbo.tsql_bigint(text)'::regprocedure) THEN
+            DROP CAST IF EXISTS (varchar AS bigint);
+            CREATE CAST (varchar AS bigint) WITH FUNCTION dbo.tsql_bigint(text) AS ASSIGNMENT;
         END IF;
-        IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = 'text'::regtype AND casttarget = 'int8'::regtype) THEN
-            CREATE CAST (text AS bigint) WITH INOUT AS ASSIGNMENT;
+        IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = 'text'::regtype AND casttarget = 'int8'::regtype AND castfunc = 'dbo.tsql_bigint(text)'::regprocedure) THEN
+            DROP CAST IF EXISTS (text AS bigint);
+            CREATE CAST (text AS bigint) WITH FUNCTION dbo.tsql_bigint(text) AS ASSIGNMENT;
         END IF;
         IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = 'varchar'::regtype AND casttarget = 'numeric'::regtype) THEN
             CREATE CAST (varchar AS numeric) WITH INOUT AS ASSIGNMENT;
