@@ -16,7 +16,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
     /// モーダルダイアログで開きます。ページは初めて使うときに一度だけ作り、以後は同じものを使います。
     ///
     /// ページへの通知の順:
-    ///   ShowPage(次)   : 今のページに Left (RelativePageId = 次のページID) → 次のページを表示 →
+    ///   ShowPage(次)   : 今のページに Left (RelativePageId = 次のページID。履歴へ戻るときは BackToPrevious と同じく
+    ///                    今のページが入ってきたページのID) → 次のページを表示 →
     ///                    次のページに Entered (RelativePageId = 今のページID)
     ///   ShowDialog(ID) : ページに Entered (RelativePageId = 呼び出し元) → ダイアログ表示 → 閉じた後 Left
     /// SharedData はいつも、通知を受けるページ自身のページIDの共有データ(PrimaryGears.GetSharedData)です。
@@ -129,10 +130,13 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
             string fromId = this.current == null ? string.Empty : this.current.PageId;
 
             // 戻り先: 行き先が履歴にあればそこまで戻し、無ければ今のページを積みます。
+            // 履歴へ戻るとき(ヘッダのメニューなど)は、今のページは入ってきたページ宛ての Left で後始末をします。
             int index = this.history.IndexOf(pageId);
+            string leftTo = pageId;
 
             if (index >= 0)
             {
+                leftTo = this.history[this.history.Count - 1];
                 this.history.RemoveRange(index, this.history.Count - index);
             }
             else if (this.current != null && this.current != next)
@@ -140,7 +144,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
                 this.history.Add(fromId);
             }
 
-            this.SwitchTo(next, fromId);
+            this.SwitchTo(next, fromId, leftTo);
         }
 
         /// <summary>前のページに戻ります。ダイアログが開いている場合はそのダイアログを閉じます。</summary>
@@ -176,7 +180,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
                 this.history.RemoveAt(this.history.Count - 1);
             }
 
-            this.SwitchTo(this.GetPage(previous), this.current == null ? string.Empty : this.current.PageId);
+            this.SwitchTo(this.GetPage(previous), this.current == null ? string.Empty : this.current.PageId, previous);
         }
 
         /// <summary>ページをモーダルダイアログで開き、閉じたときの DialogResult を返します。</summary>
@@ -244,7 +248,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
             return result;
         }
 
-        private void SwitchTo(IPage next, string fromId)
+        private void SwitchTo(IPage next, string fromId, string leftTo)
         {
             this.navigating = true;
 
@@ -254,7 +258,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
 
                 if (previous != null && previous != next)
                 {
-                    this.Notify(previous, PageHostEvent.Left, next.PageId);
+                    this.Notify(previous, PageHostEvent.Left, leftTo);
                 }
 
                 // 次のページを前のページの上に載せ、フォーカスを移してから前のページを外します
