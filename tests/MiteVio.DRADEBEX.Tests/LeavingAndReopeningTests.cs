@@ -2,13 +2,14 @@ using System.Linq;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
+using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using Xunit;
 
 namespace MiteVio.DRADEBEX.Tests
 {
     /// <summary>
-    /// The host's rule for leaving a page by the header's メニュー button (pages TP0004-TP0005, shown by
-    /// no other test).
+    /// The host's rules for leaving a page by the header's メニュー button and for the values a dialog's
+    /// shared data hands over (pages TP0003-TP0005, shown by no other test).
     /// </summary>
     [Collection("database")]
     public class LeavingAndReopeningTests
@@ -33,6 +34,22 @@ namespace MiteVio.DRADEBEX.Tests
             public override string PageId { get { return "TP0005"; } }
         }
 
+        [PageDefinition(PageType.Dialog, "TP0003")]
+        public class ValuesDialog : UserControl, IPage
+        {
+            internal static string Seen;
+            public string PageId { get { return "TP0003"; } }
+            public string PageName { get { return "試験3"; } }
+            public Control Control { get { return this; } }
+            public void OnPageChanged(PageChangedEventArgs e)
+            {
+                if (e.OccurredEvent != PageHostEvent.Entered) return;
+                Seen = e.SharedData.Volatilly["MODE"] + "," + e.SharedData.Volatilly["NAME"];
+                e.SharedData.Volatilly.SetValue("NAME", "入力");
+                PrimaryGears.BackToPrevious();
+            }
+        }
+
         private static Form Host()
         {
             Form host = TestHost.Create(typeof(MasterHostTests), typeof(MiteVio.DRADEBEX.CM00200.CM00200));
@@ -52,6 +69,27 @@ namespace MiteVio.DRADEBEX.Tests
             host.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == "メニュー").PerformClick();
 
             Assert.Equal(new[] { "TP0005 TP0004" }, Leaving);
+        }
+
+        [Fact]
+        public void ADialogGetsOnlyTheValuesSetForThisOpeningAndItsAnswerStaysReadable()
+        {
+            Host();
+            PrimaryGears.ShowPage("TP0004");
+            SharedData data = PrimaryGears.GetSharedData("TP0003");
+            data.Volatilly.SetValue("MODE", 1);
+            data.Volatilly.SetValue("NAME", "修正");
+
+            PrimaryGears.ShowDialog("TP0003");
+            Assert.Equal("1,修正", ValuesDialog.Seen);
+            Assert.Equal("入力", data.Volatilly["NAME"]);
+
+            PrimaryGears.ShowDialog("TP0003");
+            Assert.Equal(",", ValuesDialog.Seen);
+
+            data.Volatilly.SetValue("NAME", "新規");
+            PrimaryGears.ShowDialog("TP0003");
+            Assert.Equal(",新規", ValuesDialog.Seen);
         }
     }
 }

@@ -12,7 +12,8 @@ using Xunit;
 namespace MiteVio.DRADEBEX.Tests
 {
     /// <summary>
-    /// Leaving a result page by the header's メニュー button. Keys: TAIKAINO and 種目 9675.
+    /// Leaving a result page by the header's メニュー button, and a dialog opened again after 修正.
+    /// Keys: TAIKAINO and 種目 9675, TAIKAINO 8595.
     /// </summary>
     [Collection("database")]
     public class LeavingAndReopeningTests
@@ -22,6 +23,8 @@ namespace MiteVio.DRADEBEX.Tests
             var catalog = (CoreGadgets.GadgetAreas.PageCatalog)host.GetType()
                 .GetField("catalog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(host);
             catalog.AddAssembly(typeof(CM02300.CM02300).Assembly);
+            catalog.AddAssembly(typeof(MN00400.MN00400).Assembly);
+            catalog.AddAssembly(typeof(CM00900.CM00900).Assembly);
         }
 
         private static string Lock(SqlConnection c, int taikaino)
@@ -73,6 +76,64 @@ namespace MiteVio.DRADEBEX.Tests
                 Assert.Equal(",0", Lock(c, taikaino));
             }
             CompetitionDeclarator.ExecuteSQL_UPD0501(new SQL_UPD0501Parameters { TAIKAINO = taikaino, TAIKAIFLG = 0 });
+        }
+
+        [Fact]
+        public void NewAfterChangeOpensTheEventDialogEmpty()
+        {
+            const int taikaino = 8595;
+            Form host = ManagementHost.Create();
+            AddPages(host);
+            MN00400Data.Competition(taikaino);
+            try
+            {
+                CompetitionBundler.Current.Update("試験競技会" + taikaino, taikaino, 0, "20270601", "20270602");
+                PrimaryGears.ShowPage("MN00100");
+                PrimaryGears.ShowPage("MN00400");
+                TestHost.Find<TabControl>("mainTabControl").SelectedIndex = 0;
+                Application.DoEvents();
+                DataGridView grid = TestHost.Find<DataGridView>("kyogiDataGridView");
+                grid.ClearSelection();
+                grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == "男子試験100m")).Selected = true;
+                Drive(host, "修正", f => Find<Button>(f, "buttonOk").PerformClick());
+
+                string shown = null;
+                Drive(host, "新規", f =>
+                {
+                    shown = Find<TextBox>(f, "competitionName").Text + "," + Find<ComboBox>(f, "itemNameCombo").Enabled;
+                    Find<Button>(f, "buttonCancel").PerformClick();
+                });
+
+                Assert.Equal(",True", shown);
+                Assert.Equal(3, CompetitionManagement.ExecuteSQL_SEL0203(new SQL_SEL0203Parameters { TAIKAINO = taikaino }).Items.Length);
+            }
+            finally
+            {
+                DataAccessClient.Evaluate(new SQL_DEL0715(new SQL_DEL0715Parameters { TAIKAINO = taikaino }));
+            }
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Runs MN00400's host function caption; drive acts on CM00900 once it shows.</summary>
+        private static void Drive(Form host, string caption, Action<CM00900.CM00900> drive)
+        {
+            MethodInvoker run = null;
+            run = () =>
+            {
+                var form = Application.OpenForms.OfType<CM00900.CM00900>().FirstOrDefault();
+                if (form == null || !form.Visible) { host.BeginInvoke(run); return; }
+                drive(form);
+            };
+            host.BeginInvoke(run);
+            var seen = new System.Collections.Generic.List<string>();
+            Timer timer = ManagementHost.Answer(DialogResult.OK, seen);
+            ManagementHost.Call(TestHost.Find<TabControl>("mainTabControl"), caption);
+            timer.Stop();
+            Application.DoEvents();
         }
     }
 }

@@ -186,6 +186,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
         /// <summary>ページをモーダルダイアログで開き、閉じたときの DialogResult を返します。</summary>
         public DialogResult ShowPageDialog(string pageId)
         {
+            // 前に閉じた後で呼び出し元が設定し直さなかった値は、このダイアログには渡しません。
+            PrimaryGears.GetSharedData(pageId).Volatilly.DropStale();
             IPage page = this.GetPage(pageId);
             string fromId = this.dialogs.Count > 0 ? this.dialogs.Peek().Page.PageId : (this.current == null ? string.Empty : this.current.PageId);
             Form form = page.Control as Form;
@@ -237,6 +239,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
                 {
                     PrimaryGears.RestoreSharedData(fromId, callerData);
                 }
+                PrimaryGears.GetSharedData(pageId).Volatilly.MarkStale();
 
                 if (form is PageDialogForm)
                 {

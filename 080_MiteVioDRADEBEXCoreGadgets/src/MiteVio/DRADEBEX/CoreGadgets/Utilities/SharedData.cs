@@ -6,7 +6,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.Utilities
     /// <summary>
     /// ページ間で受け渡すデータです。ページIDごとに一つあり、PrimaryGears.GetSharedData(ページID) で取得します。
     /// Volatilly は遷移ごとの受け渡し用、Eternally は呼び出しをまたいで残す値の置き場です。
-    /// どちらもホストは消去しません(消去はページが行います)。
+    /// Volatilly の値は、呼び出し元が ShowDialog の前に設定し、閉じた後に読むまでのものです: ダイアログが閉じた後に
+    /// 設定し直されなかった値は、次にそのダイアログを開くときにホストが消去します。Eternally はホストは消去しません。
     /// </summary>
     public class SharedData
     {
@@ -29,6 +30,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.Utilities
         public class Store
         {
             private Dictionary<string, object> values = new Dictionary<string, object>();
+            private List<string> stale = new List<string>();
 
             public object this[string key]
             {
@@ -39,6 +41,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.Utilities
             public void SetValue(string key, object value)
             {
                 this.values[key] = value;
+                this.stale.Remove(key);
             }
 
             public object GetValue(string key)
@@ -51,6 +54,23 @@ namespace MiteVio.DRADEBEX.CoreGadgets.Utilities
             public void Clear()
             {
                 this.values.Clear();
+                this.stale.Clear();
+            }
+
+            /// <summary>ダイアログが閉じたときの値を古い値とします(次に開くまでは読めます)。</summary>
+            internal void MarkStale()
+            {
+                this.stale = new List<string>(this.values.Keys);
+            }
+
+            /// <summary>閉じた後に設定し直されなかった古い値を消去します。</summary>
+            internal void DropStale()
+            {
+                foreach (string key in this.stale)
+                {
+                    this.values.Remove(key);
+                }
+                this.stale.Clear();
             }
         }
     }
