@@ -114,6 +114,16 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
                 this.current = null;
                 this.Notify(page, PageHostEvent.Left, string.Empty);
             }
+
+            // 取っておいたフォームのページ(ダイアログ)はここで破棄します。終了時のファイナライザに任せると、
+            // 持っているメッセージボックスを外すときに、もう破棄されたフォントでレイアウトして GDI+ の例外になります。
+            foreach (IPage kept in this.pages.Values)
+            {
+                if (kept.Control is Form)
+                {
+                    kept.Control.Dispose();
+                }
+            }
             base.OnFormClosed(e);
         }
 
