@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
@@ -762,6 +763,10 @@ namespace MiteVio.DRADEBEX.Services
                 {
                     resultData = read_roadsyukei_result_data(detail);
                 }
+                else
+                {
+                    resultData = read_result_data(detail);
+                }
 
                 return resultData;
             }
@@ -1290,7 +1295,8 @@ namespace MiteVio.DRADEBEX.Services
 
             SQL_SEL203c data = T.ExecuteSQL_SEL203c(parameter);
 
-            foreach (var work in data)
+            // SQL_SEL203c returns each athlete once per queue row of the heat: one row per lane
+            foreach (var work in data.GroupBy(w => w.LANE).Select(g => g.First()))
             {
                 int jyuni;
                 // Same rank ladder as get_jyuni: int.MaxValue for absence, then MaxValue-1, -2 and
@@ -1438,7 +1444,8 @@ namespace MiteVio.DRADEBEX.Services
             }
             SQL_SEL203c data = T.ExecuteSQL_SEL203c(parameter);
 
-            foreach (var work in data)
+            // SQL_SEL203c returns each athlete once per queue row of the heat: one row per lane
+            foreach (var work in data.GroupBy(w => w.LANE).Select(g => g.First()))
             {
                 int jyuni;
                 // Unlike the track and combined tables, absence here ranks int.MaxValue only when
@@ -1596,7 +1603,8 @@ namespace MiteVio.DRADEBEX.Services
 
             SQL_SEL060a tokutenData = T.ExecuteSQL_SEL060a();
 
-            foreach (var work in data)
+            // SQL_SEL203c returns each athlete once per queue row of the heat: one row per lane
+            foreach (var work in data.GroupBy(w => w.LANE).Select(g => g.First()))
             {
                 int jyuni;
                 // Same rank ladder as the track table. Absence is checked first and overrides

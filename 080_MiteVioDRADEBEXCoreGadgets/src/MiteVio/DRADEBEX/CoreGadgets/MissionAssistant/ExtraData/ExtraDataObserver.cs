@@ -15,7 +15,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraData
     /// <summary>
     /// 帳票モニターの要求キュー（TBL_PRINT_OBSERVER）の監視 － 指定したデータの種類の未処理の要求を
     /// 一定間隔で読み出し（SQL_SEL1901）、ObserverNotice で通知します。
-    /// 通知の前に要求を処理中（1）にし、通知の後は出力の結果に応じて処理済（2）か失敗（9）にします（SQL_UPD1902）。
+    /// 通知の前に要求を処理中（2、帳票モニターの「印刷中」）にし、出力できた要求は完了（1）にします（SQL_UPD1902）。
+    /// 出力できなかった要求は処理中のまま残ります（帳票・完走証は再印刷で未処理（0）に戻ります）。
     /// 通知は画面のスレッドで行います。
     /// </summary>
     public class ExtraDataObserver
@@ -23,7 +24,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraData
         internal const int StatusQueued = 0;
         internal const int StatusProcessing = 2;
         internal const int StatusCompleted = 1;
-        internal const int StatusFailed = 1;
+        internal const int StatusFailed = StatusProcessing;
 
         private readonly DataType dataType;
         private readonly Timer timer = new Timer();

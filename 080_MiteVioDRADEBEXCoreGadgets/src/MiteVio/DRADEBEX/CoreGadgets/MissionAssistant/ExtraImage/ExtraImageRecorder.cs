@@ -13,7 +13,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage
     /// <remarks>
     /// Register は TBL_PRINT（SQL_SELf004 で PRINTNO を採番し SQL_INSf001 で追加、STATUS は 0）に、
     /// RequestToCreateMHtml / RequestToCreateMHtmlIndex は帳票モニターの TBL_PRINT_OBSERVER（SQL_INS200b）に
-    /// 通信データ / インデックスファイルの要求として登録します。
+    /// 通信データ / インデックスファイルの要求として、帳票モニターが読む要求の種類（ExtraData.RequestType）で登録します。
     /// 呼び出し元のトランザクションがあればその中で登録します。
     /// TBL_PRINT の IMAGE には OptionalData（UTF-8）を、PRESS_FILENAME には TargetFilePath を、
     /// CYOHYOFLG には 改訂(1)・再発行(2)・通過情報非表示(4) の印を格納します。
@@ -89,7 +89,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage
         {
             SQL_INS200bParameters parameters = new SQL_INS200bParameters();
             parameters.TYPENO = (int)dataType;
-            parameters.KINOUNO = (int)type;
+            parameters.KINOUNO = (int)MonitorRequestOf(type);
             parameters.STATUS = StatusQueued;
             parameters.TAIKAINO = competitionNo;
             parameters.CATEGORYNO = 0;
@@ -110,6 +110,26 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraImage
             parameters.EXTEND4 = string.Empty;
             parameters.EXTEND5 = string.Empty;
             DataAccessClient.Evaluate(new SQL_INS200b(parameters));
+        }
+
+        /// <summary>
+        /// 画面の要求の種類を、帳票モニターが携帯用HTMLとして出力する種類に置き換えます。
+        /// 組・競技の結果（確定、フィールド、走順、組分、区間記録など）は結果一覧、区間の確定は区間の結果一覧、
+        /// 混成・タイムレース・対抗戦の集計はそれぞれの集計、コンディションと競技会情報の変更はコンディションです。
+        /// </summary>
+        private static ExtraData.RequestType MonitorRequestOf(RequestType type)
+        {
+            switch (type)
+            {
+                case RequestType.TailoredSectionDetermined: return ExtraData.RequestType.結果一覧_区間;
+                case RequestType.RankingTotalScore: return ExtraData.RequestType.混成集計;
+                case RequestType.action: return ExtraData.RequestType.タイムレース集計;
+                case RequestType.StoreToMHtml:
+                case RequestType.Taikousen: return ExtraData.RequestType.対抗戦集計;
+                case RequestType.MHC:
+                case RequestType.SCREEN_G_POPUP: return ExtraData.RequestType.コンディション;
+                default: return ExtraData.RequestType.結果一覧;
+            }
         }
 
         private static int CurrentCompetitionNo()

@@ -71,7 +71,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.Html
     /// </summary>
     internal class TemplateBlock
     {
-        private static readonly Regex Token = new Regex(@"<!--\s*(BEGIN|END)\s+(\w+)\s*-->|\{\{(\w+)(?:\|(.*?))?\}\}", RegexOptions.Singleline);
+        private static readonly Regex Token = new Regex(@"<!--\s*(BEGIN|END)\s+(\w+)\s*-->|\{\{(\w+)(?:\|(.*?))?\}\}(?!\})", RegexOptions.Singleline);
 
         internal readonly string Name;
         internal readonly List<object> Parts = new List<object>();   // string, Placeholder, TemplateBlock
