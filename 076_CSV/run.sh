@@ -15,7 +15,7 @@ ROOT="$(cd "$HERE/.." && pwd)"
 bash "$ROOT/stubs/database.sh" start
 
 if [ "${SAMPLE:-1}" != 0 ]; then
-  PGPASSWORD=syvoria psql -h 127.0.0.1 -p "${PGPORT:-5432}" -U syvoria -d syvoria -X -q -v ON_ERROR_STOP=1 \
+  PGPASSWORD=syvoria psql -h 127.0.0.1 -p "${PGPORT:-5432}" -U "${STANDIN_DATABASE:-syvoria}" -d "${STANDIN_DATABASE:-syvoria}" -X -q -v ON_ERROR_STOP=1 \
     -f "$HERE/SampleData/sample-competition.sql"
 fi
 

@@ -29,8 +29,13 @@
 --   KYOGIFLG 1 = 確定 (final), 6 = not started, 7 = 審議中 (under review); ROLLCALLFLG 1 = roll call
 --   done; KUMIWAKEFLG 2 = heats drawn; TBL_KUMI.KINOUFLG 1 = roll-call input, 2 = result input, on the
 --   machine named in TBL_KUMI.HOST; TBL_ROUND.HOST = machine drawing the heats.
---   KIROKU in TBL_RESULT / TBL_RESULT_LAP / TBL_REKIDAI is seconds for time events (KIROKUKUBUN 1)
---   and metres otherwise; lane SYUKKETU 2 = did not start.
+--   KIROKU in TBL_RESULT / TBL_RESULT_LAP / TBL_REKIDAI is seconds for time events (KIROKUKUBUN 1 秒,
+--   2 時間, 5 分秒), centimetres for distances and heights (KIROKUKUBUN 3 メートル: 745 is 7m45) and
+--   points for combined events (4); lane SYUKKETU 2 = did not start.
+--   Field attempts (TBL_RESULT_SIGI): a throw or horizontal jump has one row a trial, KIROKU the
+--   distance and EXTEND1 its wind, or KIROKU the attempt code (AttemptResult: -1 ×, -2 -, -3 r);
+--   a vertical jump has one row a bar height (KIROKU), EXTEND1 its codes comma-separated ("-1,1,0":
+--   ×, ○, not yet; 1 ○).
 --   Road relay: the team is the TBL_LANE entry (KYOGISYANO = team), its runners are TBL_ORDER by
 --   SOUJUN (leg), each leg's start and end are TBL_RESULT_SIGI of the team's lane (SIGINO 2*leg-1 and
 --   2*leg, as the program's road-relay pages keep them), the team's total is TBL_RESULT; the legs of
@@ -67,22 +72,39 @@ CREATE OR REPLACE FUNCTION dbo.dranerio_int(v text) RETURNS integer
 CREATE OR REPLACE FUNCTION dbo.dranerio_int(v integer) RETURNS integer
     LANGUAGE sql IMMUTABLE AS $$ SELECT v $$;
 
--- a time in seconds as shown on the pages: 9.58 -> "9.58", 125.3 -> "2:05.30", 3725 -> "1:02:05.00"
+-- a time in seconds as shown on the pages, rounded up to 1/100 as the program shows it: 9.58 -> "9.58",
+-- 10.123 -> "10.13", 125.3 -> "2:05.30", 3725 -> "1:02:05.00"
 CREATE OR REPLACE FUNCTION dbo.dranerio_time(sec numeric) RETURNS text
     LANGUAGE sql IMMUTABLE AS $$
     SELECT CASE
-        WHEN sec IS NULL THEN NULL
-        WHEN sec >= 3600 THEN (floor(sec / 3600))::int::text || ':' || lpad((floor(sec / 60)::int % 60)::text, 2, '0') || ':'
-                               || to_char(sec - floor(sec / 60) * 60, 'FM00.00')
-        WHEN sec >= 60 THEN floor(sec / 60)::int::text || ':' || to_char(sec - floor(sec / 60) * 60, 'FM00.00')
-        ELSE to_char(sec, 'FM990.00') END $$;
+        WHEN t.s IS NULL THEN NULL
+        WHEN t.s >= 3600 THEN (floor(t.s / 3600))::int::text || ':' || lpad((floor(t.s / 60)::int % 60)::text, 2, '0') || ':'
+                               || to_char(t.s - floor(t.s / 60) * 60, 'FM00.00')
+        WHEN t.s >= 60 THEN floor(t.s / 60)::int::text || ':' || to_char(t.s - floor(t.s / 60) * 60, 'FM00.00')
+        ELSE to_char(t.s, 'FM990.00') END
+    FROM (SELECT ceil(sec * 100) / 100 AS s) t $$;
 
 -- a mark as shown on the pages: time events as dranerio_time, distances and heights in metres
 CREATE OR REPLACE FUNCTION dbo.dranerio_kiroku(kiroku numeric, kirokukubun integer) RETURNS text
     LANGUAGE sql IMMUTABLE AS $$
     SELECT CASE WHEN kiroku IS NULL OR kiroku = 0 THEN ''
-                WHEN kirokukubun = 1 THEN dbo.dranerio_time(kiroku)
+                WHEN kirokukubun IN (1, 2, 5) THEN dbo.dranerio_time(kiroku)
+                WHEN kirokukubun = 3 THEN to_char(kiroku / 100, 'FM9990.00')
                 ELSE to_char(kiroku, 'FM9990.00') END $$;
+
+-- attempt codes as shown: "-1,1,0" -> "×○", -2 -> "-"
+CREATE OR REPLACE FUNCTION dbo.dranerio_marks(codes text) RETURNS text
+    LANGUAGE sql IMMUTABLE AS $$
+    SELECT string_agg(CASE btrim(c) WHEN '1' THEN '○' WHEN '-1' THEN '×' WHEN '-2' THEN '-' WHEN '-3' THEN 'r' ELSE '' END, '' ORDER BY n)
+    FROM unnest(string_to_array(codes, ',')) WITH ORDINALITY AS t(c, n) $$;
+
+-- result comments as the program stores them (TBL_COMMENT numbers, comma-separated) as the pages read
+-- them, by abbreviation: "7601,7602" -> "GR,TR16.8"
+CREATE OR REPLACE FUNCTION dbo.dranerio_comments(rcomment text) RETURNS text
+    LANGUAGE sql STABLE AS $$
+    SELECT string_agg(COALESCE(c.commentryaku, t.n), ',' ORDER BY t.i)
+    FROM unnest(string_to_array(NULLIF(rcomment, ''), ',')) WITH ORDINALITY AS t(n, i)
+    LEFT JOIN tbl_comment c ON c.commentno::text = btrim(t.n) $$;
 
 -- the state of a heat as the timetable shows it (same rules as ComFunc.GetKumiStatus)
 CREATE OR REPLACE FUNCTION dbo.dranerio_kumi_status(kyogiflg integer, kinouflg integer, rollcallflg integer,
@@ -268,7 +290,7 @@ RETURNS TABLE(kumino integer, lane integer, kyogisyano integer, syukketu integer
               kojinsyozokutimei text, syozokumei text, syozokutimei text, openflg integer, kprekiroku numeric,
               kse_extend7 text, kse_extend8 text)
 LANGUAGE sql STABLE AS $$
-    SELECT l.kumino, l.lane, l.kyogisyano, l.syukketu, rs.kiroku, rs.jyuni, rs.rcomment, rs.plus,
+    SELECT l.kumino, l.lane, l.kyogisyano, l.syukketu, rs.kiroku, rs.jyuni, dbo.dranerio_comments(rs.rcomment), rs.plus,
            rs.extend1, rs.extend2, rs.extend3, rs.extend4, rs.extend5,
            COALESCE(NULLIF(ks.number1, ''), ks.number2::text), ks.number2,
            COALESCE(ks.kyogisyamei, ''), COALESCE(ks.kyogisyakana, ''), COALESCE(ks.seinen, ''), COALESCE(ks.gakunen, ''),
@@ -399,7 +421,7 @@ RETURNS TABLE(soujun integer, kyogisyano integer, kyogisyamei text, kyogisyakana
 LANGUAGE sql STABLE AS $$
     SELECT o.soujun, o.kyogisyano, COALESCE(ks.kyogisyamei, ''), COALESCE(ks.kyogisyakana, ''),
            CASE ks.seibetu WHEN 1 THEN '男' WHEN 2 THEN '女' ELSE '' END, COALESCE(ks.gakunen, ''), COALESCE(ks.seinen, ''),
-           COALESCE(sz.syozokumei, ''), COALESCE(rs.rcomment, ''), km.rollcallflg
+           COALESCE(sz.syozokumei, ''), COALESCE(dbo.dranerio_comments(rs.rcomment), ''), km.rollcallflg
     FROM tbl_order o
     LEFT JOIN tbl_kyogisya ks ON ks.taikaino = o.taikaino AND ks.kyogisyano = o.kyogisyano
     LEFT JOIN tbl_syozoku sz ON sz.taikaino = ks.taikaino AND sz.syozokuno = ks.syozokuno1
@@ -756,12 +778,17 @@ CREATE OR REPLACE FUNCTION dbo.dranerio_time3(sec numeric) RETURNS text
                 WHEN sec >= 60 THEN floor(sec / 60)::int::text || ':' || to_char(sec - floor(sec / 60) * 60, 'FM00.000')
                 ELSE to_char(sec, 'FM990.000') END $$;
 
--- the wind of a heat (TBL_FURYOKU, last reading)
+-- the wind of a heat: the one the results page stored with the heat's results (TBL_RESULT.EXTEND1),
+-- else the last reading of TBL_FURYOKU
 CREATE OR REPLACE FUNCTION dbo.dranerio_wind(p_taikaino integer, p_kyogino integer, p_roundno integer, p_subno integer, p_kumino integer)
 RETURNS text LANGUAGE sql STABLE AS $$
-    SELECT f.furyoku FROM tbl_furyoku f
-    WHERE f.taikaino = p_taikaino AND f.kyogino = p_kyogino AND f.roundno = p_roundno AND f.subno = p_subno AND f.kumino = p_kumino
-    ORDER BY f.id DESC LIMIT 1 $$;
+    SELECT COALESCE((SELECT max(rs.extend1) FROM tbl_result rs
+                     WHERE rs.taikaino = p_taikaino AND rs.kyogino = p_kyogino AND rs.roundno = p_roundno AND rs.subno = p_subno
+                       AND rs.kumino = p_kumino AND rs.extend1 <> ''),
+                    (SELECT f.furyoku FROM tbl_furyoku f
+                     WHERE f.taikaino = p_taikaino AND f.kyogino = p_kyogino AND f.roundno = p_roundno AND f.subno = p_subno
+                       AND f.kumino = p_kumino
+                     ORDER BY f.id DESC LIMIT 1)) $$;
 
 -- the state columns of one heat, repeated on every row of the result lists
 CREATE OR REPLACE FUNCTION dbo.dranerio_kumi(p_taikaino integer, p_kyogino integer, p_roundno integer, p_subno integer, p_kumino integer)
@@ -844,13 +871,14 @@ LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.tukakiroku($1, $2, $3, $4, $5, $6)
 $$;
 
--- an attempt of a field event as shown: its mark text (TBL_RESULT_SIGI.EXTEND1: "×", "-", ...) or
--- the distance, with its wind (EXTEND2) after "<br/>"
+-- an attempt of a field event as shown: the distance with its wind (EXTEND1) after "<br/>", or the
+-- mark of its attempt code ("×", "-", "r")
 CREATE OR REPLACE FUNCTION dbo.dranerio_sigi(p_taikaino integer, p_kyogino integer, p_roundno integer, p_subno integer,
                                              p_kumino integer, p_lane integer, p_sigino integer)
 RETURNS text LANGUAGE sql STABLE AS $$
-    SELECT COALESCE(NULLIF(s.extend1, ''), dbo.dranerio_kiroku(s.kiroku, 2))
-           || COALESCE('<br/>' || NULLIF(s.extend2, ''), '')
+    SELECT CASE WHEN s.kiroku < 0 THEN dbo.dranerio_marks(s.kiroku::int::text)
+                ELSE dbo.dranerio_kiroku(s.kiroku, dbo.dranerio_kirokukubun(p_kyogino, p_subno, p_taikaino))
+                     || COALESCE('<br/>' || NULLIF(s.extend1, ''), '') END
     FROM tbl_result_sigi s
     WHERE s.taikaino = p_taikaino AND s.kyogino = p_kyogino AND s.roundno = p_roundno AND s.subno = p_subno
       AND s.kumino = p_kumino AND s.lane = p_lane AND s.sigino = p_sigino $$;
@@ -876,7 +904,7 @@ LANGUAGE sql STABLE AS $$
            dbo.dranerio_sigi(p.taikaino, p.kyogino, p.roundno, p.subno, p.kumino, l.lane, 4),
            dbo.dranerio_sigi(p.taikaino, p.kyogino, p.roundno, p.subno, p.kumino, l.lane, 5),
            dbo.dranerio_sigi(p.taikaino, p.kyogino, p.roundno, p.subno, p.kumino, l.lane, 6),
-           dbo.dranerio_kiroku(l.kiroku, 2) || COALESCE('<br/>' || NULLIF(l.extend1, ''), ''),
+           dbo.dranerio_kiroku(l.kiroku, dbo.dranerio_kirokukubun(p.kyogino, p.subno, p.taikaino)) || COALESCE('<br/>' || NULLIF(l.extend1, ''), ''),
            COALESCE(l.rcomment, ''),
            CASE WHEN dbo.dranerio_int($7) = 8
                 THEN (SELECT kb.tokuten FROM tbl_konsei_kobetu kb WHERE kb.taikaino = p.taikaino AND kb.kyogino = p.kyogino
@@ -891,7 +919,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- ===== High jump and pole vault. The bar heights are the TBL_RESULT_SIGI.KIROKU values of the
--- flight (SIGINO = order), EXTEND1 the marks at a height ("○", "×○", "×××", "-"), EXTEND2 "1" the
+-- flight (SIGINO = order), EXTEND1 the attempt codes at a height ("-1,1,0" shown "×○"), EXTEND2 "1" the
 -- jump-off attempts; the caller's EXE2FLG is "0" for the competition, "1" for the jump-off.
 
 CREATE OR REPLACE FUNCTION dbo.dranerio_heights(p_taikaino integer, p_kyogino integer, p_roundno integer, p_subno integer,
@@ -942,7 +970,7 @@ CREATE FUNCTION dbo.sigval_smh(taikaino text DEFAULT NULL, kyogino text DEFAULT 
                                exe2flg text DEFAULT NULL)
 RETURNS TABLE(sigino integer, sigival text)
 LANGUAGE sql STABLE AS $$
-    SELECT h.ord, to_char(h.kiroku, 'FM990.00')
+    SELECT h.ord, dbo.dranerio_kiroku(h.kiroku, dbo.dranerio_kirokukubun(dbo.dranerio_int($2), dbo.dranerio_int($4), dbo.dranerio_int($1)))
     FROM dbo.dranerio_heights(dbo.dranerio_int($1), dbo.dranerio_int($2), dbo.dranerio_int($3), dbo.dranerio_int($4),
                               dbo.dranerio_int($5), $7) h
     ORDER BY h.ord
@@ -975,12 +1003,12 @@ LANGUAGE sql STABLE AS $$
                UNION ALL SELECT NULL::int, NULL::numeric
                WHERE NOT EXISTS (SELECT 1 FROM p, dbo.dranerio_heights(p.taikaino, p.kyogino, p.roundno, p.subno, p.kumino, $8)))
     SELECT h.ord,
-           COALESCE((SELECT string_agg(s.extend1, '' ORDER BY s.sigino) FROM tbl_result_sigi s
+           COALESCE((SELECT string_agg(dbo.dranerio_marks(s.extend1), '' ORDER BY s.sigino) FROM tbl_result_sigi s
                       WHERE s.taikaino = p.taikaino AND s.kyogino = p.kyogino AND s.roundno = p.roundno AND s.subno = p.subno
                         AND s.kumino = p.kumino AND s.lane = p.lane AND s.kiroku = h.kiroku
                         AND CASE WHEN COALESCE($8, '0') = '0' THEN COALESCE(s.extend2, '') IN ('', '0') ELSE s.extend2 = $8 END), ''),
            l.kyogisyano, l.number, l.kyogisyamei, l.syozokumei, l.seinen, l.gakunen, l.jyuni,
-           dbo.dranerio_kiroku(l.kiroku, 2), COALESCE(l.rcomment, ''),
+           dbo.dranerio_kiroku(l.kiroku, dbo.dranerio_kirokukubun(p.kyogino, p.subno, p.taikaino)), COALESCE(l.rcomment, ''),
            CASE WHEN dbo.dranerio_int($7) = 8
                 THEN (SELECT kb.tokuten FROM tbl_konsei_kobetu kb WHERE kb.taikaino = p.taikaino AND kb.kyogino = p.kyogino
                        AND kb.syumokuno = p.subno AND kb.kyogisyano = l.kyogisyano)

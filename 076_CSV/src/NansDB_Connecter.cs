@@ -34,7 +34,7 @@ namespace 記録公認申請用CSVデータ作成ソフト
             + ", SK.OPENFLG AS OPENFLG"
             + ", KS.KYOGISYAMEI AS [選手名／チーム名], KS.KYOGISYAKANA AS [フリガナ], KSE.KYOGISYAMEI_E AS [氏名アルファベット]"
             + ", KS.RIKUREN AS JAAFID, KS.KOJINSYOZOKUTIMEI AS [登録都道府県], KSE.COUNTRY AS [国籍]"
-            + ", CAST(RS.KIROKUFLG AS VARCHAR(16)) AS keisokuhouhou, RS.RCOMMENT AS [備考]"
+            + ", RS.EXTEND2 AS keisokuhouhou, RS.RCOMMENT AS [備考]"
             + ", ISNULL(L.SYUKKETU, 1) AS syukketu, ISNULL(R.KUMISUU, 0) AS kumisuu, L.KYOGISYANO AS [競技者No]";
 
         //競技者の結果行の表
@@ -63,7 +63,7 @@ namespace 記録公認申請用CSVデータ作成ソフト
             + ", ISNULL(KS.NUMBER1, '') + ISNULL(CAST(KS.NUMBER2 AS VARCHAR(16)), '') AS [ナンバー]"
             + ", KS.GAKUNEN AS [学年], KS.SEINEN AS seinen, KS.GAPPI AS gappi"
             + ", ISNULL(KS.SYOZOKUNO1, 0) AS [団体ID], SZ.SYOZOKUMEI AS [所属]"
-            + ", RS.EXTEND2 AS [リアクションタイム], RS.EXTEND1 AS [風速], RS.RANK AS [通過], R.TUKAKIROKU AS [通過基準]";
+            + ", RS.EXTEND5 AS [リアクションタイム], RS.EXTEND1 AS [風速], RS.RANK AS [通過], R.TUKAKIROKU AS [通過基準]";
 
         //レーンの情報の表
         private const string LANE_FROM =
@@ -296,22 +296,22 @@ namespace 記録公認申請用CSVデータ作成ソフト
             return Select(
                   "SELECT RE.ROUNDMEI_E AS [Round], " + LANE_COLUMNS
                 + ", ISNULL(SG.KIROKU, 0) AS kiroku, ISNULL(SG.EXTEND1, '') AS sigi_kekka"
-                + LANE_FROM + SIGI_JOIN + " AND ISNULL(SG.EXTEND3, '') = ''" + LANE_WHERE
+                + LANE_FROM + SIGI_JOIN + " AND ISNULL(SG.EXTEND2, '') IN ('', '0')" + LANE_WHERE
                 + " ORDER BY SG.SIGINO"
                 , LaneParams(intTaikaiNo, intKyogiNo, intSubNo, intRoundNo, intKumiNo, intLane));
         }
 
         /// <summary>
-        /// 高さの跳躍の順位決定戦（EXTEND3 に決定する順位がある試技）
+        /// 高さの跳躍の順位決定戦（EXTEND2 に決定する順位がある試技）
         /// </summary>
         public DataSet GetHJ_JyuniKetteisen_maga(int intTaikaiNo, int intKyogiNo, int intSubNo, int intRoundNo, int intKumiNo, int intLane)
         {
             return Select(
                   "SELECT " + LANE_COLUMNS
-                + ", SG.EXTEND3 AS JumpOffId, ISNULL(KE.EXTEND1, 0) AS EXTEND1, SG.EXTEND2 AS sort"
+                + ", SG.EXTEND2 AS JumpOffId, ISNULL(KE.EXTEND1, 0) AS EXTEND1, SG.EXTEND3 AS sort"
                 + ", ISNULL(SG.KIROKU, 0) AS kiroku, ISNULL(SG.EXTEND1, '') AS sigi_kekka"
                 + LANE_FROM
-                + " INNER JOIN TBL_RESULT_SIGI AS SG ON SG.TAIKAINO = L.TAIKAINO AND SG.KYOGINO = L.KYOGINO AND SG.SUBNO = L.SUBNO AND SG.ROUNDNO = L.ROUNDNO AND SG.KUMINO = L.KUMINO AND SG.LANE = L.LANE AND ISNULL(SG.EXTEND3, '') <> ''"
+                + " INNER JOIN TBL_RESULT_SIGI AS SG ON SG.TAIKAINO = L.TAIKAINO AND SG.KYOGINO = L.KYOGINO AND SG.SUBNO = L.SUBNO AND SG.ROUNDNO = L.ROUNDNO AND SG.KUMINO = L.KUMINO AND SG.LANE = L.LANE AND ISNULL(SG.EXTEND2, '') NOT IN ('', '0')"
                 + " LEFT OUTER JOIN TBL_KYOGI_EXTE AS KE ON KE.TAIKAINO = L.TAIKAINO AND KE.KYOGINO = L.KYOGINO"
                 + LANE_WHERE
                 + " ORDER BY SG.SIGINO"
@@ -326,7 +326,7 @@ namespace 記録公認申請用CSVデータ作成ソフト
             return Select(
                   "SELECT MAX(SG.KIROKU) AS KIROKU FROM TBL_RESULT_SIGI AS SG"
                 + " WHERE SG.TAIKAINO = @TAIKAINO AND SG.KYOGINO = @KYOGINO AND SG.SUBNO = @SUBNO AND SG.ROUNDNO = @ROUNDNO AND SG.KUMINO = @KUMINO AND SG.LANE = @LANE"
-                + " AND ISNULL(SG.EXTEND3, '') <> '' AND SG.EXTEND1 LIKE '%○%'"
+                + " AND ISNULL(SG.EXTEND2, '') NOT IN ('', '0') AND ',' + SG.EXTEND1 + ',' LIKE '%,1,%'"
                 , LaneParams(intTaikaiNo, intKyogiNo, intSubNo, intRoundNo, intKumiNo, intLane));
         }
 
@@ -338,7 +338,7 @@ namespace 記録公認申請用CSVデータ作成ソフト
             return Select(
                   "SELECT RE.ROUNDMEI_E AS [Round], R.ROUNDMEI AS [ラウンド], ISNULL(R.TYAKUDORI, 0) AS tyakudori, ISNULL(R.PLUS, 0) AS plus"
                 + ", L.KUMINO AS [組], KME.KUMIMEI AS [組名], L.LANE AS [レーン／試技順]"
-                + ", RS.EXTEND2 AS [リアクションタイム], RS.RANK AS [通過]"
+                + ", RS.EXTEND5 AS [リアクションタイム], RS.RANK AS [通過]"
                 + ", O.SOUJUN AS soujun, O.KYOGISYANO AS kyogisyano"
                 + ", ISNULL(MK.NUMBER1, '') + ISNULL(CAST(MK.NUMBER2 AS VARCHAR(16)), '') AS number"
                 + ", CASE MK.SEIBETU WHEN 1 THEN '男子' WHEN 2 THEN '女子' ELSE '' END AS [性別]"

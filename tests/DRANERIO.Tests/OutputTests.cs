@@ -10,7 +10,8 @@ namespace DRANERIO.Tests
 {
     /// <summary>
     /// DRANERIO run from its output folder as start.sh runs it, against the SQL Server stand-in on
-    /// 127.0.0.1,$TDS_PORT with the program's stored procedures, on the sample competition.
+    /// 127.0.0.1,$TDS_PORT with the program's stored procedures, on the sample competition (076 SampleData, the
+    /// one sample of the build, which start.sh --sample loads).
     /// </summary>
     public sealed class SampleCompetition
     {
@@ -28,7 +29,7 @@ namespace DRANERIO.Tests
             ComIni.SetIniValue(ComDef.CNST_SYVORIA_HTML_SETTING_PATH, "Database", "SyvoriaDatabaseIpAddress", "127.0.0.1," + port);
             ComFunc.Set_BASE_HTML();   // as the main form's start does
             using (var connection = new SqlConnection(ComFunc.GetConnectionString()))
-            using (var command = new SqlCommand(File.ReadAllText("../../../../../077_DRANERIODRANERIO/SampleData/sample_competition.sql"), connection))
+            using (var command = new SqlCommand(File.ReadAllText("../../../../../076_CSV/SampleData/sample-competition.sql"), connection))
             {
                 connection.Open();
                 command.ExecuteNonQuery();
@@ -44,7 +45,7 @@ namespace DRANERIO.Tests
         {
         }
 
-        private static void RunOutput(byte flag)
+        internal static void RunOutput(byte flag)
         {
             var taikai = new TaikaiInfo();
             Assert.True(taikai.GetTaikai());
@@ -64,7 +65,7 @@ namespace DRANERIO.Tests
         {
             RunOutput(TOLSMH004.CNST_OUTPUT_FLG_ALL);
 
-            Assert.Contains("第1回テスト記録会", File.ReadAllText(shtml + "Taikai.json"));
+            Assert.Contains("第76回記録会", File.ReadAllText(shtml + "Taikai.json"));
             Assert.Contains("山田 太郎", File.ReadAllText(shtml + "SyozokuPlayer.json"));
             Assert.Contains("男子100m", File.ReadAllText(shtml + "TimeTable.json"));
             foreach (string log in Directory.GetFiles("Log"))
