@@ -320,7 +320,8 @@ namespace MiteVio.DRADEBEX.CM02000
             // 
             // buttonFixation
             // 
-            this.buttonFixation.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by OnClickButtonFixation once the checks pass (Mono closes before the handler can reset it)
+            this.buttonFixation.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonFixation.Font = new System.Drawing.Font("MS UI Gothic", 11F, System.Drawing.FontStyle.Bold);
             this.buttonFixation.Location = new System.Drawing.Point(558, 630);
             this.buttonFixation.Name = "buttonFixation";

@@ -1326,7 +1326,6 @@ namespace MiteVio.DRADEBEX.CM02000
                 //»Дфк0 ўЖ§А
                 if (index != this.m_Data.LIST.Count)
                 {
-                    // buttonFixation carries DialogResult.OK, so a click would close the form.
                     // Setting DialogResult to None on Cancel keeps the form open.
                     if (PrimaryGears.ShowQuestion("CM02000_MSG03",
                         "同記録の競技者がいます\r\n確定してよろしいですか？", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
@@ -1479,6 +1478,7 @@ namespace MiteVio.DRADEBEX.CM02000
                 }
 
                 data.Volatilly.SetValue("DATA", outputValue);
+                DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {

@@ -59,7 +59,8 @@ namespace MiteVio.DRADEBEX.CM06700
             // 
             // buttonOk
             // 
-            this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by OnClickButtonOk once the checks pass (Mono closes before the handler can reset it)
+            this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonOk.Location = new System.Drawing.Point(144, 375);
             this.buttonOk.Name = "buttonOk";
             this.buttonOk.Size = new System.Drawing.Size(80, 25);

@@ -110,7 +110,7 @@ namespace MiteVio.DRADEBEX.CM06700
         {
             try
             {
-                // The OK button's DialogResult is OK, so when validation fails the result is reset
+                // The dialog closes with OK only when validation passes; a failure resets the result
                 // to None to keep the dialog open and let the user correct the input.
                 if (IsValidation())
                 {
@@ -136,6 +136,7 @@ namespace MiteVio.DRADEBEX.CM06700
                     // The entry is returned through the MN01700 shared data under "DATA", the same
                     // key OnPageChanged reads when the dialog opens.
                     data.Volatilly.SetValue("DATA", d); //アウトプットの設定
+                    this.DialogResult = DialogResult.OK;
                 }
                 else { this.DialogResult = DialogResult.None; }
             }

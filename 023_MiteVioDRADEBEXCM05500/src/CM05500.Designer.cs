@@ -98,7 +98,8 @@ namespace MiteVio.DRADEBEX.CM05500
             // 
             // buttonRegist
             // 
-            this.buttonRegist.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by OnClickButtonRegist once the checks pass (Mono closes before the handler can reset it)
+            this.buttonRegist.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonRegist.Location = new System.Drawing.Point(258, 105);
             this.buttonRegist.Name = "buttonRegist";
             this.buttonRegist.Size = new System.Drawing.Size(52, 26);

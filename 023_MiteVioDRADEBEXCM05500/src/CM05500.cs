@@ -248,10 +248,8 @@ namespace MiteVio.DRADEBEX.CM05500
                     {
                         SetTextBoxValueDef(textBoxSec);
 
-                        // OK is set before the register handler runs because that handler only
-                        // changes DialogResult, to None, when the check fails. If OK is still set
+                        // The register handler sets OK only when the check passes. If OK is set
                         // afterwards, the record was stored and the dialog closes.
-                        DialogResult = DialogResult.OK;
                         this.OnClickButtonRegist(this, new System.EventArgs());
                         if (DialogResult == DialogResult.OK)
                         {
@@ -337,6 +335,7 @@ namespace MiteVio.DRADEBEX.CM05500
                 sharedData.Volatilly.SetValue(
                     key: "KIROKU",
                     value: paramRecord);
+                DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {

@@ -62,7 +62,8 @@ namespace MiteVio.DRADEBEX.CM05100
             // 
             // btnOK
             // 
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by btnOK_Click once the checks pass (Mono closes before the handler can reset it)
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOK.Location = new System.Drawing.Point(4, 4);
             this.btnOK.Margin = new System.Windows.Forms.Padding(4);
             this.btnOK.Name = "btnOK";

@@ -58,8 +58,7 @@ namespace MiteVio.DRADEBEX.CM05100
         /// <param name="e"></param>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // btnOK.DialogResult is OK in the designer, so the form's DialogResult is already OK
-            // when this runs. Resetting it to None keeps the dialog open when validation fails.
+            // The dialog closes with OK only when validation succeeds.
             try
             {
                 //DialogResult値を初期化

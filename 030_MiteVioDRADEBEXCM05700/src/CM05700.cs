@@ -366,11 +366,12 @@ namespace MiteVio.DRADEBEX.CM05700
                     // under the same "DATA" key it was read from.
                     SharedData sharedData = PrimaryGears.GetSharedData(this._relativePageId);
                     sharedData.Volatilly.SetValue("DATA", data);
+                    this.DialogResult = DialogResult.OK;
                 }
                 else
                 {
-                    // buttonOk carries DialogResult.OK, so resetting the form's result to None
-                    // keeps the dialog open for correction after a failed check.
+                    // Resetting the form's result to None keeps the dialog open for correction
+                    // after a failed check.
                     this.DialogResult = DialogResult.None;
                 }
             }
@@ -877,7 +878,8 @@ namespace MiteVio.DRADEBEX.CM05700
             // 
             // buttonOk
             // 
-            this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by OnClickButtonOK once the checks pass (Mono closes before the handler can reset it)
+            this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonOk.Location = new System.Drawing.Point(321, 555);
             this.buttonOk.Name = "buttonOk";
             this.buttonOk.Size = new System.Drawing.Size(80, 25);

@@ -466,13 +466,10 @@ namespace MiteVio.DRADEBEX.CM02700
                // エンター押下時の処理
                else if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return)    // '風力'、'記録'フィールド共通処理
                {
-                   // Enter on wind sets OK first. OnClickButtonRegist may put it back to None when
-                   // a check fails, which keeps the dialog open.
+                   // Enter on wind registers. OnClickButtonRegist sets OK only when its checks pass,
+                   // so a failed check keeps the dialog open.
                    if (this.ActiveControl.Equals(this.textBoxWind))             // '風力'フィールドでのエンターは、記録登録処理
                    {
-                       DialogResult = DialogResult.OK;
-
-
                        this.OnClickButtonRegist(this.buttonRegist, new EventArgs());
                    }
                    else if (this.ActiveControl.Equals(this.textBoxM))       // '記録'フィールドでのエンターは、'ｾﾝﾃｨﾒｰﾄﾙ'にﾌｫｰｶｽの移動
@@ -629,8 +626,8 @@ namespace MiteVio.DRADEBEX.CM02700
        }
 
        /// <summary>
-       /// buttonRegist carries DialogResult.OK, so the dialog closes after this handler unless
-       /// DialogResult is set to None. Every early return below does that. The radios are checked
+       /// The dialog closes with OK only when this handler reaches its end; every early return
+       /// below sets None to keep it open. The radios are checked
        /// in the order foul, pass, retirement, record short, and the first checked one wins over
        /// any typed distance.
        /// </summary>
@@ -756,6 +753,7 @@ namespace MiteVio.DRADEBEX.CM02700
                {
                    data.Volatilly.SetValue("KAZE", this.textBoxWind.Text);
                }
+               this.DialogResult = DialogResult.OK;
            }
            catch (Exception ex)
            {
@@ -889,14 +887,11 @@ namespace MiteVio.DRADEBEX.CM02700
                // present. Otherwise focus goes to wind and the dialog waits.
                if (m_KazeFlag && !this.textBoxWind.Text.Equals(string.Empty))
                {// 風あり、かつ、風入力済み
-                   // OK is set before registering so the dialog closes. Registration may still set
-                   // None through its wind checks.
-                   this.DialogResult = DialogResult.OK;
+                   // Registering closes the dialog with OK unless its wind checks keep it open.
                    OnClickButtonRegist(this, new EventArgs());
                }
                else if (!m_KazeFlag)
                {// 風なし
-                   this.DialogResult = DialogResult.OK;
                    OnClickButtonRegist(this, new EventArgs());
                }
                else if ((m_KazeFlag && this.textBoxWind.Text.Equals(string.Empty)))
@@ -961,7 +956,6 @@ namespace MiteVio.DRADEBEX.CM02700
                    // Registers as soon as both distance boxes hold text. An empty box in either
                    // means the distance reading has not arrived yet.
                    this.buttonRegist.Focus();
-                   this.DialogResult = DialogResult.OK;
                    OnClickButtonRegist(this, new EventArgs());                   
                }
                // 修正 Start ↑('11.02.23)
@@ -2553,7 +2547,8 @@ namespace MiteVio.DRADEBEX.CM02700
            // 
            // buttonRegist
            // 
-           this.buttonRegist.DialogResult = System.Windows.Forms.DialogResult.OK;
+           // OK is set by OnClickButtonRegist once the checks pass (Mono closes before the handler can reset it)
+           this.buttonRegist.DialogResult = System.Windows.Forms.DialogResult.None;
            this.buttonRegist.Location = new System.Drawing.Point(146, 190);
            this.buttonRegist.Name = "buttonRegist";
            this.buttonRegist.Size = new System.Drawing.Size(80, 25);

@@ -112,11 +112,11 @@ namespace MiteVio.DRADEBEX.CM08100
                 // and is not written to the shared data.
                 sharedData.Volatilly.SetValue("KUBUNMEI", txtKubunMei.Text);
                 sharedData.Volatilly.SetValue("BIKO", txtBiko.Text);
+                DialogResult = DialogResult.OK;
             }
             else
             {
-                // Cancels the DialogResult the OK button's designer setting would otherwise
-                // return, so the dialog stays open for correction and the caller's values are not
+                // None keeps the dialog open for correction, and the caller's values are not
                 // replaced.
                 DialogResult = DialogResult.None;
             }

@@ -153,7 +153,8 @@ namespace MiteVio.DRADEBEX.CM02800
             // 
             // buttonOk
             // 
-            this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by OnClickButtonOK once the checks pass (Mono closes before the handler can reset it)
+            this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonOk.Location = new System.Drawing.Point(535, 648);
             this.buttonOk.Name = "buttonOk";
             this.buttonOk.Size = new System.Drawing.Size(80, 25);

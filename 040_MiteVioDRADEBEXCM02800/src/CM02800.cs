@@ -559,8 +559,7 @@ namespace MiteVio.DRADEBEX.CM02800
                         if (PrimaryGears.ShowQuestion("CM02800_MSG00", "選出者が8人を超えていますがよろしいですか？", MessageBoxButtons.OKCancel)
                             == DialogResult.Cancel)
                         {
-                            // The OK button's DialogResult has already been copied to the form
-                            // when this handler runs. Resetting it to None keeps the dialog open.
+                            // Resetting to None keeps the dialog open.
                             DialogResult = DialogResult.None; //重要
                             return;
                         }
@@ -581,6 +580,7 @@ namespace MiteVio.DRADEBEX.CM02800
                 // This happens in both modes.
                 SharedData sharedData = PrimaryGears.GetSharedData("CM02300");
                 sharedData.Volatilly.SetValue("LIST", this.m_lstCM02300Data);
+                DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {

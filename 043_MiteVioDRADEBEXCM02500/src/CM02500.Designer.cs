@@ -57,7 +57,8 @@ namespace MiteVio.DRADEBEX.CM02500
             // 
             // buttonInsert
             // 
-            this.buttonInsert.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by OnClickButtonInsert once the checks pass (Mono closes before the handler can reset it)
+            this.buttonInsert.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonInsert.Location = new System.Drawing.Point(103, 10);
             this.buttonInsert.Name = "buttonInsert";
             this.buttonInsert.Size = new System.Drawing.Size(58, 26);

@@ -105,13 +105,10 @@ namespace MiteVio.DRADEBEX.CM02500
 							this.inputJyuni.Text = "0";
 						}
 
-						// 確定
-						this.DialogResult = DialogResult.OK;
-
 						// 登録
 						OnClickButtonInsert (this, new EventArgs());
-						// A format error inside OnClickButtonInsert resets DialogResult to None,
-						// so the dialog is closed only when the value was accepted.
+						// OnClickButtonInsert sets OK only when the value was accepted, so the
+						// dialog is closed only then.
 						if (this.DialogResult == System.Windows.Forms.DialogResult.OK) {
 							this.Close();
 						}
@@ -125,8 +122,7 @@ namespace MiteVio.DRADEBEX.CM02500
         }
 
         /// <summary>
-        /// The button's DialogResult is OK in the designer, so a click closes the dialog unless
-        /// this handler sets None.
+        /// The dialog closes with OK unless this handler finds a format error.
         /// </summary>
         private void OnClickButtonInsert(object sender, EventArgs e)
         {
@@ -149,6 +145,7 @@ namespace MiteVio.DRADEBEX.CM02500
 						{
 							// 書式エラー
 							this.DialogResult = DialogResult.None;
+							return;
 						}
 					}
 					else
@@ -157,6 +154,7 @@ namespace MiteVio.DRADEBEX.CM02500
 						sd.Volatilly.SetValue("JYUNI", this.inputJyuni.Value);
 					}
                 }
+                this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {

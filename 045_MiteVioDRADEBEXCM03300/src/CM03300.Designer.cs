@@ -247,7 +247,8 @@ namespace MiteVio.DRADEBEX.CM03300
             // 
             // buttonOK
             // 
-            buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by buttonOK_Click once the checks pass (Mono closes before the handler can reset it)
+            buttonOK.DialogResult = System.Windows.Forms.DialogResult.None;
             buttonOK.Font = new System.Drawing.Font("MS UI Gothic", 11f);
             buttonOK.Location = new System.Drawing.Point(2, 3);
             buttonOK.Name = "buttonOK";

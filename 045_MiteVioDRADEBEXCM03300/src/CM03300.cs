@@ -146,8 +146,7 @@ namespace MiteVio.DRADEBEX.CM03300
             //入力チェック
             if (!InputValidation())
             {
-                // buttonOK has DialogResult.OK, so without resetting to None the dialog would
-                // close after a failed check.
+                // Resetting to None keeps the dialog open after a failed check.
                 this.DialogResult = DialogResult.None;
                 return;
             }
@@ -167,6 +166,7 @@ namespace MiteVio.DRADEBEX.CM03300
             GamenData.Volatilly.SetValue("Basyo", textBoxBasyo.Text);
             GamenData.Volatilly.SetValue("Id", recordID);
             GamenData.Volatilly.SetValue("Taikai", taikaiNo);
+            this.DialogResult = DialogResult.OK;
 
         }
 

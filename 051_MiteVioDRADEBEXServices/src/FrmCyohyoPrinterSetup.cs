@@ -249,7 +249,8 @@ namespace MiteVio.DRADEBEX.Services
             // 
             // BtnOK
             // 
-            this.BtnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by BtnOK_Click once the checks pass (Mono closes before the handler can reset it)
+            this.BtnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.BtnOK.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.BtnOK.Location = new System.Drawing.Point(189, 278);
             this.BtnOK.Name = "BtnOK";
@@ -605,8 +606,7 @@ namespace MiteVio.DRADEBEX.Services
                 {
                     MessageBox.Show("プリンタが一つも選択されていません", "WARNING",
                         MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    // Setting DialogResult to None keeps the dialog open. Otherwise the OK
-                    // button's DialogResult would close the form once this handler returns.
+                    // Setting DialogResult to None keeps the dialog open.
                     this.DialogResult = DialogResult.None;
                     return;
                 }
@@ -617,7 +617,7 @@ namespace MiteVio.DRADEBEX.Services
                     // After OK, the caller reads the chosen report back through CYOHYO.
                     this.mstrCyohyo = this.CmbCyohyo.SelectedItem.ToString();
                 }
-                
+                this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {

@@ -331,7 +331,8 @@ namespace MiteVio.DRADEBEX.Services
             // 
             // BtnOK
             // 
-            this.BtnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by BtnOK_Click once the checks pass (Mono closes before the handler can reset it)
+            this.BtnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.BtnOK.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.BtnOK.Location = new System.Drawing.Point(225, 452);
             this.BtnOK.Name = "BtnOK";
@@ -813,14 +814,13 @@ namespace MiteVio.DRADEBEX.Services
                         MessageBoxIcon.Warning);
                     if (result != DialogResult.Yes)
                     {
-                        // BtnOK carries DialogResult.OK, so the form would close after this
-                        // handler. Resetting it to None keeps the dialog open with the edits
-                        // intact.
+                        // Resetting to None keeps the dialog open with the edits intact.
                         this.DialogResult = DialogResult.None;
 
                         return;
                     }
                 }
+                this.DialogResult = DialogResult.OK;
 
                 string strPath = CmnApi.AdjustPath(Print2Settings.GetValue("Printer", "StatusFileDir"));
                 // The same path is used for reading the preserved lines and for the rewrite.
@@ -908,8 +908,8 @@ namespace MiteVio.DRADEBEX.Services
             }
             catch (Exception ex)
             {
-                // Exceptions are only logged. The button's DialogResult.OK still closes the form,
-                // even if the file was not written.
+                // Exceptions are only logged. The OK set above still closes the form, even if the
+                // file was not written.
                 LogSender.SendTraceLog(TraceType.Error, ex);
             }
         }

@@ -66,7 +66,8 @@ namespace MiteVio.DRADEBEX.CM02201
             // 
             // buttonOK
             // 
-            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by buttonOK_Click once the checks pass (Mono closes before the handler can reset it)
+            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonOK.ForeColor = System.Drawing.SystemColors.MenuText;
             this.buttonOK.Location = new System.Drawing.Point(426, 559);
             this.buttonOK.Name = "buttonOK";

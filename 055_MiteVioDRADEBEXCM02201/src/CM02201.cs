@@ -754,8 +754,7 @@ namespace MiteVio.DRADEBEX.CM02201
                 // 必須チェック
                 if (!this.InputValidation())
                 {
-                    // buttonOK has DialogResult OK in the designer. Setting None here keeps the
-                    // dialog open after a failed or cancelled check.
+                    // Setting None here keeps the dialog open after a failed or cancelled check.
                     DialogResult = DialogResult.None;
                     return;
                 }
@@ -777,6 +776,7 @@ namespace MiteVio.DRADEBEX.CM02201
                 // The same "DATA" key that brought the input in now carries a list of order and
                 // athlete pairs back to the calling page.
                 sharedData.Volatilly.SetValue("DATA", lstSendData);
+                DialogResult = DialogResult.OK;
             }
             catch (Exception exp_p)
             {

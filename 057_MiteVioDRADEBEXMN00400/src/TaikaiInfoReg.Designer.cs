@@ -163,7 +163,8 @@ namespace MiteVio.DRADEBEX.MN00400
             // 
             // btnOK
             // 
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by btnOK_Click once the checks pass (Mono closes before the handler can reset it)
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOK.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btnOK.Location = new System.Drawing.Point(269, 235);
             this.btnOK.Name = "btnOK";
@@ -375,6 +376,10 @@ namespace MiteVio.DRADEBEX.MN00400
                 if (isError)
                 {
                     this.DialogResult = DialogResult.None;
+                }
+                else
+                {
+                    this.DialogResult = DialogResult.OK;
                 }
             }
             catch (Exception ex)

@@ -69,7 +69,8 @@ namespace MiteVio.DRADEBEX.CM02810
             // 
             // btnOk
             // 
-            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by btnOk_Click once the checks pass (Mono closes before the handler can reset it)
+            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOk.Location = new System.Drawing.Point(606, 646);
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new System.Drawing.Size(80, 25);

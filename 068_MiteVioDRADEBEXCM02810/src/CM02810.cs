@@ -474,6 +474,7 @@ namespace MiteVio.DRADEBEX.CM02810
                 // The edited list is written back to the caller's shared data only on OK.
                 SharedData kawaseImplementOprn = PrimaryGears.GetSharedData("CM02300"); // 共有リソース
                 kawaseImplementOprn.Volatilly.SetValue("LIST", m_lstCM02300Data);
+                this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {

@@ -643,10 +643,11 @@ namespace MiteVio.DRADEBEX.CM02811
                     }
                 }
 
-                // The list is written back, and then the designer-set DialogResult of OK closes
-                // the dialog. With that result, OnClosed keeps the marks.
+                // The list is written back, and then OK closes the dialog. With that result,
+                // OnClosed keeps the marks.
                 Utilities::SharedData sharedData = PrimaryGears.GetSharedData( "CM02300" );
                 sharedData.Volatilly.SetValue( "LIST", m_lstCM02300Data );   // 試技情報
+                this.DialogResult = DialogResult.OK;
             }
             catch ( Exception exc )
             {
@@ -1431,7 +1432,8 @@ namespace MiteVio.DRADEBEX.CM02811
             // 
             // btnOk
             // 
-            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by btnOk_Click once the checks pass (Mono closes before the handler can reset it)
+            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOk.Location = new System.Drawing.Point( 605, 567 );
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new System.Drawing.Size( 80, 25 );

@@ -486,8 +486,7 @@ namespace MiteVio.DRADEBEX.CM08000 {
         /// <param name="sender">イベントソース</param>
         /// <param name="e">イベントデータ</param>
         private void buttonOk_Click(object sender, EventArgs e) {
-            // Every failed check sets DialogResult to None, because buttonOk is the dialog's OK
-            // button and would otherwise close the form.
+            // The dialog closes with OK only when every check passes; a failed check sets None.
             try {
                 // 入力チェック
                 // 集計名
@@ -570,8 +569,6 @@ namespace MiteVio.DRADEBEX.CM08000 {
 
                 // チェックされた競技がない場合
                 if (SelectData.Count == 0) {
-                    // An exception in any part of this method is logged only, and OK then closes
-                    // the dialog with whatever was stored before.
                     PrimaryGears.ShowWarning("CM08000_MSG03", "競技が1つも選択されていません。\r\n" +
                         "集計対象の競技を1つ以上 選択してください。");
                     DialogResult = DialogResult.None;
@@ -644,6 +641,7 @@ namespace MiteVio.DRADEBEX.CM08000 {
                 // The caller receives KYOGINO, SUBNO, ROUNDNO, KUMISUU and both kind codes, but
                 // not SYUBETUNO.
                 sharedData.Volatilly.SetValue("SyukeiDataList", SelectData);
+                DialogResult = DialogResult.OK;
 
             } catch (Exception ex) {
                 LogSender.SendTraceLog(TraceType.Exclamation, ex);

@@ -611,7 +611,8 @@ namespace MiteVio.DRADEBEX.CM08000 {
             // 
             // buttonOk
             // 
-            this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by buttonOk_Click once the checks pass (Mono closes before the handler can reset it)
+            this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonOk.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.buttonOk.Location = new System.Drawing.Point(425, 594);
             this.buttonOk.Name = "buttonOk";

@@ -50,7 +50,8 @@ namespace MiteVio.DRADEBEX.CM08200
             // 
             // btnOK
             // 
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by btnOK_Click once the checks pass (Mono closes before the handler can reset it)
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOK.Font = new System.Drawing.Font("MS UI Gothic", 11F);
             this.btnOK.ForeColor = System.Drawing.SystemColors.MenuText;
             this.btnOK.Location = new System.Drawing.Point(164, 240);

@@ -99,11 +99,11 @@ namespace MiteVio.DRADEBEX.CM08200
                 SharedData MN00200 = PrimaryGears.GetSharedData("MN00200");
                 MN00200.Volatilly.SetValue("KUBUNMEI", this.txtNenreiKubunMei.Text);
                 MN00200.Volatilly.SetValue("BIKO", this.txtBiko.Text);
+                this.DialogResult = DialogResult.OK;
             }
             else
             {
-                // Setting DialogResult to None cancels the close that btnOK's DialogResult.OK
-                // would otherwise trigger, so the dialog stays open after a failed check.
+                // Setting DialogResult to None keeps the dialog open after a failed check.
                 this.DialogResult = DialogResult.None;
             }
         }

@@ -91,8 +91,7 @@ namespace MiteVio.DRADEBEX.CM06000
             {
                 if (!this.InputValidation())
                 {
-                    // The button's DialogResult of OK is applied to the form before Click runs.
-                    // None overrides it so the dialog stays open for correction.
+                    // None keeps the dialog open for correction.
                     this.DialogResult = DialogResult.None;
                 }
                 else
@@ -111,6 +110,7 @@ namespace MiteVio.DRADEBEX.CM06000
                         // result.
                         SharedData sd = PrimaryGears.GetSharedData("MN01000");
                         sd.Volatilly.SetValue("Furyoku", this.textBoxFuryoku.Text);
+                        this.DialogResult = DialogResult.OK;
                     }
                 }
             }
@@ -261,9 +261,8 @@ namespace MiteVio.DRADEBEX.CM06000
                         // the focus loss on closing does not warn again.
                         if (this.textBoxFuryoku.TryAssertion())
                         {
-                            // OK is set first so that a failure inside buttonToroku_Click, which
-                            // sets None, can be detected below and the dialog stays open.
-                            this.DialogResult = DialogResult.OK;
+                            // buttonToroku_Click sets OK only when it stored the value, so a
+                            // failure inside it is detected below and the dialog stays open.
                             this.buttonToroku_Click(this, new EventArgs());
                             if (this.DialogResult == DialogResult.OK)
                             {

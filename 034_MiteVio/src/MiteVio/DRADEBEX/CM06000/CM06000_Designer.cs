@@ -85,7 +85,8 @@ namespace MiteVio.DRADEBEX.CM06000
             // 
             // buttonToroku
             // 
-            this.buttonToroku.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // OK is set by buttonToroku_Click once the checks pass (Mono closes before the handler can reset it)
+            this.buttonToroku.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonToroku.Location = new System.Drawing.Point(235, 13);
             this.buttonToroku.Margin = new System.Windows.Forms.Padding(4);
             this.buttonToroku.Name = "buttonToroku";
@@ -132,8 +133,7 @@ namespace MiteVio.DRADEBEX.CM06000
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Button buttonClear;
         /// <summary>
-        /// Its DialogResult is OK, so a click closes the dialog unless buttonToroku_Click resets it
-        /// to None.
+        /// buttonToroku_Click closes the dialog with OK once the input passes its checks.
         /// </summary>
         private System.Windows.Forms.Button buttonToroku;
     }
