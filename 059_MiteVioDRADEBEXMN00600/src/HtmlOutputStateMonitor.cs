@@ -124,7 +124,6 @@ namespace MiteVio.DRADEBEX.MN00600
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(284, 162);
-            this.ControlBox = false;
             this.Controls.Add(this.lblShincyoku);
             this.Controls.Add(this.lblMessage);
             this.Controls.Add(this.progressBar);
@@ -137,6 +136,8 @@ namespace MiteVio.DRADEBEX.MN00600
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "HTML出力画面";
+            // ControlBox after Text: Mono sizes a form whose ControlBox goes off while its Text is empty as captionless
+            this.ControlBox = false;
             this.Load += new System.EventHandler(this.HtmlOutputStateMonitor_Load);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -253,7 +253,6 @@ namespace MiteVio.DRADEBEX.MN01900
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(336, 137);
-            this.ControlBox = false;
             this.Controls.Add(this.grpLiveSetting);
             this.Controls.Add(this.labelSending);
             this.Controls.Add(this.label2);
@@ -266,6 +265,8 @@ namespace MiteVio.DRADEBEX.MN01900
             this.Name = "MN01908";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ライブリザルト";
+            // ControlBox after Text: Mono sizes a form whose ControlBox goes off while its Text is empty as captionless
+            this.ControlBox = false;
             this.Load += new System.EventHandler(this.MN01908_Load);
             this.grpLiveSetting.ResumeLayout(false);
             this.grpLiveSetting_Kakutei.ResumeLayout(false);

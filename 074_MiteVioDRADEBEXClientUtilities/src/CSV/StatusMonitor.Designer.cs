@@ -112,7 +112,6 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 			// 
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.ClientSize = new System.Drawing.Size( 545, 486 );
-			this.ControlBox = false;
 			this.Controls.Add( this.groupBox1 );
 			this.Controls.Add( this.closeButton );
 			this.Controls.Add( this.progressBar );
@@ -124,6 +123,8 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "データ入出力";
+			// ControlBox after Text: Mono sizes a form whose ControlBox goes off while its Text is empty as captionless
+			this.ControlBox = false;
 			this.groupBox1.ResumeLayout( false );
 			this.ResumeLayout( false );
 			this.PerformLayout( );

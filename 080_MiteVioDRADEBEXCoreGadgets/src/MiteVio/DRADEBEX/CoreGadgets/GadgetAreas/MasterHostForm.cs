@@ -201,6 +201,10 @@ namespace MiteVio.DRADEBEX.CoreGadgets.GadgetAreas
                 form.StartPosition = FormStartPosition.CenterParent;
             }
 
+            // Mono sizes a page whose designer turns ControlBox off before setting Text as captionless,
+            // and the caption then covers its lowest pixels (buttons cut off): size it again.
+            form.ClientSize = form.ClientSize;
+
             DialogEntry entry = new DialogEntry();
             entry.Page = page;
             entry.Form = form;

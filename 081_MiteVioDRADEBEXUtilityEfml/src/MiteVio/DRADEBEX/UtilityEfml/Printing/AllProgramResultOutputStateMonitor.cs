@@ -127,7 +127,6 @@ namespace MiteVio.DRADEBEX.UtilityEfml.Printing
             this.btnClose.Text = "閉じる";
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.ClientSize = new System.Drawing.Size(284, 130);
-            this.ControlBox = false;
             this.Controls.Add(this.lblMessage);
             this.Controls.Add(this.lblShincyoku);
             this.Controls.Add(this.btnClose);
@@ -138,6 +137,8 @@ namespace MiteVio.DRADEBEX.UtilityEfml.Printing
             this.ShowIcon = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "一括出力";
+            // ControlBox after Text: Mono sizes a form whose ControlBox goes off while its Text is empty as captionless
+            this.ControlBox = false;
             this.Shown += new EventHandler(this.AllProgramResultOutputStateMonitor_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();
