@@ -841,7 +841,6 @@ namespace MiteVio.DRADEBEX.CM03000
             this.chkIsInputSort.Text = "試技終了者は下に表示";
             this.chkIsInputSort.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.chkIsInputSort.UseVisualStyleBackColor = true;
-            this.chkIsInputSort.CheckedChanged += new System.EventHandler(this.chkIsInputSort_CheckedChanged);
             // 
             // CM03000
             // 
