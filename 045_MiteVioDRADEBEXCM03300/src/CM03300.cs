@@ -48,10 +48,10 @@ namespace MiteVio.DRADEBEX.CM03300
                     recordID = Convert.ToInt32(e.SharedData.Volatilly["ID"]);
                     taikaiNo = Convert.ToInt32(e.SharedData.Volatilly["TAIKAI"]);
                     //検索条件の初期表示
-                    // The date is parsed as the .NET picker's Text does (Mono's reads only its
-                    // short date pattern), so a stored yyyy/MM/dd date reads back.
+                    // The date and time are parsed as the .NET picker's Text does (Mono's reads
+                    // only its own pattern), so a stored yyyy/MM/dd date and MN01100's "9:00" read back.
                     this.dateTimePickerCondition.Value = DateTime.Parse(e.SharedData.Volatilly["HIDUKE"] as string);
-                    this.timeUpDownCondition.Text = e.SharedData.Volatilly["JIKOKU"] as string;
+                    this.timeUpDownCondition.Value = DateTime.Parse(e.SharedData.Volatilly["JIKOKU"] as string);
                     this.comboBoxTenki.Text = e.SharedData.Volatilly["TENKI"] as string;
                     this.textBoxKion.Text = e.SharedData.Volatilly["KION"] as string;
                     this.comboBoxFuko.Text = e.SharedData.Volatilly["FUKO"] as string;
