@@ -613,7 +613,7 @@ namespace MiteVio.DRADEBEX.MN01900
 					}
 				}
 			}
-			else
+			else if (grid.CurrentRow != null)
 			{
 				int nRowIndex = grid.CurrentRow.Index;
 				int nCountLines = 0;

@@ -587,7 +587,7 @@ namespace MiteVio.DRADEBEX.MN01900
 
             //出力ファイルのパス
             strDefaultDir = strDefaultDir + System.IO.Path.DirectorySeparatorChar + strParamFileName + ".rtf";
-			rtxParamDenko.SaveFile(strDefaultDir, System.Windows.Forms.RichTextBoxStreamType.RichText);
+			System.IO.File.WriteAllText(strDefaultDir, TDenko.ToRtf(rtxParamDenko), Encoding.GetEncoding("shift-jis"));
 		}
 
 		/// <summary>
