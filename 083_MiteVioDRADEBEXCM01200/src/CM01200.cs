@@ -90,6 +90,12 @@ namespace MiteVio.DRADEBEX.CM01200
         /// </summary>
         private void buttonOK_Click(object sender, EventArgs e)
         {
+            // 所属地の無い所属は、所属地と結ぶ一覧（組分、競技者一覧など）に出ない
+            if (this.comboBoxTi.SelectedValue == null)
+            {
+                PrimaryGears.ShowWarning("CM01200_MSG00", "所属地を選択してください");
+                return;
+            }
             this.sharedData.Volatilly.SetValue("SYOZOKUMEI", this.textBoxMei.Text);
             this.sharedData.Volatilly.SetValue("SYOZOKUKANA", this.textBoxKana.Text);
             this.sharedData.Volatilly.SetValue("SYOZOKURYAKU", this.textBoxRyaku.Text);

@@ -358,6 +358,23 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void NewClubWithoutPlaceIsRefusedAndTheDialogStaysOpen()
+        {
+            Form host = Open(9667);
+            Tab(2, "syozokuDataGridView");
+            bool stayed = false;
+            WithDialog<CM01200.CM01200>(host, "新規", f =>
+            {
+                In<TextBox>(f, "textBoxMei").Text = "所属地無しクラブ";
+                In<Button>(f, "buttonOK").PerformClick();
+                stayed = f.Visible && f.DialogResult == DialogResult.None;
+                In<Button>(f, "buttonCancel").PerformClick();
+            });
+            Assert.True(stayed);
+            Assert.DoesNotContain(CompetitionManagement.ExecuteSQL_SEL0205(new SQL_SEL0205Parameters { TAIKAINO = 9667 }).Items, u => u.SYOZOKUMEI == "所属地無しクラブ");
+        }
+
+        [Fact]
         public void ChangeClubOpensTheDialogWithTheClubAndWritesTheEdit()
         {
             Form host = Open(9661);
