@@ -234,7 +234,7 @@ namespace MiteVio.DRADEBEX.CM01600
             comboBoxRoundNo.Items.AddRange(codeList);            
             // FindString is a case-insensitive prefix match. The previous code is kept when it is
             // still offered; otherwise the first code is selected.
-            findIndex = comboBoxRoundNo.FindString(noTemp, 0);   
+            findIndex = comboBoxRoundNo.FindString(noTemp);   
             //存在した場合は表示を変更しない、存在しない場合は変更する                         
             comboBoxRoundNo.SelectedIndex = findIndex < 0 ? 0 : findIndex;
             // Records the index just set, so a later change can be compared with it.

@@ -256,7 +256,7 @@ namespace MiteVio.DRADEBEX.CM01600
                         // これ以降は必ずR2が締め切っているので締め切られている次のレコードからの入力とする為
                         // ラウンド回数から部分一致でデータを取得する
                         this.comboBoxRoundNo.SelectedIndex =
-                            this.comboBoxRoundNo.FindString(m_SharedData.ROUNDLIST.Count.ToString(), 0);
+                            this.comboBoxRoundNo.FindString(m_SharedData.ROUNDLIST.Count.ToString());
 
                         if(-1 == this.comboBoxRoundNo.SelectedIndex)
                         {

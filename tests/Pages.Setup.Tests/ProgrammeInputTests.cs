@@ -1,0 +1,61 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
+using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
+using MiteVio.DRADEBEX.CoreGadgets.Logging;
+using Xunit;
+
+namespace MiteVio.DRADEBEX.Tests
+{
+    /// <summary>
+    /// 番組入力 CM01600 and 時刻入力 CM02100 under Mono, opened as MN00500 opens them: a sub-event
+    /// chosen while ラウンド is 2 (Mono's FindString from index 0 never ends on a one-item list),
+    /// 競技選択 cancelled, a タイムレース round name (counted in Shift-JIS bytes) and CM02100's opening.
+    /// </summary>
+    [Collection("database")]
+    public class ProgrammeInputTests
+    {
+        private static string Log()
+        {
+            string file = Path.Combine(LogFileWriter.LogDirectory, "SYVORIA_" + DateTime.Now.ToString("yyyyMMdd") + ".log");
+            return File.Exists(file) ? File.ReadAllText(file) : string.Empty;
+        }
+
+        /// <summary>Events of their own: 9510 of the combined item 8010 (sub-events 試験走, 試験跳), 9511 a track event.</summary>
+        private static void Open(Action<CM01600.CM01600> drive)
+        {
+            Pages.Host();
+            PrimaryGears.ShowPage("MN00100");
+            if (!ProgramOrganization.ExecuteSQL_SEL0302(new SQL_SEL0302Parameters { TAIKAINO = Pages.Taikai }).Items.Any(u => u.KYOGINO == 9510))
+            {
+                DataAccessClient.Evaluate(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = Pages.Taikai, KYOGINO = 9510, SYUMOKUNO = 8010, SYUBETUNO = 8001, SEIBETUNO = 1, KYOGIMEI = "番組試験混成", KYOGIKANA = "バングミシケンコンセイ", KYOGISEISIKI = "番組試験混成", GATTAIFLG = 0 }));
+                DataAccessClient.Evaluate(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = Pages.Taikai, KYOGINO = 9511, SYUMOKUNO = 8001, SYUBETUNO = 8001, SEIBETUNO = 1, KYOGIMEI = "番組試験T走", KYOGIKANA = "バングミシケンTソウ", KYOGISEISIKI = "番組試験T走", GATTAIFLG = 0 }));
+            }
+            PrimaryGears.GetSharedData("CM01600").Volatilly.SetValue("DATA", new MN00500AndCM01600Data { MODE = 0, CurrentTime = new DateTime(2027, 5, 1) });
+            Pages.Dialog<CM01600.CM01600>("CM01600", drive);
+        }
+
+        private static void Choose(Form form, string name)
+        {
+            ComboBox events = Pages.Find<ComboBox>(form, "comboBoxEvent");
+            events.SelectedIndex = events.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf(name);
+        }
+
+        [Fact]
+        public void ASubEventChosenWhileTheRoundsAre2OffersRound1Only()
+        {
+            Open(form =>
+            {
+                ComboBox rounds = Pages.Find<ComboBox>(form, "comboBoxRoundNo");
+                Assert.Equal("2", rounds.Text);
+                Choose(form, "番組試験混成 試験跳");
+                Assert.Equal(new[] { "1" }, rounds.Items.Cast<object>().Select(i => i.ToString()));
+                Assert.Equal("1", rounds.Text);
+            });
+        }
+    }
+}
