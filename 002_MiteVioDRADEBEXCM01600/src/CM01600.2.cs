@@ -809,7 +809,8 @@ namespace MiteVio.DRADEBEX.CM01600
       try
       {
         frmKyougi frmKyougiDialog = new frmKyougi(m_TaikaiNo);
-        frmKyougiDialog.ShowDialog();
+        if (frmKyougiDialog.ShowDialog() != DialogResult.OK)
+          return;
 
         string strKyougiName = frmKyougiDialog.SEL_KYOUGIMEI;
 
@@ -824,8 +825,6 @@ namespace MiteVio.DRADEBEX.CM01600
           }
         }
 
-        // If no item matches the name chosen in the dialog, intIndex ends equal to Items.Count and
-        // this assignment throws. The catch below logs it.
         comboBoxEvent.SelectedIndex = intIndex;
 
         txtSeleKyougi.Text = comboBoxEvent.Items[ intIndex].ToString();

@@ -57,5 +57,18 @@ namespace MiteVio.DRADEBEX.Tests
                 Assert.Equal("1", rounds.Text);
             });
         }
+
+        [Fact]
+        public void CancellingTheEventChoiceLeavesNoEventChosenAndLogsNothing()
+        {
+            int logged = Log().Length;
+            Open(form =>
+            {
+                form.BeginInvoke(new MethodInvoker(() => Pages.Find<Button>(Application.OpenForms.Cast<Form>().Single(f => f.Name == "frmKyougi"), "btnCancel").PerformClick()));
+                Pages.Find<Button>(form, "btnKyogiSelect").PerformClick();
+                Assert.Equal(-1, Pages.Find<ComboBox>(form, "comboBoxEvent").SelectedIndex);
+            });
+            Assert.DoesNotContain("ArgumentOutOfRangeException", Log().Substring(logged));
+        }
     }
 }
