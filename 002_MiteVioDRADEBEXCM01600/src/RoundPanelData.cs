@@ -1087,10 +1087,9 @@ namespace MiteVio.DRADEBEX.CM01600
 			// An empty round name is allowed. Only a non-empty name is checked for length.
 			if ( !string.IsNullOrEmpty( this._roundName.Text ) )
 			{
-				// The length is counted in bytes of the system default encoding, not in
-				// characters. Under a double-byte code page this gives the 8 full-width or 16
-				// half-width limit that the message states.
-				if( 16 < System.Text.Encoding.Default.GetBytes( this._roundName.Text.ToString() ).Length )
+				// The length is counted in Shift-JIS bytes, not in characters. This gives the 8
+				// full-width or 16 half-width limit that the message states.
+				if( 16 < System.Text.Encoding.GetEncoding( "shift-jis" ).GetBytes( this._roundName.Text.ToString() ).Length )
 				{
 					PrimaryGears.ShowWarning( "CM01600_MSG00","ラウンド名が不正です\r\nラウンド名は全角8文字、半角16文字以内で設定して下さい" );
 					this._roundName.Focus();

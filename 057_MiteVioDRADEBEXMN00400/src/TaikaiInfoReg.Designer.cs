@@ -404,7 +404,7 @@ namespace MiteVio.DRADEBEX.MN00400
                                                     , "maxLength");
             }
 
-            return (System.Text.Encoding.Default.GetByteCount(target) <= maxLength) ? true : false;
+            return (System.Text.Encoding.GetEncoding("shift-jis").GetByteCount(target) <= maxLength) ? true : false;
         }
         /// <summary>
         /// 競技会名称設定に使用する変数

@@ -893,9 +893,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities
                     "maxLength");
             }
 
-            // Encoding.Default is the machine's ANSI code page, so the same text can count
-            // differently on machines with another system locale.
-            return Encoding.Default.GetByteCount(target) <= maxLength;
+            return Encoding.GetEncoding(CS_ENCOD_SJIS).GetByteCount(target) <= maxLength;
         }
 
         /// <summary>

@@ -70,5 +70,22 @@ namespace MiteVio.DRADEBEX.Tests
             });
             Assert.DoesNotContain("ArgumentOutOfRangeException", Log().Substring(logged));
         }
+
+        [Fact]
+        public void ATimeRaceIsStoredWithItsRoundNameタイムレース()
+        {
+            Open(form =>
+            {
+                Choose(form, "番組試験T走 ");
+                Pages.Find<ComboBox>(form, "comboBoxRoundNo").Text = "T";
+                Pages.Find<TextBox>(form, "groupCountText1").Text = "2";
+                Pages.Find<ComboBox>(form, "competitionPlaceCombobox1").SelectedIndex = 0;
+                ScreenUser.Run(() => Pages.Find<Button>(form, "buttonOK").PerformClick());
+                Assert.Empty(ScreenUser.Messages);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            });
+            var data = (MN00500AndCM01600Data)PrimaryGears.GetSharedData("CM01600").Volatilly["DATA"];
+            Assert.Equal("タイムレース", data.ROUNDLIST.Single().ROUNDMEI);
+        }
     }
 }
