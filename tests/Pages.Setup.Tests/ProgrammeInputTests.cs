@@ -87,5 +87,21 @@ namespace MiteVio.DRADEBEX.Tests
             var data = (MN00500AndCM01600Data)PrimaryGears.GetSharedData("CM01600").Volatilly["DATA"];
             Assert.Equal("タイムレース", data.ROUNDLIST.Single().ROUNDMEI);
         }
+
+        [Fact]
+        public void CM02100OpensWithoutAnErrorLogged()
+        {
+            Pages.Host();
+            PrimaryGears.ShowPage("MN00100");
+            var mine = PrimaryGears.GetSharedData("CM02100");
+            mine.Volatilly.SetValue("SYUMOKUKUBUN", 1);
+            mine.Volatilly.SetValue("IS_ROUND_DISP", false);
+            mine.Volatilly.SetValue("DATA", new MN00500AndCM02100Data { KUMISUU = 1, KUMINO = 1, KAISI = "0930", SYOSYU = "0915", BASYO = "1" });
+            int logged = Log().Length;
+
+            Pages.Dialog<CM02100.CM02100>("CM02100", form => Pages.Find<Button>(form, "buttonCancel").PerformClick());
+
+            Assert.DoesNotContain("InvalidOperationException", Log().Substring(logged));
+        }
     }
 }

@@ -360,6 +360,11 @@ namespace MiteVio.DRADEBEX.CM02100
             {
                 // The select-all is deferred until the Enter event has finished. Otherwise the
                 // caret placement from the same mouse click would undo the selection.
+                // The Enter raised while the dialog is prepared (no handle yet) comes from no click.
+                if (!this.IsHandleCreated)
+                {
+                    return;
+                }
                 this.BeginInvoke
                 (
                     new EventHandler(SelectAllTextBox)
