@@ -993,6 +993,9 @@ namespace MiteVio.DRADEBEX.CM02200
                     {
                         int idx = this.startDataGridView.Rows.Add(lstRow.ToArray());
                         this.startDataGridView.Rows[this.startDataGridView.Rows.Count - 1].MinimumHeight = 41;
+                        // Each row gets its own copy of the template's style: under Mono the added rows
+                        // share the template's one, and greying an absent row greyed them all.
+                        this.startDataGridView.Rows[idx].DefaultCellStyle = new DataGridViewCellStyle(this.startDataGridView.RowTemplate.DefaultCellStyle);
 
                         // The status columns get a white SelectionBackColor from the designer. Odd
                         // rows paint Gainsboro from AlternatingRowsDefaultCellStyle, so they get
