@@ -293,6 +293,10 @@ namespace MiteVio.DRADEBEX.CM02200
                 ExecutePageUnLock();
 
                 this._relativePageId = string.Empty;
+                // The rows go with the heat: under Mono the grid reports a selection change when the
+                // page is taken off and put back, and with the old rows DisplayGridRight read the list
+                // cleared below (NullReferenceException).
+                this.startDataGridView.Rows.Clear();
                 this.m_LaneInf = null;
                 this.m_SendData = null;
                 // Reset to a value other than Completed so the next entry starts unconfirmed.

@@ -1,12 +1,15 @@
 using System;
 using System.Drawing;
+using System.IO;
+using System.Text;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.Logging;
 using Xunit;
 
 namespace MiteVio.DRADEBEX.Tests
 {
-    /// <summary>CM02200 ロールコール詳細 as the roll-call list opens it: the rows as shown.</summary>
+    /// <summary>CM02200 ロールコール詳細 as the roll-call list opens it: the rows as shown, and leaving and opening it again.</summary>
     [Collection("database")]
     public class RollCallScreenTests
     {
@@ -35,6 +38,34 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(SystemColors.ControlText, grid.Rows[0].DefaultCellStyle.ForeColor);
             Assert.Equal(SystemColors.ControlText, grid.Rows[2].DefaultCellStyle.ForeColor);
             PrimaryGears.ShowPage("MN00100");
+        }
+
+        [Fact]
+        public void LeavingAndOpeningTheRollCallAgainLogsNoError()
+        {
+            FieldData.FieldCompetition(11122, 0);
+            string path = Path.Combine(LogFileWriter.LogDirectory, "SYVORIA_" + DateTime.Now.ToString("yyyyMMdd") + ".log");
+            long before = File.Exists(path) ? new FileInfo(path).Length : 0;
+
+            // on the screen, as the program shows it: the grid's handle goes and comes with the page
+            Form host = Field.Host();
+            host.Show();
+            try
+            {
+                Enter(11122);
+                PrimaryGears.ShowPage("MN00100");
+                Application.DoEvents();
+                Enter(11122);
+                PrimaryGears.ShowPage("MN00100");
+                Application.DoEvents();
+            }
+            finally
+            {
+                host.Hide();
+            }
+
+            byte[] log = File.Exists(path) ? File.ReadAllBytes(path) : new byte[0];
+            Assert.DoesNotContain("NullReferenceException", Encoding.UTF8.GetString(log, (int)before, log.Length - (int)before));
         }
     }
 }
