@@ -293,6 +293,10 @@ namespace MiteVio.DRADEBEX.CM02200
                 ExecutePageUnLock();
 
                 this._relativePageId = string.Empty;
+                // The rows go with the heat: under Mono the grid reports a selection change when the
+                // page is taken off and put back, and with the old rows DisplayGridRight read the list
+                // cleared below (NullReferenceException).
+                this.startDataGridView.Rows.Clear();
                 this.m_LaneInf = null;
                 this.m_SendData = null;
                 // Reset to a value other than Completed so the next entry starts unconfirmed.
@@ -993,6 +997,9 @@ namespace MiteVio.DRADEBEX.CM02200
                     {
                         int idx = this.startDataGridView.Rows.Add(lstRow.ToArray());
                         this.startDataGridView.Rows[this.startDataGridView.Rows.Count - 1].MinimumHeight = 41;
+                        // Each row gets its own copy of the template's style: under Mono the added rows
+                        // share the template's one, and greying an absent row greyed them all.
+                        this.startDataGridView.Rows[idx].DefaultCellStyle = new DataGridViewCellStyle(this.startDataGridView.RowTemplate.DefaultCellStyle);
 
                         // The status columns get a white SelectionBackColor from the designer. Odd
                         // rows paint Gainsboro from AlternatingRowsDefaultCellStyle, so they get
