@@ -405,7 +405,7 @@ namespace MiteVio.DRADEBEX.CM03000
             // 現在フォーカスされているCell位置を取得し、試技列以外なら、とりあえず一本目にカーソルを合わせる。
             if (!(dataGridMain.Columns[dataGridMain.SelectedCells[0].ColumnIndex].Name.StartsWith("colSigi")))
             {
-                dataGridMain.Rows[intSelRowNo].Cells[intFirstShigiColumnIndex].Selected = true;
+                dataGridMain.CurrentCell = dataGridMain.Rows[intSelRowNo].Cells[intFirstShigiColumnIndex];
 
                 // 1試技列目を参照させる
                 intShigiNo = (intFirstShigiColumnIndex + 1);
