@@ -608,7 +608,7 @@ namespace MiteVio.DRADEBEX.MN01400
 
 				foreach ( DataGridViewRow row in kCLB.Rows ) {
 					cell	= (DataGridViewCheckBoxCell)(row.Cells[VALUE.Index]);
-					if ( cell.Value == cell.TrueValue ) {
+					if ( Equals(cell.Value, cell.TrueValue) ) {
 						bVALUE_CHK_TRUE = true;
 					}
 					if ( CheckBoxEnabled( row ) ) {
@@ -653,7 +653,7 @@ namespace MiteVio.DRADEBEX.MN01400
 					foreach ( DataGridViewRow row in kCLB.Rows ) {
 						cell = (DataGridViewCheckBoxCell)(row.Cells[VALUE.Index]);
 
-						if ( cell.Value == cell.TrueValue ) {
+						if ( Equals(cell.Value, cell.TrueValue) ) {
 
 							KyogiItem item;
 							item = (KyogiItem)mKyogiHash[(int)row.Index];
@@ -702,7 +702,7 @@ namespace MiteVio.DRADEBEX.MN01400
 					foreach ( DataGridViewRow row in kCLB.Rows ) {
 						cell = (DataGridViewCheckBoxCell)(row.Cells[VALUE.Index]);
 
-						if ( cell.Value == cell.TrueValue ) {
+						if ( Equals(cell.Value, cell.TrueValue) ) {
 
 							KyogiItem item;
 							item = (KyogiItem)mKyogiHash[(int)row.Index];
@@ -744,7 +744,7 @@ namespace MiteVio.DRADEBEX.MN01400
 					foreach ( DataGridViewRow row in kCLB.Rows ) {
 						cell = (DataGridViewCheckBoxCell)(row.Cells[VALUE.Index]);
 
-						if ( cell.Value == cell.TrueValue ) {
+						if ( Equals(cell.Value, cell.TrueValue) ) {
 
 							KyogiItem item;
 							item = (KyogiItem)mKyogiHash[(int)row.Index];

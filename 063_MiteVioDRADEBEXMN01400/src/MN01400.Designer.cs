@@ -401,7 +401,7 @@ namespace MiteVio.DRADEBEX.MN01400
             this.VALUE.DefaultCellStyle = dataGridViewCellStyle13;
             this.VALUE.HeaderText = "";
             this.VALUE.Name = "VALUE";
-            this.VALUE.TrueValue = "1";
+            this.VALUE.TrueValue = true;
             this.VALUE.Width = 20;
             // 
             // NAME

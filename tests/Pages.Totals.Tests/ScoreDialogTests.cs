@@ -39,7 +39,7 @@ namespace MiteVio.DRADEBEX.Tests
         /// a finished throwing final where athletes 1-3 placed 1-3; a tally by affiliation over it,
         /// stored as MN01400's 新規 stores one (INS1001, INS1003, INS1004 per affiliation).
         /// </summary>
-        private static void TeamMatch(int taikai)
+        internal static void TeamMatch(int taikai)
         {
             if (!PrimaryGears.MissionSettings.GetSection("Taiko").Values.Any())
             {
