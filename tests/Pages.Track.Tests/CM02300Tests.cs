@@ -18,7 +18,7 @@ namespace MiteVio.DRADEBEX.Tests
     {
         private static System.Collections.Generic.List<string> Seen;
 
-        private static void Open(int taikai)
+        internal static void Open(int taikai)
         {
             TrackHost.Create();
             TrackData.Settings();

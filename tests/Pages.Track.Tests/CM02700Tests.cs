@@ -13,7 +13,11 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class CM02700Tests
     {
-        private static SharedData Enter(System.Action<Form> user)
+        /// <summary>
+        /// Opens CM02700 as CM02300 does for attempt 1 of the given event (6 a long jump, with wind;
+        /// 7 a throw, without) and lets user drive it.
+        /// </summary>
+        internal static SharedData Enter(System.Action<Form> user, int syumokukubun = 6)
         {
             TrackHost.Create();
             TrackData.Settings();
@@ -21,7 +25,7 @@ namespace MiteVio.DRADEBEX.Tests
             data.Volatilly.SetValue("KIROKU", 0m);
             data.Volatilly.SetValue("KAZE", string.Empty);
             data.Volatilly.SetValue("WINDDEVICE", false);
-            data.Volatilly.SetValue("KAZEFLG", true);
+            data.Volatilly.SetValue("KAZEFLG", syumokukubun == 6);
             data.Volatilly.SetValue("AUTO", false);
             data.Volatilly.SetValue("DEVICE", false);
             data.Volatilly.SetValue("SIGISU", 1);
@@ -30,7 +34,7 @@ namespace MiteVio.DRADEBEX.Tests
             data.Volatilly.SetValue("KYOGISYAMEI_DISPINFO", "試験一郎");
             data.Volatilly.SetValue("LANE_DISPINFO", "1");
             data.Volatilly.SetValue("LANE", "   1");
-            data.Volatilly.SetValue("SYUMOKUKUBUN", 6);
+            data.Volatilly.SetValue("SYUMOKUKUBUN", syumokukubun);
 
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -46,7 +50,7 @@ namespace MiteVio.DRADEBEX.Tests
             return data;
         }
 
-        private static void Register(Form form)
+        internal static void Register(Form form)
         {
             ((Button)form.Controls.Find("buttonRegist", true).Single()).PerformClick();
         }

@@ -17,7 +17,7 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class CM02900Tests
     {
-        private static void Open(int taikai, int syumokukubun, bool results = false)
+        internal static void Open(int taikai, int syumokukubun, bool results = false)
         {
             TrackHost.Create();
             TrackData.Settings();
@@ -35,7 +35,7 @@ namespace MiteVio.DRADEBEX.Tests
             Application.DoEvents();
         }
 
-        private static SQL_SEL0601Unit[] Lanes(int taikai)
+        internal static SQL_SEL0601Unit[] Lanes(int taikai)
         {
             return ResultRegistration.ExecuteSQL_SEL0601(new SQL_SEL0601Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = TrackData.Final, KUMINO = 1, KYOGISYAFLG = 0 }).Items;
         }

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.Logging;
-using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using Xunit;
 
 namespace MiteVio.DRADEBEX.Tests
@@ -17,19 +16,7 @@ namespace MiteVio.DRADEBEX.Tests
         [Fact]
         public void F1WithAnEmptyGridLogsNoError()
         {
-            const int taikai = 10131;
-            TrackHost.Create();
-            TrackData.Settings();
-            TrackData.OneHeat(taikai, TrackData.LongJump, "男子走幅跳");
-            CompetitionBundler.Current.Update("試験記録会" + taikai, taikai, 0, "20270501", "20270502");
-            PrimaryGears.ShowPage("MN00100");
-            Application.DoEvents();
-            PrimaryGears.GetSharedData("CM02300").Volatilly.SetValue("DATA", TrackData.Heat(6, 3));
-            Timer answering;
-            Dialogs.AnswerAll(out answering);
-            PrimaryGears.ShowPage("CM02300");
-            Application.DoEvents();
-            answering.Stop();
+            CM02300Tests.Open(10131);
             TestHost.Find<DataGridView>("dataGridMain").Rows.Clear();
 
             object page = TestHost.Find<DataGridView>("dataGridMain").Parent;

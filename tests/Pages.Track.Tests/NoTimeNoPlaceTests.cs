@@ -4,9 +4,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using Xunit;
 
 namespace MiteVio.DRADEBEX.Tests
@@ -22,18 +19,9 @@ namespace MiteVio.DRADEBEX.Tests
         public void AthletesWithoutATimeGetNoPlace()
         {
             const int taikai = 10031;
-            TrackHost.Create();
-            TrackData.Settings();
-            TrackData.OneHeat(taikai, TrackData.Sprint, "男子100m");
-            CompetitionBundler.Current.Update("試験記録会" + taikai, taikai, 0, "20270501", "20270502");
-            PrimaryGears.ShowPage("MN00100");
-            Application.DoEvents();
-            PrimaryGears.GetSharedData("CM02900").Volatilly.SetValue("DATA", TrackData.Heat(2, 1));
-            PrimaryGears.ShowPage("CM02900");
-            Application.DoEvents();
+            CM02900Tests.Open(taikai, 2);
 
-            var lanes = ResultRegistration.ExecuteSQL_SEL0601(new SQL_SEL0601Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = TrackData.Final, KUMINO = 1, KYOGISYAFLG = 0 }).Items;
-            Assert.All(lanes, u => Assert.Equal(0m, u.KIROKU));
+            Assert.All(CM02900Tests.Lanes(taikai), u => Assert.Equal(0m, u.KIROKU));
 
             // the time of the athlete on lane 2, as 記録編集 sets it before SetJyuni
             object page = TestHost.Find<DataGridView>("dataGridMain").Parent;
