@@ -35,7 +35,7 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         /// <summary>A working folder whose Settings\Denko.ini names the board; MN01900 shown with free text on its first tab.</summary>
-        private static MN01900.MN01900 Show(int taikaino, string denko)
+        internal static MN01900.MN01900 Show(int taikaino, string denko)
         {
             string dir = Path.Combine(Path.GetTempPath(), "dradebex-mn01900-" + taikaino);
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
@@ -52,20 +52,31 @@ namespace MiteVio.DRADEBEX.Tests
             return page;
         }
 
-        /// <summary>プレビュー (MN01902) as the page opens it: the text it shows, then closed.</summary>
-        private static string Preview(MN01900.MN01900 page)
+        /// <summary>プレビュー (MN01902) as the page opens it: the box that shows the board, then closed.</summary>
+        internal static RichTextBox Preview(MN01900.MN01900 page)
         {
-            string shown = null;
+            RichTextBox shown = null;
             Form host = TestHost.Create();
             IntPtr handle = host.Handle;
             host.BeginInvoke(new MethodInvoker(() =>
             {
                 Form preview = Application.OpenForms.OfType<MN01900.MN01902Preview>().Last();
-                shown = preview.Controls.Find("richPreview", true).OfType<RichTextBox>().Single().Text;
+                shown = preview.Controls.Find("richPreview", true).OfType<RichTextBox>().Single();
                 preview.Close();
             }));
             page.HostFunctions.Call(page.HostFunctions["PREVIEW"]);
             return shown;
+        }
+
+        /// <summary>
+        /// The board the page was created with (tests share one page), named in Settings\Denko.ini so that
+        /// ﾚｲｱｳﾄ編集 (MN02000) reads the same board.
+        /// </summary>
+        internal static int PageBoard(MN01900.MN01900 page)
+        {
+            var board = (UM00100.TDenko)typeof(MN01900.MN01900).GetField("m_DenkoObj", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+            File.WriteAllText(Path.Combine("Settings", "Denko.ini"), "[Denko]\r\nDenkoNo=" + board.DenkoNo + "\r\n");
+            return board.DenkoNo;
         }
 
         [Fact]
@@ -133,7 +144,7 @@ namespace MiteVio.DRADEBEX.Tests
         public void PreviewShowsWhatTheBoardWouldGetWithoutSending()
         {
             var page = Show(9743, "[Denko]\r\nDenkoNo=48\r\n");
-            Assert.Contains("1 YAMADA 10.52", Preview(page));
+            Assert.Contains("1 YAMADA 10.52", Preview(page).Text);
             Assert.False(Directory.Exists(Path.Combine(Directory.GetCurrentDirectory(), "Denko")));
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
         }
@@ -142,9 +153,7 @@ namespace MiteVio.DRADEBEX.Tests
         public void LayoutEditAddsAFreeLayoutThatTheBoardPageListsOnReturn()
         {
             var page = Show(9744, "[Denko]\r\nDenkoNo=48\r\n");
-            // the page keeps the board it was created with (tests share one page): the editor reads the same board
-            var board = (UM00100.TDenko)typeof(MN01900.MN01900).GetField("m_DenkoObj", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
-            File.WriteAllText(Path.Combine("Settings", "Denko.ini"), "[Denko]\r\nDenkoNo=" + board.DenkoNo + "\r\n");
+            int board = PageBoard(page);
             page.HostFunctions.Call(page.HostFunctions["LAYOUTEDIT"]);
             var editor = TestHost.Find<MN02000.MN02000>("MN02000");
             TestHost.Find<TextBox>("txtName").Text = "開門案内";
@@ -152,15 +161,15 @@ namespace MiteVio.DRADEBEX.Tests
             TestHost.Find<RichTextBox>("richBody").Text = "9:00 GATES OPEN";
             editor.HostFunctions.Call(editor.HostFunctions["NEW"]);
 
-            var layout = Layout.ExecuteSQL_SEL1306(new SQL_SEL1306Parameters { DENKONO = board.DenkoNo }).Single(l => l.LAYOUTMEI == "開門案内");
+            var layout = Layout.ExecuteSQL_SEL1306(new SQL_SEL1306Parameters { DENKONO = board }).Single(l => l.LAYOUTMEI == "開門案内");
             Assert.Equal(4, layout.BGCOLOR);
             editor.HostFunctions.Call(editor.HostFunctions["BACK"]);
             Assert.Contains("9:00 GATES OPEN", TestHost.Find<RichTextBox>("richTextFreeLayout").Text);
-            Assert.Contains("9:00 GATES OPEN", Preview(page));
+            Assert.Contains("9:00 GATES OPEN", Preview(page).Text);
 
             page.HostFunctions.Call(page.HostFunctions["LAYOUTEDIT"]);
             editor.HostFunctions.Call(editor.HostFunctions["DELETE"]);
-            Assert.Empty(Layout.ExecuteSQL_SEL1306(new SQL_SEL1306Parameters { DENKONO = board.DenkoNo }));
+            Assert.Empty(Layout.ExecuteSQL_SEL1306(new SQL_SEL1306Parameters { DENKONO = board }));
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
         }
     }
