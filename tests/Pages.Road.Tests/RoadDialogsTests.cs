@@ -76,7 +76,7 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         /// <summary>Selects only the given column of the row whose first cell is number (as a click does).</summary>
-        private static void Select(string grid, int number, int column)
+        internal static void Select(string grid, int number, int column)
         {
             DataGridView view = TestHost.Find<DataGridView>(grid);
             view.ClearSelection();

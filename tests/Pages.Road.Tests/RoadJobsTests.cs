@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.CustomControl;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.Logging;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
@@ -176,6 +177,51 @@ namespace MiteVio.DRADEBEX.Tests
             string csv = Folder("relay.csv");
             Press(page, "OUTPUT_CSV", csv);
             Assert.Contains(File.ReadAllLines(csv, SJIS), l => l.StartsWith("9102,0,6,1,2,1,"));
+        }
+
+        /// <summary>Enters team 91021's leg-1 time (minutes and seconds) through 記録編集 and CM05500.</summary>
+        private static void LegTime(IPage page, string min, string sec)
+        {
+            RoadDialogsTests.Select("dataGridMain", KyogiRelay * 10 + 1, 0);
+            Road.WithDialog<CM05500.CM05500>(() => Road.Call(page, "OnClickButtonEditRecord", null, EventArgs.Empty), dialog =>
+            {
+                Road.Find<TextBox>(dialog, "textBoxHour").Text = "0";
+                Road.Find<TextBox>(dialog, "textBoxMin").Text = min;
+                Road.Find<TextBox>(dialog, "textBoxSec").Text = sec;
+                Road.Find<Button>(dialog, "buttonRegist").PerformClick();
+            });
+        }
+
+        [Fact]
+        public void CorrectingLegOneKeepsTheCarriedOverStartOfLegTwo()
+        {
+            IPage page = Open("CM05101", KyogiRelay, 1, Road.LapR1, "1区");
+            // leg 2 of team 91021 starts at 9:35:00 before the first runner arrives
+            RoadDialogsTests.Select("dataGridMain", KyogiRelay * 10 + 1, 0);
+            Road.WithDialog<CM05700.CM05700>(() => Road.Call(page, "OnClickButtonAdvancing", null, EventArgs.Empty), dialog =>
+            {
+                Road.Find<NumeralTextBox>(dialog, "textBoxHour").Text = "9";
+                Road.Find<NumeralTextBox>(dialog, "textBoxMin").Text = "35";
+                Road.Find<NumeralTextBox>(dialog, "textBoxSec").Text = "0";
+                Road.Find<Button>(dialog, "buttonOk").PerformClick();
+            });
+            LegTime(page, "40", "0");
+            Assert.Equal(34500m, Convert.ToDecimal(Sigi(KyogiRelay, 1, 3)));
+
+            LegTime(page, "41", "0");
+
+            Assert.Equal(2460m, Convert.ToDecimal(Sigi(KyogiRelay, 1, 2)));
+            Assert.Equal(34500m, Convert.ToDecimal(Sigi(KyogiRelay, 1, 3)));
+        }
+
+        [Fact]
+        public void TheSectionAfterTheLastCheckpointIsACarryOverWhenItsStartIsNotThePassingTime()
+        {
+            var record = new RoadraceRecord(32400m);
+            record.RegisterCheckPoint(1, 2460m, 34500m);
+            Assert.True(record.GetSection(2).IsAdvancing);
+            record.RegisterCheckPoint(1, 2460m, 34860m);
+            Assert.False(record.GetSection(2).IsAdvancing);
         }
 
         [Fact]

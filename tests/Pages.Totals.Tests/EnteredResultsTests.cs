@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
@@ -25,17 +24,6 @@ namespace MiteVio.DRADEBEX.Tests
         public void Dispose()
         {
             PrimaryGears.ShowPage("MN00100");
-        }
-
-        private static IPage Open(string pageId, int taikai)
-        {
-            Totals.Host();
-            CompetitionBundler.Current.Update("試験入力" + taikai, taikai, 0, "20270901", "20270902");
-            PrimaryGears.ShowPage("MN00100");
-            PrimaryGears.ShowPage(pageId);
-            Application.DoEvents();
-            Assert.Equal(pageId, Totals.Page().PageId);
-            return Totals.Page();
         }
 
         /// <summary>
@@ -67,7 +55,7 @@ namespace MiteVio.DRADEBEX.Tests
         public void MN01200_ReportDataKeepsTheRecordTablesWhenAScoredCellHasNoWind()
         {
             CombinedWithLongJump();
-            Open("MN01200", 9340);
+            PrintJobTests.Open("MN01200", 9340);
             TestHost.Find<Button>("buttonSyukei").PerformClick();
             DataGridView results = TestHost.Find<DataGridView>("rDGV");
             // 得点編集 gives the foul long jump 100 points; the cell has no wind
@@ -88,7 +76,7 @@ namespace MiteVio.DRADEBEX.Tests
         public void MN01200_EventBoxesHoldATickMonoDrawsAndATickedAgainBoxCounts()
         {
             AggregationTests.CombinedEvent(9341);
-            Open("MN01200", 9341);
+            PrintJobTests.Open("MN01200", 9341);
             DataGridView events = TestHost.Find<DataGridView>("kCLB");
             Assert.All(events.Rows.Cast<DataGridViewRow>(), r => Assert.Equal((object)true, r.Cells["VALUE"].FormattedValue));
             // unticked and ticked again: the cell holds a new true, as Mono stores a click
@@ -110,7 +98,7 @@ namespace MiteVio.DRADEBEX.Tests
             DataAccessClient.Evaluate(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = 9342, KYOGINO = 1, SUBNO = 0, ROUNDNO = 7, KUMINO = 1, LANE = 3, SYUKKETU = 2, KYOGISYANO = 3 }));
             DataAccessClient.Evaluate(new SQL_INS0601(new SQL_INS0601Parameters { TAIKAINO = 9342, KYOGINO = 1, SUBNO = 0, ROUNDNO = 7, KUMINO = 1, LANE = 3 }));
             PageTests.Scalar("UPDATE TBL_RESULT SET KIROKU = 0, JYUNI = 0, EXTEND2 = '' WHERE TAIKAINO = @p0 AND LANE = 3", 9342);
-            Open("MN01300", 9342);
+            PrintJobTests.Open("MN01300", 9342);
             Control standard = TestHost.Find<Control>("timeRaceCtrl");
             Totals.Find<Button>(standard, "buttonSyukei").PerformClick();
             Assert.Equal(3, Totals.Find<DataGridView>(standard, "rDGV").Rows.Count);
@@ -119,7 +107,7 @@ namespace MiteVio.DRADEBEX.Tests
         [Fact]
         public void MN01400_LeavingThePageWithATallyChosenLogsNoError()
         {
-            Open("MN01400", Totals.Taikai);
+            PrintJobTests.Open("MN01400", Totals.Taikai);
             Assert.Equal(1, TestHost.Find<DataGridView>("kDGV").SelectedRows.Count);
             string log = Path.Combine(LogFileWriter.LogDirectory, "SYVORIA_" + DateTime.Now.ToString("yyyyMMdd") + ".log");
             long before = File.Exists(log) ? new FileInfo(log).Length : 0;
@@ -135,15 +123,7 @@ namespace MiteVio.DRADEBEX.Tests
         [Fact]
         public void CM03300_ConditionDateIsStoredAsYyyyMmDdAndReadBackForEditing()
         {
-            if (!File.Exists(PrimaryGears.PrintSettingsPath))
-            {
-                // what MN01100 / CM03300 read: the pressure column (Print.ini) and the weather list (Mission.ini)
-                File.WriteAllText(PrimaryGears.PrintSettingsPath, "[Print]\r\nKiatu=1\r\n", new UTF8Encoding(true));
-                File.AppendAllText(PrimaryGears.MissionSettingsPath, "\r\n[Condition]\r\nWeather=晴,曇,雨,雪\r\n", new UTF8Encoding(true));
-                PrimaryGears.PrintSettings.Reload();
-                PrimaryGears.MissionSettings.Reload();
-            }
-            var page = (IHostFunctionClient)Open("MN01100", 9343);
+            var page = (IHostFunctionClient)PrintJobTests.Open("MN01100", 9343);
             Totals.WithDialog<CM03300.CM03300>(() => page.HostFunctions.Call(page.HostFunctions["NEW"]),
                 form => Totals.Find<Button>(form, "buttonOK").PerformClick());
             string today = DateTime.Today.ToString("yyyy/MM/dd");

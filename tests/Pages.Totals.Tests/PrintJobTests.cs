@@ -27,7 +27,7 @@ namespace MiteVio.DRADEBEX.Tests
             PrimaryGears.ShowPage("MN00100");
         }
 
-        private static IPage Open(string pageId, int taikai)
+        internal static IPage Open(string pageId, int taikai)
         {
             Totals.Host();
             if (!File.Exists(PrimaryGears.PrintSettingsPath))

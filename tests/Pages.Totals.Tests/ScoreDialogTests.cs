@@ -13,7 +13,7 @@ namespace MiteVio.DRADEBEX.Tests
     /// <summary>
     /// MN01400 集計 and its score dialog CM03600, and the comment / score dialogs that MN01200 and
     /// MN01300 open by id from part 049 (CM02400, CM01000), on the page as the menu opens it.
-    /// Competition keys 9760-9789.
+    /// Competition keys 9760-9790.
     /// </summary>
     [Collection("database")]
     public class ScoreDialogTests : IDisposable
@@ -39,7 +39,7 @@ namespace MiteVio.DRADEBEX.Tests
         /// a finished throwing final where athletes 1-3 placed 1-3; a tally by affiliation over it,
         /// stored as MN01400's 新規 stores one (INS1001, INS1003, INS1004 per affiliation).
         /// </summary>
-        internal static void TeamMatch(int taikai)
+        private static void TeamMatch(int taikai)
         {
             if (!PrimaryGears.MissionSettings.GetSection("Taiko").Values.Any())
             {
@@ -106,6 +106,22 @@ namespace MiteVio.DRADEBEX.Tests
                 Totals.Find<Button>(form, "buttonOK").PerformClick();
             });
             Assert.Equal("30.5", Total("高校1"));
+        }
+
+        [Fact]
+        public void MN01400_EventBoxesHoldATickMonoDrawsAndATickedAgainBoxCounts()
+        {
+            TeamMatch(9790);
+            Open("MN01400", 9790);
+            DataGridViewCell box = TestHost.Find<DataGridView>("kCLB").Rows[0].Cells["VALUE"];
+            Assert.Equal((object)true, box.FormattedValue);
+            // unticked and ticked again: the cell holds a new true, as Mono stores a click
+            box.Value = false;
+            box.Value = true;
+            Totals.Messages.Clear();
+            TestHost.Find<Button>("buttonSyukei").PerformClick();
+            Assert.DoesNotContain(Totals.Messages, m => m.Contains("MN01400_MSG12"));
+            Assert.Equal("14", Total("高校1"));
         }
 
         [Fact]
