@@ -10,13 +10,14 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class ConditionTests
     {
-        private static void Reading()
+        /// <summary>The reading MN01100 hands CM03300 to edit, taken at the time jikoku.</summary>
+        internal static void Reading(string jikoku = "10:00")
         {
             var s = PrimaryGears.GetSharedData("CM03300").Volatilly;
             s.SetValue("ID", 3);
             s.SetValue("TAIKAI", 11301);
             s.SetValue("HIDUKE", "2027/05/01");
-            s.SetValue("JIKOKU", "10:00");
+            s.SetValue("JIKOKU", jikoku);
             s.SetValue("TENKI", "晴");
             s.SetValue("KION", "20.5");
             s.SetValue("FUKO", "北");

@@ -16,12 +16,7 @@ namespace MiteVio.DRADEBEX.Tests
         {
             Field.Host();
             PrimaryGears.ShowPage("MN00100");
-            var s = PrimaryGears.GetSharedData("CM03300").Volatilly;
-            s.SetValue("ID", 1);
-            s.SetValue("TAIKAI", 11302);
-            s.SetValue("HIDUKE", "2027/05/01");
-            s.SetValue("JIKOKU", "9:00");
-            s.SetValue("BASYO", "試験競技場");
+            ConditionTests.Reading("9:00");
             PrimaryGears.GetSharedData("MN01100").Volatilly.Clear();
             DialogResult result = DialogResult.None;
 

@@ -17,11 +17,7 @@ namespace MiteVio.DRADEBEX.Tests
         {
             Field.Host();
             PrimaryGears.ShowPage("MN00100");
-            var s = PrimaryGears.GetSharedData("CM03300").Volatilly;
-            s.SetValue("ID", 4);
-            s.SetValue("TAIKAI", 11301);
-            s.SetValue("HIDUKE", "2027/05/01");
-            s.SetValue("JIKOKU", "10:00");
+            ConditionTests.Reading();
             DialogResult result = DialogResult.None;
 
             Field.WithDialog<CM03300.CM03300>(

@@ -19,12 +19,7 @@ namespace MiteVio.DRADEBEX.Tests
         public void LeavingTheHeatRedrawsNothingAndLogsNoError()
         {
             const int taikaino = 11230;
-            FieldData.FieldCompetition(taikaino, 1);
-            Field.Host();
-            Field.Current(taikaino);
-            PrimaryGears.ShowPage("MN00100");
-            PrimaryGears.GetSharedData("CM03000").Volatilly.SetValue("DATA", Field.HighJumpData());
-            PrimaryGears.ShowPage("CM03000");
+            HighJumpTests.Open(taikaino);
             string path = Path.Combine(LogFileWriter.LogDirectory, "SYVORIA_" + DateTime.Now.ToString("yyyyMMdd") + ".log");
             long before = File.Exists(path) ? new FileInfo(path).Length : 0;
 

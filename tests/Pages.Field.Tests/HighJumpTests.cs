@@ -16,9 +16,15 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class HighJumpTests
     {
-        private static CM03000.CM03000 Open(int taikaino)
+        internal static CM03000.CM03000 Open(int taikaino)
         {
             FieldData.FieldCompetition(taikaino, 1);
+            return Show(taikaino);
+        }
+
+        /// <summary>Shows CM03000 on the high-jump final of competition taikaino, as MN00900 hands it.</summary>
+        internal static CM03000.CM03000 Show(int taikaino)
+        {
             Field.Host();
             Field.Current(taikaino);
             PrimaryGears.ShowPage("MN00100");
@@ -28,7 +34,7 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         /// <summary>Adds the bar height meters / centimeters through 試技値 登録 and CM01000.</summary>
-        private static void AddHeight(CM03000.CM03000 page, string meters, string centimeters)
+        internal static void AddHeight(CM03000.CM03000 page, string meters, string centimeters)
         {
             Field.WithDialog<CM03000.CM01000>(
                 () => Field.Call(page, "OnClickButtonAddSigi", null, EventArgs.Empty),
@@ -41,7 +47,7 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         /// <summary>Enters one attempt result for the athlete on grid row row at the first height, through CM03100.</summary>
-        private static void EnterAttempt(CM03000.CM03000 page, int row, string attemptNo, string radio)
+        internal static void EnterAttempt(CM03000.CM03000 page, int row, string attemptNo, string radio)
         {
             var grid = TestHost.Find<DataGridView>("dataGridMain");
             grid.CurrentCell = grid.Rows[row].Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Name.StartsWith("colSigi")).Index];
@@ -160,22 +166,22 @@ namespace MiteVio.DRADEBEX.Tests
             PrimaryGears.ShowPage("MN00100");
         }
 
+        /// <summary>Competition taikaino whose athletes on lanes 1 and 2 both cleared 1m80 and share place 1.</summary>
+        internal static void TiedFirst(int taikaino)
+        {
+            FieldData.FieldCompetition(taikaino, 1);
+            foreach (int lane in new[] { 1, 2 })
+            {
+                DataAccessClient.Evaluate(new SQL_INSf115(new SQL_INSf115Parameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = FieldData.Final, KUMINO = 1, LANE = lane, KIROKU = 180, JYUNI = 1 }));
+                DataAccessClient.Evaluate(new SQL_INS0602(new SQL_INS0602Parameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = FieldData.Final, KUMINO = 1, LANE = lane, SIGINO = 1, KIROKU = 180, EXTEND1 = "1,0,0", EXTEND3 = "0001" }));
+            }
+        }
+
         [Fact]
         public void AJumpOffIsChosenForTheTiedAthletesAndRetitled()
         {
-            // athletes on lanes 1 and 2 both cleared 1m80 and share place 1
-            FieldData.FieldCompetition(11209, 1);
-            foreach (int lane in new[] { 1, 2 })
-            {
-                DataAccessClient.Evaluate(new SQL_INSf115(new SQL_INSf115Parameters { TAIKAINO = 11209, KYOGINO = 1, SUBNO = 0, ROUNDNO = FieldData.Final, KUMINO = 1, LANE = lane, KIROKU = 180, JYUNI = 1 }));
-                DataAccessClient.Evaluate(new SQL_INS0602(new SQL_INS0602Parameters { TAIKAINO = 11209, KYOGINO = 1, SUBNO = 0, ROUNDNO = FieldData.Final, KUMINO = 1, LANE = lane, SIGINO = 1, KIROKU = 180, EXTEND1 = "1,0,0", EXTEND3 = "0001" }));
-            }
-            Field.Host();
-            Field.Current(11209);
-            PrimaryGears.ShowPage("MN00100");
-            PrimaryGears.GetSharedData("CM03000").Volatilly.SetValue("DATA", Field.HighJumpData());
-            PrimaryGears.ShowPage("CM03000");
-            var page = TestHost.Find<CM03000.CM03000>("CM03000");
+            TiedFirst(11209);
+            var page = Show(11209);
             TestHost.Find<TextBox>("textBoxJumpOff").Text = "1";
 
             Field.WithDialog<CM03000.CM03200>(

@@ -16,53 +16,31 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class JumpOffTests
     {
-        private static void EnterJumpOffAttempt(CM03000.CM03000 page, int lane, string radio)
+        /// <summary>The grid row of the athlete on lane lane (the jump-off lists its athletes in its own order).</summary>
+        private static int Row(DataGridView grid, int lane)
         {
-            var grid = TestHost.Find<DataGridView>("dataGridMain");
-            var row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[1].Value).Trim() == lane.ToString());
-            grid.CurrentCell = row.Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Name.StartsWith("colSigi")).Index];
-            Field.WithDialog<CM03100.CM03100>(
-                () => Field.Call(page, "OnClickButtonEditKiroku", null, EventArgs.Empty),
-                dialog =>
-                {
-                    Field.Get<TextBox>(dialog, "textBoxSigino").Text = "1";
-                    Field.Get<RadioButton>(dialog, radio).PerformClick();
-                    Field.Click(Field.Get<Button>(dialog, "buttonOk"));
-                });
+            return grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[1].Value).Trim() == lane.ToString()).Index;
         }
 
         [Fact]
         public void TheJumpOffDecidesPlacesOneAndTwo()
         {
             const int taikaino = 11220;
-            FieldData.FieldCompetition(taikaino, 1);
+            HighJumpTests.TiedFirst(taikaino);
             foreach (int lane in new[] { 1, 2 })
             {
-                DataAccessClient.Evaluate(new SQL_INSf115(new SQL_INSf115Parameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = FieldData.Final, KUMINO = 1, LANE = lane, KIROKU = 180, JYUNI = 1 }));
-                DataAccessClient.Evaluate(new SQL_INS0602(new SQL_INS0602Parameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = FieldData.Final, KUMINO = 1, LANE = lane, SIGINO = 1, KIROKU = 180, EXTEND1 = "1,0,0", EXTEND3 = "0001" }));
                 DataAccessClient.Evaluate(new SQL_INS0602(new SQL_INS0602Parameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = FieldData.Final, KUMINO = 1, LANE = lane, SIGINO = 2, KIROKU = 185, EXTEND1 = "-1,-1,-1", EXTEND3 = "0002" }));
             }
-            Field.Host();
-            Field.Current(taikaino);
-            PrimaryGears.ShowPage("MN00100");
-            PrimaryGears.GetSharedData("CM03000").Volatilly.SetValue("DATA", Field.HighJumpData());
-            PrimaryGears.ShowPage("CM03000");
-            var page = TestHost.Find<CM03000.CM03000>("CM03000");
+            var page = HighJumpTests.Show(taikaino);
             TestHost.Find<TextBox>("textBoxJumpOff").Text = "1";
             Field.WithDialog<CM03000.CM03200>(() => Field.Call(page, "OnClickButtonElectionJumpOff", null, EventArgs.Empty),
                 dialog => Field.Click(Field.Get<Button>(dialog, "buttonOK")));
             var grid = TestHost.Find<DataGridView>("dataGridMain");
             grid.CurrentCell = grid.Rows[0].Cells[0];
-            Field.WithDialog<CM03000.CM01000>(() => Field.Call(page, "OnClickButtonAddSigi", null, EventArgs.Empty),
-                dialog =>
-                {
-                    ((TextBox)dialog.Controls.Find("textBoxKiroku0", true).Single()).Text = "1";
-                    ((TextBox)dialog.Controls.Find("textBoxKiroku1", true).Single()).Text = "85";
-                    Field.Click(Field.Get<Button>(dialog, "buttonOK"));
-                });
+            HighJumpTests.AddHeight(page, "1", "85");
 
-            EnterJumpOffAttempt(page, 1, "radioButton1");
-            EnterJumpOffAttempt(page, 2, "radioButton2");
+            HighJumpTests.EnterAttempt(page, Row(grid, 1), "1", "radioButton1");
+            HighJumpTests.EnterAttempt(page, Row(grid, 2), "1", "radioButton2");
 
             var results = ResultRegistration.ExecuteSQL_SEL0636(new SQL_SEL0636Parameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = FieldData.Final, KUMINO = 1 }).Cast<SQL_SEL0636Unit>().ToList();
             Assert.Equal(1, results.Single(r => r.LANE == 1).JYUNI);

@@ -17,13 +17,7 @@ namespace MiteVio.DRADEBEX.Tests
         public void ABarHeightWithCentimetresOver99IsRefused()
         {
             const int taikaino = 11221;
-            FieldData.FieldCompetition(taikaino, 1);
-            Field.Host();
-            Field.Current(taikaino);
-            PrimaryGears.ShowPage("MN00100");
-            PrimaryGears.GetSharedData("CM03000").Volatilly.SetValue("DATA", Field.HighJumpData());
-            PrimaryGears.ShowPage("CM03000");
-            var page = TestHost.Find<CM03000.CM03000>("CM03000");
+            var page = HighJumpTests.Open(taikaino);
 
             Field.WithDialog<CM03000.CM01000>(
                 () => Field.Call(page, "OnClickButtonAddSigi", null, EventArgs.Empty),

@@ -26,12 +26,7 @@ namespace MiteVio.DRADEBEX.Tests
                 DataAccessClient.Evaluate(new SQL_INS0602(new SQL_INS0602Parameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = FieldData.Final, KUMINO = 1, LANE = lane, SIGINO = 1, KIROKU = 180, EXTEND1 = "1,0,0", EXTEND3 = "0001" }));
                 DataAccessClient.Evaluate(new SQL_INS0602(new SQL_INS0602Parameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = FieldData.Final, KUMINO = 1, LANE = lane, SIGINO = 2, KIROKU = 185, EXTEND1 = lane == 1 ? "1,0,0" : "-1,-1,-1", EXTEND3 = "0002" }));
             }
-            Field.Host();
-            Field.Current(taikaino);
-            PrimaryGears.ShowPage("MN00100");
-            PrimaryGears.GetSharedData("CM03000").Volatilly.SetValue("DATA", Field.HighJumpData());
-            PrimaryGears.ShowPage("CM03000");
-            var page = TestHost.Find<CM03000.CM03000>("CM03000");
+            var page = HighJumpTests.Show(taikaino);
             var grid = TestHost.Find<DataGridView>("dataGridMain");
             grid.CurrentCell = grid.Rows[0].Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
 

@@ -15,13 +15,9 @@ namespace MiteVio.DRADEBEX.Tests
     {
         private static CM02200.CM02200 Enter(int taikaino)
         {
-            Field.Host();
-            Field.Current(taikaino);
-            PrimaryGears.ShowPage("MN00100");
-            PrimaryGears.GetSharedData("CM02200").Volatilly.SetValue("DATA", Field.RollCallData(taikaino, 1));
-            PrimaryGears.ShowPage("CM02200");
+            var page = RollCallTests.Enter(taikaino, 1);
             Application.DoEvents();
-            return TestHost.Find<CM02200.CM02200>("CM02200");
+            return page;
         }
 
         [Fact]

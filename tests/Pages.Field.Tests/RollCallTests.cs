@@ -15,7 +15,7 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class RollCallTests
     {
-        private static CM02200.CM02200 Enter(int taikaino, int kyogino)
+        internal static CM02200.CM02200 Enter(int taikaino, int kyogino)
         {
             Field.Host();
             Field.Current(taikaino);
