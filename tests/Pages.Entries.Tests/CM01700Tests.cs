@@ -27,7 +27,8 @@ namespace MiteVio.DRADEBEX.Tests
     {
         private const int Taikai = 8801, Kyogino = 8801, Round = 1;
 
-        private static CM01700.CM01700 Open(string grouping = "NotYet", int round = Round, int preRound = 0)
+        /// <summary>The host, gone back from the CM01700 that a test before left shown.</summary>
+        internal static CoreGadgets.GadgetAreas.MasterHostForm Leave()
         {
             var host = (CoreGadgets.GadgetAreas.MasterHostForm)Pages.Host();
             // a registration before leaves its RequestBackToPrevious queued: let it run now
@@ -36,6 +37,12 @@ namespace MiteVio.DRADEBEX.Tests
             {
                 PrimaryGears.BackToPrevious();
             }
+            return host;
+        }
+
+        private static CM01700.CM01700 Open(string grouping = "NotYet", int round = Round, int preRound = 0)
+        {
+            var host = Leave();
             if (grouping == "NotYet" && round == Round)
             {
                 Load();
@@ -84,7 +91,7 @@ namespace MiteVio.DRADEBEX.Tests
             }
         }
 
-        private static void Insert(QueryEvaluator insert)
+        internal static void Insert(QueryEvaluator insert)
         {
             DataAccessClient.Evaluate(insert);
         }

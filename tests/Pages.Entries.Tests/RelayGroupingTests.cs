@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
-using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.GadgetAreas;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 using Xunit;
 
@@ -29,49 +27,39 @@ namespace MiteVio.DRADEBEX.Tests
             {
                 return;
             }
-            Insert(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = Taikai, TAIKAIMEI = "試験記録会8851", KAISI = "20270601", SYURYO = "20270601", TAIKAIFLG = 0 }));
-            Insert(new SQL_INS0104(new SQL_INS0104Parameters { SYUBETUNO = 8851, SYUBETUMEI = "一般", SYUBETUKANA = "イッパン", PRINTNO = 8851 }));
-            Insert(new SQL_INSf104(new SQL_INSf104Parameters { SYOZOKUTINO = 8851, SYOZOKUTIMEI = "試験県", SYOZOKUTIKANA = "シケンケン", PRINTNO = 8851 }));
-            Insert(new SQL_INS0202(new SQL_INS0202Parameters { TAIKAINO = Taikai, SYOZOKUNO = 8851, SYOZOKUTINO = 8851, SYOZOKUMEI = "クラブ", SYOZOKUKANA = "クラブ", SYOZOKURYAKU = "ク", SYOZOKUSEISIKI = "クラブ" }));
+            CM01700Tests.Insert(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = Taikai, TAIKAIMEI = "試験記録会8851", KAISI = "20270601", SYURYO = "20270601", TAIKAIFLG = 0 }));
+            CM01700Tests.Insert(new SQL_INS0104(new SQL_INS0104Parameters { SYUBETUNO = 8851, SYUBETUMEI = "一般", SYUBETUKANA = "イッパン", PRINTNO = 8851 }));
+            CM01700Tests.Insert(new SQL_INSf104(new SQL_INSf104Parameters { SYOZOKUTINO = 8851, SYOZOKUTIMEI = "試験県", SYOZOKUTIKANA = "シケンケン", PRINTNO = 8851 }));
+            CM01700Tests.Insert(new SQL_INS0202(new SQL_INS0202Parameters { TAIKAINO = Taikai, SYOZOKUNO = 8851, SYOZOKUTINO = 8851, SYOZOKUMEI = "クラブ", SYOZOKUKANA = "クラブ", SYOZOKURYAKU = "ク", SYOZOKUSEISIKI = "クラブ" }));
             foreach (int kyogino in new[] { Kyogi100m, KyogiRelay })
             {
                 bool relay = kyogino == KyogiRelay;
-                Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = kyogino, SYUMOKUMEI = relay ? "4x100mR" : "100m", SYUMOKUKANA = "R", KONSEIFLG = 0, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = 1, SYUMOKUKUBUN = relay ? 4 : 1, PRINTNO = kyogino }));
-                Insert(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SYUMOKUNO = kyogino, SYUBETUNO = 8851, SEIBETUNO = 1, KYOGIMEI = "試験", KYOGIKANA = "シケン", KYOGISEISIKI = "試験", GATTAIFLG = 0 }));
-                Insert(new SQL_INSf111(new SQL_INSf111Parameters
+                CM01700Tests.Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = kyogino, SYUMOKUMEI = relay ? "4x100mR" : "100m", SYUMOKUKANA = "R", KONSEIFLG = 0, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = 1, SYUMOKUKUBUN = relay ? 4 : 1, PRINTNO = kyogino }));
+                CM01700Tests.Insert(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SYUMOKUNO = kyogino, SYUBETUNO = 8851, SEIBETUNO = 1, KYOGIMEI = "試験", KYOGIKANA = "シケン", KYOGISEISIKI = "試験", GATTAIFLG = 0 }));
+                CM01700Tests.Insert(new SQL_INSf111(new SQL_INSf111Parameters
                 {
                     TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270601", KAISI = "1000",
                     SYOSYU = "0930", BASYO = "1", TYAKUDORI = 0, PLUS = 0, KUMIWAKEFLG = relay ? 2 : 0, ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8
                 }));
-                Insert(new SQL_INSf112(new SQL_INSf112Parameters
+                CM01700Tests.Insert(new SQL_INSf112(new SQL_INSf112Parameters
                 {
                     TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, KAISI = "1000", SYOSYU = "0930", BASYO = "1", ROLLCALLFLG = 0,
                     KYOGIFLG = GenericCodeMap.GroupOf("EventState").GetValue("Incomplete").Code, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0
                 }));
             }
-            Insert(new SQL_INS0203(new SQL_INS0203Parameters { TAIKAINO = Taikai, KYOGISYANO = 8851, SYOZOKUNO1 = 8851, NUMBER1 = "", NUMBER2 = 851, KYOGISYAMEI = "選手", KYOGISYAKANA = "センシュ", SEIBETU = 1, KYOGISYAFLG = 0 }));
-            Insert(new SQL_INS0205(new SQL_INS0205Parameters { TAIKAINO = Taikai, KYOGISYANO = 8851, KYOGINO = Kyogi100m, KIROKU = 10.5m, KIROKUFLG = 2, OPENFLG = 0 }));
+            CM01700Tests.Insert(new SQL_INS0203(new SQL_INS0203Parameters { TAIKAINO = Taikai, KYOGISYANO = 8851, SYOZOKUNO1 = 8851, NUMBER1 = "", NUMBER2 = 851, KYOGISYAMEI = "選手", KYOGISYAKANA = "センシュ", SEIBETU = 1, KYOGISYAFLG = 0 }));
+            CM01700Tests.Insert(new SQL_INS0205(new SQL_INS0205Parameters { TAIKAINO = Taikai, KYOGISYANO = 8851, KYOGINO = Kyogi100m, KIROKU = 10.5m, KIROKUFLG = 2, OPENFLG = 0 }));
             for (int lane = 1; lane <= 4; lane++)
             {
-                Insert(new SQL_INS0203(new SQL_INS0203Parameters { TAIKAINO = Taikai, KYOGISYANO = 8860 + lane, SYOZOKUNO1 = 8851, NUMBER1 = "", NUMBER2 = 0, KYOGISYAMEI = "試験リレー" + "ABCD"[lane - 1], KYOGISYAKANA = "シケンリレー", SEIBETU = 1, KYOGISYAFLG = 1 }));
-                Insert(new SQL_INS0205(new SQL_INS0205Parameters { TAIKAINO = Taikai, KYOGISYANO = 8860 + lane, KYOGINO = KyogiRelay, KIROKU = 40m + lane, KIROKUFLG = 2, OPENFLG = 0 }));
-                Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = Taikai, KYOGINO = KyogiRelay, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, LANE = lane, SYUKKETU = 0, KYOGISYANO = 8860 + lane }));
+                CM01700Tests.Insert(new SQL_INS0203(new SQL_INS0203Parameters { TAIKAINO = Taikai, KYOGISYANO = 8860 + lane, SYOZOKUNO1 = 8851, NUMBER1 = "", NUMBER2 = 0, KYOGISYAMEI = "試験リレー" + "ABCD"[lane - 1], KYOGISYAKANA = "シケンリレー", SEIBETU = 1, KYOGISYAFLG = 1 }));
+                CM01700Tests.Insert(new SQL_INS0205(new SQL_INS0205Parameters { TAIKAINO = Taikai, KYOGISYANO = 8860 + lane, KYOGINO = KyogiRelay, KIROKU = 40m + lane, KIROKUFLG = 2, OPENFLG = 0 }));
+                CM01700Tests.Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = Taikai, KYOGINO = KyogiRelay, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, LANE = lane, SYUKKETU = 0, KYOGISYANO = 8860 + lane }));
             }
-        }
-
-        private static void Insert(QueryEvaluator insert)
-        {
-            DataAccessClient.Evaluate(insert);
         }
 
         private static CM01700.CM01700 Open(int kyogino, string eventKind)
         {
-            var host = (MasterHostForm)Pages.Host();
-            Application.DoEvents();
-            if (host.CurrentPage is CM01700.CM01700)
-            {
-                PrimaryGears.BackToPrevious();
-            }
+            var host = CM01700Tests.Leave();
             Load();
             CompetitionBundler.Current.Update("試験記録会8851", Taikai, 0, "20270601", "20270601");
             PrimaryGears.GetSharedData("CM01700").Volatilly.SetValue("DATA", new MN00500AndCM01700Data
