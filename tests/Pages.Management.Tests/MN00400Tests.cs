@@ -340,6 +340,24 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void NewAfterChangeOpensTheEventDialogEmpty()
+        {
+            Form host = Open(8595);
+            Select(Tab(0, "kyogiDataGridView"), "男子試験100m");
+            WithDialog<CM00900.CM00900>(host, "修正", f => In<Button>(f, "buttonOk").PerformClick());
+
+            string shown = null;
+            WithDialog<CM00900.CM00900>(host, "新規", f =>
+            {
+                shown = In<TextBox>(f, "competitionName").Text + "," + In<ComboBox>(f, "itemNameCombo").Enabled;
+                In<Button>(f, "buttonCancel").PerformClick();
+            });
+
+            Assert.Equal(",True", shown);
+            Assert.Equal(3, Events(8595).Length);
+        }
+
+        [Fact]
         public void NewClubIsWrittenFromTheClubDialog()
         {
             Form host = Open(9660);

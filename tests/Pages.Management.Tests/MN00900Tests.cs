@@ -19,7 +19,7 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         /// <summary>Back to 未開催, so that MN00700's test can still open one competition.</summary>
-        private static void Close(int taikaino)
+        internal static void Close(int taikaino)
         {
             CompetitionDeclarator.ExecuteSQL_UPD0501(new SQL_UPD0501Parameters { TAIKAINO = taikaino, TAIKAIFLG = 0 });
         }
@@ -100,14 +100,12 @@ namespace MiteVio.DRADEBEX.Tests
 
         private static bool pagesAdded;
 
-        /// <summary>MN00900 routes a heat by its event's kind: high jump, long jump and road race (総合) heats open their pages. Keys: TAIKAINO and 種目 9671-9673.</summary>
-        [Theory]
-        [InlineData(9671, 5, 3, "CM03000")]
-        [InlineData(9672, 6, 3, "CM02300")]
-        [InlineData(9673, 9, 2, "CM05200")]
-        public void MN00900OpensThePageOfTheHeatsEventKind(int taikaino, int syumokukubun, int kirokukubun, string pageId)
+        /// <summary>
+        /// Competition taikaino whose one heat is of 種目 taikaino (named name, of the kind and record kind given),
+        /// shown in MN00900; the host gets the high jump, long jump and road race pages.
+        /// </summary>
+        internal static void HeatOfKind(Form host, int taikaino, int syumokukubun, int kirokukubun, string name)
         {
-            Form host = ManagementHost.Create();
             if (!pagesAdded)
             {
                 var catalog = (CoreGadgets.GadgetAreas.PageCatalog)host.GetType()
@@ -118,7 +116,7 @@ namespace MiteVio.DRADEBEX.Tests
                 pagesAdded = true;
             }
             ManagementHost.OneHeat(taikaino);
-            DataAccessClient.Evaluate(new SQL_INSf101(new SQL_INSf101Parameters { SYUMOKUNO = taikaino, SYUMOKUMEI = pageId, SYUMOKUKANA = pageId, KONSEIFLG = 0, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = kirokukubun, SYUMOKUKUBUN = syumokukubun, PRINTNO = 3 }));
+            DataAccessClient.Evaluate(new SQL_INSf101(new SQL_INSf101Parameters { SYUMOKUNO = taikaino, SYUMOKUMEI = name, SYUMOKUKANA = name, KONSEIFLG = 0, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = kirokukubun, SYUMOKUKUBUN = syumokukubun, PRINTNO = 3 }));
             using (var c = new SqlConnection("Data Source=" + StandInDatabase.Server + ";Initial Catalog=SYVORIA;User ID=sa;Password=stand-in"))
             {
                 c.Open();
@@ -132,15 +130,32 @@ namespace MiteVio.DRADEBEX.Tests
             Application.DoEvents();
             PrimaryGears.ShowPage("MN00900");
             Application.DoEvents();
+        }
 
-            var seen = new System.Collections.Generic.List<string>();
-            Timer timer = ManagementHost.Answer(DialogResult.OK, seen);
+        /// <summary>Opens the heat of MN00900's first row as a double-click on it does.</summary>
+        internal static void OpenTheHeat()
+        {
             var grid = TestHost.Find<DataGridView>("eventDataGrid");
             grid.Rows[0].Selected = true;
             var page = ManagementHost.Page(grid);
             page.GetType().GetMethod("OnEventDataGridCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .Invoke(page, new object[] { grid, new DataGridViewCellEventArgs(4, 0) });
             Application.DoEvents();
+        }
+
+        /// <summary>MN00900 routes a heat by its event's kind: high jump, long jump and road race (総合) heats open their pages. Keys: TAIKAINO and 種目 9671-9673.</summary>
+        [Theory]
+        [InlineData(9671, 5, 3, "CM03000")]
+        [InlineData(9672, 6, 3, "CM02300")]
+        [InlineData(9673, 9, 2, "CM05200")]
+        public void MN00900OpensThePageOfTheHeatsEventKind(int taikaino, int syumokukubun, int kirokukubun, string pageId)
+        {
+            Form host = ManagementHost.Create();
+            HeatOfKind(host, taikaino, syumokukubun, kirokukubun, pageId);
+
+            var seen = new System.Collections.Generic.List<string>();
+            Timer timer = ManagementHost.Answer(DialogResult.OK, seen);
+            OpenTheHeat();
             timer.Stop();
 
             Assert.True(((CoreGadgets.PageBuilder.IPage)ManagementHost.Shown(host)).PageId == pageId, "messages: " + string.Join(" / ", seen));
