@@ -17,14 +17,30 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class CM01600Tests
     {
-        [Fact]
-        public void ANewProgrammeListsTheCompetitionsEventsAndCountsTheChosenEventsEntrants()
+        /// <summary>Opens CM01600 for a new programme on 2027-05-01, as MN00500's 新規 does, and runs drive on it.</summary>
+        internal static void NewProgramme(Action<CM01600.CM01600> drive)
         {
             Pages.Host();
             PrimaryGears.ShowPage("MN00100");
             PrimaryGears.GetSharedData("CM01600").Volatilly.SetValue("DATA", new MN00500AndCM01600Data { MODE = 0, CurrentTime = new DateTime(2027, 5, 1) });
+            Pages.Dialog<CM01600.CM01600>("CM01600", drive);
+        }
 
-            Pages.Dialog<CM01600.CM01600>("CM01600", form =>
+        /// <summary>CM02100's items as MN00500 hands them for a heat of a track event (no round list), with DATA data.</summary>
+        internal static void HeatTimes(MN00500AndCM02100Data data)
+        {
+            Pages.Host();
+            PrimaryGears.ShowPage("MN00100");
+            var mine = PrimaryGears.GetSharedData("CM02100");
+            mine.Volatilly.SetValue("SYUMOKUKUBUN", 1);
+            mine.Volatilly.SetValue("IS_ROUND_DISP", false);
+            mine.Volatilly.SetValue("DATA", data);
+        }
+
+        [Fact]
+        public void ANewProgrammeListsTheCompetitionsEventsAndCountsTheChosenEventsEntrants()
+        {
+            NewProgramme(form =>
             {
                 ComboBox events = Pages.Find<ComboBox>(form, "comboBoxEvent");
                 var names = events.Items.Cast<object>().Select(i => i.ToString()).ToList();
@@ -69,14 +85,9 @@ namespace MiteVio.DRADEBEX.Tests
         [Fact]
         public void TheHeatTimesAndVenueGoBackToTheCallerAsDATA()
         {
-            Pages.Host();
-            PrimaryGears.ShowPage("MN00100");
-            var mine = PrimaryGears.GetSharedData("CM02100");
-            mine.Volatilly.SetValue("SYUMOKUKUBUN", 1);
-            mine.Volatilly.SetValue("IS_ROUND_DISP", false);
-            mine.Volatilly.SetValue("DATA", new MN00500AndCM02100Data { KUMISUU = 3, KUMINO = 2, KAISI = "0930", SYOSYU = "0915", BASYO = "1" });
+            HeatTimes(new MN00500AndCM02100Data { KUMISUU = 3, KUMINO = 2, KAISI = "0930", SYOSYU = "0915", BASYO = "1" });
             // the result comes back in the same store (joined to the caller's while the dialog is open)
-            var caller = mine;
+            var caller = PrimaryGears.GetSharedData("CM02100");
 
             DialogResult result = Pages.Dialog<CM02100.CM02100>("CM02100", form =>
             {

@@ -1,7 +1,4 @@
-using System;
 using System.Windows.Forms;
-using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
-using MiteVio.DRADEBEX.CoreGadgets;
 using Xunit;
 
 namespace MiteVio.DRADEBEX.Tests
@@ -17,11 +14,7 @@ namespace MiteVio.DRADEBEX.Tests
         [Fact]
         public void CM01600ShowsItsOkAndCancelWhole()
         {
-            Pages.Host();
-            PrimaryGears.ShowPage("MN00100");
-            PrimaryGears.GetSharedData("CM01600").Volatilly.SetValue("DATA", new MN00500AndCM01600Data { MODE = 0, CurrentTime = new DateTime(2027, 5, 1) });
-
-            Pages.Dialog<CM01600.CM01600>("CM01600", form =>
+            CM01600Tests.NewProgramme(form =>
             {
                 Assert.True(form.ClientRectangle.Contains(Pages.Find<Button>(form, "buttonOK").Bounds));
                 Assert.True(form.ClientRectangle.Contains(Pages.Find<Button>(form, "buttonCancel").Bounds));

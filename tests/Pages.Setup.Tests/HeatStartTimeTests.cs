@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.GadgetAreas;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using Xunit;
 
@@ -22,16 +21,10 @@ namespace MiteVio.DRADEBEX.Tests
         public void AHeatFromTheProgrammeHasNoStartTimeButZero()
         {
             const int kyogino = 9806;
-            DataAccessClient.Evaluate(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = Pages.Taikai, KYOGINO = kyogino, SYUMOKUNO = 8001, SYUBETUNO = 8001, SEIBETUNO = 1, KYOGIMEI = "番組試験E走", KYOGIKANA = "番組試験E走", KYOGISEISIKI = "番組試験E走", GATTAIFLG = 0 }));
-            var host = (MasterHostForm)Pages.Host();
-            PrimaryGears.ShowPage("MN00100");
-            PrimaryGears.ShowPage("MN00500");
-            IPage page = host.CurrentPage;
-            DataGridView grid = Pages.Find<DataGridView>(page.Control, "dgvRound");
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString().StartsWith("番組試験E走")).Cells[0];
-            PageHostFunctionHolder functions = ((IHostFunctionClient)page).HostFunctions;
+            MN00500Tests.Event(kyogino, "番組試験E走", 0);
+            IPage page = MN00500Tests.Open("番組試験E走");
 
-            Pages.Dialog<CM01600.CM01600>(() => functions.Call(functions["NEW"]), form =>
+            Pages.Dialog<CM01600.CM01600>(() => MN00500Tests.Press(page, "NEW"), form =>
             {
                 ComboBox events = Pages.Find<ComboBox>(form, "comboBoxEvent");
                 events.SelectedIndex = events.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf("番組試験E走 ");

@@ -1,12 +1,9 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
-using MiteVio.DRADEBEX.CoreGadgets.GadgetAreas;
-using MiteVio.DRADEBEX.CoreGadgets.Logging;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using Xunit;
 
@@ -24,40 +21,21 @@ namespace MiteVio.DRADEBEX.Tests
 
         private static void Load()
         {
-            if (ProgramOrganization.ExecuteSQL_SEL0302(new SQL_SEL0302Parameters { TAIKAINO = Pages.Taikai }).Items.Any(u => u.KYOGINO == Kyogino))
+            if (!ProgramOrganization.ExecuteSQL_SEL0302(new SQL_SEL0302Parameters { TAIKAINO = Pages.Taikai }).Items.Any(u => u.KYOGINO == Kyogino))
             {
-                return;
+                DataAccessClient.Evaluate(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = 8002, KYOGINO = Kyogino, SYUMOKUNO = 8001, SYUBETUNO = 8001, SEIBETUNO = 1, KYOGIMEI = "番組試験E走", KYOGIKANA = "番組試験E走", KYOGISEISIKI = "番組試験E走", GATTAIFLG = 0 }));
             }
-            foreach (int taikai in new[] { Pages.Taikai, 8002 })
-            {
-                DataAccessClient.Evaluate(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = taikai, KYOGINO = Kyogino, SYUMOKUNO = 8001, SYUBETUNO = 8001, SEIBETUNO = 1, KYOGIMEI = "番組試験E走", KYOGIKANA = "番組試験E走", KYOGISEISIKI = "番組試験E走", GATTAIFLG = 0 }));
-            }
-            DataAccessClient.Evaluate(new SQL_INS0302(new SQL_INS0302Parameters { TAIKAINO = Pages.Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 2, KUMINONINZUU = 8, HIDUKE = "20270501", KAISI = "1000", SYOSYU = "0945", TYAKUDORI = 0, PLUS = 0, BASYO = "1", KUMIWAKEFLG = 0, ROLLCALLFLG = 0, KYOGIFLG = 6 }));
-            for (int kumi = 1; kumi <= 2; kumi++)
-            {
-                DataAccessClient.Evaluate(new SQL_INS0303(new SQL_INS0303Parameters { TAIKAINO = Pages.Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = kumi, KAISI = "1000", SYOSYU = "0945", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 6, KINOUFLG = 0 }));
-            }
-        }
-
-        private static string Log()
-        {
-            string file = Path.Combine(LogFileWriter.LogDirectory, "SYVORIA_" + DateTime.Now.ToString("yyyyMMdd") + ".log");
-            return File.Exists(file) ? File.ReadAllText(file) : string.Empty;
+            MN00500Tests.Event(Kyogino, "番組試験E走", 2);
         }
 
         [Fact]
         public void EachHeatIsListedOnceAndTheChangedTimeIsStored()
         {
             Load();
-            var host = (MasterHostForm)Pages.Host();
-            PrimaryGears.ShowPage("MN00100");
-            PrimaryGears.ShowPage("MN00500");
-            DataGridView rounds = Pages.Find<DataGridView>(host.CurrentPage.Control, "dgvRound");
-            rounds.CurrentCell = rounds.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString().StartsWith("番組試験E走")).Cells[0];
-            PageHostFunctionHolder functions = ((IHostFunctionClient)host.CurrentPage).HostFunctions;
-            int logged = Log().Length;
+            IPage page = MN00500Tests.Open("番組試験E走");
+            int logged = ProgrammeInputTests.Log().Length;
 
-            Pages.Dialog<CM02100.CM02100>(() => functions.Call(functions["TIME"]), form =>
+            Pages.Dialog<CM02100.CM02100>(() => MN00500Tests.Press(page, "TIME"), form =>
             {
                 DataGridView heats = Pages.Find<DataGridView>(form, "dtvKumiInf");
                 Assert.Equal(new object[] { 1, 2 }, heats.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value));
@@ -69,7 +47,7 @@ namespace MiteVio.DRADEBEX.Tests
             });
 
             var stored = ProgramOrganization.ExecuteSQL_SEL030c(new SQL_SEL030cParameters { TAIKAINO = Pages.Taikai, KYOGINO = Kyogino, SUBNO = 0, ROUNDNO = 6 }).Items;
-            Assert.DoesNotContain("ArgumentOutOfRangeException", Log().Substring(logged));
+            Assert.DoesNotContain("ArgumentOutOfRangeException", ProgrammeInputTests.Log().Substring(logged));
             Assert.Equal(new[] { "1000", "1020" }, stored.Where(h => h.KUMINO == 1).Take(1).Concat(stored.Where(h => h.KUMINO == 2).Take(1)).Select(h => h.KAISI));
         }
     }

@@ -20,7 +20,8 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class MN00500Tests
     {
-        private static void Event(int kyogino, string name, int kumisuu)
+        /// <summary>Event kyogino (name) of competition 8001, with a final of kumisuu heats where kumisuu is not 0.</summary>
+        internal static void Event(int kyogino, string name, int kumisuu)
         {
             if (ProgramOrganization.ExecuteSQL_SEL0302(new SQL_SEL0302Parameters { TAIKAINO = Pages.Taikai }).Items.Any(u => u.KYOGINO == kyogino))
             {
@@ -39,7 +40,7 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         /// <summary>Shows MN00500 and makes the row of the event current.</summary>
-        private static IPage Open(string name)
+        internal static IPage Open(string name)
         {
             var host = (MasterHostForm)Pages.Host();
             PrimaryGears.ShowPage("MN00100");
@@ -50,7 +51,7 @@ namespace MiteVio.DRADEBEX.Tests
             return page;
         }
 
-        private static void Press(IPage page, string function)
+        internal static void Press(IPage page, string function)
         {
             PageHostFunctionHolder functions = ((IHostFunctionClient)page).HostFunctions;
             functions.Call(functions[function]);

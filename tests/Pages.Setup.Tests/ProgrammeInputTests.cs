@@ -19,7 +19,7 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class ProgrammeInputTests
     {
-        private static string Log()
+        internal static string Log()
         {
             string file = Path.Combine(LogFileWriter.LogDirectory, "SYVORIA_" + DateTime.Now.ToString("yyyyMMdd") + ".log");
             return File.Exists(file) ? File.ReadAllText(file) : string.Empty;
@@ -29,14 +29,12 @@ namespace MiteVio.DRADEBEX.Tests
         private static void Open(Action<CM01600.CM01600> drive)
         {
             Pages.Host();
-            PrimaryGears.ShowPage("MN00100");
             if (!ProgramOrganization.ExecuteSQL_SEL0302(new SQL_SEL0302Parameters { TAIKAINO = Pages.Taikai }).Items.Any(u => u.KYOGINO == 9510))
             {
                 DataAccessClient.Evaluate(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = Pages.Taikai, KYOGINO = 9510, SYUMOKUNO = 8010, SYUBETUNO = 8001, SEIBETUNO = 1, KYOGIMEI = "番組試験混成", KYOGIKANA = "バングミシケンコンセイ", KYOGISEISIKI = "番組試験混成", GATTAIFLG = 0 }));
                 DataAccessClient.Evaluate(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = Pages.Taikai, KYOGINO = 9511, SYUMOKUNO = 8001, SYUBETUNO = 8001, SEIBETUNO = 1, KYOGIMEI = "番組試験T走", KYOGIKANA = "バングミシケンTソウ", KYOGISEISIKI = "番組試験T走", GATTAIFLG = 0 }));
             }
-            PrimaryGears.GetSharedData("CM01600").Volatilly.SetValue("DATA", new MN00500AndCM01600Data { MODE = 0, CurrentTime = new DateTime(2027, 5, 1) });
-            Pages.Dialog<CM01600.CM01600>("CM01600", drive);
+            CM01600Tests.NewProgramme(drive);
         }
 
         private static void Choose(Form form, string name)
@@ -91,12 +89,7 @@ namespace MiteVio.DRADEBEX.Tests
         [Fact]
         public void CM02100OpensWithoutAnErrorLogged()
         {
-            Pages.Host();
-            PrimaryGears.ShowPage("MN00100");
-            var mine = PrimaryGears.GetSharedData("CM02100");
-            mine.Volatilly.SetValue("SYUMOKUKUBUN", 1);
-            mine.Volatilly.SetValue("IS_ROUND_DISP", false);
-            mine.Volatilly.SetValue("DATA", new MN00500AndCM02100Data { KUMISUU = 1, KUMINO = 1, KAISI = "0930", SYOSYU = "0915", BASYO = "1" });
+            CM01600Tests.HeatTimes(new MN00500AndCM02100Data { KUMISUU = 1, KUMINO = 1, KAISI = "0930", SYOSYU = "0915", BASYO = "1" });
             int logged = Log().Length;
 
             Pages.Dialog<CM02100.CM02100>("CM02100", form => Pages.Find<Button>(form, "buttonCancel").PerformClick());
