@@ -35,13 +35,20 @@ namespace MiteVio.DRADEBEX.Tests
                 timer.Stop();
                 Assert.Equal("試験競技会9701", form.Controls.Find("textBoxTAIKAIMEI", true).Single().Text);
                 form.Controls.Find("textBoxTAIKAIMEI", true).Single().Text = "改名競技会9701";
+                // a code with letters is refused with a warning, the dialog keeping what was typed
+                form.Controls.Find("textBoxKYOGIKAICODE", true).Single().Text = "12ab";
+                ((Button)form.Controls.Find("buttonOK", true).Single()).PerformClick();
+                Assert.True(form.Visible);
+                Assert.Contains(ScreenUser.Messages, m => m.Contains("半角数字以外"));
+                form.Controls.Find("textBoxKYOGIKAICODE", true).Single().Text = "1234";
                 ((Button)form.Controls.Find("buttonOK", true).Single()).PerformClick();
             };
             timer.Start();
-            ManagementHost.Call(grid, "修正");
+            ScreenUser.Run(() => ManagementHost.Call(grid, "修正"));
             timer.Stop();
 
             Assert.Equal("改名競技会9701", ManagementHost.Read(9701).TAIKAIMEI);
+            Assert.Equal(1234m, ManagementHost.Read(9701).KYOGIKAICODE);
             Assert.Equal("20270501", ManagementHost.Read(9701).KAISI);
         }
 
