@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
+using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using Xunit;
@@ -85,6 +87,27 @@ namespace MiteVio.DRADEBEX.Tests
             page.HostFunctions.Call(page.HostFunctions["LAYOUTEDIT"]);
             editor.HostFunctions.Call(editor.HostFunctions["DELETE"]);
             editor.HostFunctions.Call(editor.HostFunctions["BACK"]);
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+        }
+
+        [Fact]
+        public void AHeatWithResultsOffersItsResultLayoutAndShowsNameAndMark()
+        {
+            FieldData.Masters();
+            var page = MN01900BoardTests.Show(9335, Board3);
+            DataAccessClient.Evaluate(new SQL_INSf109(new SQL_INSf109Parameters { TAIKAINO = 9335, SYOZOKUNO = 1, SYOZOKUTINO = FieldData.Prefecture, SYOZOKUMEI = "試験クラブ", SYOZOKUKANA = "シケンクラブ", SYOZOKURYAKU = "試験ク", SYOZOKUSEISIKI = "試験クラブ" }));
+            FieldData.Event(9335, 1, FieldData.Sprint, "男子100m", 0);
+            FieldData.Athlete(9335, 1, 101, "短距一郎", false);
+            FieldData.Lane(9335, 1, 4, 1, 1);
+            ResultRegistration.ExecuteSQL_INS0606(new SQL_INS0606Parameters { TAIKAINO = 9335, KYOGINO = 1, SUBNO = 0, ROUNDNO = FieldData.Final, KUMINO = 1, LANE = 4, JYUNI = 1, KIROKU = 10.52m, RCOMMENT = "", SANKOKIROKU = "", PLUS = 0, RANK = 0, EXTEND1 = "+1.2", EXTEND2 = "", EXTEND3 = "", EXTEND4 = "", EXTEND5 = "" });
+
+            // 競技情報 given the heat as スケジュール hands it back: it opens in リザルト
+            page.tabControl1.SelectedIndex = 2;
+            PrimaryGears.GetSharedData("MN01900").Volatilly.SetValue("DATA", new ViewRoundData { TAIKAINO = 9335, KYOGINO = 1, ROUNDNO = FieldData.Final, KUMINO = 1, KUMISUU = 1, ROUNDMEI = "決勝", KYOGIMEI = "男子100m", HIDUKE = "20270501", SYUMOKUKUBUN = 1, KIROKUKUBUN = 1 });
+            PrimaryGears.ShowPage("MN01900");
+
+            Assert.Equal("トラックリザルト", MN01900.MN01900.previewButtonParameters.Values.Single().Key);
+            Assert.Matches(@"^ 1  4 .+ 短距一郎 +試験ク +10\.52$", MN01900BoardTests.Preview(page).Lines[1].TrimEnd());
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
         }
 

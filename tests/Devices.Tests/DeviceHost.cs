@@ -18,7 +18,7 @@ namespace MiteVio.DRADEBEX.Tests
         {
             TestHost.Create(typeof(MN01900.MN01900), typeof(CM03000.CM03000), typeof(MN02000.MN02000));
             File.WriteAllText(PrimaryGears.MissionSettingsPath,
-                "[DenkoDispSetup]\r\nTyakudori=0\r\nKyogiMeiKigu=0\r\n[Absence]\r\nComment=DNS\r\n[Field]\r\nComment=NM\r\n" +
+                "[DenkoDispSetup]\r\nTyakudori=0\r\nKyogiMeiKigu=0\r\nAutoScroll=0\r\n[Absence]\r\nComment=DNS\r\n[Field]\r\nComment=NM\r\n" +
                 "[ScoreBoard]\r\nType=MS138\r\nComPort=" + BoardLink + "\r\n");
             PrimaryGears.MissionSettings.ReadProfile(PrimaryGears.MissionSettingsPath);
         }
