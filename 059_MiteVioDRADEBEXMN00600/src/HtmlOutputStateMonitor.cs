@@ -481,10 +481,11 @@ namespace MiteVio.DRADEBEX.MN00600
                                 // assumes the rounds from SQL_SELf131, across all events from
                                 // SQL_SELf130, arrive in the same order and number as the pages
                                 // written from SQL_SEL0c04. Rounds beyond the list's length get a
-                                // label with an empty link.
+                                // label with an empty link; a round whose page was not written gets
+                                // the label only.
                                 if (nRoundCount < _FileNameList.Count)
                                 {
-                                    round_block["ROUND_ROUNDMEI"] = new LinkageData(text3, _FileNameList[nRoundCount], string.Empty, true);
+                                    round_block["ROUND_ROUNDMEI"] = new LinkageData(text3, _FileNameList[nRoundCount], string.Empty, File.Exists(Path.Combine(Path.Combine(_OutputPath, "Html"), _FileNameList[nRoundCount])));
                                 }
                                 else
                                 {
@@ -502,10 +503,9 @@ namespace MiteVio.DRADEBEX.MN00600
                         }
                     }
 
-                    // The index goes into an "html" subfolder of _OutputPath, while the round
-                    // pages are written directly to _OutputPath. FileMode.Create replaces an
-                    // existing index.
-                    string fileName = Path.Combine(Path.Combine(_OutputPath, "html"), _IndexFileName);
+                    // The index goes into the "Html" subfolder of _OutputPath, beside the round
+                    // pages. FileMode.Create replaces an existing index.
+                    string fileName = Path.Combine(Path.Combine(_OutputPath, "Html"), _IndexFileName);
 
                     // インデックスファイルを保存する。
                     using (StreamWriter writer = new StreamWriter(File.Open(fileName, FileMode.Create, FileAccess.Write, FileShare.Read), Encoding.GetEncoding("shift-jis")))

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.GadgetAreas;
+using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.Html;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 
 namespace MiteVio.DRADEBEX.CoreGadgets
@@ -55,6 +56,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets
 
             try
             {
+                // MHTML(PC_index など)のテンプレート
+                DocumentFactories.LoadTemplates(MHtmlTemplatesPath);
                 PageCatalog catalog = PageCatalog.Load(ResolvePaths(initialParameters.PageDefinitionPaths));
 
                 return new MasterHostForm(catalog);
