@@ -1,6 +1,7 @@
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
@@ -16,7 +17,8 @@ namespace MiteVio.DRADEBEX.Tests
     /// <summary>
     /// The monitor on requests as the main program's pages queue them (ExtraImageRecorder) and on the
     /// queue rows they leave: the kinds it reads, the dates and the 対抗戦 link of the mobile pages, the
-    /// result list of a heat with several queue rows, the data of a finish certificate and a failed output.
+    /// links of the index pages, the result list of a heat with several queue rows, the data of a finish
+    /// certificate and a failed output.
     /// </summary>
     [Collection("database")]
     public class ProgramRequestsTests
@@ -75,6 +77,36 @@ namespace MiteVio.DRADEBEX.Tests
             var grid = Monitor.Find<DataGridView>(form, "DgvMobileHtmlList");
             Assert.Equal("ﾘｻﾞﾙﾄﾘｽﾄ", (string)grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == rows[0].PRINTNO.ToString()).Cells[2].Value);
             Sql("DELETE FROM TBL_TAIKOU WHERE TAIKAINO = @T;");
+        }
+
+        [Fact]
+        public void EveryLinkOfTheIndexPagesOpensAWrittenPageAndPlace()
+        {
+            Monitor.Form();
+            // a women's long jump beside the men's 100m: the kind pages are numbered sex first (index_2 men's track, index_7 women's field)
+            Sql("DELETE FROM TBL_SYUBETU WHERE SYUBETUNO = 1; INSERT INTO TBL_SYUBETU (SYUBETUNO, SYUBETUMEI, PRINTNO) VALUES (1, '一般', 1);"
+                + "DELETE FROM TBL_SYUMOKU_MASTER WHERE SYUMOKUNO = 8202; INSERT INTO TBL_SYUMOKU_MASTER (SYUMOKUNO, SYUMOKUMEI, KIROKUKUBUN, SYUMOKUKUBUN, PRINTNO, KONSEIFLG) VALUES (8202, '走幅跳', 3, 6, 2, 0);"
+                + "INSERT INTO TBL_KYOGI (TAIKAINO, KYOGINO, SYUMOKUNO, SYUBETUNO, SEIBETUNO, KYOGIMEI, GATTAIFLG) VALUES (@T, 2, 8202, 1, 2, '女子走幅跳', 0);"
+                + "INSERT INTO TBL_ROUND (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, ROUNDMEI, KUMISUU, HIDUKE, KAISI, SYOSYU, TYAKUDORI, PLUS, BASYO, TUKAKIROKU, KUMIWAKEFLG, ROLLCALLFLG, KYOGIFLG) VALUES (@T, 2, 0, 6, '決勝', 1, '20260702', '11:00', '10:30', 0, 0, '競技場', 0, 0, 1, 1);");
+            try
+            {
+                int[] rows = { Monitor.Queue(DataType.通信データ, RequestType.結果一覧, 1, 1, 1), Monitor.Queue(DataType.インデックスファイル, RequestType.結果一覧, 0, 0, 0) };
+                Assert.True(Monitor.Pump(() => rows.All(r => Monitor.StatusOf(r) == 1)));
+                string dir = Monitor.Output("KtHtmlDir");
+                Assert.Contains("<a href=\"index_7.html\">フィールド(女子)</a>", Monitor.ReadSjis(Path.Combine(dir, "index.html")));
+                foreach (string page in Directory.GetFiles(dir, "index*.html"))
+                {
+                    foreach (Match link in Regex.Matches(Monitor.ReadSjis(page), "href=\"([^\"#]*)#?([^\"]*)\""))
+                    {
+                        string target = link.Groups[1].Value == "" ? page : Path.Combine(dir, link.Groups[1].Value);
+                        Assert.True(File.Exists(target) && (link.Groups[2].Value == "" || Monitor.ReadSjis(target).Contains("name=\"" + link.Groups[2].Value + "\"")), page + " " + link.Value);
+                    }
+                }
+            }
+            finally
+            {
+                Sql("DELETE FROM TBL_KYOGI WHERE TAIKAINO = @T AND KYOGINO = 2; DELETE FROM TBL_ROUND WHERE TAIKAINO = @T AND KYOGINO = 2;");
+            }
         }
 
         [Fact]

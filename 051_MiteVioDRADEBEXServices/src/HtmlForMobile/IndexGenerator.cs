@@ -137,7 +137,7 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
 										: roundData.ROUNDMEI;
 									// The anchor is "{KYOGINO}_{ROUNDNO}" on the event's page, for
 									// example "101_3" on index_2.
-									roundSlot["ROUND_ROUNDMEI"] = new LinkageData(roundTitle, roundFilename1, String.Format("{0}_{1}", syumokudata1.KYOGINO, roundData.ROUNDNO), true);
+									roundSlot["ROUND_ROUNDMEI"] = new LinkageData(roundTitle, roundFilename1 + ".html", String.Format("{0}_{1}", syumokudata1.KYOGINO, roundData.ROUNDNO), true);
 									roundSlot["ROUND_KUMISUU"] = roundData.KUMISUU;
 									roundSlot["ROUND_TYAKUDORI"] = roundData.TYAKUDORI;
 									roundSlot["ROUND_PLUS"] = roundData.PLUS;
@@ -176,37 +176,37 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
 						dataSlot["TRACK_M"] = new LinkageData("index_2", string.Empty, true);
 					}
 					if( track_f_flg ){
-						dataSlot["TRACK_F"] = new LinkageData("index_3", string.Empty, true);
+						dataSlot["TRACK_F"] = new LinkageData("index_6", string.Empty, true);
 					}
 					if( track_k_flg ){
-						dataSlot["TRACK_K"] = new LinkageData("index_4", string.Empty, true);
+						dataSlot["TRACK_K"] = new LinkageData("index_10", string.Empty, true);
 					}
 
 					if( field_m_flg ){
-						dataSlot["FIELD_M"] = new LinkageData("index_5", string.Empty, true);
+						dataSlot["FIELD_M"] = new LinkageData("index_3", string.Empty, true);
 					}
 					if( field_f_flg ){
-						dataSlot["FIELD_F"] = new LinkageData("index_6", string.Empty, true);
+						dataSlot["FIELD_F"] = new LinkageData("index_7", string.Empty, true);
 					}
 					if( field_k_flg ){
-						dataSlot["FIELD_K"] = new LinkageData("index_7", string.Empty, true);
+						dataSlot["FIELD_K"] = new LinkageData("index_11", string.Empty, true);
 					}
 
 					if( combined_m_flg ){
-						dataSlot["COMBINED_M"] = new LinkageData("index_8", string.Empty, true);
+						dataSlot["COMBINED_M"] = new LinkageData("index_4", string.Empty, true);
 					}
 					if( combined_f_flg ){
-						dataSlot["COMBINED_F"] = new LinkageData("index_9", string.Empty, true);
+						dataSlot["COMBINED_F"] = new LinkageData("index_8", string.Empty, true);
 					}
 					if( combined_k_flg ){
-						dataSlot["COMBINED_K"] = new LinkageData("index_10", string.Empty, true);
+						dataSlot["COMBINED_K"] = new LinkageData("index_12", string.Empty, true);
 					}
 
 					if( road_m_flg ){
-						dataSlot["ROAD_M"] = new LinkageData("index_11", string.Empty, true);
+						dataSlot["ROAD_M"] = new LinkageData("index_5", string.Empty, true);
 					}
 					if( road_f_flg ){
-						dataSlot["ROAD_F"] = new LinkageData("index_12", string.Empty, true);
+						dataSlot["ROAD_F"] = new LinkageData("index_9", string.Empty, true);
 					}
 					if( road_k_flg ){
 						dataSlot["ROAD_K"] = new LinkageData("index_13", string.Empty, true);

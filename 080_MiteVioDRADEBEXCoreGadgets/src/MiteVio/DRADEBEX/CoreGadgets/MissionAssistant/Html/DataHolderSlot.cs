@@ -266,6 +266,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.Html
             {
                 return format.Replace("{text}", encodedText).Replace("{file}", DataHolderSlot.HtmlEncode(file)).Replace("{key}", DataHolderSlot.HtmlEncode(key));
             }
+            // ファイルのない位置だけの場合は、他のページのリンク先（アンカー）にします。
+            if (file.Length == 0 && key.Length > 0) return String.Format("<a name=\"{0}\">{1}</a>", DataHolderSlot.HtmlEncode(key), encodedText);
             return String.Format("<a href=\"{0}\">{1}</a>", DataHolderSlot.HtmlEncode(href), encodedText.Length > 0 ? encodedText : DataHolderSlot.HtmlEncode(file));
         }
     }
