@@ -664,9 +664,9 @@ namespace MiteVio.DRADEBEX.CM02900
 					return;
 				}
 
-				// Selecting column 5 of the matched row is what the record edit handler then reads
-				// as the selected row.
-				dataGridMain.Rows[rowsNo].Cells[5].Selected = true;
+				// Making column 5 of the matched row the current cell is what the record edit handler
+				// then reads as the selected row (under Mono, Selected = true left the old cell first).
+				dataGridMain.CurrentCell = dataGridMain.Rows[rowsNo].Cells[5];
 
 				OnClickButtonEditKiroku(this.buttonEditKiroku, new System.EventArgs());
 

@@ -73,6 +73,25 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void ATimeEnteredByNumberGoesToThatAthlete()
+        {
+            Open(10017, 2);
+            var grid = TestHost.Find<DataGridView>("dataGridMain");
+            grid.CurrentCell = grid.Rows[0].Cells[5];
+            TestHost.Find<TextBox>("inputNumber").Text = "103";
+            Dialogs.Answer(DialogResult.OK, f => f.GetType().Name == "CM01000", f =>
+            {
+                f.Controls.Find("textBoxKiroku0", true)[0].Text = "11";
+                f.Controls.Find("textBoxKiroku1", true)[0].Text = "11";
+                ((Button)f.Controls.Find("buttonOK", true)[0]).PerformClick();
+            });
+            TestHost.Find<Button>("buttonInputKiroku").PerformClick();
+
+            Assert.Equal(11.11m, Lanes(10017).Single(u => u.LANE == 3).KIROKU);
+            Assert.True(Lanes(10017).Single(u => u.LANE == 1).KIROKU <= 0);
+        }
+
+        [Fact]
         public void DetermineMarksTheHeatCompleted()
         {
             Open(10013, 2, true);

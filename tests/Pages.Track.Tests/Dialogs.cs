@@ -37,7 +37,8 @@ namespace MiteVio.DRADEBEX.Tests
             return form.Text + "|" + string.Join("|", texts.Concat(form.Controls.Cast<Control>().Select(c => c.Text)));
         }
 
-        public static Dialogs Answer(DialogResult answer, Func<Form, bool> which = null)
+        /// <summary>drive, when given, answers the dialog itself (fills it and presses its button) instead of answer.</summary>
+        public static Dialogs Answer(DialogResult answer, Func<Form, bool> which = null, Action<Form> drive = null)
         {
             var d = new Dialogs();
             var timer = new Timer { Interval = 100 };
@@ -53,7 +54,7 @@ namespace MiteVio.DRADEBEX.Tests
                 if (form == null) return;
                 timer.Stop();
                 d.Seen = Text(form);
-                form.DialogResult = answer;
+                if (drive != null) drive(form); else form.DialogResult = answer;
             };
             timer.Start();
             return d;
