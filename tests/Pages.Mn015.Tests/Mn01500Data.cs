@@ -7,7 +7,8 @@ namespace MiteVio.DRADEBEX.Tests
     /// <summary>
     /// 決勝一覧 MN01500 data, competition 8701 (keys 8700-8799): a men's 100m final (8701, two results) and a
     /// 100m time race (8702, round 7, two heats, totalled) and a combined event
-    /// (8703, master 8702 with the 100m as its one item, totalled for both athletes of the final), loaded through the program's own insert queries.
+    /// (8703, master 8702 with the 100m as its one item, totalled for both athletes of the final) and a final drawn without results
+    /// (8704, the same two athletes), loaded through the program's own insert queries.
     /// Also used by the scratch seed of the MasterHost run.
     /// </summary>
     public static class Mn01500Data
@@ -79,6 +80,17 @@ namespace MiteVio.DRADEBEX.Tests
                         TimeraceTotal.ExecuteSQL_INS0e01(new SQL_INS0e01Parameters { TAIKAINO = Taikai, KYOGINO = kyogino, SENSYUNO = no, JYUNI = i, PREJYUNI = 1, KIROKU = (10m + 0.2m * i).ToString("0.00"), KAZE = "", KUMI = kumi, LANE = 3 + i, RCOMMENT = "" });
                     }
                 }
+            }
+            // 8704: a final with its lanes drawn and no results yet
+            Insert(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = Taikai, KYOGINO = 8704, SYUMOKUNO = Taikai, SYUBETUNO = Taikai, SEIBETUNO = 1, KYOGIMEI = "男子100m決勝前", KYOGIKANA = "100m", KYOGISEISIKI = "男子100m", GATTAIFLG = 0 }));
+            Insert(new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = Taikai, KYOGINO = 8704, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270801", KAISI = "1003", SYOSYU = "0010", BASYO = "1", TYAKUDORI = 0, PLUS = 0, KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8 }));
+            Insert(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = Taikai, KYOGINO = 8704, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, KAISI = "1003", SYOSYU = "0010", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 2, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
+            for (int i = 1; i <= 2; i++)
+            {
+                int no = 87010 + i;
+                Insert(new SQL_INSf10d(new SQL_INSf10dParameters { TAIKAINO = Taikai, KYOGINO = 8704, KYOGISYANO = no, OPENFLG = 0 }));
+                Insert(new SQL_INSf113(new SQL_INSf113Parameters { TAIKAINO = Taikai, KYOGINO = 8704, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, LANE = 3 + i, SOUJUN = 1, KYOGISYANO = no }));
+                Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = Taikai, KYOGINO = 8704, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, LANE = 3 + i, SYUKKETU = 1, KYOGISYANO = no }));
             }
             // combined event: master 8702 (混成, 得点) holding the 100m, its totals and item results
             Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = Taikai + 1, SYUMOKUMEI = "二種競技", SYUMOKUKANA = "ニシュ", KONSEIFLG = 1, KONSEISYUMOKUSUU = 1, KIROKUKUBUN = 4, SYUMOKUKUBUN = 8, PRINTNO = 2 }));

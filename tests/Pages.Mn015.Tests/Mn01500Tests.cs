@@ -75,7 +75,7 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         /// <summary>タイムテーブル → CM03800, which hands the chosen round back under "DATA" (CM03800.cs:456).</summary>
-        private static DataGridView ChooseFinalInTheTimetable()
+        private static DataGridView ChooseFinalInTheTimetable(int kyogino = 8701, string kyogimei = "男子100m")
         {
             Open();
             var normal = Find<Control>("controlNormalEvent");
@@ -84,8 +84,8 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal("CM03800", Page().PageId);
             PrimaryGears.GetSharedData("MN01500").Volatilly.SetValue("DATA", new ViewRoundData
             {
-                TAIKAINO = Mn01500Data.Taikai, KYOGINO = 8701, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, KUMISUU = 1, ROUNDMEI = "決勝",
-                KYOGIMEI = "男子100m", SYUMOKUKUBUN = 1, KIROKUKUBUN = 1, HIDUKE = "20270801"
+                TAIKAINO = Mn01500Data.Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, KUMISUU = 1, ROUNDMEI = "決勝",
+                KYOGIMEI = kyogimei, SYUMOKUKUBUN = 1, KIROKUKUBUN = 1, HIDUKE = "20270801"
             });
             PrimaryGears.BackToPrevious();
             Application.DoEvents();
@@ -98,6 +98,15 @@ namespace MiteVio.DRADEBEX.Tests
         {
             var grid = ChooseFinalInTheTimetable();
             Assert.Equal("男子100m", Find<Label>("ViewEventName").Text);
+            var cells = grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)).ToList();
+            Assert.Contains(cells, c => c.Contains("選手87011"));
+            Assert.Contains(cells, c => c.Contains("選手87012"));
+        }
+
+        [Fact]
+        public void AFinalDrawnWithoutResultsListsItsLanes()
+        {
+            var grid = ChooseFinalInTheTimetable(8704, "男子100m決勝前");
             var cells = grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)).ToList();
             Assert.Contains(cells, c => c.Contains("選手87011"));
             Assert.Contains(cells, c => c.Contains("選手87012"));

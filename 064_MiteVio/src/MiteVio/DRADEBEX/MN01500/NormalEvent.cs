@@ -765,9 +765,9 @@ namespace MiteVio.DRADEBEX.MN01500
                 return ret;//予約順位
             }
 
-            // Only positive marks reach this line, because the step above already placed
-            // non-positive ones. A keisu of -1 for jumps and throws puts the longer or higher mark
-            // first. Track times stay ascending.
+            // Non-positive marks reach this line only against each other, because the step above
+            // already placed them after positive ones. A keisu of -1 for jumps and throws puts the
+            // longer or higher mark first. Track times stay ascending.
             ret = CompareDecimal(x.KIROKU, y.KIROKU) * keisu;
             if (ret != 0)
             {
@@ -862,19 +862,20 @@ namespace MiteVio.DRADEBEX.MN01500
 
         private int CompareDecimal(decimal x, decimal y)
         {
-            if (x == -1)
+            // A lane without a result reads its mark as decimal.MinValue (no mark), as -1 is.
+            if (x == -1 || x == decimal.MinValue)
             {
                 x = 0;
             }
 
-            if (y == -1)
+            if (y == -1 || y == decimal.MinValue)
             {
                 y = 0;
             }
 
             // Marks are compared in thousandths, truncated: 10.1234 becomes 10123 and 10.1239 also
-            // becomes 10123, so they tie. A mark of 0 or -1 becomes int.MaxValue and so counts as
-            // larger than any real mark.
+            // becomes 10123, so they tie. A mark of 0, -1 or no mark becomes int.MaxValue and so
+            // counts as larger than any real mark.
             Int32 intX = Convert.ToInt32(System.Math.Truncate(x * 1000));
             Int32 intY = Convert.ToInt32(System.Math.Truncate(y * 1000));
             if (intX == 0)
