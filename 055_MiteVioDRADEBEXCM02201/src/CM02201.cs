@@ -937,6 +937,9 @@ namespace MiteVio.DRADEBEX.CM02201
                     leftDataGridView.Rows.Add(new object[] { strZekkenNumber, unt.KYOGISYAKANA + "\r\n" + unt.KYOGISYAMEI, this.ConvertToSexesString(unt.SEIBETU) + "\r\n" + unt.GAKUNEN, unt.STATUS == 0 ? unt.TEAMKANA + "\r\n" + unt.TEAMMEI : string.Empty, unt.SYOZOKUMEI, strBiko });
                     // 行の最小の高さを設定
                     this.leftDataGridView.Rows[leftDataGridView.Rows.Count - 1].MinimumHeight = 41;
+                    // Each row gets its own copy of the template's style: under Mono the added rows
+                    // share the template's one, and one blue row turned them all blue.
+                    this.leftDataGridView.Rows[leftDataGridView.Rows.Count - 1].DefaultCellStyle = new DataGridViewCellStyle(this.leftDataGridView.RowTemplate.DefaultCellStyle);
                 }
 
                 // 全ての行のセルの高さをまとめて自動調整してくれる
@@ -967,6 +970,7 @@ namespace MiteVio.DRADEBEX.CM02201
                     rightDataGridView.Rows.Add(new object[] { unt.ORDERNO, strZekkenNumber, unt.KYOGISYAKANA + "\r\n" + unt.KYOGISYAMEI, this.ConvertToSexesString(unt.SEIBETU) + "\r\n" + unt.GAKUNEN, unt.STATUS == 0 ? unt.TEAMKANA + "\r\n" + unt.TEAMMEI : string.Empty, unt.SYOZOKUMEI });
                     // 行の最小の高さを設定
                     this.rightDataGridView.Rows[rightDataGridView.Rows.Count - 1].MinimumHeight = 41;
+                    this.rightDataGridView.Rows[rightDataGridView.Rows.Count - 1].DefaultCellStyle = new DataGridViewCellStyle(this.rightDataGridView.RowTemplate.DefaultCellStyle);
                 }
 
                 // 全ての行のセルの高さをまとめて自動調整してくれる

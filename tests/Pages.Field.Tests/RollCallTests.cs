@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
@@ -172,6 +173,37 @@ namespace MiteVio.DRADEBEX.Tests
                     Assert.Contains(Field.Messages, m => m.Contains("見つかりませんでした"));
                     dialog.DialogResult = DialogResult.Cancel;
                 });
+            PrimaryGears.ShowPage("MN00100");
+        }
+
+        [Fact]
+        public void OnlyTheRunnerFromOutsideTheTeamIsBlue()
+        {
+            FieldData.FieldCompetition(11110, 0);
+            var page = Enter(11110, 2);
+            var grid = TestHost.Find<DataGridView>("startDataGridView");
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            Action open = () => Field.Call(page, "OnClickButtonEditOrderEntry", null, EventArgs.Empty);
+            Field.WithDialog<CM02201.CM02201>(open, dialog =>
+            {
+                var candidates = Field.Get<DataGridView>(dialog, "leftDataGridView");
+                Field.Get<TextBox>(dialog, "searchText").Text = "215";
+                Field.Click(Field.Get<Button>(dialog, "buttonSearch"));
+                foreach (int row in new[] { 0, 1, 2, 5 })
+                {
+                    candidates.CurrentCell = candidates.Rows[row].Cells[0];
+                    Field.Click(Field.Get<Button>(dialog, "buttonAdd"));
+                }
+                Field.Click(Field.Get<Button>(dialog, "buttonOK"));
+            });
+
+            Field.WithDialog<CM02201.CM02201>(open, dialog =>
+            {
+                var orders = Field.Get<DataGridView>(dialog, "rightDataGridView");
+                Assert.Equal(Color.Blue, orders.Rows[3].DefaultCellStyle.ForeColor);
+                Assert.Equal(new[] { false, false, false }, orders.Rows.Cast<DataGridViewRow>().Take(3).Select(r => r.DefaultCellStyle.ForeColor == Color.Blue));
+                dialog.DialogResult = DialogResult.Cancel;
+            });
             PrimaryGears.ShowPage("MN00100");
         }
     }
