@@ -20,7 +20,7 @@ namespace MiteVio.DRADEBEX.Tests
         public const int Taikai = 8601, Kyogi100m = 8601, KyogiLongJump = 8602;
         private static bool loaded;
 
-        public static MN00600.MN00600 Open()
+        public static MN00600.MN00600 Open(int taikai = Taikai)
         {
             Form host = TestHost.Create(typeof(MN00600.MN00600));
             if (!loaded)
@@ -29,7 +29,7 @@ namespace MiteVio.DRADEBEX.Tests
                 host.Show();
                 Load();
             }
-            CompetitionBundler.Current.Update("試験記録会86", Taikai, 1, "20270701", "20270702");
+            CompetitionBundler.Current.Update("試験記録会86", taikai, 1, "20270701", "20270702");
             PrimaryGears.ShowPage("MN00100");
             PrimaryGears.ShowPage("MN00600");
             return Page(host);
@@ -88,6 +88,29 @@ namespace MiteVio.DRADEBEX.Tests
             Athlete(8602, 102, "鈴木一郎86");
             Entry(8601, 3, 10.50m, 1);
             Entry(8602, 4, 10.62m, 2);
+        }
+
+        /// <summary>
+        /// Competition <paramref name="taikai"/> with the combined event 1 (混成86 of 100m 8612) and its 100m 決勝 1組: athlete 8601
+        /// with a mark and the points stored as CM02900 stores them.
+        /// </summary>
+        public static void CombinedEvent(int taikai)
+        {
+            Insert(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = taikai, TAIKAIMEI = "試験混成86", KAISI = "20270701", SYURYO = "20270702", TAIKAIFLG = 1 }));
+            Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8611, SYUMOKUMEI = "混成86", SYUMOKUKANA = "コンセイ", KONSEIFLG = 0, KONSEISYUMOKUSUU = 1, KIROKUKUBUN = 4, SYUMOKUKUBUN = 8, PRINTNO = 8611 }));
+            Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8612, SYUMOKUMEI = "100m", SYUMOKUKANA = "100m", KONSEIFLG = 1, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = 1, SYUMOKUKUBUN = 1, PRINTNO = 8612 }));
+            Insert(new SQL_INS0102(new SQL_INS0102Parameters { SYUMOKUNO = 8611, ID = 1, KONSEINO = 8612 }));
+            Insert(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = taikai, KYOGINO = 1, SYUMOKUNO = 8611, SYUBETUNO = 8601, SEIBETUNO = 1, KYOGIMEI = "男子混成86", KYOGIKANA = "コンセイ", KYOGISEISIKI = "男子混成86", GATTAIFLG = 0 }));
+            Insert(new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8612, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270701", KAISI = "0930", SYOSYU = "0930", BASYO = "1", KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 1, HOST = "", KAISILANE = "1", LANESUU = 8 }));
+            Insert(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8612, ROUNDNO = 6, KUMINO = 1, KAISI = "0930", SYOSYU = "0930", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 1, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
+            Insert(new SQL_INS0203(new SQL_INS0203Parameters { TAIKAINO = taikai, KYOGISYANO = 8601, SYOZOKUNO1 = 8601, NUMBER1 = "", NUMBER2 = 101, KYOGISYAMEI = "山田太郎86", KYOGISYAKANA = "ヤマダ", SEIBETU = 1, KYOGISYAFLG = 0 }));
+            Insert(new SQL_INSf10d(new SQL_INSf10dParameters { TAIKAINO = taikai, KYOGINO = 1, KYOGISYANO = 8601, OPENFLG = 0 }));
+            Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8612, ROUNDNO = 6, KUMINO = 1, LANE = 4, SYUKKETU = 1, KYOGISYANO = 8601 }));
+            Insert(new SQL_INS0606(new SQL_INS0606Parameters
+            {
+                TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8612, ROUNDNO = 6, KUMINO = 1, LANE = 4, KIROKU = 11.021m, JYUNI = 1, RCOMMENT = "", PLUS = 0, RANK = 0,
+                SANKOKIROKU = "", EXTEND1 = "+0.5", EXTEND2 = "2", EXTEND3 = "845", EXTEND4 = "0", EXTEND5 = ""
+            }));
         }
 
         private static void Kyogi(int kyogino, int syumokuno, int syubetuno, string name)

@@ -16,10 +16,10 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class RoundReportTests
     {
-        /// <summary>EXCEL起動 on the calendar tab for 男子100m 予選 1組 with the list of the given index; the cells of the workbook shown.</summary>
-        private static string[] ExcelOfTheHeat(int list)
+        /// <summary>EXCEL起動 on the calendar tab for the first heat (男子100m 予選 1組) with the list of the given index; the cells of the workbook shown.</summary>
+        private static string[] ExcelOfTheHeat(int list, int taikai = PrintingData.Taikai)
         {
-            var page = PrintingData.Open();
+            var page = PrintingData.Open(taikai);
             var grid = TestHost.Find<DataGridView>("dataGridCal");
             grid.ClearSelection();
             grid.Rows[0].Selected = true;
@@ -52,6 +52,17 @@ namespace MiteVio.DRADEBEX.Tests
             int yamada = Array.IndexOf(cells, "山田太郎86"), suzuki = Array.IndexOf(cells, "鈴木一郎86");
             Assert.True(yamada > 0 && suzuki > yamada, string.Join("|", cells));
             Assert.Equal("3", cells[yamada - 2]);   // レーン, ﾅﾝﾊﾞｰ, 氏名
+        }
+
+        /// <summary>The result list of a combined event's 100m writes the mark in the 100m's unit (not the points unit) and the stored points.</summary>
+        [Fact]
+        public void CombinedResultListWritesTheMarkInItsEventsUnitAndThePoints()
+        {
+            PrintingData.Open();
+            PrintingData.CombinedEvent(8611);
+            string[] cells = ExcelOfTheHeat(1, 8611);   // リザルト: C090501
+            Assert.Contains("11.03", cells);
+            Assert.Contains("845", cells);
         }
 
         [Fact]

@@ -79,7 +79,7 @@ namespace MiteVio.DRADEBEX.UtilityEfml.Printing
                 int kumino = row.Table.Columns.Contains("KUMINO") ? Convert.ToInt32(row["KUMINO"]) : 0;
 
                 int main = PrintForProgramOrganization.ExecuteSQL_SELa203(new SQL_SELa203Parameters { TAIKAINO = taikaino, KYOGINO = kyogino }).Items[0].SYUMOKUKUBUN;
-                // 帳票に書く種目区分・記録区分 (混成はラウンドの種目 SUBNO のもの)
+                // 帳票に書く種目区分 (混成はラウンドの種目 SUBNO のもの)・記録区分 (競技の種目のもの)
                 SQL_SELa203Unit kubun = PrintForProgramOrganization.ExecuteSQL_SELa203(new SQL_SELa203Parameters
                 {
                     TAIKAINO = taikaino, KYOGINO = kyogino, SYUMOKUNO_SUB = subno, SYUMOKUKUBUN_KON = AthleticEventMap.GetValue("Mixed").Code
@@ -116,6 +116,11 @@ namespace MiteVio.DRADEBEX.UtilityEfml.Printing
                         }
                         break;
                     case 2: // リザルト
+                        // 記録は CM02900 と同じく種目 SUBNO の記録区分で書きます
+                        kubun.KIROKUKUBUN = PrintForResultRegistration.ExecuteSQL_SELa301(new SQL_SELa301Parameters
+                        {
+                            TAIKAINO = taikaino, KYOGINO = kyogino, SYUMOKUNO_SUB = subno, SYUMOKUKUBUN_KON = AthleticEventMap.GetValue("Mixed").Code
+                        }).Items[0].KIROKUKUBUN;
                         foreach (int k in heats)
                         {
                             DataSet result = new DataSet { Tables = { Kekka(round, main, kubun, lanes, k) } };
