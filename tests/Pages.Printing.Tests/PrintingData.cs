@@ -113,6 +113,26 @@ namespace MiteVio.DRADEBEX.Tests
             }));
         }
 
+        /// <summary>Competition <paramref name="taikai"/> with 男子100m (event 1) 予選 in two heats: 山田太郎86 in 1組 and 鈴木一郎86 in 2組, each with a result.</summary>
+        public static void TwoHeats(int taikai)
+        {
+            Insert(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = taikai, TAIKAIMEI = "試験二組86", KAISI = "20270701", SYURYO = "20270702", TAIKAIFLG = 1 }));
+            Insert(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = taikai, KYOGINO = 1, SYUMOKUNO = 8601, SYUBETUNO = 8601, SEIBETUNO = 1, KYOGIMEI = "男子100m", KYOGIKANA = "100m", KYOGISEISIKI = "男子100m", GATTAIFLG = 0 }));
+            Insert(new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = 1, ROUNDMEI = "予選", KUMISUU = 2, KUMINONINZUU = 8, HIDUKE = "20270701", KAISI = "0930", SYOSYU = "0930", BASYO = "1", TYAKUDORI = 2, PLUS = 2, KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8 }));
+            foreach (int kumi in new[] { 1, 2 })
+            {
+                Insert(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = 1, KUMINO = kumi, KAISI = "0930", SYOSYU = "0930", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
+                Insert(new SQL_INS0203(new SQL_INS0203Parameters { TAIKAINO = taikai, KYOGISYANO = kumi, SYOZOKUNO1 = 8601, NUMBER1 = "", NUMBER2 = 100 + kumi, KYOGISYAMEI = kumi == 1 ? "山田太郎86" : "鈴木一郎86", KYOGISYAKANA = "", SEIBETU = 1, KYOGISYAFLG = 0 }));
+                Insert(new SQL_INSf10d(new SQL_INSf10dParameters { TAIKAINO = taikai, KYOGINO = 1, KYOGISYANO = kumi, OPENFLG = 0 }));
+                Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = 1, KUMINO = kumi, LANE = 4, SYUKKETU = 1, KYOGISYANO = kumi }));
+                Insert(new SQL_INS0606(new SQL_INS0606Parameters
+                {
+                    TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = 1, KUMINO = kumi, LANE = 4, KIROKU = 10.5m, JYUNI = 1, RCOMMENT = "", PLUS = 0, RANK = 0,
+                    SANKOKIROKU = "", EXTEND1 = "+1.0", EXTEND2 = "", EXTEND3 = "", EXTEND4 = "", EXTEND5 = ""
+                }));
+            }
+        }
+
         private static void Kyogi(int kyogino, int syumokuno, int syubetuno, string name)
         {
             Insert(new SQL_INSf108(new SQL_INSf108Parameters

@@ -65,25 +65,42 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Contains("845", cells);
         }
 
-        [Fact]
-        public void HtmlOutputWritesTheResultPageOfTheTrackRound()
+        /// <summary>HTML出力 on the competition into a new folder; the folder.</summary>
+        private static string HtmlOutput(int taikai)
         {
-            PrintingData.Open();
             string dir = Path.Combine(Path.GetTempPath(), "mn00600-html-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(dir, "Html"));
             Directory.CreateDirectory(Path.Combine(dir, "Excel"));
-            var monitor = new MN00600.HtmlOutputStateMonitor(PrintingData.Taikai, dir);
+            var monitor = new MN00600.HtmlOutputStateMonitor(taikai, dir);
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) => { if (monitor.Visible && monitor.Controls["btnClose"].Enabled) monitor.Close(); };
             timer.Start();
             monitor.ShowDialog();
             timer.Stop();
+            return dir;
+        }
 
+        [Fact]
+        public void HtmlOutputWritesTheResultPageOfTheTrackRound()
+        {
+            PrintingData.Open();
+            string dir = HtmlOutput(PrintingData.Taikai);
             string html = File.ReadAllText(Path.Combine(dir, "Html", "RS8601_0_1.html"));
             Assert.Contains("山田太郎86", html);
             Assert.True(File.Exists(Path.Combine(dir, "Excel", "RS8601_0_1.xls")));
             // 走幅跳 (a field event) has no result-list class
             Assert.False(File.Exists(Path.Combine(dir, "Html", "RS8602_0_6.html")));
+        }
+
+        /// <summary>A round of two heats gets one page under the round's name, with both heats one after the other.</summary>
+        [Fact]
+        public void HtmlOutputWritesOnePageForARoundOfTwoHeats()
+        {
+            PrintingData.Open();
+            PrintingData.TwoHeats(8621);
+            string html = File.ReadAllText(Path.Combine(HtmlOutput(8621), "Html", "RS1_0_1.html"));
+            int first = html.IndexOf(">1組<"), second = html.IndexOf(">2組<");
+            Assert.True(first > 0 && html.IndexOf("山田太郎86") > first && second > html.IndexOf("山田太郎86") && html.IndexOf("鈴木一郎86") > second, html);
         }
     }
 }

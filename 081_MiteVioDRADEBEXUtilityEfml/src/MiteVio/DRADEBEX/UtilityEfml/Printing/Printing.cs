@@ -167,9 +167,9 @@ namespace MiteVio.DRADEBEX.UtilityEfml.Printing
 
         /// <summary>
         /// 帳票クラスに行のキーとこの出力方法を渡し、画面と同じく MakeExcelIFClass.Output で出力します。
-        /// HTML出力は、画面が出力先に作る Html フォルダへ HTML を、Excel フォルダへブックを保存します
-        /// (組が複数のラウンドは組ごとのファイル)。保存先のある EXCEL起動 (一括出力) は、保存先のファイル名に
-        /// ラウンド・組を付けてブックを保存します。
+        /// HTML出力は、画面が出力先に作る Html フォルダへ渡されたファイル名でラウンドのページを、Excel フォルダへ
+        /// ブックを保存します (組が複数のラウンドは、ブックは組ごとのファイル、ページは組の順に全組)。保存先のある
+        /// EXCEL起動 (一括出力) は、保存先のファイル名にラウンド・組を付けてブックを保存します。
         /// </summary>
         private void Output(BaseInfo report, int taikaino, int kyogino, int subno, int roundno, int kumino, DataSet resultSet, int kumisuu)
         {
@@ -186,10 +186,12 @@ namespace MiteVio.DRADEBEX.UtilityEfml.Printing
             keys.ValueOutputFlg = ValueOutputFlg;
             // ファイルへの出力 (ExtraData) はプリンターへ送りません
             keys.ValuePrinterNames = new Dictionary<string, int>();
+            string page = null;   // HTML出力のラウンドのページ
             if (!string.IsNullOrEmpty(ValueHtmlOutputPath))
             {
                 string dir = Path.GetDirectoryName(ValueHtmlOutputPath);
                 string name = Path.GetFileNameWithoutExtension(ValueHtmlOutputPath) + (kumisuu > 1 ? "_" + kumino : string.Empty);
+                page = Path.Combine(Path.Combine(dir, "Html"), Path.GetFileName(ValueHtmlOutputPath));
                 keys.ValueHtmlOutputPath = Path.Combine(Path.Combine(dir, "Html"), name + ".html");
                 keys.ValueCyohyoBackUpName = Path.Combine(Path.Combine(dir, "Excel"), name + ".xls");
             }
@@ -201,6 +203,21 @@ namespace MiteVio.DRADEBEX.UtilityEfml.Printing
             }
             report.ParamSet(keys);
             new MakeExcelIFClass().Output(report);
+            // 帳票クラスは 1 組を書きます: 組が複数のラウンドは、組の HTML の本文を組の順にラウンドのページへ続けます
+            // (文字コードを変えずに読み書きします)
+            if (page != null && kumisuu > 1 && File.Exists(keys.ValueHtmlOutputPath))
+            {
+                System.Text.Encoding bytes = System.Text.Encoding.GetEncoding(28591);
+                string heat = File.ReadAllText(keys.ValueHtmlOutputPath, bytes);
+                File.Delete(keys.ValueHtmlOutputPath);
+                if (kumino != 1 && File.Exists(page))
+                {
+                    int from = heat.IndexOf('>', heat.IndexOf("<body", StringComparison.OrdinalIgnoreCase)) + 1;
+                    string all = File.ReadAllText(page, bytes);
+                    heat = all.Insert(all.LastIndexOf("</body>", StringComparison.OrdinalIgnoreCase), heat.Substring(from, heat.LastIndexOf("</body>", StringComparison.OrdinalIgnoreCase) - from));
+                }
+                File.WriteAllText(page, heat, bytes);
+            }
         }
 
         /// <summary>
