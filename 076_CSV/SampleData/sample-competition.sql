@@ -4,7 +4,8 @@
 -- jump), in the shape the main program writes it (compared with rows entered through its pages): times
 -- in seconds, distances and heights in centimetres (KIROKUKUBUN 3), TBL_RESULT EXTEND1 the wind, EXTEND2
 -- the timing (1 hand, 2 electric), EXTEND5 the reaction time (track) or the trial of the best mark
--- (field), RCOMMENT comment numbers; attempts as codes (-1 ×, -2 -; a high jump height holds its codes
+-- (field), RCOMMENT comment numbers (BUNRUI the code map's ClassificationComment: 1 歴代記録, 2 失格);
+-- attempts as codes (-1 ×, -2 -; a high jump height holds its codes
 -- "-1,1,0" in EXTEND1 and its order in EXTEND3); start and call times HHmm, places and state flags as
 -- the pages set them. A competition held before is ended (TAIKAIFLG 2): one is held at a time.
 -- Plain INSERT statements, one a line: they run through the SQL Server stand-in (T-SQL) and also straight
@@ -53,8 +54,8 @@ INSERT INTO dbo.TBL_SYUMOKU_MASTER_EXTE (SYUMOKUNO, SYUMOKUMEI_E) VALUES (7602, 
 INSERT INTO dbo.TBL_SYUMOKU_MASTER_EXTE (SYUMOKUNO, SYUMOKUMEI_E) VALUES (7603, 'High Jump');
 INSERT INTO dbo.TBL_SYUMOKU_MASTER_EXTE (SYUMOKUNO, SYUMOKUMEI_E) VALUES (7604, '4x100m Relay');
 
-INSERT INTO dbo.TBL_COMMENT (COMMENTNO, COMMENTRYAKU, BUNRUI, UTIWAKE, COMMENTMEI, PRINTNO) VALUES (7601, '大会新', '', 0, '大会新記録', 7601);
-INSERT INTO dbo.TBL_COMMENT (COMMENTNO, COMMENTRYAKU, BUNRUI, UTIWAKE, COMMENTMEI, PRINTNO) VALUES (7602, 'TR16.8', '1', 0, '不正スタート', 7602);
+INSERT INTO dbo.TBL_COMMENT (COMMENTNO, COMMENTRYAKU, BUNRUI, UTIWAKE, COMMENTMEI, PRINTNO) VALUES (7601, '大会新', '1', 0, '大会新記録', 7601);
+INSERT INTO dbo.TBL_COMMENT (COMMENTNO, COMMENTRYAKU, BUNRUI, UTIWAKE, COMMENTMEI, PRINTNO) VALUES (7602, 'TR16.8', '2', 0, '不正スタート', 7602);
 INSERT INTO dbo.TBL_ADVANCING_COMMENT_MASTER (COMMENTNO, COMMENTRYAKU, COMMENTIMI, BIKO, PRINTNO) VALUES (7601, 'Q', '着順で通過', '', 7601);
 INSERT INTO dbo.TBL_ADVANCING_COMMENT_MASTER (COMMENTNO, COMMENTRYAKU, COMMENTIMI, BIKO, PRINTNO) VALUES (7602, 'q', '記録で通過', '', 7602);
 

@@ -31,8 +31,8 @@ namespace 記録公認申請用CSVデータ作成ソフト
         //計測方法：電気
         private const string KEISOKU_AUTO = "2";
 
-        //コメント分類（TBL_COMMENT.BUNRUI）：失格
-        private const string BUNRUI_SIKKAKU = "1";
+        //コメント分類（TBL_COMMENT.BUNRUI、コード表 ClassificationComment）：失格
+        private const string BUNRUI_SIKKAKU = "2";
 
         /// <summary>
         /// ログ出力用の処理行（例 "3行目 : "）

@@ -317,12 +317,14 @@ namespace MiteVio.DRADEBEX.Tests
             With<CM00600.CM00600>(page, "NEW", form =>
             {
                 Masters.Find<TextBox>(form, "txtRyaku").Text = "試験DQ";
+                ComboBox group = Masters.Find<ComboBox>(form, "cmbGroup");
+                group.SelectedIndex = group.FindStringExact("失格");
                 Masters.Find<CheckBox>(form, "chkUtiwake").Checked = true;
                 Masters.Find<Button>(form, "btnOK").PerformClick();
             });
 
             var added = MasterMaintenance.ExecuteSQL_SEL0117().Items.Single(u => u.COMMENTRYAKU == "試験DQ");
-            Assert.Equal("1", added.BUNRUI);
+            Assert.Equal("2", added.BUNRUI);
             Assert.Equal(1, added.UTIWAKE);
         }
 

@@ -1,7 +1,9 @@
+using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
@@ -103,6 +105,23 @@ namespace MiteVio.DRADEBEX.Tests
 
             Assert.Contains("風力が設定されていません", warning.Seen);
             Assert.Equal(6, KyogiFlg(10015));
+        }
+
+        [Fact]
+        public void AStoredWindKeepsADisqualificationComment()
+        {
+            // a comment of the code map's 失格 class, as MN00200's コメント tab writes it, on lane 1
+            TrackHost.Create();
+            string dq = GenericCodeMap.GroupOf("ClassificationComment")["Disqualification"].Code.ToString();
+            DataAccessClient.Evaluate(new SQL_INSf103(new SQL_INSf103Parameters { COMMENTNO = 10017, COMMENTRYAKU = "TR16.8", BUNRUI = dq, UTIWAKE = 0, COMMENTMEI = "不正スタート", PRINTNO = 10017 }));
+            TrackData.Results(10017, "10017");
+            Open(10017, 1);
+            TestHost.Find<TextBox>("inputWind").Text = "+1.0";
+            var page = TestHost.Find<DataGridView>("dataGridMain").Parent;
+            page.GetType().GetMethod("inputWind_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, EventArgs.Empty });
+
+            Assert.Equal("+1.0", Lanes(10017).Single(u => u.LANE == 1).EXTEND1);
+            Assert.Equal("10017", Lanes(10017).Single(u => u.LANE == 1).RCOMMENT);
         }
 
         [Fact]

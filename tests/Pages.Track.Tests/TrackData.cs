@@ -95,13 +95,13 @@ namespace MiteVio.DRADEBEX.Tests
             }
         }
 
-        /// <summary>Times of the three athletes (lanes 1-3: 10.52, 10.31, 10.77), as result entry writes them.</summary>
-        public static void Results(int taikaino)
+        /// <summary>Times of the three athletes (lanes 1-3: 10.52, 10.31, 10.77), as result entry writes them; lane 1 with the comment numbers given.</summary>
+        public static void Results(int taikaino, string comment = "")
         {
             decimal[] times = { 10.52m, 10.31m, 10.77m };
             for (int lane = 1; lane <= 3; lane++)
             {
-                ResultRegistration.ExecuteSQL_INS0606(new SQL_INS0606Parameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = Final, KUMINO = 1, LANE = lane, JYUNI = 0, KIROKU = times[lane - 1], RCOMMENT = string.Empty, SANKOKIROKU = string.Empty, PLUS = 0, RANK = 0, EXTEND1 = string.Empty, EXTEND2 = string.Empty, EXTEND3 = string.Empty, EXTEND4 = string.Empty, EXTEND5 = string.Empty });
+                ResultRegistration.ExecuteSQL_INS0606(new SQL_INS0606Parameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = Final, KUMINO = 1, LANE = lane, JYUNI = 0, KIROKU = times[lane - 1], RCOMMENT = lane == 1 ? comment : string.Empty, SANKOKIROKU = string.Empty, PLUS = 0, RANK = 0, EXTEND1 = string.Empty, EXTEND2 = string.Empty, EXTEND3 = string.Empty, EXTEND4 = string.Empty, EXTEND5 = string.Empty });
             }
         }
 

@@ -86,9 +86,9 @@ namespace 記録公認申請用CSVデータ作成ソフト.Tests
             table.Columns.Add("COMMENTRYAKU", typeof(string));
             table.Columns.Add("BUNRUI", typeof(string));
             table.Columns.Add("COMMENTMEI", typeof(string));
-            table.Rows.Add(1, "大会新", "", "大会新記録");
-            table.Rows.Add(2, "県新", "", "県新記録");
-            table.Rows.Add(3, "TR16.8", "1", "不正スタート");
+            table.Rows.Add(1, "大会新", "1", "大会新記録");
+            table.Rows.Add(2, "県新", "1", "県新記録");
+            table.Rows.Add(3, "TR16.8", "2", "不正スタート");
             table.Rows.Add(4, "J", DBNull(), "");
             return ds;
         }
