@@ -262,7 +262,7 @@ namespace 記録公認申請用CSVデータ作成ソフト.Tests
 
             string[] konsei = File.ReadAllLines(Path.Combine(dir, "result_混成.csv"), sjis);
             Assert.Equal(3, konsei.Length);
-            Assert.Contains(",1612,,,,11.03,+0.5,06.13,845,6m80,+1.0,06.14,767,", konsei[1]);
+            Assert.Contains(",1621,,,,11.03,+0.5,06.13,854,6m80,+1.0,06.14,767,", konsei[1]);
 
             Directory.Delete(dir, true);
         }
