@@ -63,7 +63,7 @@ namespace 記録公認申請用CSVデータ作成ソフト
             + ", ISNULL(KS.NUMBER1, '') + ISNULL(CAST(KS.NUMBER2 AS VARCHAR(16)), '') AS [ナンバー]"
             + ", KS.GAKUNEN AS [学年], KS.SEINEN AS seinen, KS.GAPPI AS gappi"
             + ", ISNULL(KS.SYOZOKUNO1, 0) AS [団体ID], SZ.SYOZOKUMEI AS [所属]"
-            + ", RS.EXTEND5 AS [リアクションタイム], RS.EXTEND1 AS [風速], RS.RANK AS [通過], R.TUKAKIROKU AS [通過基準]";
+            + ", RS.EXTEND5 AS [リアクションタイム], RS.EXTEND1 AS [風速], RS.PLUS AS [通過], R.TUKAKIROKU AS [通過基準]";
 
         //レーンの情報の表
         private const string LANE_FROM =
@@ -338,7 +338,7 @@ namespace 記録公認申請用CSVデータ作成ソフト
             return Select(
                   "SELECT RE.ROUNDMEI_E AS [Round], R.ROUNDMEI AS [ラウンド], ISNULL(R.TYAKUDORI, 0) AS tyakudori, ISNULL(R.PLUS, 0) AS plus"
                 + ", L.KUMINO AS [組], KME.KUMIMEI AS [組名], L.LANE AS [レーン／試技順]"
-                + ", RS.EXTEND5 AS [リアクションタイム], RS.RANK AS [通過]"
+                + ", RS.EXTEND5 AS [リアクションタイム], RS.PLUS AS [通過]"
                 + ", O.SOUJUN AS soujun, O.KYOGISYANO AS kyogisyano"
                 + ", ISNULL(MK.NUMBER1, '') + ISNULL(CAST(MK.NUMBER2 AS VARCHAR(16)), '') AS number"
                 + ", CASE MK.SEIBETU WHEN 1 THEN '男子' WHEN 2 THEN '女子' ELSE '' END AS [性別]"
