@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
@@ -28,6 +29,7 @@ namespace MiteVio.DRADEBEX.CM01100
         private Label labelSensyu;
         private Label labelSyozoku;
         private Label labelSyozokuti;
+        private Label labelSokutei;
         private ComboBox comboBoxKyogi;
         private ComboBox comboBoxComment;
         private TextBox textBoxKiroku;
@@ -36,6 +38,7 @@ namespace MiteVio.DRADEBEX.CM01100
         private TextBox textBoxSensyu;
         private TextBox textBoxSyozoku;
         private TextBox textBoxSyozokuti;
+        private ComboBox comboBoxSokutei;
         private Button buttonOK;
         private Button buttonCancel;
         private SharedData sharedData;
@@ -95,6 +98,9 @@ namespace MiteVio.DRADEBEX.CM01100
             }
             this.kiroku = e.SharedData.Volatilly["KIROKU"];
             this.sokutei = Convert.ToInt32(e.SharedData.Volatilly["INPUT_MODE"]);
+            // 測定区分は CM02900 と同じく 電気 (0)・手動 (1) から選ぶ。新規は電気
+            this.comboBoxSokutei.SelectedIndex = this.sokutei == GenericCodeMap.GroupOf("MeasurementDivision").GetValue("Manual").Code ? 1 : 0;
+            this.comboBoxSokutei_SelectedIndexChanged(this.comboBoxSokutei, EventArgs.Empty);
             object[] sabuList = e.SharedData.Volatilly["SABU_LIST"] as object[];
             this.sabuno = sabuList != null ? sabuList[0] : null;
             this.textBoxHiduke.Text = Convert.ToString(e.SharedData.Volatilly["HIDUKE"]);
@@ -120,6 +126,12 @@ namespace MiteVio.DRADEBEX.CM01100
 
         private void comboBoxKyogi_SelectedIndexChanged(object sender, EventArgs e)
         {
+            this.ShowKiroku();
+        }
+
+        private void comboBoxSokutei_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.sokutei = GenericCodeMap.GroupOf("MeasurementDivision").GetValue(this.comboBoxSokutei.SelectedIndex == 1 ? "Manual" : "Auto").Code;
             this.ShowKiroku();
         }
 
@@ -178,6 +190,7 @@ namespace MiteVio.DRADEBEX.CM01100
             this.labelSensyu = new Label();
             this.labelSyozoku = new Label();
             this.labelSyozokuti = new Label();
+            this.labelSokutei = new Label();
             this.comboBoxKyogi = new ComboBox();
             this.comboBoxComment = new ComboBox();
             this.textBoxKiroku = new TextBox();
@@ -186,13 +199,14 @@ namespace MiteVio.DRADEBEX.CM01100
             this.textBoxSensyu = new TextBox();
             this.textBoxSyozoku = new TextBox();
             this.textBoxSyozokuti = new TextBox();
+            this.comboBoxSokutei = new ComboBox();
             this.buttonOK = new Button();
             this.buttonCancel = new Button();
             this.SuspendLayout();
-            Label[] labels = { this.labelKyogi, this.labelComment, this.labelKiroku, this.labelHiduke, this.labelSensyu, this.labelSyozoku, this.labelSyozokuti };
-            string[] titles = { "競技", "コメント", "記録", "日付", "選手名", "所属名", "所属地名" };
-            Control[] inputs = { this.comboBoxKyogi, this.comboBoxComment, this.textBoxKiroku, this.textBoxHiduke, this.textBoxSensyu, this.textBoxSyozoku, this.textBoxSyozokuti };
-            string[] names = { "comboBoxKyogi", "comboBoxComment", "textBoxKiroku", "textBoxHiduke", "textBoxSensyu", "textBoxSyozoku", "textBoxSyozokuti" };
+            Label[] labels = { this.labelKyogi, this.labelComment, this.labelKiroku, this.labelHiduke, this.labelSensyu, this.labelSyozoku, this.labelSyozokuti, this.labelSokutei };
+            string[] titles = { "競技", "コメント", "記録", "日付", "選手名", "所属名", "所属地名", "測定" };
+            Control[] inputs = { this.comboBoxKyogi, this.comboBoxComment, this.textBoxKiroku, this.textBoxHiduke, this.textBoxSensyu, this.textBoxSyozoku, this.textBoxSyozokuti, this.comboBoxSokutei };
+            string[] names = { "comboBoxKyogi", "comboBoxComment", "textBoxKiroku", "textBoxHiduke", "textBoxSensyu", "textBoxSyozoku", "textBoxSyozokuti", "comboBoxSokutei" };
             for (int i = 0; i < labels.Length; i++)
             {
                 labels[i].Location = new Point(16, 19 + i * 34);
@@ -207,6 +221,9 @@ namespace MiteVio.DRADEBEX.CM01100
             this.comboBoxKyogi.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboBoxKyogi.SelectedIndexChanged += new EventHandler(this.comboBoxKyogi_SelectedIndexChanged);
             this.comboBoxComment.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBoxSokutei.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBoxSokutei.Items.AddRange(new object[] { "電気", "手動" });
+            this.comboBoxSokutei.SelectedIndexChanged += new EventHandler(this.comboBoxSokutei_SelectedIndexChanged);
             this.textBoxKiroku.ReadOnly = true;
             this.textBoxKiroku.Size = new Size(184, 24);
             // 
@@ -220,7 +237,7 @@ namespace MiteVio.DRADEBEX.CM01100
             // 
             // buttonOK
             // 
-            this.buttonOK.Location = new Point(196, 258);
+            this.buttonOK.Location = new Point(196, 292);
             this.buttonOK.Name = "buttonOK";
             this.buttonOK.Size = new Size(88, 28);
             this.buttonOK.Text = "OK";
@@ -228,7 +245,7 @@ namespace MiteVio.DRADEBEX.CM01100
             // 
             // buttonCancel
             // 
-            this.buttonCancel.Location = new Point(292, 258);
+            this.buttonCancel.Location = new Point(292, 292);
             this.buttonCancel.Name = "buttonCancel";
             this.buttonCancel.Size = new Size(88, 28);
             this.buttonCancel.Text = "Cancel";
@@ -238,7 +255,7 @@ namespace MiteVio.DRADEBEX.CM01100
             // 
             this.AcceptButton = this.buttonOK;
             this.CancelButton = this.buttonCancel;
-            this.ClientSize = new Size(400, 302);
+            this.ClientSize = new Size(400, 336);
             this.Controls.Add(this.buttonKiroku);
             this.Controls.Add(this.buttonOK);
             this.Controls.Add(this.buttonCancel);

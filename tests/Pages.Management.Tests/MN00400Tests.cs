@@ -426,6 +426,8 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(3, record.KYOGINO);
             Assert.Equal(8501, record.COMMENTNO);
             Assert.Equal("試験次郎", record.SENSYUMEI);
+            // 測定 電気 unless chosen, so CM02900's record check (IsRekidaiHanteiTaishou) compares electric times with it
+            Assert.Equal(CoreGadgets.CodeMap.GenericCodeMap.GroupOf("MeasurementDivision").GetValue("Auto").Code, record.SOKUTEI);
         }
 
         [Fact]
