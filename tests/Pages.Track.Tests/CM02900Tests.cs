@@ -132,15 +132,15 @@ namespace MiteVio.DRADEBEX.Tests
             // a comment of the code map's 失格 class, as MN00200's コメント tab writes it, on lane 1
             TrackHost.Create();
             string dq = GenericCodeMap.GroupOf("ClassificationComment")["Disqualification"].Code.ToString();
-            DataAccessClient.Evaluate(new SQL_INSf103(new SQL_INSf103Parameters { COMMENTNO = 10017, COMMENTRYAKU = "TR16.8", BUNRUI = dq, UTIWAKE = 0, COMMENTMEI = "不正スタート", PRINTNO = 10017 }));
-            TrackData.Results(10017, "10017");
-            Open(10017, 1);
+            DataAccessClient.Evaluate(new SQL_INSf103(new SQL_INSf103Parameters { COMMENTNO = 10018, COMMENTRYAKU = "TR16.8", BUNRUI = dq, UTIWAKE = 0, COMMENTMEI = "不正スタート", PRINTNO = 10018 }));
+            TrackData.Results(10018, "10018");
+            Open(10018, 1);
             TestHost.Find<TextBox>("inputWind").Text = "+1.0";
             var page = TestHost.Find<DataGridView>("dataGridMain").Parent;
             page.GetType().GetMethod("inputWind_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, EventArgs.Empty });
 
-            Assert.Equal("+1.0", Lanes(10017).Single(u => u.LANE == 1).EXTEND1);
-            Assert.Equal("10017", Lanes(10017).Single(u => u.LANE == 1).RCOMMENT);
+            Assert.Equal("+1.0", Lanes(10018).Single(u => u.LANE == 1).EXTEND1);
+            Assert.Equal("10018", Lanes(10018).Single(u => u.LANE == 1).RCOMMENT);
         }
 
         [Fact]
