@@ -108,7 +108,7 @@ namespace MiteVio.DRADEBEX.Tests
             Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8612, ROUNDNO = 6, KUMINO = 1, LANE = 4, SYUKKETU = 1, KYOGISYANO = 8601 }));
             Insert(new SQL_INS0606(new SQL_INS0606Parameters
             {
-                TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8612, ROUNDNO = 6, KUMINO = 1, LANE = 4, KIROKU = 11.021m, JYUNI = 1, RCOMMENT = "", PLUS = 0, RANK = 0,
+                TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8612, ROUNDNO = 6, KUMINO = 1, LANE = 4, KIROKU = 10.991m, JYUNI = 1, RCOMMENT = "", PLUS = 0, RANK = 0,
                 SANKOKIROKU = "", EXTEND1 = "+0.5", EXTEND2 = "2", EXTEND3 = "845", EXTEND4 = "0", EXTEND5 = ""
             }));
         }

@@ -54,14 +54,14 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal("3", cells[yamada - 2]);   // レーン, ﾅﾝﾊﾞｰ, 氏名
         }
 
-        /// <summary>The result list of a combined event's 100m writes the mark in the 100m's unit (not the points unit) and the stored points.</summary>
+        /// <summary>The result list of a combined event's 100m writes the mark in the 100m's unit (not the points unit), its last 0 kept, and the stored points.</summary>
         [Fact]
         public void CombinedResultListWritesTheMarkInItsEventsUnitAndThePoints()
         {
             PrintingData.Open();
             PrintingData.CombinedEvent(8611);
             string[] cells = ExcelOfTheHeat(1, 8611);   // リザルト: C090501
-            Assert.Contains("11.03", cells);
+            Assert.Contains("11.00", cells);   // 10.991 rounded up to hundredths; kept as text by the template's mark column
             Assert.Contains("845", cells);
         }
 
