@@ -100,10 +100,10 @@ namespace MiteVio.DRADEBEX.Tests
             Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8611, SYUMOKUMEI = "混成86", SYUMOKUKANA = "コンセイ", KONSEIFLG = 0, KONSEISYUMOKUSUU = 1, KIROKUKUBUN = 4, SYUMOKUKUBUN = 8, PRINTNO = 8611 }));
             Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8612, SYUMOKUMEI = "100m", SYUMOKUKANA = "100m", KONSEIFLG = 1, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = 1, SYUMOKUKUBUN = 1, PRINTNO = 8612 }));
             Insert(new SQL_INS0102(new SQL_INS0102Parameters { SYUMOKUNO = 8611, ID = 1, KONSEINO = 8612 }));
-            Insert(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = taikai, KYOGINO = 1, SYUMOKUNO = 8611, SYUBETUNO = 8601, SEIBETUNO = 1, KYOGIMEI = "男子混成86", KYOGIKANA = "コンセイ", KYOGISEISIKI = "男子混成86", GATTAIFLG = 0 }));
+            Kyogi(1, 8611, 8601, "男子混成86", taikai);
             Insert(new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8612, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270701", KAISI = "0930", SYOSYU = "0930", BASYO = "1", KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 1, HOST = "", KAISILANE = "1", LANESUU = 8 }));
             Insert(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8612, ROUNDNO = 6, KUMINO = 1, KAISI = "0930", SYOSYU = "0930", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 1, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
-            Insert(new SQL_INS0203(new SQL_INS0203Parameters { TAIKAINO = taikai, KYOGISYANO = 8601, SYOZOKUNO1 = 8601, NUMBER1 = "", NUMBER2 = 101, KYOGISYAMEI = "山田太郎86", KYOGISYAKANA = "ヤマダ", SEIBETU = 1, KYOGISYAFLG = 0 }));
+            Athlete(8601, 101, "山田太郎86", taikai);
             Insert(new SQL_INSf10d(new SQL_INSf10dParameters { TAIKAINO = taikai, KYOGINO = 1, KYOGISYANO = 8601, OPENFLG = 0 }));
             Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8612, ROUNDNO = 6, KUMINO = 1, LANE = 4, SYUKKETU = 1, KYOGISYANO = 8601 }));
             Insert(new SQL_INS0606(new SQL_INS0606Parameters
@@ -113,68 +113,63 @@ namespace MiteVio.DRADEBEX.Tests
             }));
         }
 
-        /// <summary>Competition <paramref name="taikai"/> with 男子100m (event 1) 予選 in two heats: 山田太郎86 in 1組 and 鈴木一郎86 in 2組, each with a result.</summary>
+        /// <summary>Competition <paramref name="taikai"/> with 男子100m 予選 in two heats: 山田太郎86 in 1組 and 鈴木一郎86 in 2組, each with a result.</summary>
         public static void TwoHeats(int taikai)
         {
             Insert(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = taikai, TAIKAIMEI = "試験二組86", KAISI = "20270701", SYURYO = "20270702", TAIKAIFLG = 1 }));
-            Insert(new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = taikai, KYOGINO = 1, SYUMOKUNO = 8601, SYUBETUNO = 8601, SEIBETUNO = 1, KYOGIMEI = "男子100m", KYOGIKANA = "100m", KYOGISEISIKI = "男子100m", GATTAIFLG = 0 }));
-            Insert(new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = 1, ROUNDMEI = "予選", KUMISUU = 2, KUMINONINZUU = 8, HIDUKE = "20270701", KAISI = "0930", SYOSYU = "0930", BASYO = "1", TYAKUDORI = 2, PLUS = 2, KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8 }));
-            foreach (int kumi in new[] { 1, 2 })
-            {
-                Insert(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = 1, KUMINO = kumi, KAISI = "0930", SYOSYU = "0930", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
-                Insert(new SQL_INS0203(new SQL_INS0203Parameters { TAIKAINO = taikai, KYOGISYANO = kumi, SYOZOKUNO1 = 8601, NUMBER1 = "", NUMBER2 = 100 + kumi, KYOGISYAMEI = kumi == 1 ? "山田太郎86" : "鈴木一郎86", KYOGISYAKANA = "", SEIBETU = 1, KYOGISYAFLG = 0 }));
-                Insert(new SQL_INSf10d(new SQL_INSf10dParameters { TAIKAINO = taikai, KYOGINO = 1, KYOGISYANO = kumi, OPENFLG = 0 }));
-                Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = 1, KUMINO = kumi, LANE = 4, SYUKKETU = 1, KYOGISYANO = kumi }));
-                Insert(new SQL_INS0606(new SQL_INS0606Parameters
-                {
-                    TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = 1, KUMINO = kumi, LANE = 4, KIROKU = 10.5m, JYUNI = 1, RCOMMENT = "", PLUS = 0, RANK = 0,
-                    SANKOKIROKU = "", EXTEND1 = "+1.0", EXTEND2 = "", EXTEND3 = "", EXTEND4 = "", EXTEND5 = ""
-                }));
-            }
+            Kyogi(Kyogi100m, 8601, 8601, "男子100m", taikai);
+            Round(Kyogi100m, 1, "予選", "0930", taikai, 2);
+            Athlete(8601, 101, "山田太郎86", taikai);
+            Athlete(8602, 102, "鈴木一郎86", taikai);
+            Entry(8601, 4, 10.5m, 1, taikai, 1);
+            Entry(8602, 4, 10.5m, 1, taikai, 2);
         }
 
-        private static void Kyogi(int kyogino, int syumokuno, int syubetuno, string name)
+        private static void Kyogi(int kyogino, int syumokuno, int syubetuno, string name, int taikai = Taikai)
         {
             Insert(new SQL_INSf108(new SQL_INSf108Parameters
             {
-                TAIKAINO = Taikai, KYOGINO = kyogino, SYUMOKUNO = syumokuno, SYUBETUNO = syubetuno, SEIBETUNO = 1,
+                TAIKAINO = taikai, KYOGINO = kyogino, SYUMOKUNO = syumokuno, SYUBETUNO = syubetuno, SEIBETUNO = 1,
                 KYOGIMEI = name, KYOGIKANA = name, KYOGISEISIKI = name, GATTAIFLG = 0
             }));
         }
 
-        private static void Round(int kyogino, int roundno, string name, string start)
+        private static void Round(int kyogino, int roundno, string name, string start, int taikai = Taikai, int kumisuu = 1)
         {
             Insert(new SQL_INSf111(new SQL_INSf111Parameters
             {
-                TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = roundno, ROUNDMEI = name, KUMISUU = 1, KUMINONINZUU = 8,
+                TAIKAINO = taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = roundno, ROUNDMEI = name, KUMISUU = kumisuu, KUMINONINZUU = 8,
                 HIDUKE = "20270701", KAISI = start, SYOSYU = start, BASYO = "1", TYAKUDORI = 2, PLUS = 2, KUMIWAKEFLG = 2,
                 ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", KAISILANE = "1", LANESUU = 8
             }));
-            Insert(new SQL_INSf112(new SQL_INSf112Parameters
+            for (int kumi = 1; kumi <= kumisuu; kumi++)
             {
-                TAIKAINO = Taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = roundno, KUMINO = 1, KAISI = start, SYOSYU = start,
-                BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0
-            }));
+                Insert(new SQL_INSf112(new SQL_INSf112Parameters
+                {
+                    TAIKAINO = taikai, KYOGINO = kyogino, SUBNO = 0, ROUNDNO = roundno, KUMINO = kumi, KAISI = start, SYOSYU = start,
+                    BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 6, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0
+                }));
+            }
         }
 
-        private static void Athlete(int no, int number2, string name)
+        private static void Athlete(int no, int number2, string name, int taikai = Taikai)
         {
             Insert(new SQL_INS0203(new SQL_INS0203Parameters
             {
-                TAIKAINO = Taikai, KYOGISYANO = no, SYOZOKUNO1 = 8601, NUMBER1 = "", NUMBER2 = number2,
+                TAIKAINO = taikai, KYOGISYANO = no, SYOZOKUNO1 = 8601, NUMBER1 = "", NUMBER2 = number2,
                 KYOGISYAMEI = name, KYOGISYAKANA = name, SEIBETU = 1, KYOGISYAFLG = 0
             }));
         }
 
-        /// <summary>An athlete in heat 1 of the 100m with a result.</summary>
-        private static void Entry(int athlete, int lane, decimal kiroku, int jyuni)
+        /// <summary>An athlete in a heat (1 unless given) of the 100m 予選 with a result.</summary>
+        private static void Entry(int athlete, int lane, decimal kiroku, int jyuni, int taikai = Taikai, int kumino = 1)
         {
-            Insert(new SQL_INSf10d(new SQL_INSf10dParameters { TAIKAINO = Taikai, KYOGINO = Kyogi100m, KYOGISYANO = athlete, OPENFLG = 0 }));
-            Insert(new SQL_INSf113(new SQL_INSf113Parameters { TAIKAINO = Taikai, KYOGINO = Kyogi100m, SUBNO = 0, ROUNDNO = 1, KUMINO = 1, LANE = lane, SOUJUN = 1, KYOGISYANO = athlete }));
-            Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = Taikai, KYOGINO = Kyogi100m, SUBNO = 0, ROUNDNO = 1, KUMINO = 1, LANE = lane, SYUKKETU = 1, KYOGISYANO = athlete }));
+            Insert(new SQL_INSf10d(new SQL_INSf10dParameters { TAIKAINO = taikai, KYOGINO = Kyogi100m, KYOGISYANO = athlete, OPENFLG = 0 }));
+            Insert(new SQL_INSf113(new SQL_INSf113Parameters { TAIKAINO = taikai, KYOGINO = Kyogi100m, SUBNO = 0, ROUNDNO = 1, KUMINO = kumino, LANE = lane, SOUJUN = 1, KYOGISYANO = athlete }));
+            Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = taikai, KYOGINO = Kyogi100m, SUBNO = 0, ROUNDNO = 1, KUMINO = kumino, LANE = lane, SYUKKETU = 1, KYOGISYANO = athlete }));
             Insert(new SQL_INS0606(new SQL_INS0606Parameters
             {
-                TAIKAINO = Taikai, KYOGINO = Kyogi100m, SUBNO = 0, ROUNDNO = 1, KUMINO = 1, LANE = lane,
+                TAIKAINO = taikai, KYOGINO = Kyogi100m, SUBNO = 0, ROUNDNO = 1, KUMINO = kumino, LANE = lane,
                 KIROKU = kiroku, JYUNI = jyuni, RCOMMENT = "", PLUS = 0, RANK = 0, SANKOKIROKU = "",
                 EXTEND1 = "+1.0", EXTEND2 = "", EXTEND3 = "", EXTEND4 = "", EXTEND5 = ""
             }));

@@ -98,7 +98,7 @@ namespace MiteVio.DRADEBEX.Tests
         {
             PrintingData.Open();
             PrintingData.TwoHeats(8621);
-            string html = File.ReadAllText(Path.Combine(HtmlOutput(8621), "Html", "RS1_0_1.html"));
+            string html = File.ReadAllText(Path.Combine(HtmlOutput(8621), "Html", "RS8601_0_1.html"));
             int first = html.IndexOf(">1組<"), second = html.IndexOf(">2組<");
             Assert.True(first > 0 && html.IndexOf("山田太郎86") > first && second > html.IndexOf("山田太郎86") && html.IndexOf("鈴木一郎86") > second, html);
         }
