@@ -535,7 +535,7 @@ namespace MiteVio.DRADEBEX.CM02300
                             if (ms138 == null)
                             {
                                 ms138 = new MS138.MS138();
-                                ms138.Layout_Load(m_Data.SYUMOKUKUBUN);
+                                ms138.Layout_Load(m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code ? m_Data.SUBSYUMOKUKUBUN : m_Data.SYUMOKUKUBUN);
                             }
                         }
                         catch

@@ -87,6 +87,7 @@ public partial class CM02900 : UserControl, IPage {
 					{
 						// 風力テキストが異なるなら確認して上書き
 						this.inputWind.Text = bufData;
+						this.inputWind_Leave(null, null);
 					}
 
 					// A wind packet always ends here, so it is never treated as a time reading or

@@ -385,7 +385,7 @@ namespace MiteVio.DRADEBEX.CM03000
                 else if (PrimaryGears.MissionSettings["ScoreBoard"]["Type"].Value.ToString() == "MS138")
                 {
                     ms138 = new MS138.MS138();
-                    ms138.Layout_Load(m_Data.SYUMOKUKUBUN);
+                    ms138.Layout_Load(m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code ? m_Data.SUBSYUMOKUKUBUN : m_Data.SYUMOKUKUBUN);
                 }
 
                 // iniにサブ電光掲示板情報の記載がある

@@ -137,8 +137,9 @@ namespace MiteVio.DRADEBEX.MN00300
                 PrimaryGears.ShowWarning("CM00800_MSG03", "終了日が開始日より前です");
                 return;
             }
-            // コードは数値で保存される (DTO_TAIKAI)。空のときは保存しない
-            if (System.Text.RegularExpressions.Regex.IsMatch(boxes["KYOGIJOCODE"].Text + boxes["KYOGIKAICODE"].Text, "[^0-9]"))
+            // コードは数値で保存される (DTO_TAIKAI)。空のときは保存しない。保存された値は 27101.000 の形で渡される
+            if (!System.Text.RegularExpressions.Regex.IsMatch(boxes["KYOGIJOCODE"].Text, @"^[0-9]*(\.0+)?$")
+                || !System.Text.RegularExpressions.Regex.IsMatch(boxes["KYOGIKAICODE"].Text, @"^[0-9]*(\.0+)?$"))
             {
                 PrimaryGears.ShowWarning("CM00800_MSG04", "競技場コード・競技会コードは、半角数字以外 設定できません。");
                 return;

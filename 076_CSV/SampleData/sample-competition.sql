@@ -5,7 +5,7 @@
 -- in seconds, distances and heights in centimetres (KIROKUKUBUN 3), TBL_RESULT EXTEND1 the wind, EXTEND2
 -- the timing (1 hand, 2 electric), EXTEND5 the reaction time (track) or the trial of the best mark
 -- (field), EXTEND3 the points of a combined event's mark (EXTEND4 0: not entered by hand), RCOMMENT
--- comment numbers (BUNRUI the code map's ClassificationComment: 1 歴代記録, 2 失格), PLUS the advancing
+-- comment numbers (BUNRUI the code map's ClassificationComment: 1 歴代記録, 2 失格, 3 記録なし: NM as Mission.ini [Field] Comment names it), PLUS the advancing
 -- mark (1 Q, 2 q) and RANK the advancers' order as 進出者編集 writes them; athletes with 略称; attempts
 -- as codes (-1 ×, -2 -; a high jump height holds its codes "-1,1,0" in EXTEND1 and its order in EXTEND3);
 -- start and call times HHmm, places and state flags as the pages set them. A competition held before is
@@ -59,6 +59,7 @@ INSERT INTO dbo.TBL_SYUMOKU_MASTER_EXTE (SYUMOKUNO, SYUMOKUMEI_E) VALUES (7604, 
 
 INSERT INTO dbo.TBL_COMMENT (COMMENTNO, COMMENTRYAKU, BUNRUI, UTIWAKE, COMMENTMEI, PRINTNO) VALUES (7601, '大会新', '1', 0, '大会新記録', 7601);
 INSERT INTO dbo.TBL_COMMENT (COMMENTNO, COMMENTRYAKU, BUNRUI, UTIWAKE, COMMENTMEI, PRINTNO) VALUES (7602, 'TR16.8', '2', 0, '不正スタート', 7602);
+INSERT INTO dbo.TBL_COMMENT (COMMENTNO, COMMENTRYAKU, BUNRUI, UTIWAKE, COMMENTMEI, PRINTNO) VALUES (7603, 'NM', '3', 0, '記録なし', 7603);
 INSERT INTO dbo.TBL_ADVANCING_COMMENT_MASTER (COMMENTNO, COMMENTRYAKU, COMMENTIMI, BIKO, PRINTNO) SELECT 1, 'Q', '着順で通過', '', 1 WHERE NOT EXISTS (SELECT COMMENTNO FROM dbo.TBL_ADVANCING_COMMENT_MASTER WHERE COMMENTNO = 1);
 INSERT INTO dbo.TBL_ADVANCING_COMMENT_MASTER (COMMENTNO, COMMENTRYAKU, COMMENTIMI, BIKO, PRINTNO) SELECT 2, 'q', '記録で通過', '', 2 WHERE NOT EXISTS (SELECT COMMENTNO FROM dbo.TBL_ADVANCING_COMMENT_MASTER WHERE COMMENTNO = 2);
 

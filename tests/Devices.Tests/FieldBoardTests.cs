@@ -28,6 +28,12 @@ namespace MiteVio.DRADEBEX.Tests
         /// </summary>
         private static void PressBoardButtons(int taikaino, int athletes, params string[] buttons)
         {
+            PressBoardButtons(taikaino, athletes, 5, buttons);
+        }
+
+        /// <summary>syumokukubun 8: the high jump opened as a combined event's sub-event (SUBSYUMOKUKUBUN 5).</summary>
+        private static void PressBoardButtons(int taikaino, int athletes, int syumokukubun, params string[] buttons)
+        {
             Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("ja-JP");
             FieldData.FieldCompetition(taikaino, 1);
             for (int lane = 1; lane <= athletes; lane++)
@@ -44,7 +50,7 @@ namespace MiteVio.DRADEBEX.Tests
             PrimaryGears.GetSharedData("CM03000").Volatilly.SetValue("DATA", new MN00900AndSomeData
             {
                 KYOGINO = 1, SUBNO = 0, ROUNDNO = FieldData.Final, PREROUNDNO = -1, KUMINO = 1, KUMISU = 1, ROUNDMEI = "決勝",
-                KYOGIMEI = "男子走高跳", SYUMOKUKUBUN = 5, KIROKUKUBUN = 3, SEIBETUNO = 1, GATTAIFLG = 0
+                KYOGIMEI = "男子走高跳", SYUMOKUKUBUN = syumokukubun, KIROKUKUBUN = 3, SUBSYUMOKUKUBUN = 5, SUBKIROKUKUBUN = 3, SEIBETUNO = 1, GATTAIFLG = 0
             });
             PrimaryGears.ShowPage("CM03000");
             var page = TestHost.Find<CM03000.CM03000>("CM03000");
@@ -93,6 +99,22 @@ namespace MiteVio.DRADEBEX.Tests
                 Assert.Contains("１ｍ８０", sends[0]);
                 Assert.Contains("○", sends[1]);
                 Assert.Contains("×", sends[2]);
+                PrimaryGears.ShowPage("MN00100");
+            }
+        }
+
+        [Fact]
+        public void ACombinedEventsHighJumpSendsItsAthleteLine()
+        {
+            // the first field page of the process: no layout loaded before it
+            typeof(MS138.MS138).Assembly.GetType("MiteVio.DRADEBEX.MS138.MS138DataUnit").GetField("DataSet_SigiInfo").SetValue(null, null);
+            string received = Path.GetTempFileName();
+            using (new DeviceStandIn("board.py", "--out", received, "--pty", DeviceHost.BoardLink))
+            {
+                PressBoardButtons(8305, 1, 8, "buttonF1");
+
+                Func<string> text = () => Encoding.GetEncoding("shift_jis").GetString(File.ReadAllBytes(received));
+                Assert.True(DeviceStandIn.WaitFor(() => text().Contains("   101  跳躍一郎")));
                 PrimaryGears.ShowPage("MN00100");
             }
         }

@@ -11,10 +11,10 @@ namespace MiteVio.DRADEBEX.Tests
     [Collection("database")]
     public class MN00300Tests
     {
-        private static DataGridView Show(int taikaino)
+        private static DataGridView Show(int taikaino, decimal? kyogijocode = null)
         {
             ManagementHost.Create();
-            ManagementHost.Competition(taikaino, 0);
+            ManagementHost.Competition(taikaino, 0, kyogijocode);
             PrimaryGears.ShowPage("MN00300");
             Application.DoEvents();
             var grid = TestHost.Find<DataGridView>("dataGridView1");
@@ -26,7 +26,8 @@ namespace MiteVio.DRADEBEX.Tests
         [Fact]
         public void MN00300EditsTheSelectedCompetitionInCM00800()
         {
-            var grid = Show(9701);
+            // a stored code comes into the dialog as the column's value (27101.000) and is taken back as it is
+            var grid = Show(9701, 27101m);
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -42,6 +43,7 @@ namespace MiteVio.DRADEBEX.Tests
                 Assert.Contains(ScreenUser.Messages, m => m.Contains("半角数字以外"));
                 form.Controls.Find("textBoxKYOGIKAICODE", true).Single().Text = "1234";
                 ((Button)form.Controls.Find("buttonOK", true).Single()).PerformClick();
+                if (form.DialogResult != DialogResult.OK) form.Close();
             };
             timer.Start();
             ScreenUser.Run(() => ManagementHost.Call(grid, "修正"));
@@ -49,6 +51,7 @@ namespace MiteVio.DRADEBEX.Tests
 
             Assert.Equal("改名競技会9701", ManagementHost.Read(9701).TAIKAIMEI);
             Assert.Equal(1234m, ManagementHost.Read(9701).KYOGIKAICODE);
+            Assert.Equal(27101m, ManagementHost.Read(9701).KYOGIJOCODE);
             Assert.Equal("20270501", ManagementHost.Read(9701).KAISI);
         }
 

@@ -39,9 +39,9 @@ namespace MiteVio.DRADEBEX.Tests
             return host;
         }
 
-        public static void Competition(int taikaino, int taikaiflg)
+        public static void Competition(int taikaino, int taikaiflg, decimal? kyogijocode = null)
         {
-            DataAccessClient.Evaluate(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = taikaino, TAIKAIMEI = "試験競技会" + taikaino, KAISI = "20270501", SYURYO = "20270502", TAIKAIFLG = taikaiflg }));
+            DataAccessClient.Evaluate(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = taikaino, TAIKAIMEI = "試験競技会" + taikaino, KAISI = "20270501", SYURYO = "20270502", TAIKAIFLG = taikaiflg, KYOGIJOCODE = kyogijocode }));
         }
 
 

@@ -10,7 +10,8 @@ namespace MiteVio.DRADEBEX.Tests
 {
     /// <summary>
     /// CM02900 with its timing device: the photo-finish device ([Track] NMF1000) is a windgauge.py stand-in on
-    /// a pseudo-terminal; its wind telegram fills the wind box (+1.23 rounded up to +1.3). TAIKAINO 9905.
+    /// a pseudo-terminal; its wind telegram fills the wind box (+1.23 rounded up to +1.3), and a later different
+    /// reading accepted with はい is stored as every lane's wind. TAIKAINO 9905.
     /// The same device sends a lane time, which lands in that lane's row. TAIKAINO 9941.
     /// </summary>
     [Collection("database")]
@@ -39,6 +40,13 @@ namespace MiteVio.DRADEBEX.Tests
                     device.Send("+1.23");
 
                     Assert.True(DeviceStandIn.WaitFor(() => TestHost.Find<TextBox>("inputWind").Text == "+1.3"));
+                    Assert.All(CM02900Tests.Lanes(9905), u => Assert.Equal("+1.3", u.EXTEND1));
+
+                    var overwrite = Dialogs.Answer(DialogResult.Yes);
+                    device.Send("+0.83");
+                    Assert.True(DeviceStandIn.WaitFor(() => TestHost.Find<TextBox>("inputWind").Text == "+0.9"));
+                    Assert.Contains("上書きしますか", overwrite.Seen);
+                    Assert.All(CM02900Tests.Lanes(9905), u => Assert.Equal("+0.9", u.EXTEND1));
                 }
                 finally
                 {
