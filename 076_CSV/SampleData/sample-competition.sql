@@ -7,7 +7,7 @@
 -- (field), EXTEND3 the points of a combined event's mark (EXTEND4 0: not entered by hand), RCOMMENT
 -- comment numbers (BUNRUI the code map's ClassificationComment: 1 歴代記録, 2 失格, 3 記録なし: NM as Mission.ini [Field] Comment names it), PLUS the advancing
 -- mark (1 Q, 2 q) and RANK the advancers' order as 進出者編集 writes them; athletes with 略称; attempts
--- as codes (-1 ×, -2 -; a high jump height holds its codes "-1,1,0" in EXTEND1 and its order in EXTEND3);
+-- as codes (-1 ×, -2 -; a high jump height holds its codes "-1,1,0" in EXTEND1 and its order in EXTEND3, every athlete has a row for each height as 試技値 登録 writes them, "0,0,0" where not jumped);
 -- start and call times HHmm, places and state flags as the pages set them. A competition held before is
 -- ended (TAIKAIFLG 2): one is held at a time.
 -- Plain INSERT statements, one a line: they run through the SQL Server stand-in (T-SQL) and also straight
@@ -159,6 +159,7 @@ INSERT INTO dbo.TBL_RESULT_SIGI (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LANE
 INSERT INTO dbo.TBL_RESULT_SIGI (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LANE, SIGINO, KIROKU, EXTEND1, EXTEND2, EXTEND3) VALUES (7601, 3, 0, 6, 1, 2, 1, 165, '-2,0,0', '', '0001');
 INSERT INTO dbo.TBL_RESULT_SIGI (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LANE, SIGINO, KIROKU, EXTEND1, EXTEND2, EXTEND3) VALUES (7601, 3, 0, 6, 1, 2, 2, 170, '1,0,0', '', '0002');
 INSERT INTO dbo.TBL_RESULT_SIGI (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LANE, SIGINO, KIROKU, EXTEND1, EXTEND2, EXTEND3) VALUES (7601, 3, 0, 6, 1, 2, 3, 175, '-1,-1,-1', '', '0003');
+INSERT INTO dbo.TBL_RESULT_SIGI (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LANE, SIGINO, KIROKU, EXTEND1, EXTEND2, EXTEND3) VALUES (7601, 3, 0, 6, 1, 2, 4, 178, '0,0,0', '', '0004');
 
 -- 男子4×100mR 決勝（チーム 50・51、走順、登録メンバー）
 INSERT INTO dbo.TBL_LANE (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LANE, SYUKKETU, KYOGISYANO) VALUES (7601, 4, 0, 6, 1, 4, 1, 50);
