@@ -40,13 +40,13 @@ namespace MiteVio.DRADEBEX.Tests
                     device.Send("+1.23");
 
                     Assert.True(DeviceStandIn.WaitFor(() => TestHost.Find<TextBox>("inputWind").Text == "+1.3"));
-                    Assert.All(CM02900Tests.Lanes(9905), u => Assert.Equal("+1.3", u.EXTEND1));
+                    Assert.Equal(new[] { "+1.3", "+1.3", "+1.3" }, CM02900Tests.Lanes(9905).Select(u => u.EXTEND1));
 
                     var overwrite = Dialogs.Answer(DialogResult.Yes);
                     device.Send("+0.83");
                     Assert.True(DeviceStandIn.WaitFor(() => TestHost.Find<TextBox>("inputWind").Text == "+0.9"));
                     Assert.Contains("上書きしますか", overwrite.Seen);
-                    Assert.All(CM02900Tests.Lanes(9905), u => Assert.Equal("+0.9", u.EXTEND1));
+                    Assert.Equal(new[] { "+0.9", "+0.9", "+0.9" }, CM02900Tests.Lanes(9905).Select(u => u.EXTEND1));
                 }
                 finally
                 {
