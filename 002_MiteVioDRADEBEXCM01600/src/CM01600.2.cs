@@ -569,6 +569,7 @@ namespace MiteVio.DRADEBEX.CM01600
       }
       catch (Exception ex)
       {
+        this.DialogResult = DialogResult.None;
         LogSender.SendTraceLog(TraceType.Error, ex);
       }
     }
