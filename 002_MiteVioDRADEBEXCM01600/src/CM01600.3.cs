@@ -409,10 +409,12 @@ namespace MiteVio.DRADEBEX.CM01600
             // Stays -1 when the panel is not found or its count field is empty, and -1 is then
             // written into the first panel.
             int minus = -1;
+            int start = 0;
             for (int i = 0; i < m_RoundsInf.Count; i++)
             {
                 if (m_RoundsInf[i].Equals(p))
                 {
+                    start = i;
                     if (i == 0)
                     {
                         //最初のラウンドなら登録人数
@@ -432,9 +434,9 @@ namespace MiteVio.DRADEBEX.CM01600
                     }
                 }
             }
-            // Fills from the first panel onward. Each panel receives the count carried from the
+            // Fills from the moved panel onward. Each panel receives the count carried from the
             // one before, and then passes on its own advancing count.
-            for (int i = 0; i < m_RoundsInf.Count; i++)
+            for (int i = start; i < m_RoundsInf.Count; i++)
             {
                 if (!m_RoundsInf[i].Parent.Enabled)
                 {
