@@ -50,6 +50,7 @@ namespace MiteVio.DRADEBEX.CM01600 {
 
 			string strBeforeRound = string.Empty;
 			bool blnBeforeOneRound = false;
+			bool blnKumiDelete = false;
 			// 登録済みかをチェック
 			if (m_SharedData.MODE == 1 &&
 				m_SharedData.ROUNDLIST != null) {
@@ -178,16 +179,9 @@ namespace MiteVio.DRADEBEX.CM01600 {
                     }
 
 					// When the last round's grouping is in the Advance state, the first stored
-					// round's grouping is removed right after confirmation, before the later
-					// checks in this method can still stop the save.
+					// round's grouping is removed once all later checks in this method have passed.
 					if (blnFirst) { 
-						// 組分の削除
-						SQL_UPD0323Parameters paramKumisakujyo = new SQL_UPD0323Parameters();
-						paramKumisakujyo.TAIKAINO = m_TaikaiNo;
-						paramKumisakujyo.KYOGINO = m_SharedData.KYOGINO;
-						paramKumisakujyo.SUBNO = m_SharedData.SUBNO;
-						paramKumisakujyo.ROUNDNO = m_SharedData.ROUNDLIST[0].ROUNDNO;
-						ProgramOrganization.ExecuteSQL_UPD0323(paramKumisakujyo);
+						blnKumiDelete = true;
 					}
 				}
 				else
@@ -403,9 +397,19 @@ namespace MiteVio.DRADEBEX.CM01600 {
 			//補正記録の入力チェック
 			if (selectEventInf.SYUMOKUKUBUN == CodeMap.AthleticEventMap.GetValue("LongRelayRace").Code &&
 				m_blnIsHoseiUse) {
-				if (IsValidation(this.pnlStartTimeHosei.Controls)) {
+				if (!IsValidation(this.pnlStartTimeHosei.Controls)) {
 					return false;
 				}
+			}
+
+			if (blnKumiDelete) {
+				// 組分の削除
+				SQL_UPD0323Parameters paramKumisakujyo = new SQL_UPD0323Parameters();
+				paramKumisakujyo.TAIKAINO = m_TaikaiNo;
+				paramKumisakujyo.KYOGINO = m_SharedData.KYOGINO;
+				paramKumisakujyo.SUBNO = m_SharedData.SUBNO;
+				paramKumisakujyo.ROUNDNO = m_SharedData.ROUNDLIST[0].ROUNDNO;
+				ProgramOrganization.ExecuteSQL_UPD0323(paramKumisakujyo);
 			}
 
 			return true;
@@ -668,9 +672,10 @@ namespace MiteVio.DRADEBEX.CM01600 {
 
 			foreach (Control ctrlFor in ctrParamControls) {
 				if (ctrlFor is TextBox) {
-					IsValidation((TextBox)ctrlFor);
-					blnCtrlCheck = false;
-					break;
+					if (!IsValidation((TextBox)ctrlFor)) {
+						blnCtrlCheck = false;
+						break;
+					}
 				}
 
 			}
