@@ -1738,7 +1738,6 @@ namespace MiteVio.DRADEBEX.CM01600
             this.registPanel6.Name = "registPanel6";
             this.registPanel6.Size = new System.Drawing.Size(984, 73);
             this.registPanel6.TabIndex = 36;
-            this.registPanel6.Click += new System.EventHandler(this.OnClickButtonOK);
             // 
             // btnEditKumiMei_6
             // 
