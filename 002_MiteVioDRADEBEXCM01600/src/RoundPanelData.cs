@@ -552,7 +552,7 @@ namespace MiteVio.DRADEBEX.CM01600
 				// When group-name output is on but no extended group rows are held (for example
 				// right after Reset or Clear), one default-named row is generated per group. With
 				// KUMISUU = 3 this gives KUMINO 1, 2 and 3.
-				if( true != ( 0 < _KumiEexteInf.Count ) )
+				if( null == _KumiEexteInf || true != ( 0 < _KumiEexteInf.Count ) )
 				{
 					// KUMISUU comes from the group-count box's Value. If that is zero or negative
 					// the loop adds no rows, so the saved unit carries group-name output on with
