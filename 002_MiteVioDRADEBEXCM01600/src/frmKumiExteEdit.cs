@@ -356,6 +356,11 @@ namespace MiteVio.DRADEBEX.CM01600
         /// </summary>
         private void InputDataToDataGrid()
         {
+            if (this.dtvKumiExteInf.SelectedRows.Count == 0)
+            {
+                return;
+            }
+
 	        // セルの編集モードを開始
             this.dtvKumiExteInf.BeginEdit(true);
 
