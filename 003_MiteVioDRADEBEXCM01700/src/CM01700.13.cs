@@ -570,7 +570,7 @@ namespace MiteVio.DRADEBEX.CM01700
                                         {
                                             // Only splits belonging to the event on this screen
                                             // are written.
-                                            if (icm01300.KYOGINO == m_Data.KYOGINO)
+                                            if (icm01300.KYOGINO == m_Data.KYOGINO && icm01300.KYOGINO == updKyougisyasanka.KYOGINO)
                                             {
                                                 //競技者の記録タイムと個人内訳のタイムを登録
                                                 if (icm01300.KYOGINO == updKyougisyasanka.KYOGINO &&
