@@ -816,9 +816,9 @@ namespace MiteVio.DRADEBEX.CM01700
 
                 if (GetSplit().Equals(2))
                 {
-                    // m_CurrentTopKumi was just reset to 1, so the added term is 0 and the page
-                    // count is KUMISU/2. For example, KUMISU 5 gives 2.
-                    m_PageSum = (m_Data.KUMISU / 2) + (m_CurrentTopKumi % 2 == 0 ? 1 : 0);
+                    // An odd heat count adds one page for the last heat. For example, KUMISU 5
+                    // gives 2+1 = 3.
+                    m_PageSum = (m_Data.KUMISU / 2) + (m_Data.KUMISU % 2 == 0 ? 0 : 1);
                 }
 
                 if (GetSplit().Equals(4))
@@ -841,16 +841,17 @@ namespace MiteVio.DRADEBEX.CM01700
 
                 if (GetSplit().Equals(2))
                 {
-                    // Here m_CurrentTopKumi equals KUMISU, so the extra page depends on KUMISU
-                    // being even. For example, KUMISU 6 gives 3+1 = 4 and KUMISU 5 gives 2+0 = 2.
-                    m_PageSum = (m_Data.KUMISU / 2) + (m_CurrentTopKumi % 2 == 0 ? 1 : 0);
+                    // Here m_CurrentTopKumi equals KUMISU. An even top heat adds the page before
+                    // it and an odd KUMISU the last heat's page. For example, KUMISU 6 gives
+                    // 3+1 = 4 and KUMISU 5 gives 2+1 = 3.
+                    m_PageSum = (m_Data.KUMISU / 2) + (m_CurrentTopKumi % 2 == 0 ? 1 : 0) + (m_Data.KUMISU % 2 == 0 ? 0 : 1);
                 }
 
                 if (GetSplit().Equals(4))
                 {
-                    // Here (KUMISU-1)%4 decides the extra page. For example, KUMISU 9 gives 8%4 =
-                    // 0, so 2 pages, and KUMISU 10 gives 9%4 = 1, so 3 pages.
-                    m_PageSum = (m_Data.KUMISU / 4) + ((m_CurrentTopKumi - 1) % 4 == 0 ? 0 : 1);
+                    // Pages of four from the top heat, plus one when the top heat is not 1, 5,
+                    // 9 and so on. For example, KUMISU 9 gives 3 pages and KUMISU 8 gives 3.
+                    m_PageSum = ((m_Data.KUMISU - ((m_CurrentTopKumi - 1) % 4) + 3) / 4) + ((((m_CurrentTopKumi - 1) % 4) == 0) ? 0 : 1);
                 }
 
                 // After clamping to the last heat, the current page is the last page.

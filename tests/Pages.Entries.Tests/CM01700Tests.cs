@@ -190,6 +190,20 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void TheLastPageOfFiveHeatsTwoAPageIsPageThreeOfThree()
+        {
+            var page = Open();
+            Field<MN00500AndCM01700Data>(page, "m_Data").KUMISU = 5;
+            typeof(CM01700.CM01700).GetField("m_CurrentTopKumi", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(page, 2);
+            Find<RadioButton>(page, "radio2Men").Checked = true;
+
+            // 最終ページ from heat 2 goes past heat 5 and comes back to it: heats 1-2, 3-4, 5
+            Call(page, "OnClickButtonPage", Find<Button>(page, "btnFinalPage"), EventArgs.Empty);
+
+            Assert.Equal(new[] { 5, 3, 3 }, new[] { Field<int>(page, "m_CurrentTopKumi"), Field<int>(page, "m_PageNow"), Field<int>(page, "m_PageSum") });
+        }
+
+        [Fact]
         public void Grouping2008DrawsTheFourBestInLanes3To6AndRegisteringWritesTheLanes()
         {
             var page = Open();
