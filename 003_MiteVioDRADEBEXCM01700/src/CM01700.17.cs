@@ -408,7 +408,7 @@ namespace MiteVio.DRADEBEX.CM01700
                 iKirokuY = int.MaxValue;
             }
 
-            return iKirokuX - iKirokuY;
+            return iKirokuX.CompareTo(iKirokuY);
         }
 
         private int CompareKirokuAsc2(CM01700DataUnit x, CM01700DataUnit y)
