@@ -823,9 +823,8 @@ namespace MiteVio.DRADEBEX.CM01700
 
                 if (GetSplit().Equals(4))
                 {
-                    // With m_CurrentTopKumi at 1, (1-1)%4 is 0, so nothing is added. For example,
-                    // KUMISU 10 gives 10/4 = 2.
-                    m_PageSum = (m_Data.KUMISU / 4) + ((m_CurrentTopKumi - 1) % 4 == 0 ? 0 : 1);
+                    // Leftover heats add one page. For example, KUMISU 10 gives 10/4+1 = 3.
+                    m_PageSum = (m_Data.KUMISU / 4) + (m_Data.KUMISU % 4 == 0 ? 0 : 1);
                 }
             }
 

@@ -693,7 +693,7 @@ namespace MiteVio.DRADEBEX.CM01700
                     #region "ページ数を計算"
                     // Four heats per page, with one more page when the top heat is not 1, 5, 9 and
                     // so on. With KUMISU = 8: top 1 gives 2 pages and top 3 gives 3 pages.
-                    m_PageSum = (m_Data.KUMISU / 4) + ((((m_CurrentTopKumi - 1) % 4) == 0) ? 0 : 1);
+                    m_PageSum = ((m_Data.KUMISU - ((m_CurrentTopKumi - 1) % 4) + 3) / 4) + ((((m_CurrentTopKumi - 1) % 4) == 0) ? 0 : 1);
 
                     // With top = 5, wk = 1 and residue = 1, so the page is 2. With top = 2 or 3,
                     // the page is 2. With top = 0, an error is shown and m_PageNow is left as it

@@ -190,6 +190,19 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void TheFourPanelLayoutCountsAPageForTheLeftoverHeats()
+        {
+            var page = Open();
+            Field<MN00500AndCM01700Data>(page, "m_Data").KUMISU = 6;
+            typeof(CM01700.CM01700).GetField("m_CurrentTopKumi", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(page, 1);
+
+            Find<RadioButton>(page, "radio4Men").Checked = true;
+
+            // six heats from heat 1: heats 1-4 and 5-6
+            Assert.Equal(2, Field<int>(page, "m_PageSum"));
+        }
+
+        [Fact]
         public void TheLastPageOfFiveHeatsTwoAPageIsPageThreeOfThree()
         {
             var page = Open();
