@@ -464,10 +464,9 @@ namespace MiteVio.DRADEBEX.CM01700
                     int firstCompeIdx = wkList.FindIndex(u => u.KYOGISYANO != 0);
                     int lastCompeIdx = wkList.FindLastIndex(u => u.KYOGISYANO != 0);
 
-                    // A heat newly added on this screen that has no competitors does not widen the
-                    // visible range. Heats that already existed count even when they are empty,
-                    // and then firstCompeIdx is -1.
-                    if (!IsAddKumiInf(i) || firstCompeIdx >= 0)
+                    // A heat with no competitors (firstCompeIdx -1) does not change the visible
+                    // range.
+                    if (firstCompeIdx >= 0)
                     {
                         // The top keeps the smallest first-occupied index found so far, and the
                         // bottom keeps the largest last-occupied index.

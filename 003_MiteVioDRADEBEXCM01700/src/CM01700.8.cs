@@ -448,7 +448,7 @@ namespace MiteVio.DRADEBEX.CM01700
                     int iLastIndexOfarray = buff.FindLastIndex(u => u.KYOGISYANO != 0);
 
                     // 小さいほうの先頭位置を取得
-                    rangeMin = (rangeMin == -1 ? ifronOfarray : rangeMin > ifronOfarray ? ifronOfarray : rangeMin);
+                    rangeMin = (ifronOfarray == -1 ? rangeMin : rangeMin == -1 ? ifronOfarray : rangeMin > ifronOfarray ? ifronOfarray : rangeMin);
                     // 大きいほうの最終位置を取得
                     rangeMax = (rangeMax > iLastIndexOfarray ? rangeMax : iLastIndexOfarray);
                 }
