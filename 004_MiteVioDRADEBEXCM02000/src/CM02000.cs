@@ -1057,7 +1057,7 @@ namespace MiteVio.DRADEBEX.CM02000
                         { 
                             int index = this.m_Data.LIST.FindIndex(
                                 d => { return d.KYOGISYANO == u.KYOGISYANO; });
-                            if (index != -1)
+                            if ((index != -1) && (this.radioButtonPlus.Checked == false))
                             {
                                 // Grid rows are found by their list index, so this relies on the
                                 // grid rows lining up one-to-one with m_Data.LIST.
