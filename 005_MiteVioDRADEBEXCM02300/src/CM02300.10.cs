@@ -337,11 +337,11 @@ namespace MiteVio.DRADEBEX.CM02300
             iteintParamCellIndex = dataGridMain.Rows[0].Cells["colSyozoku"].ColumnIndex + 1;
             iteintParamSigiheader = GetTargetShigiKekkaColumnIndex();
             // With no attempt column selected, the first cell after the affiliation column is
-            // selected and its column index is then used as the attempt index.
+            // selected and the first attempt is then used as the attempt index.
             if (iteintParamSigiheader < 0)
             {
                 dataGridMain.Rows[0].Cells[iteintParamCellIndex].Selected = true;
-                iteintParamSigiheader = iteintParamCellIndex;
+                iteintParamSigiheader = 0;
             }
             iteintParamShigeIndex = dataGridMain.SelectedCells[0].RowIndex;
             var iteintParamSelKyougishaNo = Convert.ToInt32(dataGridMain.Rows[iteintParamShigeIndex].Cells[0].Value);
