@@ -728,16 +728,16 @@ namespace MiteVio.DRADEBEX.CM02300
                             blnIsPB = true;
                         }
                         //PB
-                        if (GetCommentForPB(untPramaKyougishaInf.LANE, untPramaKyougishaInf.KYOGISYANO, untPramaKyougishaInf.KIROKU, blnIsPB, ref strParamCommentNo, ref strParamCommentRyaku) == true)
+                        if (GetCommentForPB(untPramaKyougishaInf.LANE, untPramaKyougishaInf.KYOGISYANO, dcmParamKiroku_KouninMax, blnIsPB, ref strParamCommentNo, ref strParamCommentRyaku) == true)
                         {
                             // コメントを更新
                             UpdateResultComment(untPramaKyougishaInf.LANE, strParamCommentNo);
-                            UpdatePersonalBest(untPramaKyougishaInf.KYOGISYANO, untPramaKyougishaInf.KIROKU, 0);
+                            UpdatePersonalBest(untPramaKyougishaInf.KYOGISYANO, dcmParamKiroku_KouninMax, 0);
                             KyogisyaJyoho2 = m_SankaKyogugiExteInf.Find(n => n.KYOGISYANO.Equals(untPramaKyougishaInf.KYOGISYANO));
                             // PB状況を再設定
                             if (KyogisyaJyoho2 != null)
                             {
-                                KyogisyaJyoho2.PERSONALBESTKIROKU = untPramaKyougishaInf.KIROKU;
+                                KyogisyaJyoho2.PERSONALBESTKIROKU = dcmParamKiroku_KouninMax;
                                 KyogisyaJyoho2.KIROKUFLG_PB = 0;
                             }
                         }

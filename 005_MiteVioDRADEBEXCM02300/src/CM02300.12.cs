@@ -332,16 +332,16 @@ namespace MiteVio.DRADEBEX.CM02300
                         {
                             intPBKirokuFlg2 = true;
                         }
-                        // The PB and SB checks here still pass KIROKU, the overall best, even
+                        // The SB check here still passes KIROKU, the overall best, even
                         // though this branch handles the wind-legal mark for the record comment.
-                        if (GetCommentForPB(untKyougishaInf.LANE, untKyougishaInf.KYOGISYANO, untKyougishaInf.KIROKU, intPBKirokuFlg2, ref strComment, ref strCommentRyaku))
+                        if (GetCommentForPB(untKyougishaInf.LANE, untKyougishaInf.KYOGISYANO, decHonKiroku, intPBKirokuFlg2, ref strComment, ref strCommentRyaku))
                         {
                             UpdateResultComment(untKyougishaInf.LANE, strComment);
-                            UpdatePersonalBest(untKyougishaInf.KYOGISYANO, untKyougishaInf.KIROKU, 0);
+                            UpdatePersonalBest(untKyougishaInf.KYOGISYANO, decHonKiroku, 0);
                             SQL_SELb722Unit untKyougugiInf = m_SankaKyogugiExteInf.Find(n => n.KYOGISYANO.Equals(untKyougishaInf.KYOGISYANO));
                             if (untKyougugiInf != null)
                             {
-                                untKyougugiInf.PERSONALBESTKIROKU = untKyougishaInf.KIROKU;
+                                untKyougugiInf.PERSONALBESTKIROKU = decHonKiroku;
                                 untKyougugiInf.KIROKUFLG_PB = 0;
                             }
                         }

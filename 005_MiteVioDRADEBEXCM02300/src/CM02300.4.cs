@@ -447,7 +447,7 @@ namespace MiteVio.DRADEBEX.CM02300
                             }
 
                             // PB判定
-                            if (GetCommentForPB(untKyougishaInf.LANE, untKyougishaInf.KYOGISYANO, untKyougishaInf.KIROKU, isTaisyo, ref comment, ref comKiroku) == true)
+                            if (GetCommentForPB(untKyougishaInf.LANE, untKyougishaInf.KYOGISYANO, cntWin, isTaisyo, ref comment, ref comKiroku) == true)
                             {
                                 // コメント
                                 UpdateResultComment(untKyougishaInf.LANE, comment);
@@ -455,11 +455,11 @@ namespace MiteVio.DRADEBEX.CM02300
                                 // PB記録をDBよりとらない。
                                 // したがってこのままでは自己最高記録賞A(PB)のコメントが印刷されてしまうため、
                                 // PBを更新しておき、自己最高記録賞A(PB)はつかないようにする。
-                                UpdatePersonalBest(untKyougishaInf.KYOGISYANO, untKyougishaInf.KIROKU, 0);
+                                UpdatePersonalBest(untKyougishaInf.KYOGISYANO, cntWin, 0);
                                 SQL_SELb722Unit querySankaKyougi = m_SankaKyogugiExteInf.Find(n => n.KYOGISYANO.Equals(untKyougishaInf.KYOGISYANO));
                                 if (querySankaKyougi != null)
                                 {
-                                    querySankaKyougi.PERSONALBESTKIROKU = untKyougishaInf.KIROKU;
+                                    querySankaKyougi.PERSONALBESTKIROKU = cntWin;
                                     querySankaKyougi.KIROKUFLG_PB = 0;
                                 }
 
