@@ -617,7 +617,7 @@ namespace MiteVio.DRADEBEX.CM02300
                 // values are carried over so the header fields can still be filled.
                 dataTableMain.Rows.Add(new object[] { 
                 m_Data.KUMINO, 0, 0, string.Empty, string.Empty, string.Empty, string.Empty, 
-                string.Empty, string.Empty, string.Empty, 0, m_Data.SYUMOKUKUBUN, 
+                string.Empty, string.Empty, string.Empty, 0, string.Empty, m_Data.SYUMOKUKUBUN, 
                 m_Data.KIROKUKUBUN, 0, m_Data.TUKAKIROKU, 0, string.Empty, string.Empty });
             }
 

@@ -254,6 +254,30 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void AnEmptyPreliminaryJumpReportKeepsTheEventTypeInItsColumn()
+        {
+            Open(10108);
+            Control page = TestHost.Find<DataGridView>("dataGridMain");
+            while (!(page is IPage)) page = page.Parent;
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            var list = page.GetType().GetField("m_List", flags);
+            object athletes = list.GetValue(page);
+            list.SetValue(page, System.Activator.CreateInstance(list.FieldType));
+            try
+            {
+                var set = (System.Data.DataSet)page.GetType().GetMethod("CreateDataSetTyoyakuPreliminary", flags).Invoke(page, null);
+
+                // the placeholder row of the report: no wind, then the event type 6 and record type 3 of the heat
+                System.Data.DataRow row = set.Tables[0].Rows[0];
+                Assert.Equal(new object[] { "", "6", "3" }, new[] { row["KAZE"], row["SYUMOKUKUBUN"], row["KIROKUKUBUN"] });
+            }
+            finally
+            {
+                list.SetValue(page, athletes);
+            }
+        }
+
+        [Fact]
         public void EnterShowsTheHeatsEntrants()
         {
             Open(10101);
