@@ -463,6 +463,7 @@ namespace MiteVio.DRADEBEX.CM02300
 												strP_Syumoku = string.Format("{0}/{1}", m_P_KyogisyaInfoList[idx].EXTEND9, strP_Syumoku);
 												m_P_KyogisyaInfoList[idx].EXTEND9 = strP_Syumoku;
 											}
+											strP_Syumoku = m_P_KyogisyaInfoList[idx].EXTEND9;
 										}
 										//	なかった場合、追加する。
 										else
