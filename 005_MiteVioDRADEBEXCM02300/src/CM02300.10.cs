@@ -642,6 +642,7 @@ namespace MiteVio.DRADEBEX.CM02300
 			{
 				// OPENFLGが1の場合は歴代記録の判定を行わない
 				blnParamIsRekidaiKiroku = false;
+				blnParamIsKouninRekidaiKiroku = false;
 			}
 
 			if (blnParamIsRekidaiKiroku)

@@ -258,6 +258,7 @@ namespace MiteVio.DRADEBEX.CM02300
                 if (untKyougishaInf.OPENFLG == 1)
                 {
                     isMakeRekidaiComment = false;
+                    isRekidaiComment2 = false;
                 }
 
                 //レキダイのコメントを作成する。

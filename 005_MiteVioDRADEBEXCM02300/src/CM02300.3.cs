@@ -412,6 +412,7 @@ namespace MiteVio.DRADEBEX.CM02300 {
                             // Athletes with OPENFLG 1 never receive record or PB/SB comments.
                             if (l_untSelectKyogisyaInf.OPENFLG == 1) {
                                 blnExistRecods = false;
+                                blnEndRecordKisoku = false;
                             }
 
                             // Record comments come first, then PB and SB, each saved as soon as it
@@ -483,7 +484,7 @@ namespace MiteVio.DRADEBEX.CM02300 {
                             }
 
                             // The wind-legal best (FF) is evaluated for comments here. The PB
-                            // update and its in-memory copy still store KIROKU, the overall best.
+                            // update and its in-memory copy also store the wind-legal best.
                             if (blnEndRecordKisoku == true) {
                                 // 合体対応
                                 if (m_Data.GATTAIFLG == 2) {
@@ -521,11 +522,11 @@ namespace MiteVio.DRADEBEX.CM02300 {
                                                             ref l_strwkCommentRyaku)) {
                                         this.UpdateResultComment(l_untSelectKyogisyaInf.LANE, l_strwkCommnet);
 
-                                        this.UpdatePersonalBest(l_untSelectKyogisyaInf.KYOGISYANO, l_untSelectKyogisyaInf.KIROKU, 0);
+                                        this.UpdatePersonalBest(l_untSelectKyogisyaInf.KYOGISYANO, l_diSaityoKirokuFF, 0);
 
                                         SQL_SELb722Unit l_untQuerySB = m_SankaKyogugiExteInf.Find(n => n.KYOGISYANO.Equals(l_untSelectKyogisyaInf.KYOGISYANO));
                                         if (l_untQuerySB != null) {
-                                            l_untQuerySB.PERSONALBESTKIROKU = l_untSelectKyogisyaInf.KIROKU;
+                                            l_untQuerySB.PERSONALBESTKIROKU = l_diSaityoKirokuFF;
                                             l_untQuerySB.KIROKUFLG_PB = 0;
                                         }
                                     }

@@ -347,6 +347,7 @@ namespace MiteVio.DRADEBEX.CM02300
                         // This runs after the wind checks, so an open participant is never checked
                         // for records, whatever the wind.
                         isKirokuUpdateFlag = false;
+                        isBestKirokuUpdateFlag = false;
                     }
 
                     #region 今回の記録で判断
