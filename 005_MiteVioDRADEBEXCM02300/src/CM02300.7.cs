@@ -117,12 +117,12 @@ namespace MiteVio.DRADEBEX.CM02300
             int intKyourouNo = ((CM02300.ComboxItem)this.comboBoxViewMode.SelectedItem).KyougiNo;
             int intKumiNo = ((CM02300.ComboxItem)this.comboBoxViewMode.SelectedItem).KumiNo;
             int intSonmoSyumoku = ((CM02300.ComboxItem)this.comboBoxViewMode.SelectedItem).Value;
-            if (((ComboxItem)this.comboBoxViewMode.SelectedItem).IsTop8 && 1 == this.m_SensyutuMode)      //TOP8 形式のみ
+            if (((ComboxItem)this.comboBoxViewMode.SelectedItem).IsTop8)      //TOP8 形式のみ
             {
                 int_GyoCnt = 0;
                 for (int i = 0; i < this.m_List.Count; i++)
                 {
-                    if( m_List[i].TOP8SIGIJYUN3 != 0 ){
+                    if( 1 != this.m_SensyutuMode || m_List[i].TOP8SIGIJYUN3 != 0 ){
                         // A positive combo Value means the view is for one merged group only.
                         // Athletes whose pre-merge event and group numbers differ from the
                         // selected item are left out of the count, just as they are left out in
@@ -141,7 +141,7 @@ namespace MiteVio.DRADEBEX.CM02300
                 }
             }
 
-            if (((ComboxItem)this.comboBoxViewMode.SelectedItem).IsTopN && 2 == this.m_SensyutuMode)      //TOP8 形式のみ
+            if (((ComboxItem)this.comboBoxViewMode.SelectedItem).IsTopN)      //TOP8 形式のみ
             {
                 int_GyoCnt = 0;
                 for (int i = 0; i < this.m_List.Count; i++)
@@ -149,7 +149,7 @@ namespace MiteVio.DRADEBEX.CM02300
                     // Mode 2 counts only athletes with a non-zero TopN order at the last selection
                     // attempt. This condition must match the skip test in the display loop, or
                     // rows would be left over or missing.
-                    if (0 < m_List[i].GetTopN_Shigijun(intTopSensyutuLastShigi))
+                    if (2 != this.m_SensyutuMode || 0 < m_List[i].GetTopN_Shigijun(intTopSensyutuLastShigi))
                     {
                         if (intSonmoSyumoku > 0)
                         {
@@ -439,6 +439,10 @@ namespace MiteVio.DRADEBEX.CM02300
                                         tmpList.Add(string.Empty);
                                     }
                                 }
+                                else
+                                {
+                                    tmpList.Add(string.Empty);
+                                }
                             }
                             else
                             {
@@ -446,8 +450,8 @@ namespace MiteVio.DRADEBEX.CM02300
                             }
                         }
 
-                        // Unlike the other modes, mode 2 adds no empty cell for an attempt whose
-                        // SIGINO does not match, so the later cells in that row shift left.
+                        // Like the other modes, mode 2 adds an empty cell for an attempt whose
+                        // SIGINO does not match, so the later cells in that row keep their columns.
                         if (this.m_List[i].SIGILIST[j].SIGINO == j + 1)
                         {
                             string jisseki = this.MakeKirokuString(this.m_List[i].SIGILIST[j].KIROKU, intKirokuKubun);
@@ -495,6 +499,10 @@ namespace MiteVio.DRADEBEX.CM02300
                                 }
                             }
 
+                        }
+                        else
+                        {
+                            tmpList.Add(string.Empty);
                         }
                     }
                 }
