@@ -386,7 +386,7 @@ namespace MiteVio.DRADEBEX.CM02300 {
                 {
                     m_List[i].JYUNI = 0;
                 }
-                if (i != 0 && m_List[i].JYUNI != 0 && m_List[i - 1].KIROKU == m_List[i].KIROKU)
+                if (i != 0 && m_List[i].JYUNI != 0 && m_List[i - 1].JYUNI != 0 && m_List[i - 1].KIROKU == m_List[i].KIROKU)
                 {
                     int i2 = m_List[i].JYUNI;
                     Trace.WriteLine(i2);

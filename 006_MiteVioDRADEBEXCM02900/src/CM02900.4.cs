@@ -191,7 +191,7 @@ namespace MiteVio.DRADEBEX.CM02900
 
                 // Ties share a rank, and the next rank skips ahead, so the marks 10, 10, 9 give
                 // ranks 1, 1, 3. Rows are compared only with the row just before them.
-                if (i != 0 && m_List[i].JYUNI != 0)
+                if (i != 0 && m_List[i].JYUNI != 0 && m_List[i - 1].JYUNI != 0)
                 {
                     //順位が０じゃないとき
                     if (m_List[i].KIROKU == m_List[i - 1].KIROKU)

@@ -105,7 +105,7 @@ namespace MiteVio.DRADEBEX.CM03000
                         m_List[i].JYUNI = 0;
                     }
                     //順位が決まっている場合
-                    if (i != 0 && m_List[i].JYUNI != 0)
+                    if (i != 0 && m_List[i].JYUNI != 0 && m_List[i - 1].JYUNI != 0)
                     {
                         //前の記録が実数で、実数が同じ場合
                         if (m_List[i - 1].KIROKU == m_List[i].KIROKU)
