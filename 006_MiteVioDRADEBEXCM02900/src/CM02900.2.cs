@@ -4,6 +4,7 @@ using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using System;
+using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 #endregion
@@ -242,8 +243,21 @@ namespace MiteVio.DRADEBEX.CM02900
 						// 記録修正画面から、記録、順位を取得
 						SharedData shareData = PrimaryGears.GetSharedData("CM01000");
 						decimal kiroku = Convert.ToDecimal(shareData.Volatilly["KIROKU"]);
+						// 登録失敗時に画面データを戻すための退避
+						decimal oldKiroku = rec.KIROKU;
+						string oldKirokuFlg = rec.KIROKUFLG;
+						var oldTokuten = rec.TOKUTEN;
+						var oldManual = rec.IsManualInputTOKUTEN;
+						string oldComment = rec.COMMENT;
+						var oldJyuni = new Dictionary<CM02900DataUnit, int>();
+						foreach (CM02900DataUnit item in m_List)
+						{
+							oldJyuni[item] = item.JYUNI;
+						}
 						using (TransactionHelper.Scope)
 						{
+							try
+							{
 
 							// 記録登録処理
 							rec.KIROKU = kiroku;
@@ -279,6 +293,23 @@ namespace MiteVio.DRADEBEX.CM02900
 							UpdateKyogiFlg(GenericCodeMap.GroupOf("EventState").GetValue("UnderDiscussion").Code);
 							
 							DataAccessClient.Commit();
+							}
+							catch
+							{
+								rec.KIROKU = oldKiroku;
+								rec.KIROKUFLG = oldKirokuFlg;
+								rec.TOKUTEN = oldTokuten;
+								rec.IsManualInputTOKUTEN = oldManual;
+								rec.COMMENT = oldComment;
+								SetJyuni();
+								foreach (var pair in oldJyuni)
+								{
+									pair.Key.JYUNI = pair.Value;
+								}
+								DispMain();
+								PrimaryGears.ShowError("CM02900_MSG00", "記録の登録に失敗しました");
+								throw;
+							}
 
                             // The press step runs after the commit, inside the using block.
                             ExecutePress(CM02900.PressType.BeforeRegist);
@@ -335,8 +366,22 @@ namespace MiteVio.DRADEBEX.CM02900
 					return;
 				}
 
+				// 削除失敗時に画面データを戻すための退避
+				decimal oldKiroku = rec.KIROKU;
+				string oldKirokuFlg = rec.KIROKUFLG;
+				var oldTokuten = rec.TOKUTEN;
+				var oldManual = rec.IsManualInputTOKUTEN;
+				string oldComment = rec.COMMENT;
+				string oldCommentOther = m_CommentStrList[rec.LANE];
+				var oldJyuni = new Dictionary<CM02900DataUnit, int>();
+				foreach (CM02900DataUnit item in m_List)
+				{
+					oldJyuni[item] = item.JYUNI;
+				}
 				using (TransactionHelper.Scope)
 				{
+					try
+					{
 					rec.KIROKU = 0;
 					rec.KIROKUFLG = string.Empty;
 					rec.TOKUTEN = 0;
@@ -406,6 +451,24 @@ namespace MiteVio.DRADEBEX.CM02900
 					});
 
 					DataAccessClient.Commit();
+					}
+					catch
+					{
+						rec.KIROKU = oldKiroku;
+						rec.KIROKUFLG = oldKirokuFlg;
+						rec.TOKUTEN = oldTokuten;
+						rec.IsManualInputTOKUTEN = oldManual;
+						rec.COMMENT = oldComment;
+						m_CommentStrList[rec.LANE] = oldCommentOther;
+						SetJyuni();
+						foreach (var pair in oldJyuni)
+						{
+							pair.Key.JYUNI = pair.Value;
+						}
+						DispMain();
+						PrimaryGears.ShowError("CM02900_MSG00", "記録の削除に失敗しました");
+						throw;
+					}
 				}
 				DispMain();
 			}
