@@ -514,6 +514,12 @@ namespace MiteVio.DRADEBEX.CM02900
 
             SQL_SEL0212 KyougishaDatas = CompetitionManagement.ExecuteSQL_SEL0212(KyougishaParameter);
 
+            if (KyougishaDatas.Items.Length <= 0)
+            {
+                PrimaryGears.ShowWarning("CM02900_MSG00", "選択されている競技者は不正データです");
+                return;
+            }
+
             // 次に飛ばす先にパラメータとして送る情報を作成する
             SharedData sharedDatas = PrimaryGears.GetSharedData("CM01300");
 
@@ -521,8 +527,8 @@ namespace MiteVio.DRADEBEX.CM02900
             sharedDatas.Volatilly.SetValue("MODE", 1);
             // 変更不可とする
             sharedDatas.Volatilly.SetValue("READONLY", 1);
-            // Takes the first row without checking; if the competitor is not found, this throws,
-            // unlike ShowDialogTeam, which checks first.
+            // Takes the first row; an empty result has already been handled above, as in
+            // ShowDialogTeam.
             sharedDatas.Volatilly.SetValue("KYOGISYANO", KyougishaDatas[0].KYOGISYANO);
             sharedDatas.Volatilly.SetValue("NUMBER1", KyougishaDatas[0].NUMBER1);
             sharedDatas.Volatilly.SetValue("NUMBER2", KyougishaDatas[0].NUMBER2);

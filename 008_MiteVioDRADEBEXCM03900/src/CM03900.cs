@@ -2090,11 +2090,17 @@ namespace MiteVio.DRADEBEX.CM03900
 
             SQL_SEL0212 sel0212 = CompetitionManagement.ExecuteSQL_SEL0212(parameters);
 
+            if (sel0212.Items.Length <= 0)
+            {
+                PrimaryGears.ShowWarning("CM03900_MSG00", "選択されている競技者は不正データです");
+                return;
+            }
+
             SharedData data = PrimaryGears.GetSharedData("CM01300");
             data.Volatilly.SetValue("MODE", 1);                         // 参照モード
             data.Volatilly.SetValue("READONLY", 1);
 
-            // Assumes SEL0212 returns at least one row for the athlete number taken from the grid.
+            // Row 0 is read; an empty result for the athlete number has been handled above.
             data.Volatilly.SetValue("KYOGISYANO", sel0212[0].KYOGISYANO);
             data.Volatilly.SetValue("NUMBER1", sel0212[0].NUMBER1);
             data.Volatilly.SetValue("NUMBER2", sel0212[0].NUMBER2);

@@ -1786,11 +1786,16 @@ namespace MiteVio.DRADEBEX.CM06400
             p_SQL_SEL0212Parameters.TAIKAINO = m_Taikaino;
             p_SQL_SEL0212Parameters.KYOGISYANO = intParamKyougishaNo;
             SQL_SEL0212 SQL_SEL0212 = CompetitionManagement.ExecuteSQL_SEL0212( p_SQL_SEL0212Parameters );
+            if ( SQL_SEL0212.Items.Length <= 0 )
+            {
+                PrimaryGears.ShowWarning( "CM06400_MSG00", "選択されている競技者は不正データです" );
+                return;
+            }
             SharedData t_SharedData = PrimaryGears.GetSharedData("CM01300");
 
             t_SharedData.Volatilly.SetValue("MODE", 1);                         // 参照モード
             t_SharedData.Volatilly.SetValue("READONLY", 1);                     // 登録更新不可
-            // The details query must return at least one row, because only row 0 is read.
+            // Only row 0 is read; an empty result has been handled above.
             t_SharedData.Volatilly.SetValue("KYOGISYANO", SQL_SEL0212[0].KYOGISYANO);
             t_SharedData.Volatilly.SetValue("NUMBER1", SQL_SEL0212[0].NUMBER1);
             t_SharedData.Volatilly.SetValue("NUMBER2", SQL_SEL0212[0].NUMBER2);

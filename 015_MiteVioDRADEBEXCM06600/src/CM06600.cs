@@ -1612,6 +1612,11 @@ namespace MiteVio.DRADEBEX.CM06600
 
             // DB取得
             SQL_SEL0212 sel0212 = CompetitionManagement.ExecuteSQL_SEL0212(param);
+            if (sel0212.Items.Length <= 0)
+            {
+                PrimaryGears.ShowWarning("CM06600_MSG00", "選択されている競技者は不正データです");
+                return;
+            }
 
             //
             // 共有データのセット
@@ -1622,8 +1627,8 @@ namespace MiteVio.DRADEBEX.CM06600
             sharedData.Volatilly.SetValue("MODE", MODE_PLUS);
             sharedData.Volatilly.SetValue("READONLY", true);
 
-            // Only the first row of the query result is used, so the competitor number must exist
-            // in the competition.
+            // Only the first row of the query result is used; a competitor number with no row has
+            // been handled above.
             sharedData.Volatilly.SetValue("NUMBER1", sel0212[0].NUMBER1);
             sharedData.Volatilly.SetValue("NUMBER2", sel0212[0].NUMBER2);
             sharedData.Volatilly.SetValue("KYOGISYAMEI", sel0212[0].KYOGISYAMEI);

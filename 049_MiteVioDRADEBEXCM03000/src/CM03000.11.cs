@@ -43,6 +43,11 @@ namespace MiteVio.DRADEBEX.CM03000
             paramKyogisyaInf.TAIKAINO = m_Taikaino;
             paramKyogisyaInf.KYOGISYANO = kyogisyano;
             SQL_SEL0212 dtoKyogisyaInf = CompetitionManagement.ExecuteSQL_SEL0212(paramKyogisyaInf);
+            if (dtoKyogisyaInf.Items.Length <= 0)
+            {
+                PrimaryGears.ShowWarning("CM03000_MSG00", "選択されている競技者は不正データです");
+                return;
+            }
 
             //パラメータの設定
             SharedData shrdata = PrimaryGears.GetSharedData("CM01300");
@@ -51,8 +56,7 @@ namespace MiteVio.DRADEBEX.CM03000
             // The detail dialog opens in read-only mode for this screen.
             shrdata.Volatilly.SetValue("READONLY", 1);
 
-            // Index 0 is read without a count check, so a competitor number with no matching row
-            // throws here.
+            // Index 0 is read; a competitor number with no matching row has been handled above.
             shrdata.Volatilly.SetValue("KYOGISYANO", dtoKyogisyaInf[0].KYOGISYANO);
             shrdata.Volatilly.SetValue("NUMBER1", dtoKyogisyaInf[0].NUMBER1);
             shrdata.Volatilly.SetValue("NUMBER2", dtoKyogisyaInf[0].NUMBER2);
