@@ -407,6 +407,10 @@ namespace MiteVio.DRADEBEX.CM02900
                                                 {
                                                     strExtend7 = string.Format("{0}/{1}", this.m_LaneShingaiKyogisyaInfoList[intIndex].EXTEND7, strExtend7);
                                                 }
+                                                else
+                                                {
+                                                    strExtend7 = this.m_LaneShingaiKyogisyaInfoList[intIndex].EXTEND7;
+                                                }
                                             }
                                             // Update first, and insert only when no row was
                                             // changed. The in-memory list is then brought up to
@@ -557,6 +561,10 @@ namespace MiteVio.DRADEBEX.CM02900
                                             {
                                                 strExtend9 = string.Format("{0}/{1}", this.m_P_KyogisyaInfoList[intIndex].EXTEND9, strExtend9);
                                                 this.m_P_KyogisyaInfoList[intIndex].EXTEND9 = strExtend9;
+                                            }
+                                            else
+                                            {
+                                                strExtend9 = this.m_P_KyogisyaInfoList[intIndex].EXTEND9;
                                             }
                                         }
                                         else

@@ -151,5 +151,27 @@ namespace MiteVio.DRADEBEX.Tests
 
             Assert.Equal(7, KyogiFlg(10016));   // EventState UnderDiscussion
         }
+
+        [Fact]
+        public void APassMarkSavedAgainKeepsTheAthletesOtherHeats()
+        {
+            // athlete 1 (lane 1) holds the P mark of an earlier heat (5,0,1) and of this one (1,0,6)
+            TrackHost.Create();
+            CompetitionManagement.ExecuteSQL_INS020d(new SQL_INS020dParameters { TAIKAINO = 10019, KYOGISYANO = 1, KYOGISYAMEI_E = string.Empty, COUNTRY = "JPN", KOJINSYOZOKUTIMEI_E = string.Empty, EXTEND7 = string.Empty, EXTEND8 = string.Empty, EXTEND9 = "5,0,1/1,0,6" });
+            Open(10019, 2);
+            var grid = TestHost.Find<DataGridView>("dataGridMain");
+            grid.CurrentCell = grid.Rows[0].Cells[5];
+            Dialogs.Answer(DialogResult.OK, f => f.GetType().Name == "CM02400", f =>
+            {
+                var comment = PrimaryGears.GetSharedData("CM02400");
+                comment.Volatilly.SetValue("COMMENT", string.Empty);
+                comment.Volatilly.SetValue("COMMENTSTR", "P");
+                f.DialogResult = DialogResult.OK;
+            });
+            TestHost.Find<Button>("buttonInputComment").PerformClick();
+
+            var held = ResultRegistration.ExecuteSQL_SELb797(new SQL_SELb797Parameters { TAIKAINO = 10019 }).Items;
+            Assert.Equal("5,0,1/1,0,6", held.Single(u => u.KYOGISYANO == 1).EXTEND9);
+        }
     }
 }
