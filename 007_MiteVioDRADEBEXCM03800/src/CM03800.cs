@@ -207,9 +207,12 @@ namespace MiteVio.DRADEBEX.CM03800
                 this.DisplayMainGrid();
 
                 // UpdateClassList rebuilds the round combo items, which clears its selection, so
-                // the index is applied after DisplayMainGrid. An index beyond the rebuilt item
-                // count throws.
-                this.comboBoxRound.SelectedIndex = Convert.ToInt32(e.SharedData.Volatilly["RoundIndex"]);
+                // the index is applied after DisplayMainGrid. With no items nothing is applied,
+                // and an index beyond a non-empty item count throws.
+                if (this.comboBoxRound.Items.Count > 0)
+                {
+                    this.comboBoxRound.SelectedIndex = Convert.ToInt32(e.SharedData.Volatilly["RoundIndex"]);
+                }
 
                 if (roundData != null)
                 {
