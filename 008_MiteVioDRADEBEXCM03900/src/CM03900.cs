@@ -941,6 +941,7 @@ namespace MiteVio.DRADEBEX.CM03900
                     // 出場者・欠場者数の初期化をする
                     m_NumberOfParticipants = 0;
                     m_NumberOfAbsentees = 0;
+                    m_Combobox_adjust_index = 0;
                     #endregion
                 }
             }
@@ -3371,7 +3372,7 @@ namespace MiteVio.DRADEBEX.CM03900
                 topNParams.KYOGINO = this.m_Data.KYOGINO;
                 topNParams.SUBNO = this.m_Data.SUBNO;
                 topNParams.ROUNDNO = this.m_Data.ROUNDNO;
-                topNParams.KUMINO = this.m_Data.KUMINO;
+                topNParams.KUMINO = this.m_CurrentKumiNo;
                 topNParams.LANE = data.LANE;
                 SQL_SEL0647 queryTopN = ResultRegistration.ExecuteSQL_SEL0647(topNParams);
                 foreach (SQL_SEL0647Unit resultunit in queryTopN)
@@ -3474,7 +3475,7 @@ namespace MiteVio.DRADEBEX.CM03900
             dataParameters.KYOGINO = this.m_Data.KYOGINO;
             dataParameters.SUBNO = this.m_Data.SUBNO;
             dataParameters.ROUNDNO = this.m_Data.ROUNDNO;
-            dataParameters.KUMINO = this.m_Data.KUMINO;
+            dataParameters.KUMINO = this.m_CurrentKumiNo;
             dataParameters.ROUNDNO_PRE = this.m_Data.PREROUNDNO;
 
             SQL_SELb727 selb727 = ResultRegistration.ExecuteSQL_SELb727(dataParameters);
@@ -3508,7 +3509,7 @@ namespace MiteVio.DRADEBEX.CM03900
                 shigiparams.KYOGINO = this.m_Data.KYOGINO;
                 shigiparams.SUBNO = this.m_Data.SUBNO;
                 shigiparams.ROUNDNO = this.m_Data.ROUNDNO;
-                shigiparams.KUMINO = this.m_Data.KUMINO;
+                shigiparams.KUMINO = this.m_CurrentKumiNo;
                 shigiparams.LANE = data.LANE;
 
                 SQL_SEL062f query = ResultRegistration.ExecuteSQL_SEL062f(shigiparams);
@@ -3534,7 +3535,7 @@ namespace MiteVio.DRADEBEX.CM03900
                 topNParams.KYOGINO = this.m_Data.KYOGINO;
                 topNParams.SUBNO = this.m_Data.SUBNO;
                 topNParams.ROUNDNO = this.m_Data.ROUNDNO;
-                topNParams.KUMINO = this.m_Data.KUMINO;
+                topNParams.KUMINO = this.m_CurrentKumiNo;
                 topNParams.LANE = data.LANE;
                 SQL_SEL0647 queryTopN = ResultRegistration.ExecuteSQL_SEL0647(topNParams);
                 foreach (SQL_SEL0647Unit resultunit in queryTopN)
@@ -3615,7 +3616,7 @@ namespace MiteVio.DRADEBEX.CM03900
             topParams.KYOGINO = this.m_Data.KYOGINO;
             topParams.SUBNO = this.m_Data.SUBNO;
             topParams.ROUNDNO = this.m_Data.ROUNDNO;
-            topParams.KUMINO = this.m_Data.KUMINO;
+            topParams.KUMINO = this.m_CurrentKumiNo;
 
             SQL_SEL0646 sel0646 = ResultRegistration.ExecuteSQL_SEL0646(topParams);
 
