@@ -1497,19 +1497,19 @@ namespace MiteVio.DRADEBEX.CM05101
                     }
 
                     int columnIndex = this.dataGridMain.SelectedCells[0].ColumnIndex;
-                    if (columnIndex == 3) //記録入力
+                    if (columnIndex == 4) //記録入力
                     {
                         this.OnClickButtonEditRecord(this.buttonEditKiroku, new EventArgs());
                     }
-                    else if (columnIndex == 4) //ｺﾒﾝﾄ
+                    else if (columnIndex == 5) //ｺﾒﾝﾄ
                     {
                         this.OnClickButtonInputComment(this.buttonComment, new EventArgs());
                     }
-                    else if (columnIndex == 5) //順位編集
+                    else if (columnIndex == 6) //順位編集
                     {
                         this.OnClickButtonEditOrder(this.buttonEditJyuni, new EventArgs());
                     }
-                    else if (columnIndex == 6) //繰上げ
+                    else if (columnIndex == 7) //繰上げ
                     {
                         this.OnClickButtonAdvancing(this.buttonKuriage, new EventArgs());
                     }
