@@ -1982,7 +1982,7 @@ namespace MiteVio.DRADEBEX.CM06400
             int prevColIndex = -1;
             // The current cell is saved before the trimming below removes the rows, and it is
             // restored at the end of this method.
-            if ( ( ( ComboxItem )comboBoxViewMode.SelectedItem ).Value > 0 )
+            if ( ( ( ComboxItem )comboBoxViewMode.SelectedItem ).Value > 0 && dataGridMain.CurrentCell != null )
             {
                 prevRowIndex = dataGridMain.CurrentCell.RowIndex;
                 prevColIndex = dataGridMain.CurrentCell.ColumnIndex;
@@ -2335,7 +2335,7 @@ namespace MiteVio.DRADEBEX.CM06400
 
             // 退避した選択セル位置に移動する
             if ( ( ( ComboxItem )comboBoxViewMode.SelectedItem ).Value > 0 ) {
-                if ( 0 <= prevRowIndex && 0 <= prevColIndex )
+                if ( 0 <= prevRowIndex && 0 <= prevColIndex && prevRowIndex < dataGridMain.Rows.Count && prevColIndex < dataGridMain.Columns.Count )
                 {
                     // The saved cell is restored only in the merged-event subset view, the same
                     // view in which it was saved.
@@ -2735,7 +2735,7 @@ namespace MiteVio.DRADEBEX.CM06400
 						}
 					}
 
-					if (tmpUnitSub.Count < index2 - 5)
+					if (tmpUnitSub.Count <= index2 - 5)
 					{
 						// 表示列数が試技数以上の場合は列を削除する
 						List<DataGridViewColumn> removeCol = new List<DataGridViewColumn>();
