@@ -60,9 +60,9 @@ namespace MiteVio.DRADEBEX.CM06900
             SQL_SEL1202.Parameters.KYOGINO = eventNo;
             DataAccessClient.Evaluate(SQL_SEL1202);
 
-            // Unlike the other methods, Items is iterated here without a fallback to an empty
-            // array, so this loop relies on the query returning a non-null array.
-            foreach (SQL_SEL1202Unit itemRecord in SQL_SEL1202.Items)
+            // As in the other methods, a null Items falls back to an empty array, so this loop
+            // does not rely on the query returning a non-null array.
+            foreach (SQL_SEL1202Unit itemRecord in SQL_SEL1202.Items ?? new SQL_SEL1202Unit[0])
             {
                 SQL_SEL1208 player = new SQL_SEL1208(new SQL_SEL1208Parameters());
                 player.Parameters.TAIKAINO = competitionNo;
@@ -70,8 +70,8 @@ namespace MiteVio.DRADEBEX.CM06900
                 player.Parameters.SYUMOKUNO = itemRecord.SYUMOKUNO;
                 DataAccessClient.Evaluate(player);
 
-                // player.Items is likewise iterated with no fallback to an empty array.
-                foreach (var playerRecord in player.Items)
+                // player.Items likewise falls back to an empty array.
+                foreach (var playerRecord in player.Items ?? new SQL_SEL1208Unit[0])
                 {
                     // Keeps each athlete number once, in the order first met across the
                     // disciplines; an athlete entered in several disciplines adds one entry.
