@@ -1453,6 +1453,8 @@ namespace MiteVio.DRADEBEX.CM03100
 							sendMsg = "910000";
 							break;
 					}
+
+					SendFDenko(sendMsg);
 				}
 
 				//送信間隔暫定対応
