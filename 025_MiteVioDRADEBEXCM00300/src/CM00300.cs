@@ -1479,15 +1479,15 @@ namespace MiteVio.DRADEBEX.CM00300
                 bool blnIsFSSankou = true;
 
                 // Missing trailing parts keep the "0", "0" and checked defaults. Present but empty
-                // parts stay empty: ";;2" gives empty values and an unticked flag, because any
-                // third part other than "1" unticks it. Text without ';' is ignored.
+                // parts stay empty: ";;2" gives empty values and a ticked flag, because only a
+                // third part other than "1" or "2" unticks it. Text without ';' is ignored.
                 string[] strArrayShougakuKonsei = strParamSource.Split(new char[] { ';' });
                 strKagenchi = strArrayShougakuKonsei[0];
                 if (strArrayShougakuKonsei.Length > 1) { strSankaTen = strArrayShougakuKonsei[1]; }
                 if (strArrayShougakuKonsei.Length > 2)
                 {
                     strNotFreeStartKiroku = strArrayShougakuKonsei[2];
-                    if (!strNotFreeStartKiroku.Equals("1")) { blnIsFSSankou = false; }
+                    if (!strNotFreeStartKiroku.Equals("1") && !strNotFreeStartKiroku.Equals("2")) { blnIsFSSankou = false; }
                 }
 
                 this.txtKagenchi.Text = strKagenchi;

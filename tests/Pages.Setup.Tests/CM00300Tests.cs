@@ -61,5 +61,23 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(new[] { 1, 2 }, laps.Select(l => Convert.ToInt32(l[1])).ToArray());
             Assert.Null(caller.Volatilly["HIMODUKI_COUNT"]);
         }
+
+        [Fact]
+        public void AHighJumpSavedWithTwoAttemptsKeepsThemWhenSavedUnchanged()
+        {
+            // 修正 of a high jump (JumpOfHeight 5) whose note holds the ticked 2回試技 box (";;2")
+            SharedData caller = Open();
+            SharedData mine = PrimaryGears.GetSharedData("CM00300");
+            foreach (var pair in new object[][] { new object[] { "MODE", 1 }, new object[] { "SYUMOKUNAME", "走高跳" }, new object[] { "SYUMOKUKANA", "ハシリタカトビ" },
+                new object[] { "SYUMOKUENG", "" }, new object[] { "SYUMOKUENGRYAKU", "" }, new object[] { "SYUMOKUKUBUN", 5 }, new object[] { "KIROKUKUBUN", 3 }, new object[] { "BIKOU", ";;2" } })
+            {
+                mine.Volatilly.SetValue((string)pair[0], pair[1]);
+            }
+
+            DialogResult result = Pages.Dialog<CM00300.CM00300>("CM00300", form => Pages.Find<Button>(form, "okButton").PerformClick());
+
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(";;2", caller.Volatilly["BIKOU"]);
+        }
     }
 }
