@@ -150,12 +150,19 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DAO.Entity
             return false;
         }
         /// <summary>
-        /// Reference-based hash, so two entities that are Equals will generally have different hash
-        /// codes in hashed collections.
+        /// Hash built from the type full name and the primary-key values, consistent with Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            int hash = this.GetType().FullName.GetHashCode();
+            foreach (IEntityColumn col in this.PK.Values)
+            {
+                if (col.ValueAsObject != null)
+                {
+                    hash = unchecked(hash + (col.Name.GetHashCode() ^ col.ValueAsObject.GetHashCode()));
+                }
+            }
+            return hash;
         }
 
         public IEnumerator<IEntityColumn> GetEnumerator()
