@@ -4,8 +4,8 @@ using System;
 namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DAO.Entity.Column
 {
     /// <summary>
-    /// Nullable int stored as int. Reading maps Int32.MinValue to null, but writing maps null to
-    /// -1, so null does not round-trip.
+    /// Nullable int stored as int. Reading maps Int32.MinValue and -1 to null, and writing maps
+    /// null to -1, so null round-trips.
     /// </summary>
     public class EntityColumnAsNullableInt : EntityColumn<Nullable<Int32>,Int32>
     {
@@ -21,7 +21,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DAO.Entity.Column
 
         protected override Nullable<Int32> ConvertToType(int value)
         {
-            if (value == Int32.MinValue)
+            if (value == Int32.MinValue || value == -1)
             {
                 return null;
             }
