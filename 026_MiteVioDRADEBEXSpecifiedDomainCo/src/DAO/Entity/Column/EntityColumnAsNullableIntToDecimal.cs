@@ -30,7 +30,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DAO.Entity.Column
         {
             // Values outside the int range read back as null rather than throwing. A value with a
             // fraction, such as 12.7, is truncated to 12 by decimal.ToInt32.
-            if (value > int.MaxValue || value < int.MinValue)
+            if (value > int.MaxValue || value < int.MinValue || value == -1)
                 return null;
             return decimal.ToInt32(value);
         }
@@ -42,7 +42,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DAO.Entity.Column
         /// <returns>DB値</returns>
         protected override decimal ConvertToDBType(int? value)
         {
-            // Null is written as -1, so reading it back gives -1 and not null.
+            // Null is written as -1, and -1 reads back as null.
             return new Decimal(value ?? -1);
         }
     }
