@@ -129,7 +129,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DAO.Entity
         private Column.SingleTypeEntityColumn<String> _TKU_BASYO = new Column.SingleTypeEntityColumn<String>("TKU_BASYO");
         public string TKU_BASYO { get { return _TKU_BASYO.Value; } set { _TKU_BASYO.Value = value; } }
 
-        private Column.SingleTypeEntityColumn<String> _FURYOKU = new Column.SingleTypeEntityColumn<String>("_FURYOKU");
+        private Column.SingleTypeEntityColumn<String> _FURYOKU = new Column.SingleTypeEntityColumn<String>("FURYOKU");
         public string FURYOKU { get { return _FURYOKU.Value; } set { _FURYOKU.Value = value; } }
 
         /// <summary>
