@@ -22,9 +22,8 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DataSource
             set
             {
                 base.Source = value;
-                // Passes this object's own list, so the component receives every row this object
-                // holds, not just the new batch.
-                _Component.Source = list;
+                // Passes only the new batch, so the component receives each row once.
+                _Component.Source = value;
             }
         }
     }
