@@ -52,6 +52,17 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
             }
         }
 
+        /// <summary>
+        /// Empties both maps and the default, so a static constructor's fallback branch can
+        /// register its instances after the primary branch registered some and then failed.
+        /// </summary>
+        protected static void clearMaps()
+        {
+            _DbValueMap.Clear();
+            _AppIdMap.Clear();
+            _default = default(T);
+        }
+
         public static T DEFAULT
         {
             get

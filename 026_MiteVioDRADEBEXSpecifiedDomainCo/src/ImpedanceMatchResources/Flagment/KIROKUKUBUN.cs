@@ -27,6 +27,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
             }
             catch (Exception)
             {
+                clearMaps();
                 SECOND = createVirtualInstance(1,true);
                 TIME = createVirtualInstance(2);
                 METERS = createVirtualInstance(3);

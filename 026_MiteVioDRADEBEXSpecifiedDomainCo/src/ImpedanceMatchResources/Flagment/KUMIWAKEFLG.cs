@@ -15,11 +15,16 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
             {
                 GenericCodeGroup  group = GenericCodeMap.GroupOf("GroupingState");
                 // NOTYET is the default value in both branches.
-                NOTYET = createInstance(group.GetValue("NotYet"), true);
-                COMPLETED = createInstance(group.GetValue("Completed"));
-                COMPLETEDALL = createInstance(group.GetValue("CompletedAll"));
-                NOWMODIFING = createInstance(group.GetValue("NowModifing"));
-                ADVANCE = createInstance(group.GetValue("Advance"));
+                GenericCodeValue notYet = group.GetValue("NotYet");
+                GenericCodeValue completed = group.GetValue("Completed");
+                GenericCodeValue completedAll = group.GetValue("CompletedAll");
+                GenericCodeValue nowModifing = group.GetValue("NowModifing");
+                GenericCodeValue advance = group.GetValue("Advance");
+                NOTYET = createInstance(notYet, true);
+                COMPLETED = createInstance(completed);
+                COMPLETEDALL = createInstance(completedAll);
+                NOWMODIFING = createInstance(nowModifing);
+                ADVANCE = createInstance(advance);
             }
             catch (Exception)
             {

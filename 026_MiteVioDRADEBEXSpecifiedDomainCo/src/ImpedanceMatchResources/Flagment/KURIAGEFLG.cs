@@ -52,6 +52,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
             }
             catch (System.Exception)
             {
+                clearMaps();
                 // InstanceIDは重複しないように注意する
                 NONE = createVirtualInstance(0, true);
                 // Fallback numbers are 1 to 3, matching NONE at 0, so every fallback instance has

@@ -39,6 +39,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
             }
             catch (Exception)
             {
+                clearMaps();
                 // Built-in codes are 1, 2, 6, 7, 9, 10 and 11, and INCOMPLETE is the default in
                 // both paths. Changing a number changes the value read from and written to the
                 // database whenever the code map cannot be read.

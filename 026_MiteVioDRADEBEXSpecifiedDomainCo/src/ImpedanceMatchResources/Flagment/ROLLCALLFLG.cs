@@ -27,6 +27,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
             }
             catch (Exception)
             {
+                clearMaps();
                 COMPLETED = createVirtualInstance(1);
                 COMPLETEDALL = createVirtualInstance(2);
                 INCOMPLETE = createVirtualInstance(6, true);

@@ -32,6 +32,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
             }
             catch (Exception)
             {
+                clearMaps();
                 // Built-in codes are AUTO 2, MANUAL 1 and BYOU 5. Their names are "テスト" plus the
                 // code, for example "テスト2".
                 AUTO = createVirtualInstance(2, true);

@@ -69,6 +69,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
             }
             catch (Exception)
             {
+                clearMaps();
                 // Placeholder path used when the code table cannot be read: ids 1 to 11 follow the
                 // declaration order, and every placeholder is a track event recorded in meters.
                 TRACKINWINDY = createVirtualInstance(1, true);

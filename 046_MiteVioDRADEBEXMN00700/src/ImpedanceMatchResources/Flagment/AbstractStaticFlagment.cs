@@ -71,6 +71,17 @@ namespace MiteVio.DRADEBEX.MN00700.ImpedanceMatchResources.Flagment
         }
 
         /// <summary>
+        /// Empties both maps and the default, so a static constructor's fallback branch can
+        /// register its instances after the primary branch registered some and then failed.
+        /// </summary>
+        protected static void clearMaps()
+        {
+            _DbValueMap.Clear();
+            _AppIdMap.Clear();
+            _default = default(T);
+        }
+
+        /// <summary>
         /// 既定値
         /// </summary>
         public static T DEFAULT

@@ -50,6 +50,7 @@ namespace MiteVio.DRADEBEX.MN00700.ImpedanceMatchResources.Flagment
             }
             catch (Exception)
             {
+                clearMaps();
                 // Fallback database numbers are 1 to 4, in declaration order.
                 SECOND = createVirtualInstance(1, true);
                 TIME = createVirtualInstance(2);

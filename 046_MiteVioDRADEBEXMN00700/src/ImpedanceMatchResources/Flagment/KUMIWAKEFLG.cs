@@ -27,6 +27,7 @@ namespace MiteVio.DRADEBEX.MN00700.ImpedanceMatchResources.Flagment
             }
             catch (Exception)
             {
+                clearMaps();
                 // Fallback numbers are 1 to 4 with generated names. Keep SECOND as the default
                 // here, matching the branch above.
                 SECOND = createVirtualInstance( 1, true );

@@ -36,6 +36,7 @@ namespace MiteVio.DRADEBEX.MN00700.ImpedanceMatchResources.Flagment
             }
             catch (Exception e)
             {
+                clearMaps();
                 // The fallback numbers are used as database values, so rows must use the same
                 // numbers for the flags to map back.
                 COMPLETED = createVirtualInstance(1);

@@ -50,6 +50,7 @@ namespace MiteVio.DRADEBEX.MN00700.ImpedanceMatchResources.Flagment
             }
             catch (Exception e)
             {
+                clearMaps();
                 // When the code map cannot be read, fixed numbers are used instead, for example 1
                 // for COMPLETED with "テスト1" as both AppId and display name.
                 COMPLETED = createVirtualInstance(1);

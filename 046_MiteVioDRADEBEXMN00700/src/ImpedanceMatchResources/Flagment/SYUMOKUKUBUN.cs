@@ -27,6 +27,7 @@ namespace MiteVio.DRADEBEX.MN00700.ImpedanceMatchResources.Flagment
             }
             catch (Exception)
             {
+                clearMaps();
                 // Fallback numbers are 1 to 4. SECOND stays the default, as in the branch above.
                 SECOND = createVirtualInstance(1, true);
                 TIME = createVirtualInstance(2);

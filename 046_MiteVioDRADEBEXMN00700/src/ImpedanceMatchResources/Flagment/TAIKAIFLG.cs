@@ -26,6 +26,7 @@ namespace MiteVio.DRADEBEX.MN00700.ImpedanceMatchResources.Flagment
             }
             catch (Exception)
             {
+                clearMaps();
                 // Fallback numbers are 1 for OPEN, 0 for NOT_OPEN and 2 for ALREADY_CLOSED, each
                 // named "テスト" plus its number.
                 OPEN = createVirtualInstance(1);

@@ -52,6 +52,16 @@ namespace MiteVio.DRADEBEX.MN00300.ImpedanceMatchResources.Flagment {
         }
 
         #region static members
+        /// <summary>
+        /// Empties both maps and the default, so a static constructor's fallback branch can
+        /// register its instances after the primary branch registered some and then failed.
+        /// </summary>
+        protected static void clearMaps() {
+            AbstractStaticFlagment<T, DBType>._DbValueMap.Clear();
+            AbstractStaticFlagment<T, DBType>._AppIdMap.Clear();
+            AbstractStaticFlagment<T, DBType>._default = default(T);
+        }
+
         public static T DEFAULT {
             // Reading the base class's statics does not by itself run T's static constructor.
             // Until it has run, the maps are empty and DEFAULT returns null.

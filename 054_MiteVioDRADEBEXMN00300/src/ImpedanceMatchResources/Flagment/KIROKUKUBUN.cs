@@ -41,6 +41,7 @@ namespace MiteVio.DRADEBEX.MN00300.ImpedanceMatchResources.Flagment
             }
             catch (Exception)
             {
+                clearMaps();
                 // The fallback numbers must stay distinct from each other because the number is
                 // the stored database value.
                 SECOND = createVirtualInstance(1, true);

@@ -41,6 +41,7 @@ namespace MiteVio.DRADEBEX.MN00300.ImpedanceMatchResources.Flagment
             }
             catch (Exception)
             {
+                clearMaps();
                 // Fallback numbers 1 to 4 are the same as the KIROKUKUBUN fallbacks.
                 SECOND = createVirtualInstance(1, true);
                 TIME = createVirtualInstance(2);

@@ -58,6 +58,7 @@ namespace MiteVio.DRADEBEX.MN00300.ImpedanceMatchResources.Flagment
             }
             catch (Exception)
             {
+                clearMaps();
                 // Fallback numbers are 1, 2, 6, 7, 9, 10 and 11; 0 is left unused so it cannot
                 // collide with a reserved value.
                 COMPLETED = createVirtualInstance(1);

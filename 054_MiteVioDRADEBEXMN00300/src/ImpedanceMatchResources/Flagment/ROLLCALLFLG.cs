@@ -43,6 +43,7 @@ namespace MiteVio.DRADEBEX.MN00300.ImpedanceMatchResources.Flagment
             }
             catch (Exception)
             {
+                clearMaps();
                 // Fallback numbers 1, 2, 6 and 9 avoid 0, as the note on createVirtualInstance
                 // explains.
                 COMPLETED = createVirtualInstance(1);

@@ -43,6 +43,7 @@ namespace MiteVio.DRADEBEX.MN00300.ImpedanceMatchResources.Flagment {
                 // 得点・ポイント
                 SCORE = createInstance(group.GetValue("Score"));
             } catch(Exception) {
+                clearMaps();
                 // The numbers 1 to 4 must stay distinct, because the base constructor adds each
                 // one to a dictionary.
                 SECOND = createVirtualInstance(1, true);

@@ -36,6 +36,7 @@ namespace MiteVio.DRADEBEX.MN00300.ImpedanceMatchResources.Flagment
             }
             catch (Exception)
             {
+                clearMaps();
                 OPEN = createVirtualInstance(1);
                 // NOT_OPEN falls back to 0, unlike the other flag classes, which avoid 0 in their
                 // fallbacks.
