@@ -37,7 +37,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources
 
             // Private fields are included because entity columns are private fields behind their
             // properties.
-            list.AddRange(entityType.GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
+            list.AddRange(entityType.GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly));
 
             // The recursion stops at object, whose BaseType is null.
             if (entityType.BaseType != null)
