@@ -151,7 +151,25 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.Util.MicroSoft.Office.Exce
 
         public bool IsAlive
         {
-            get { return !(xlsApplication.ActiveCell == null); }
+            get
+            {
+                if (xlsApplication == null)
+                {
+                    return false;
+                }
+                try
+                {
+                    return !(xlsApplication.ActiveCell == null);
+                }
+                catch (COMException)
+                {
+                    return false;
+                }
+                catch (InvalidComObjectException)
+                {
+                    return false;
+                }
+            }
         }
 
         public bool Active
