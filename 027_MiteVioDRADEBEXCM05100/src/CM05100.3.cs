@@ -505,7 +505,7 @@ namespace MiteVio.DRADEBEX.CM05100 {
                     (LapStatus.KYOGIFLG2 == GenericCodeMap.GroupOf("LapState")["Determined"].Code ? true : false);
 
             // 次のラップ|ID|がSQL_633|に存在するか調べる
-            SQL_SEL0633Unit nextLapStatus = this.FindNextLapStatus(lapNo);
+            SQL_SEL0633Unit nextLapStatus = this.FindNextLapStatus(lapId);
             this.m_isNextSectionDetermine =
                 nextLapStatus == null ? false :
                     nextLapStatus.KYOGIFLG2 == GenericCodeMap.GroupOf("LapState")["Determined"].Code ? true : false;
