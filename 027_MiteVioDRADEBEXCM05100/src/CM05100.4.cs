@@ -107,7 +107,7 @@ namespace MiteVio.DRADEBEX.CM05100
 
 								// On the first leg, the section rank and the cumulative-record
 								// rank both take the pass rank, overwriting the write just above.
-								if (intParamLapId == 1)
+								if (seu.ID == 1)
 								{
 									UpdateTBLResultSigi_AllOrder(sudKukanInf.LANE, seu.ID, sudKukanInf.TUKAJYUNI, sudKukanInf.TUKAJYUNI, sudKukanInf.TUKAJYUNI);
 								}
