@@ -231,7 +231,7 @@ namespace MiteVio.DRADEBEX.CM05100
             this.buttonInputRecord.TabIndex = 57;
             this.buttonInputRecord.Text = "記録入力";
             this.buttonInputRecord.UseVisualStyleBackColor = true;
-            this.buttonInputRecord.Click += new System.EventHandler(this.ButtonEditRecord_Click);
+            this.buttonInputRecord.Click += new System.EventHandler(this.ButtonInputRecord_Click);
             // 
             // buttonDeleteRecord
             // 
@@ -253,7 +253,7 @@ namespace MiteVio.DRADEBEX.CM05100
             this.buttonEditRecord.TabIndex = 58;
             this.buttonEditRecord.Text = "記録修正";
             this.buttonEditRecord.UseVisualStyleBackColor = true;
-            this.buttonEditRecord.Click += new System.EventHandler(this.ButtonInputRecord_Click);
+            this.buttonEditRecord.Click += new System.EventHandler(this.ButtonEditRecord_Click);
             // 
             // buttonRollCall
             // 
