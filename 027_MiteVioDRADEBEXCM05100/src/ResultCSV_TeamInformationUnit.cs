@@ -638,8 +638,8 @@ namespace MiteVio.DRADEBEX.CM05100
         /// </summary>
         public decimal AdvancingTime
         {
-            // Returns the next leg's start time only for a flagged leg, and 0 otherwise.
-            get { return IsAdvancing ? NEXTSTARTTIME : 0; }
+            // Returns this leg's own start time only for a flagged leg, and 0 otherwise.
+            get { return IsAdvancing ? STARTTIME : 0; }
         }
         #endregion
 

@@ -1088,15 +1088,15 @@ namespace MiteVio.DRADEBEX.MN00600
             set { this.isAdvancing = value; }
         }
         /// <summary>
-        /// Returns the next leg's start time only for an advanced leg, and 0 otherwise.
+        /// Returns this leg's own start time only for an advanced leg, and 0 otherwise.
         /// </summary>
         public decimal AdvancingTime
         {
             get
             {
-                // A leg that is not advanced exports 0 here, even when NEXTSTARTTIME is set.
+                // A leg that is not advanced exports 0 here, even when STARTTIME is set.
                 if (IsAdvancing == false) { return 0; }
-                return NEXTSTARTTIME;
+                return STARTTIME;
             }
         }
 
