@@ -99,17 +99,19 @@ namespace MiteVio.DRADEBEX.CM02600  {
 
                         // PRINTNO goes into the hidden Column5, which serves only as the sort key
                         // below.
-                        this.dataGridViewMain.Rows.Add(
+                        int rowIndex = this.dataGridViewMain.Rows.Add(
                                             this.mList[index].COMMENTRYAKU
                                             , this.mList[index].KYOGISYAMEI
                                             , record.ToString(this.mKirokukubun, this.mList[index].SOKUTEI)
                                             , this.mList[index].DATE
                                             , this.mList[index].PRINTNO
                                            );
+                        this.dataGridViewMain.Rows[rowIndex].Tag = index;
                     }
 
                     // 出力順にソート
                     this.dataGridViewMain.Sort(this.Column5, ListSortDirection.Ascending);
+                    this.OnSelectionChangedDataGridViewMain(this.dataGridViewMain, EventArgs.Empty);
 
                     // The lap grid is not cleared here and keeps any rows it already has. Its
                     // background is gray only while it has no rows.
@@ -159,7 +161,7 @@ namespace MiteVio.DRADEBEX.CM02600  {
                 }
 
                 // 選択行番号を取得
-                int index = this.dataGridViewMain.SelectedRows[0].Index;
+                int index = this.dataGridViewMain.SelectedRows[0].Tag is int ? (int)this.dataGridViewMain.SelectedRows[0].Tag : -1;
 
                 if (index < 0) {
                     return;
