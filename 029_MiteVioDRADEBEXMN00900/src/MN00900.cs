@@ -2761,7 +2761,7 @@ namespace MiteVio.DRADEBEX.MN00900
 					else
 					{
 						SQL_SEL0634Unit _0634 = GetResultLapInf(cduParamKumiInf, cduParamKumiInf.LAPNO);
-						SQL_SEL0634Unit next = GetResultLapInf(cduParamKumiInf, GetNextLapNo(cduParamKumiInf.ROUNDNO, cduParamKumiInf.LAPNO));
+						SQL_SEL0634Unit next = GetResultLapInf(cduParamKumiInf, GetNextLapNo(cduParamKumiInf.KYOGINO, cduParamKumiInf.LAPID));
 						if (_0634 != null)
 						{
 							// 区間＝下つけ側
@@ -3040,9 +3040,9 @@ namespace MiteVio.DRADEBEX.MN00900
 			SQL_SEL0639Unit sql0639UnitInf = GetSelectedRoundInf(cduParamKumiInf);
 			if (sql0639UnitInf == null)
 				return false;
-			// True only when the round's holder is this terminal's own host name. No round row or
+			// True only when the round's holder is another terminal's host name. No round row or
 			// no holder gives false.
-			if (!string.IsNullOrEmpty(sql0639UnitInf.HOST) && PrimaryGears.HostName.Equals(sql0639UnitInf.HOST))
+			if (!string.IsNullOrEmpty(sql0639UnitInf.HOST) && !PrimaryGears.HostName.Equals(sql0639UnitInf.HOST))
 				return true;
 			return false;
 		}

@@ -132,6 +132,44 @@ namespace MiteVio.DRADEBEX.Tests
             Application.DoEvents();
         }
 
+        /// <summary>記録削除 of leg 1 of a 駅伝 heat is refused while leg 2 is 確定. Keys: TAIKAINO and 種目 9674, ラップ 9741-9742.</summary>
+        [Fact]
+        public void MN00900KeepsTheRecordsOfALegWhoseNextLegIsDetermined()
+        {
+            const int taikaino = 9674;
+            Form host = ManagementHost.Create();
+            HeatOfKind(host, taikaino, 11, 2, "駅伝");
+            using (var c = new SqlConnection("Data Source=" + StandInDatabase.Server + ";Initial Catalog=SYVORIA;User ID=sa;Password=stand-in"))
+            {
+                c.Open();
+                for (int id = 1; id <= 2; id++)
+                {
+                    DataAccessClient.Evaluate(new SQL_INSf105(new SQL_INSf105Parameters { LAPNO = 9740 + id, LAPMEI = id + "区", LAPKANA = string.Empty, KUBUNFLG = 0, BIKOU = string.Empty, PRINTNO = id }));
+                    DataAccessClient.Evaluate(new SQL_INSf106(new SQL_INSf106Parameters { SYUMOKUNO = taikaino, LAPNO = 9740 + id, ID = id }));
+                    var lap = new SqlCommand("INSERT INTO TBL_RESULT_LAP (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LAPNO, KYOGIFLG, HOST, KYOGIFLG2, HOST2) VALUES (@TAIKAINO, 1, 0, 6, 1, @LAPNO, 0, '', @KYOGIFLG2, '')", c);
+                    lap.Parameters.AddWithValue("@TAIKAINO", taikaino);
+                    lap.Parameters.AddWithValue("@LAPNO", 9740 + id);
+                    lap.Parameters.AddWithValue("@KYOGIFLG2", id == 2 ? 2 : 0);   // LapState Determined on leg 2
+                    lap.ExecuteNonQuery();
+                }
+            }
+            PrimaryGears.ShowPage("MN00100");
+            Application.DoEvents();
+            PrimaryGears.ShowPage("MN00900");
+            Application.DoEvents();
+            var grid = TestHost.Find<DataGridView>("eventDataGrid");
+            grid.ClearSelection();
+            grid.Rows[1].Selected = true;   // leg 1 (row 0 is the 総合 row)
+
+            var seen = new System.Collections.Generic.List<string>();
+            Timer timer = ManagementHost.Answer(DialogResult.OK, seen);
+            ManagementHost.Call(grid, "記録削除");
+            timer.Stop();
+
+            Assert.True(seen.Any(m => m.Contains("競技結果が確定しています（区間）")), "messages: " + string.Join(" / ", seen));
+            Close(taikaino);
+        }
+
         /// <summary>Opens the heat of MN00900's first row as a double-click on it does.</summary>
         internal static void OpenTheHeat()
         {
