@@ -643,7 +643,7 @@ namespace MiteVio.DRADEBEX.CM05700
             dataUnit.IsEdit = !dataUnit.IsEdit;  // 編集フラグ
 
             // 左ビューの対象項目を見つける。
-            int index = this._leftList.FindIndex(u => u.LANE == dataUnit.LANE);
+            int index = this._leftList.FindIndex(u => object.ReferenceEquals(u, dataUnit));
             if (index != -1)
             {
                 this._leftList[index].IsAdvancing = dataUnit.IsAdvancing;

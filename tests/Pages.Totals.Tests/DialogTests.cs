@@ -117,6 +117,28 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void CM05700_AddingATeamLeavesTheOtherTeamOfTheSameLaneUnchosen()
+        {
+            Totals.Host();
+            Restart(0m,
+                new CM05700DataUnit { LANE = 0, TEAMNO = 14001, TEAMMEI = "試験A", KYOGISYAMEI = "走者A" },
+                new CM05700DataUnit { LANE = 0, TEAMNO = 14002, TEAMMEI = "試験B", KYOGISYAMEI = "走者B" });
+            Totals.WithDialog<CM05700.CM05700>(() => PrimaryGears.ShowDialog("CM05700"), dialog =>
+            {
+                DataGridView left = Totals.Find<DataGridView>(dialog, "dataGridViewLeft");
+                left.CurrentCell = left.Rows[1].Cells[0];
+                Totals.Find<Button>(dialog, "buttonAdd").PerformClick();
+                Totals.Find<TextBox>(dialog, "textBoxHour").Text = "10";
+                Totals.Find<TextBox>(dialog, "textBoxMin").Text = "20";
+                Totals.Find<TextBox>(dialog, "textBoxSec").Text = "30";
+                Totals.Find<Button>(dialog, "buttonOk").PerformClick();
+            });
+            var back = (CM05101AndCM05700Data)PrimaryGears.GetSharedData("CM05700").Volatilly["DATA"];
+            Assert.True(back.MEMBERS.Single(m => m.TEAMNO == 14002).IsAdvancing);
+            Assert.False(back.MEMBERS.Single(m => m.TEAMNO == 14001).IsAdvancing);
+        }
+
+        [Fact]
         public void CM06000_WindReadingGoesToMN01000()
         {
             Totals.Host();
