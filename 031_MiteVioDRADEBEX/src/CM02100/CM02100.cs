@@ -599,7 +599,7 @@ namespace MiteVio.DRADEBEX.CM02100
             dtvKumiInf.SelectedRows[0].Cells[1].Value = this.ConvertToDateTimeFormat(this.endTime.Value.ToString("HHmm"), "HHmm", "HH：mm");
 
             //色付-(場所名称)
-            if (dtvKumiInf.SelectedRows[0].Cells[3].Tag.ToString() != (this.competitionPlaceCombobox.SelectedItem as EventPlaceData).VALUE)
+            if (dtvKumiInf.SelectedRows[0].Cells[3].Tag.ToString() != (this.competitionPlaceCombobox.SelectedItem is EventPlaceData ? (this.competitionPlaceCombobox.SelectedItem as EventPlaceData).VALUE : string.Empty))
             {
                 dtvKumiInf.SelectedRows[0].Cells[3].Style.ForeColor = workColor;
                 dtvKumiInf.SelectedRows[0].Cells[3].Style.Font = new Font(dtvKumiInf.Parent.Font, FontStyle.Bold);
@@ -609,7 +609,7 @@ namespace MiteVio.DRADEBEX.CM02100
                 dtvKumiInf.SelectedRows[0].Cells[3].Style.ForeColor = Color.Empty;
                 dtvKumiInf.SelectedRows[0].Cells[3].Style.Font = new Font(dtvKumiInf.Parent.Font, FontStyle.Regular);
             }
-            dtvKumiInf.SelectedRows[0].Cells[3].Value = (this.competitionPlaceCombobox.SelectedItem as EventPlaceData).VALUE;
+            dtvKumiInf.SelectedRows[0].Cells[3].Value = this.competitionPlaceCombobox.SelectedItem is EventPlaceData ? (this.competitionPlaceCombobox.SelectedItem as EventPlaceData).VALUE : string.Empty;
             // Column 4 is hidden and holds the venue code. It is used to reselect the combo item
             // and to build the returned list, while column 3 holds only the display name.
             dtvKumiInf.SelectedRows[0].Cells[4].Value = this.competitionPlaceCombobox.SelectedItem is EventPlaceData ? (this.competitionPlaceCombobox.SelectedItem as EventPlaceData).KEY : string.Empty;
