@@ -1578,7 +1578,7 @@ namespace MiteVio.DRADEBEX.CM02700
                                char charSp = Convert.ToChar((Convert.ToInt32("20", 16)));
                                char charaction = Convert.ToChar((Convert.ToInt32("30", 16)));
 
-                               string kirokuType = string.Empty;
+                               string kirokuType = radioButton1.Checked ? (CS_FOUL).ToString() : radioButton2.Checked ? (CS_PASSING).ToString() : radioButton3.Checked ? (CS_ABSTENTION).ToString() : string.Empty;
                                string str0 = string.Empty;
 
                                char charMi1 = Convert.ToChar((Convert.ToInt32("44", 16)));
@@ -1713,7 +1713,7 @@ namespace MiteVio.DRADEBEX.CM02700
                                char charSp2 = Convert.ToChar((Convert.ToInt32("20", 16)));
                                char charZero2 = Convert.ToChar((Convert.ToInt32("30", 16)));
 
-                               string kirokuType2 = string.Empty;
+                               string kirokuType2 = radioButton1.Checked ? (CS_FOUL).ToString() : radioButton2.Checked ? (CS_PASSING).ToString() : radioButton3.Checked ? (CS_ABSTENTION).ToString() : string.Empty;
                                string str02 = string.Empty;
 
                                char charMi2 = Convert.ToChar((Convert.ToInt32("44", 16)));
