@@ -41,8 +41,10 @@ namespace MiteVio.DRADEBEX.CM06000
                     switch (this.Text[0])
                     {
                         case '+':
-                        case '-':
                             input = this.Text.Substring(1, this.Text.Length - 1);
+                            break;
+                        case '-':
+                            input = this.Text;
                             break;
                         default:
                             input = this.Text;
