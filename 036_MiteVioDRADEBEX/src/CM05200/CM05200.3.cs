@@ -484,6 +484,7 @@ namespace MiteVio.DRADEBEX.CM05200
                             // once because the checkpoint panel is still visible, so the screen
                             // stays unchanged.
                             comboBoxViewMode.SelectedIndex = 1; //戻る
+                            SetDataGridSubLeftSelectionChangedEventHandler(true);
                             return;
                         }
                     }
