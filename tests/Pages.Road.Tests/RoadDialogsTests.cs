@@ -176,6 +176,28 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void CM05200_CheckpointCommentOfACompetitorWithoutPassingTimeIsWritten()
+        {
+            IPage page = Open("CM05200", KyogiRoad, 0, 0);
+            TestHost.Find<ComboBox>("comboBoxViewMode").SelectedIndex = 1;
+            Application.DoEvents();
+            DataGridView left = TestHost.Find<DataGridView>("dataGridSubLeft");
+            left.ClearSelection();
+            left.Rows[1].Selected = true;
+            Application.DoEvents();
+            Select("dataGridSubRight", KyogiRoad * 10 + 1, 0);
+
+            Road.WithDialog<CM03000.CM02400>(() => Road.Call(page, "OnClickButtonComment", null, EventArgs.Empty), dialog =>
+            {
+                CheckedListBox list = Road.Find<CheckedListBox>(dialog, "listComment");
+                list.SetItemChecked(list.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith("T97")), true);
+                Road.Find<Button>(dialog, "buttonOK").PerformClick();
+            });
+
+            Assert.Equal(Comment.ToString(), Convert.ToString(Value("EXTEND1", "TBL_RESULT_SIGI", KyogiRoad, 1, "13002")));
+        }
+
+        [Fact]
         public void CM05200_CsvOutputThenInputWritesTheEditedPassingTime()
         {
             IPage page = EnterPassingTime(0, KyogiRoad * 10 + 3, "17", "0");

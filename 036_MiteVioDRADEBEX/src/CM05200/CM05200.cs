@@ -319,7 +319,7 @@ namespace MiteVio.DRADEBEX.CM05200
                         this.InsertResult(dataKanmon.LANE);
                     }
 
-                    InsertResultSigi(dataKanmon.LANE, dataKanmon.TUKAKIROKU, dataKanmon.COMMENT, dataKanmon.TUKAJYUNI.ToString());
+                    InsertResultSigi(dataKanmon.LANE, dataKanmon.TUKAKIROKU, inputComment, dataKanmon.TUKAJYUNI.ToString());
                 }
 
                 // 開催状態区分を一時成績入力中の状態へ
