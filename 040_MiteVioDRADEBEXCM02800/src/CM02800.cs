@@ -243,10 +243,10 @@ namespace MiteVio.DRADEBEX.CM02800
                             else
                             {
                                 //トップ8以内に選出された競技者が存在していた場合ここに入る
-                                for (int i = m_intTop8Count - 1; i < m_lstCM02300Data.Count; i++)
+                                for (int i = m_intTop8Count; i < m_lstCM02300Data.Count; i++)
                                 {
                                     // Same test as above, but the scan starts at index
-                                    // m_intTop8Count - 1 of the sorted list, using the count as it
+                                    // m_intTop8Count of the sorted list, using the count as it
                                     // was before this loop.
                                     if (0 < m_lstCM02300Data[i].COMMENTRYAKU.Length && m_lstCM02300Data[i].COMMENTRYAKU.Contains(m_strComment) && !IsKikensha(i))
                                     {

@@ -91,6 +91,30 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void ALastRankedAthleteWithTheCommentIsCountedOnce()
+        {
+            Pages.Host();
+            if (!PrimaryGears.MissionSettings.ContainsSection("Field"))
+            {
+                System.IO.File.AppendAllText(PrimaryGears.MissionSettingsPath, "\r\n[Field]\r\nComment=NM\r\n", new System.Text.UTF8Encoding(true));
+                PrimaryGears.MissionSettings.Reload();
+            }
+            var list = Pages.Athletes(1, 2, 3, 0, 0);
+            list.No(9303).COMMENTRYAKU = PrimaryGears.MissionSettings["Field"]["Comment"].Value;
+            Open(list, 0);
+
+            DialogResult result = Pages.Dialog<CM02800.CM02800>("CM02800", form =>
+            {
+                // three ranked athletes, so three picks: rank 1 → 3, and no unranked athlete
+                Assert.Equal(3, list.No(9301).TOP8SIGIJYUN3);
+                Assert.Equal(0, list.No(9304).TOP8SIGIJYUN3);
+                Pages.Find<Button>(form, "buttonCancel").PerformClick();
+            });
+
+            Assert.Equal(DialogResult.Cancel, result);
+        }
+
+        [Fact]
         public void DecisionModeOnlyShowsTheEarlierChoice()
         {
             var list = Pages.Athletes(1, 2, 3, 4, 5, 6, 7, 8, 9, 10);
