@@ -113,7 +113,9 @@ namespace MiteVio.DRADEBEX.CM01900 {
                 data.Volatilly.SetValue("REVISION", rightCheckBox.Checked ? 1 : 0);             //改訂
 
                 //showするたびに値を更新、oKでせーぶ
-                SetProperties(syumokukubun);
+                if(linkLabel_Print.Visible) {
+                    SetProperties(syumokukubun);
+                }
                 
             } catch(Exception ex) {
                 // Because buttonOK has DialogResult.OK, the dialog still closes with OK after an
@@ -248,18 +250,10 @@ namespace MiteVio.DRADEBEX.CM01900 {
                     break;
             }
 
-            if(PrivateProFile.GetProFileValue("Taikai") == "0"){
-                this.checkBox2.Checked = true;
-            }
-            if(PrivateProFile.GetProFileValue("Round") == "0"){
-                this.checkBox3.Checked = true;
-            }
-            if(PrivateProFile.GetProFileValue("Time") == "0"){
-                this.checkBox4.Checked = true;
-            }
-            if(PrivateProFile.GetProFileValue("Referee") == "0"){
-                this.checkBox1.Checked = true;
-            }
+            this.checkBox2.Checked = PrivateProFile.GetProFileValue("Taikai") == "1";
+            this.checkBox3.Checked = PrivateProFile.GetProFileValue("Round") == "1";
+            this.checkBox4.Checked = PrivateProFile.GetProFileValue("Time") == "1";
+            this.checkBox1.Checked = PrivateProFile.GetProFileValue("Referee") == "1";
         }
 
         /// <summary>印刷設定ファイルに情報をセットする</summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
@@ -59,6 +60,29 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal(0, mine.Volatilly["REPRINT"]);
             Assert.Equal(1, mine.Volatilly["REVISION"]);
+        }
+
+        [Fact]
+        public void OkLeavesThePrintOptionsAsTheSettingsHoldThem()
+        {
+            Pages.Host();
+            PrimaryGears.ShowPage("MN00100");
+            SharedData mine = PrimaryGears.GetSharedData("CM01900");
+            mine.Volatilly.SetValue("MODE", 2);
+            mine.Volatilly.SetValue("SYUMOKUKUBUN", 1);
+            string[] keys = { "Taikai", "Round", "Time", "Referee" };
+            string[] loaded = null;
+            string[] saved = null;
+
+            Pages.Dialog<CM01900.CM01900>("CM01900", form =>
+            {
+                // "1" prints the item (the report library's IniConvert), and its box shows it ticked
+                loaded = keys.Select(k => PrivateProFile.GetProFileValue(k)).ToArray();
+                Pages.Find<Button>(form, "buttonOK").PerformClick();
+                saved = keys.Select(k => PrivateProFile.GetProFileValue(k)).ToArray();
+            });
+
+            Assert.Equal(loaded, saved);
         }
     }
 }
