@@ -197,9 +197,8 @@ namespace MiteVio.DRADEBEX.MS138
                             // line.
                             newDR["ColumnNo"] = (((int)r["EDIT_X"]) - 1);
                             newDR["text"] = text;
-                            // One colour letter per character of the fitted text. This equals the
-                            // byte count only while that text is single-byte.
-                            newDR["color"] = string.Empty.PadLeft(text.Length, color);
+                            // One colour letter per Shift_JIS byte of the fitted text.
+                            newDR["color"] = string.Empty.PadLeft(ByteLength(text), color);
 
                             dt.Rows.Add(newDR);
                         }
@@ -235,8 +234,8 @@ namespace MiteVio.DRADEBEX.MS138
             // empty.
             string ret = string.Empty;
 
-            // This check allows line == Rows.Count, so an empty table throws on Rows[line].
-            if (dt != null && dt.Rows.Count >= line)
+            // The row is read only when the table holds a row at that index.
+            if (dt != null && dt.Rows.Count > line)
             {
                 // LINE番号の名前のデータを参照
                 ret = (string)dt.Rows[line][name];
