@@ -31,7 +31,7 @@ namespace MiteVio.DRADEBEX.MN00700.DTO
 
         public override int GetHashCode()
         {
-	        return base.GetHashCode();
+	        return entity.GetHashCode();
         }
     }
                

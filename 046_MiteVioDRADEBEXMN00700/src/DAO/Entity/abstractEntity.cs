@@ -52,9 +52,17 @@ namespace MiteVio.DRADEBEX.MN00700.DAO.Entity
         /// <returns>等価性が認められるとき値が同じであるかどうか</returns>
         public override int GetHashCode()
         {
-            // Uses reference identity, so two entities that Equals calls equal usually hash
-            // differently and will not match as dictionary keys.
-            return base.GetHashCode();
+            // Combines the type name and primary-key values, so entities that Equals calls equal
+            // hash the same.
+            int hash = this.GetType().FullName.GetHashCode();
+
+            foreach (IEntityColumn column in this.PK.Values)
+            {
+                object value = column.ValueAsObject;
+                hash ^= value == null ? 0 : value.GetHashCode();
+            }
+
+            return hash;
         }
 
         /// すべてのフィールドをローカルに管理するようにして

@@ -37,11 +37,16 @@ namespace MiteVio.DRADEBEX.MN00300.DAO.Entity {
         }
 
         /// <summary>
-        /// 基底クラスのハッシュ値を返す
+        /// タイプ名とPK値からハッシュ値を返す（Equals と一致させる）
         /// </summary>
         /// <returns></returns>
         public override int GetHashCode() {
-            return base.GetHashCode();
+            int hash = this.GetType().FullName.GetHashCode();
+            foreach(IEntityColumn field in this.PK.Values) {
+                object value = field.ValueAsObject;
+                hash ^= value == null ? 0 : value.GetHashCode();
+            }
+            return hash;
         }
 
         /// <summary>
