@@ -42,8 +42,8 @@ namespace MiteVio.DRADEBEX.MN00700.DAO
 
             LinkedList<EntityType> result = new LinkedList<EntityType>();
 
-            // A row that fails to convert is skipped without any error, so the result may hold
-            // fewer entities than the query returned.
+            // A row that fails to convert raises its exception to the caller, so the result never
+            // holds fewer entities than the query returned.
             foreach (SQLUnitType unit in records)
             {
                 try
@@ -52,6 +52,7 @@ namespace MiteVio.DRADEBEX.MN00700.DAO
                 }
                 catch (Exception e)
                 {
+                    throw;
                 }
             }
 
