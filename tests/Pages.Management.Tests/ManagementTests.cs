@@ -251,5 +251,29 @@ namespace MiteVio.DRADEBEX.Tests
             var created = CompetitionRegistration.ExecuteSQL_SEL0701().Single(u => u.TAIKAIMEI == "試験競技会16061");
             Assert.Equal("20270601", created.KAISI);
         }
+
+        [Fact]
+        public void MN00700DoesNothingOnOpenWhenNoCompetitionIsListed()
+        {
+            ManagementHost.Create();
+            // no competition at all: the rows are removed in a transaction that is rolled back
+            DataAccessClient.BeginTransaction();
+            try
+            {
+                DataAccessClient.ExecuteRawQueryForModification(new System.Data.SqlClient.SqlCommand("DELETE FROM TBL_TAIKAI"));
+                var page = new MN00700.MN00700();   // a page opened now, its list read empty
+                Assert.Empty(((DataGridView)page.Controls.Find("dataGridView1", true).Single()).Rows);
+                var seen = new List<string>();
+                var timer = ManagementHost.Answer(DialogResult.Yes, seen);
+                var thrown = Record.Exception(() => page.HostFunctions.Call(page.HostFunctions.Functions.Single(f => f.Caption == "開催")));
+                timer.Stop();
+                Assert.Null(thrown);
+                Assert.Empty(seen);
+            }
+            finally
+            {
+                DataAccessClient.Rollback();
+            }
+        }
     }
 }

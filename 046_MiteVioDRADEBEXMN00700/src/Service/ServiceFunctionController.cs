@@ -44,7 +44,7 @@ namespace MiteVio.DRADEBEX.MN00700.Service
         {
             // The OPEN type's message text is shown as the target state; the change is made only
             // when the user answers Yes.
-            if (ConfirmMessageBox(MN00700ControllType.OPEN.MassageText))
+            if (this._source.CurrentDto != null && ConfirmMessageBox(MN00700ControllType.OPEN.MassageText))
             {
                 // Changes the DTO held as current in place before it is written, so the current
                 // item changes even if the update then fails.
@@ -64,7 +64,7 @@ namespace MiteVio.DRADEBEX.MN00700.Service
         {
             // The NOT_OPEN message text is used for the cancel action, so the dialog names the
             // state being returned to.
-            if (ConfirmMessageBox(MN00700ControllType.NOT_OPEN.MassageText))
+            if (this._source.CurrentDto != null && ConfirmMessageBox(MN00700ControllType.NOT_OPEN.MassageText))
             {
                 service.CompetitionCancelOpen(this._source.CurrentDto);
             }
@@ -79,7 +79,7 @@ namespace MiteVio.DRADEBEX.MN00700.Service
         void close(Object sender, EventArgs e)
         {
             // The ALREADY_CLOSED message text names the closed state for this action.
-            if (ConfirmMessageBox(MN00700ControllType.ALREADY_CLOSED.MassageText))
+            if (this._source.CurrentDto != null && ConfirmMessageBox(MN00700ControllType.ALREADY_CLOSED.MassageText))
             {
                 service.CompetitionClose(this._source.CurrentDto);
             }
