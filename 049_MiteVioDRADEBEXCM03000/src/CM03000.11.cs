@@ -655,6 +655,10 @@ namespace MiteVio.DRADEBEX.CM03000
             //画面の情報を更新する
             CM03000DataUnitSub untSigiiInfTarget = lstSigiInf.Find(
                 delegate(CM03000DataUnitSub n) { return n.SIGINO == intShigiNo; });
+            if (untSigiiInfTarget == null)
+            {
+                return;
+            }
 
             // DBのトランザクションを開始する。
             using (TransactionScopeHolder scope = TransactionHelper.Scope)
