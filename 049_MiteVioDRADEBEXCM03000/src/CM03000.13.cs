@@ -735,12 +735,11 @@ namespace MiteVio.DRADEBEX.CM03000
                     wkList.Add(item);
                 }
 
-                // The query rows are kept only where KYOGISYANO equals a row index of the grid,
-                // from 0 up to the row count minus 1. Rows with any other number are dropped. Find
-                // keeps only the first match for each index.
-                for (int i = 0; i < this.dataGridMain.Rows.Count; i++)
+                // Every query row for this event is kept, whatever its KYOGISYANO, so later
+                // lookups can match by athlete number.
+                for (int i = 0; i < wkList.Count; i++)
                 {
-                    SQL_SELb722Unit item = wkList.Find(n => n.KYOGISYANO == i);
+                    SQL_SELb722Unit item = wkList[i];
                     if (item != null)
                     {
                         m_SankaKyogugiExteInf.Add(item);
