@@ -455,7 +455,7 @@ namespace MiteVio.DRADEBEX.CM02300
 										if (0 <= idx)
 										{
 											//Pで指定された複数の種目を持っている可能性が出てきたので、内容を確認し、上書きするのではなく、追加して行かなければならない。
-											if (!m_P_KyogisyaInfoList[idx].EXTEND9.Contains(strP_Syumoku))
+											if (Array.IndexOf(m_P_KyogisyaInfoList[idx].EXTEND9.Split('/'), strP_Syumoku) < 0)
 											{
 												// strP_Syumoku now holds the whole joined list, so
 												// the update below writes every event, not just the

@@ -557,7 +557,7 @@ namespace MiteVio.DRADEBEX.CM02900
                                         if (0 <= intIndex)
                                         {
                                             //　重複チェック
-                                            if (!this.m_P_KyogisyaInfoList[intIndex].EXTEND9.Contains(strExtend9))
+                                            if (Array.IndexOf(this.m_P_KyogisyaInfoList[intIndex].EXTEND9.Split('/'), strExtend9) < 0)
                                             {
                                                 strExtend9 = string.Format("{0}/{1}", this.m_P_KyogisyaInfoList[intIndex].EXTEND9, strExtend9);
                                                 this.m_P_KyogisyaInfoList[intIndex].EXTEND9 = strExtend9;

@@ -164,12 +164,15 @@ namespace MiteVio.DRADEBEX.CM03000 {
                                         blnPComment = true;
                                         int index = this.m_P_KyogisyaInfoList.FindIndex(info => info.KYOGISYANO == untKyougishaInf.KYOGISYANO);
                                         if (0 <= index) {
-                                            // Contains is a substring test on the joined string.
+                                            // Each '/'-separated triple is compared exactly.
                                             // The current triple is appended only when it does not
                                             // already occur.
-                                            if (!this.m_P_KyogisyaInfoList[index].EXTEND9.Contains(strExtend9)) {
+                                            if (Array.IndexOf(this.m_P_KyogisyaInfoList[index].EXTEND9.Split('/'), strExtend9) < 0) {
                                                 strExtend9 = string.Format("{0}/{1}", m_P_KyogisyaInfoList[index].EXTEND9, strExtend9);
                                                 this.m_P_KyogisyaInfoList[index].EXTEND9 = strExtend9;
+                                            }
+                                            else {
+                                                strExtend9 = this.m_P_KyogisyaInfoList[index].EXTEND9;
                                             }
                                         }
                                         else {
