@@ -946,7 +946,10 @@ namespace MiteVio.DRADEBEX.CM03000
                         {return intShigiNo == n.SIGINO;});
 
                     //Indexの位置にある試技情報を削除する
-                    KyogisyaInfList[i].SIGILIST.RemoveAt(index);
+                    if (index >= 0)
+                    {
+                        KyogisyaInfList[i].SIGILIST.RemoveAt(index);
+                    }
 
                 }
 
