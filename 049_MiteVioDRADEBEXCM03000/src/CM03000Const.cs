@@ -357,7 +357,7 @@ namespace MiteVio.DRADEBEX.CM03000
             else
             {
                 C090.SortFlg = (prFlg == UtilityEfml.BaseInfo.prFlgItem.prFlgView) ? 2 :
-                    dataGridMain.SortedColumn.Index == 1 ? 1 : 2;
+                    dataGridMain.SortedColumn != null && dataGridMain.SortedColumn.Index == 1 ? 1 : 2;
             }
 
             UtilityEfml.MakeExcelIFClass clasMak = new UtilityEfml.MakeExcelIFClass();
@@ -403,7 +403,7 @@ namespace MiteVio.DRADEBEX.CM03000
             else
             {
                 C090.SortFlg = (prFlg == UtilityEfml.BaseInfo.prFlgItem.prFlgView) ? 2 :
-                    dataGridMain.SortedColumn.Index == 1 ? 1 : 2;
+                    dataGridMain.SortedColumn != null && dataGridMain.SortedColumn.Index == 1 ? 1 : 2;
             }
 
             UtilityEfml.MakeExcelIFClass clasMak = new UtilityEfml.MakeExcelIFClass();
@@ -449,7 +449,7 @@ namespace MiteVio.DRADEBEX.CM03000
             else
             {
                 C090.SortFlg = (prFlg == UtilityEfml.BaseInfo.prFlgItem.prFlgView) ? 2 :
-                    dataGridMain.SortedColumn.Index == 1 ? 1 : 2;
+                    dataGridMain.SortedColumn != null && dataGridMain.SortedColumn.Index == 1 ? 1 : 2;
             }
 
             UtilityEfml.MakeExcelIFClass clasMak = new UtilityEfml.MakeExcelIFClass();
