@@ -96,7 +96,7 @@ namespace MiteVio.DRADEBEX.NMS803
             byte[] cv = new byte[sArray.Length];
 
             int i = 0;
-            foreach (string s in txt.Split(' '))
+            foreach (string s in sArray)
             {
                 if (s != String.Empty)
                 {
