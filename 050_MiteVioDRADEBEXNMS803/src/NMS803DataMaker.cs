@@ -342,10 +342,10 @@ namespace MiteVio.DRADEBEX.NMS803
         /// <returns></returns>
         public bool SendDispDenbun(int startChannel, int endChannel)
         {
-            string denbunNo = "651";
+            string denbunNo = System.Convert.ToString(650 + startChannel);
 
             //使用定型文が複数の場合、終了定型文を追加。
-            if (endChannel != 1)
+            if (endChannel != startChannel)
             {
                 denbunNo = denbunNo + ">" +
                     System.Convert.ToString(650 + endChannel);
@@ -384,9 +384,9 @@ namespace MiteVio.DRADEBEX.NMS803
                 //空きがなければ新配列
                 if (byteData.Count + Dbyte.Length > 29)
                 {
-                    // Only the first 8 full chunks are stored here; the remainder stays in
-                    // byteData and is added after the loop.
-                    if (allSplitedindataList.Count < 8)//ﾁｬﾝﾈﾙ数は8
+                    // Only the first 7 full chunks are stored here; the remainder stays in
+                    // byteData and is added after the loop as the 8th.
+                    if (allSplitedindataList.Count < 7)//ﾁｬﾝﾈﾙ数は8
                     {
                         allSplitedindataList.Add(byteData.ToArray());
                         byteData.Clear(); //String.Emptyではダメ
