@@ -472,7 +472,7 @@ namespace MiteVio.DRADEBEX.NMS803
             dt.Rows[nn]["競技者名"] = data[8];
             dt.Rows[nn]["競技者名ｶﾅ"] = data[9];
             dt.Rows[nn]["競技者名略"] = data[10];
-            dt.Rows[nn]["所属"]=data[11];
+            dt.Rows[nn]["所属名"]=data[11];
             dt.Rows[nn]["個人所属地"] = data[12];
             dt.Rows[nn]["試技順"] = co.CovOmoji_kiroku(data[13]);
             dt.Rows[nn]["試技回"] = co.CovOmoji_kiroku(data[14]);

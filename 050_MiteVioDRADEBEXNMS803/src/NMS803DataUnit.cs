@@ -433,7 +433,7 @@ namespace MiteVio.DRADEBEX.NMS803
             dt.Columns.Add("競技者名", typeof(String));
             dt.Columns.Add("競技者名ｶﾅ", typeof(String));
             dt.Columns.Add("競技者名略", typeof(String));
-            dt.Columns.Add("所属", typeof(String));
+            dt.Columns.Add("所属名", typeof(String));
             dt.Columns.Add("個人所属地", typeof(String));
             dt.Columns.Add("試技順", typeof(String));
             dt.Columns.Add("試技回", typeof(String));
