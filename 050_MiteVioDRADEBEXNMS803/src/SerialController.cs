@@ -32,6 +32,8 @@ namespace MiteVio.DRADEBEX.NMS803
         /// </summary>
         public List<Byte> ReceiveBytes = new List<byte>();
 
+        private readonly object _receiveLock = new object();
+
         /// <summary>
         /// データを送信しその返事のチェック
         /// </summary>
@@ -164,14 +166,17 @@ namespace MiteVio.DRADEBEX.NMS803
         private void GetReceiveData()
         {
             // Keeps reading until the buffer is empty, appending bytes in arrival order.
-            while (Aport.BytesToRead > 0)
-            {   //受信バッファに未処理データがある場合
-                byte[] ByteRead = new byte[Aport.BytesToRead];
-                Aport.Read(ByteRead, 0, ByteRead.Length);
+            lock (_receiveLock)
+            {
+                while (Aport.BytesToRead > 0)
+                {   //受信バッファに未処理データがある場合
+                    byte[] ByteRead = new byte[Aport.BytesToRead];
+                    int readCount = Aport.Read(ByteRead, 0, ByteRead.Length);
 
-                foreach (byte bte in ByteRead)
-                {
-                    ReceiveBytes.Add(bte);
+                    for (int i = 0; i < readCount; i++)
+                    {
+                        ReceiveBytes.Add(ByteRead[i]);
+                    }
                 }
             }
         }
