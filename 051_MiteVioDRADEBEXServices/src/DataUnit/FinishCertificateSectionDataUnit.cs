@@ -502,8 +502,8 @@ namespace MiteVio.DRADEBEX.Services.DataUnit
             mYearOfBirth = unit.SEINEN;
             mShoolYear = unit.GAKUNEN;
             mBelongName = unit.SYOZOKUMEI;
-            // Unlike both constructors, this never assigns BelongingPersonalName, so that value is
-            // kept from before the call.
+            // Like both constructors, this also assigns BelongingPersonalName from the row.
+            mBelongParsonalName = unit.SYOZOKUSEISIKI;
             mBelongingGroundName = unit.SYOZOKUTIMEI;
             mIndividualBelongingGroundName = unit.KOJINSYOZOKUTIMEI;
             mAttendance = unit.SYUKKETU;
