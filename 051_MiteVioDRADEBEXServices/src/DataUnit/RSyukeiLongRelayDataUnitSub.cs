@@ -47,8 +47,8 @@ namespace MiteVio.DRADEBEX.Services.DataUnit
         /// <returns>クローン</returns>
         public RSyukeiLongRelayDataUnitSub Clone()
         {
-            // The copy leaves out KUKANKIROKUKUBUN and TUKAKIROKUKUBUN, so in the clone both stay
-            // at 0 whatever the source holds.
+            // The copy carries KUKANKIROKUKUBUN and TUKAKIROKUKUBUN over along with the other
+            // values.
             return new RSyukeiLongRelayDataUnitSub()
             {
                 LAPID = mLapid,
@@ -73,8 +73,10 @@ namespace MiteVio.DRADEBEX.Services.DataUnit
                 SYUKKETU = mSyukketu,
                 KUKANJYUNI = mKukanjyuni,
                 KUKANKIROKU = mKukankiroku,
+                KUKANKIROKUKUBUN = mKukanKiroKukubun,
                 TUKAJYUNI = mTukajyuni,
-                TUKAKIROKU = mTukakiroku
+                TUKAKIROKU = mTukakiroku,
+                TUKAKIROKUKUBUN = mTukaKirokuKubun
             };
         }
 
