@@ -86,6 +86,7 @@ namespace MiteVio.DRADEBEX.Services.DataUnit
     private string _syozokukana;
     private string _syozokuseisiki;
     private string _syozokutimei;
+    private string _syozokutikana;
     /// <summary>
     /// Filled from the query's OPENFLG column. Rows without that column leave it at 0.
     /// </summary>
@@ -460,14 +461,13 @@ namespace MiteVio.DRADEBEX.Services.DataUnit
     }
 
     /// <summary>
-    /// Reads and writes the same backing field as SYOZOKUTIMEI. Setting either property changes the
-    /// value the other one returns.
+    /// 代表地名（カタカナ）. Has its own backing field, separate from SYOZOKUTIMEI.
     /// </summary>
     public string SYOZOKUTIKANA
     {
     
-      get { return _syozokutimei; }
-      set { _syozokutimei = value; }
+      get { return _syozokutikana; }
+      set { _syozokutikana = value; }
     }
 
     /// <summary>
@@ -518,9 +518,8 @@ namespace MiteVio.DRADEBEX.Services.DataUnit
       _syozokukana = data.SYOZOKUKANA;          //所属カナ
       _syozokuseisiki = data.SYOZOKUSEISIKI;    //所属正式名
       _syozokutimei = data.SYOZOKUTIMEI;        //団体所属地名
-      // This assignment runs after the one from SYOZOKUKANA and replaces it. The value kept is
-      // SYOZOKUTIKANA, so reordering these two lines changes what prints.
-      _syozokukana = data.SYOZOKUTIKANA;        //団体所属地名カナ
+      // The place-name kana is kept in its own field, apart from the affiliation kana.
+      _syozokutikana = data.SYOZOKUTIKANA;        //団体所属地名カナ
 
     }
 
@@ -613,9 +612,8 @@ namespace MiteVio.DRADEBEX.Services.DataUnit
       _syozokukana = data.SYOZOKUKANA;            //所属カナ
       _syozokuseisiki = data.SYOZOKUSEISIKI;      //所属正式名
       _syozokutimei = data.SYOZOKUTIMEI;          //団体所属地名
-      // Runs after the SYOZOKUKANA assignment, so the affiliation kana ends up holding the
-      // SYOZOKUTIKANA column.
-      _syozokukana = data.SYOZOKUTIKANA;          //団体所属地名カナ
+      // The place-name kana is kept in its own field, apart from the affiliation kana.
+      _syozokutikana = data.SYOZOKUTIKANA;          //団体所属地名カナ
       _openflg = data.OPENFLG;                    //選手積極的参加禁止ﾌﾗｸﾞ
       _kiroku = data.KIROKU;                      //記録
       _jyuni = data.JYUNI;                        //順位
@@ -697,9 +695,8 @@ namespace MiteVio.DRADEBEX.Services.DataUnit
       _syozokukana = data.SYOZOKUKANA;            //所属カナ
       _syozokuseisiki = data.SYOZOKUSEISIKI;      //所属正式名
       _syozokutimei = data.SYOZOKUTIMEI;          //団体所属地名
-      // Replaces the SYOZOKUKANA value assigned just above. The kana that is kept comes from
-      // SYOZOKUTIKANA.
-      _syozokukana = data.SYOZOKUTIKANA;          //団体所属地名カナ
+      // The place-name kana is kept in its own field, apart from the affiliation kana.
+      _syozokutikana = data.SYOZOKUTIKANA;          //団体所属地名カナ
       _openflg = data.OPENFLG;                    //選手積極的参加禁止ﾌﾗｸﾞ
       _kiroku = data.KIROKU;                      //記録
       _jyuni = data.JYUNI;                        //順位
@@ -734,8 +731,8 @@ namespace MiteVio.DRADEBEX.Services.DataUnit
       _syozokukana = data.SYOZOKUKANA;            //所属カナ
       _syozokuseisiki = data.SYOZOKUSEISIKI;      //所属正式名
       _syozokutimei = data.SYOZOKUTIMEI;          //団体所属地名
-      // Follows the SYOZOKUKANA assignment, so SYOZOKUTIKANA is the value left in the field.
-      _syozokukana = data.SYOZOKUTIKANA;          //団体所属地名カナ
+      // The place-name kana is kept in its own field, apart from the affiliation kana.
+      _syozokutikana = data.SYOZOKUTIKANA;          //団体所属地名カナ
       _openflg = data.OPENFLG;                    //選手積極的参加禁止ﾌﾗｸﾞ
       _jyuni = data.JYUNI;                        //順位
       _comment = data.RCOMMENT;                  //コメント
@@ -767,9 +764,8 @@ namespace MiteVio.DRADEBEX.Services.DataUnit
       _syozokukana = data.SYOZOKUKANA;            //所属カナ
       _syozokuseisiki = data.SYOZOKUSEISIKI;      //所属正式名
       _syozokutimei = data.SYOZOKUTIMEI;          //団体所属地名
-      // Overwrites the SYOZOKUKANA value set just above. The kana field ends up holding
-      // SYOZOKUTIKANA.
-      _syozokukana = data.SYOZOKUTIKANA;          //団体所属地名カナ
+      // The place-name kana is kept in its own field, apart from the affiliation kana.
+      _syozokutikana = data.SYOZOKUTIKANA;          //団体所属地名カナ
       // The cast to decimal means any numeric TOKUTEN type maps into the same KIROKU column. For
       // example, a score of 1234 prints as 1234 with no fraction.
       _kiroku =(decimal) data.TOKUTEN;                //記録
@@ -815,8 +811,8 @@ namespace MiteVio.DRADEBEX.Services.DataUnit
       _syozokukana = data.SYOZOKUKANA;          //所属カナ
       _syozokuseisiki = data.SYOZOKUSEISIKI;    //所属正式名
       _syozokutimei = data.SYOZOKUTIMEI;        //団体所属地名
-      // Runs after the SYOZOKUKANA assignment, so SYOZOKUTIKANA is what remains.
-      _syozokukana = data.SYOZOKUTIKANA;        //団体所属地名カナ
+      // The place-name kana is kept in its own field, apart from the affiliation kana.
+      _syozokutikana = data.SYOZOKUTIKANA;        //団体所属地名カナ
 
     }
 
@@ -841,8 +837,8 @@ namespace MiteVio.DRADEBEX.Services.DataUnit
       _syozokukana = data.SYOZOKUKANA;          //所属カナ
       _syozokuseisiki = data.SYOZOKUSEISIKI;    //所属正式名
       _syozokutimei = data.SYOZOKUTIMEI;        //団体所属地名
-      // Replaces the SYOZOKUKANA value set two lines earlier.
-      _syozokukana = data.SYOZOKUTIKANA;        //団体所属地名カナ
+      // The place-name kana is kept in its own field, apart from the affiliation kana.
+      _syozokutikana = data.SYOZOKUTIKANA;        //団体所属地名カナ
     }
 
     
