@@ -615,6 +615,13 @@ namespace MiteVio.DRADEBEX.Services
                 {
                     // The report name is read from the combo box only when none was passed in.
                     // After OK, the caller reads the chosen report back through CYOHYO.
+                    if (this.CmbCyohyo.SelectedItem == null)
+                    {
+                        MessageBox.Show("帳票が選択されていません", "WARNING",
+                            MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        this.DialogResult = DialogResult.None;
+                        return;
+                    }
                     this.mstrCyohyo = this.CmbCyohyo.SelectedItem.ToString();
                 }
                 this.DialogResult = DialogResult.OK;
