@@ -623,7 +623,7 @@ namespace MiteVio.DRADEBEX.Services
                 // and the method ends there. An unfinished job or a missing backup falls through
                 // and resets the job's print status instead, which is why no message is shown by
                 // the check above.
-                if (bRetBool)
+                if (bRetBool && gridview_Kind != GRIDVIEW_KIND.KIND_MHTML)
                 {
                     // バックアップファイルパス取得
                     string strBackupPath = get_backup_file_path();
