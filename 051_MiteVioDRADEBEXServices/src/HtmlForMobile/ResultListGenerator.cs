@@ -203,7 +203,7 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
                         );
                     }
                 }
-                else if (syumokukubun == AthleticEventMap.GetValue("Roadrace").Code)
+                else if (syumokukubun == AthleticEventMap.GetValue("RoadRace").Code)
                 {
                     FrmMain.OutputMHtml(
                         MaleRoadSyukeiResultName(data.CategoryNo, 0, syumokukubun),
@@ -602,7 +602,7 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
                 // The loop starts at 1 because each step reads the previous row as well as the
                 // current one. Rows of a lane must arrive consecutively, because a change of LANE
                 // starts a fresh RoadraceRecord from the group start time.
-                for (count1 = 1; count1 < calcRess.Count - 1; count1++)
+                for (count1 = 1; count1 < calcRess.Count; count1++)
                 {
                     if (lane != calcRess[count1].LANE)
                     {
