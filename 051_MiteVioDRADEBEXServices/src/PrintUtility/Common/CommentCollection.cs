@@ -187,8 +187,8 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common
             try
             {
                 // The legend lists only comments marked by CovRyaku since the last ListClear, in
-                // PRINTNO order. The filter and sort are left in place, so the next CovRyaku
-                // lookup resets the sort.
+                // PRINTNO order. The filter is removed afterwards; the sort is left in place, so
+                // the next CovRyaku lookup resets the sort.
                 CommentView.RowFilter = MyExistsField + " = " + MyExistsFLG;
                 CommentView.Sort = "PRINTNO";
 
@@ -203,6 +203,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common
                     Text += " ";
                     Text += Ryaku + ":" + Mei;
                 }
+                CommentView.RowFilter = null;
                 return Text;
             }
             catch (Exception e)
