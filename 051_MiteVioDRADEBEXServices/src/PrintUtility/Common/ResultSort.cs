@@ -184,7 +184,6 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common {
                 mCN.NUMBER1 = "NUMBER1";
                 mCN.NUMBER2 = "NUMBER2";
                 mCN.DECIMALKAZE = "DECIMALKAZE";
-                mCN.DECIMALKAZE = "TEAMNO";
                 mCN.TEAMNO = "TEAMNO";
                 mCN.TEAMMEI = "TEAMMEI";
                 mCN.RANK = "RANK";
@@ -466,7 +465,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common {
                     //------------------------------------------
                     //列型が違っていたのでビューをリフレッシュする
                     //------------------------------------------
-                    MainView = new DataView(TB);
+                    MainView.Sort = string.Empty;
                 }
 
                 // LAPID is appended as the last key, so any existing sort still takes priority.
