@@ -743,6 +743,10 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
 
 					for (int index = args.Length - 2; 0 <= index; index--)
 					{
+						if (args[index].Length == 0)
+						{
+							continue;
+						}
 						if (args[index].Length <= exTmp)
 						{
 							exTmp = exTmp - (args[index].Length - 1);
