@@ -839,10 +839,10 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
                 int ii = 1;
                 while (true)
                 {
-                    // Columns are measured with the Height of the cells in row 1, not their width,
+                    // Columns are measured with the Width of the cells in row 1,
                     // and start from column 1. Col is only ever increased.
                     rng1 = (Excel.Range)xlsWorkSheet.Cells[1, ii];
-                    cHeight = Double.Parse(rng1.Height.ToString());
+                    cHeight = Double.Parse(rng1.Width.ToString());
                     ObjWidth = ObjWidth - cHeight;
                     if (ObjWidth < 0)
                     {
