@@ -15,7 +15,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.word
         private WordApplication application;
         public bool Visible
         {
-            // Throws if no application has been created by NewOpen, Open or Version.
+            // Throws if no application has been created by NewOpen or Open; Version leaves none.
             get { return application.Visible; }
             set { application.Visible = value; }
         }
@@ -63,8 +63,8 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.word
         }
 
         /// <summary>
-        /// Quits and releases Word after reading the version, but the field keeps the released
-        /// wrapper, so later calls on this manager fail.
+        /// Quits and releases Word after reading the version, and clears the field so later calls
+        /// on this manager create a new instance.
         /// </summary>
         public string Version()
         {
@@ -75,6 +75,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.word
             string version = application.Version().ToString();
             application.Quit();
             application.Dispose();
+            application = null;
             return version;
         }
 
