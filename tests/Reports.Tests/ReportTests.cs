@@ -122,6 +122,17 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Contains("090101", Path.GetFileName(pdf));
         }
 
+        /// <summary>A hand time in minutes whose tenths round up to a full minute carries into the minute (the entry marks of the programme and start lists).</summary>
+        [Fact]
+        public void HandTimeRoundingUpToAFullMinuteCarriesIntoTheMinute()
+        {
+            Type units = typeof(MiteVio.DRADEBEX.Services.PrintUtility.MakeExcelIFClass).Assembly.GetType("MiteVio.DRADEBEX.Services.PrintUtility.Common.xml.RecordingUnits");
+            object converter = Activator.CreateInstance(units, true);
+            MethodInfo convert = units.GetMethod("ConvertDisplay", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(int), typeof(decimal), typeof(int), typeof(int) }, null);
+            // 記録区分 Time (2), 走種目(走行距離) (3), 手動 (1): 14:59.95 → 15:00.0
+            Assert.Equal("15:00.0", convert.Invoke(converter, new object[] { 2, 899.95m, 3, 1 }));
+        }
+
         [Fact]
         public void StartListOfTheRollCallMarksARevisedReprint()
         {

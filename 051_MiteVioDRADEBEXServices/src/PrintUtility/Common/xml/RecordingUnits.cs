@@ -183,15 +183,27 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.xml
 								switch (MD.GetId(SokuteiKbn)) {
 									case MeasurementDivision.ID_Auto:
 										SS = System.Math.Ceiling(SS * 100) / 100;
+										if (SS >= 60) {
+											MM++;
+											SS = 0;
+										}
 										ssString = SS.ToString("00.00");
 										break;
 									case MeasurementDivision.ID_Manual:
 										SS = System.Math.Ceiling(SS * 10) / 10;
+										if (SS >= 60) {
+											MM++;
+											SS = 0;
+										}
 										ssString = SS.ToString("00.0");
 										break;
 									default:
 										ssString = SS.ToString();
 										break;
+								}
+								if (MM >= 60) {
+									HH++;
+									MM = 0;
 								}
 								break;
 							case AthleticEvents.RecTime.Load:
