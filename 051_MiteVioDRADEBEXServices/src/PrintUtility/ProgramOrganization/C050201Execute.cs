@@ -181,7 +181,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ProgramOrganization
 
                                         if (_LaneJyoho >= _LaneMin && _LaneJyoho <= _LaneMax)
                                         {
-                                            if ((_LaneMin + i) == _LaneJyoho)
+                                            if (_KumiJyoho == _Kumi && (_LaneMin + i) == _LaneJyoho)
                                             {
                                                 WriteRow(kumiwakeRow, ExcelRow + i + 1, ExcelFile);
                                                 // _index moves on only when an athlete is placed. A
