@@ -103,8 +103,9 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ResultRegistration
                 // One row is skipped and the heat label goes two rows below the header; there is
                 // no round-title row in this layout.
                 ExcelRow = ExcelRow + 2;
-                // This reads mMyView[0] before the Count check below, so an empty view fails here.
-                OutputKumi(MyParse.TO_Int(mMyView[0].Row["KUMINO"]), ExcelRow, 1, ExcelFile);
+                // This reads mMyView[0], so it is written only when the view has rows.
+                if (0 < mMyView.Count)
+                    OutputKumi(MyParse.TO_Int(mMyView[0].Row["KUMINO"]), ExcelRow, 1, ExcelFile);
 
                 //種目区分
                 DataRow MyRow;
