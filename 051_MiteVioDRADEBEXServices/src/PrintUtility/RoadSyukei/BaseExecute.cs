@@ -654,7 +654,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.RoadSyukei
             {
                 // Rows are matched on LAPNO against ValueLapNo, and only the first match is used.
                 // With no match the outputs become empty strings and int.MinValue.
-                DataView dv = SQL_Lap_RoadSyukei();
+                DataView dv = SQL_Lap();
                 dv.RowFilter = "LAPNO = " + ValueLapNo.ToString();
                 if (0 < dv.Count)
                 {
