@@ -285,14 +285,13 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.RoadSyukei
                     //競技者情報
                     int iSyumokuKbn = MyParse.TO_Int(pDataRow["SYUMOKUKUBUN"]);
                     int iKirokuKbn = MyParse.TO_Int(pDataRow["KIROKUKUBUN"]);
-                    strKyogiNo = MyParse.TO_Char(pDataRow["KYOGISYAMEI"]);
+                    strKyogiNo = MyParse.TO_Char(pDataRow["KYOGISYAMEI"]) + "\t" + MyParse.TO_Char(pDataRow["NUMBER"]) + "\t" + MyParse.TO_Char(pDataRow["LANE"]);
                     int iLane = MyParse.TO_Int(pDataRow["LANE"]);
                     iLapID = MyParse.TO_Int(pDataRow["LAPID"]);
 
-                    // An unseen name starts a new two-row block: the upper row holds kana, area,
-                    // goal time and passing times, and the lower row holds rank, number, name,
-                    // affiliation and lap times. Athletes with the same name would share one
-                    // block.
+                    // An unseen athlete (name, number and lane) starts a new two-row block: the
+                    // upper row holds kana, area, goal time and passing times, and the lower row
+                    // holds rank, number, name, affiliation and lap times.
                     if (!strKyogiNoList.Contains(strKyogiNo))
                     {
                         //新規選手
