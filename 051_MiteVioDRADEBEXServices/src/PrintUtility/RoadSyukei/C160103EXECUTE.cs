@@ -51,11 +51,11 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.RoadSyukei
 			try
 			{
                 int	OutputCol					= 15;
-				// The template and the output file use different report numbers in their names, so
-				// output goes to the 160101 file name.
+				// The template and the output file use the same report number in their names, so
+				// output goes to the 160103 file name.
 				ExcelFile					= new ExcelExClass(	ValueOutputFlg,
 																			 GetTempletePath( "\\RoadSyukei\\160103リザルトリスト（ロード競歩（関門無し））.xls")  ,
-                    GetOutPath("\\RoadSyukei\\160101リザルトリスト（ロード競歩通過リスト）.xls") );
+                    GetOutPath("\\RoadSyukei\\160103リザルトリスト（ロード競歩（関門無し））.xls") );
 				// Html出力先中継ディレクトリパス
 				ExcelFile.OutputHtmlFileName		= this.ValueHtmlName;
 
