@@ -89,6 +89,27 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Contains("男子混成空86", string.Join("|", cells));
         }
 
+        /// <summary>The order sheet of a long relay's heat without teams is still written (C080103, the headings only).</summary>
+        [Fact]
+        public void LongRelayOrderSheetOfAHeatWithoutTeamsIsWritten()
+        {
+            PrintingData.Open();
+            const int taikai = 8641;
+            foreach (QueryEvaluator insert in new QueryEvaluator[]
+            {
+                new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = taikai, TAIKAIMEI = "試験駅伝空86", KAISI = "20270701", SYURYO = "20270702", TAIKAIFLG = 1 }),
+                new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8641, SYUMOKUMEI = "駅伝空86", SYUMOKUKANA = "エキデン", KONSEIFLG = 0, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = 2, SYUMOKUKUBUN = 11, PRINTNO = 8641 }),
+                new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = taikai, KYOGINO = 1, SYUMOKUNO = 8641, SYUBETUNO = 8601, SEIBETUNO = 1, KYOGIMEI = "男子駅伝空86", KYOGIKANA = "男子駅伝空86", KYOGISEISIKI = "男子駅伝空86", GATTAIFLG = 0 }),
+                new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270701", KAISI = "0930", SYOSYU = "0930", BASYO = "1", KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 1, HOST = "", KAISILANE = "1", LANESUU = 8 }),
+                new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, KAISI = "0930", SYOSYU = "0930", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 1, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 })
+            })
+            {
+                MiteVio.DRADEBEX.CoreGadgets.DataAccess.DataAccessClient.Evaluate(insert);
+            }
+            string[] cells = ExcelOfTheHeat(2, taikai);   // ロールコール: C080103
+            Assert.Contains("ｵｰﾀﾞｰ", cells);
+        }
+
         /// <summary>HTML出力 on the competition into a new folder; the folder.</summary>
         private static string HtmlOutput(int taikai)
         {

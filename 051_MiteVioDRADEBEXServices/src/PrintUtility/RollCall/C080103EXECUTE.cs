@@ -66,8 +66,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.RollCall
 
                 SyumokuKbn = int.MinValue;
                 KirokuKbn = int.MinValue;
-                // With no rows both kinds stay at int.MinValue; the later read of Order[0] still
-                // needs at least one row.
+                // With no rows both kinds stay at int.MinValue.
                 if (0 < Order.Count)
                 {
                     DataRow Dr = Order[0].Row;
@@ -129,10 +128,14 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.RollCall
                 // Total holds the number of member rows for the current team. Setting RowFilter
                 // briefly narrows the view to count them, and clearing it brings back the full
                 // list before the loop indexes into it.
-                TeamNO = MyParse.TO_Int(Order[0].Row["TEAMNO"]);
-                Order.RowFilter = "TEAMNO = " + TeamNO;
-                int Total = Order.Count;
-                Order.RowFilter = null;
+                int Total = 0;
+                if (0 < Order.Count)
+                {
+                    TeamNO = MyParse.TO_Int(Order[0].Row["TEAMNO"]);
+                    Order.RowFilter = "TEAMNO = " + TeamNO;
+                    Total = Order.Count;
+                    Order.RowFilter = null;
+                }
 
 
 				// Count runs from 0 up to Total for each team. The team columns (number, name,
