@@ -1070,8 +1070,11 @@ namespace MiteVio.DRADEBEX.CM05201
                             if (UpdateResultSigiJyuni(data.LANE, jyuni) == 0)
                             {
                                 // 記録情報が存在しなければ
-                                // 結果情報がなければ
-                                InsertResult(data.LANE);
+                                if (!IsExistResult(data.LANE))
+                                {
+                                    // 結果情報がなければ
+                                    InsertResult(data.LANE);
+                                }
                                 InsertResultSigi(data.LANE, data.TUKAKIROKU, data.COMMENT, data.TUKAJYUNI.ToString());
                             }
 
