@@ -31,11 +31,12 @@ namespace MiteVio.DRADEBEX.MN00300.DAO {
 			foreach (SQLUnitType _unit in result) {
 				unit = _unit;
 
-				// A unit that fails to convert is dropped silently, so the returned list can be
-				// shorter than the result set without any sign of it.
+				// A unit that fails to convert makes the whole call fail, so the returned list
+				// always matches the result set.
 				try {
 					list.AddLast(convert(unit));
 				} catch (Exception) {
+					throw;
 				}
 			}
 
@@ -49,7 +50,7 @@ namespace MiteVio.DRADEBEX.MN00300.DAO {
 				new PropertiesConverter<SQLUnitType, EntityType>().ConvertDBObjectToEntity(unit, out entity);
 			} catch (Exception e) {
 				// Rethrowing with "throw e" resets the stack trace to this method; the caller
-				// above discards the exception anyway.
+				// above passes the exception on.
 				throw e;
 			}
 

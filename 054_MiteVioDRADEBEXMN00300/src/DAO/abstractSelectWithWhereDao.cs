@@ -42,12 +42,12 @@ namespace MiteVio.DRADEBEX.MN00300.DAO {
             LinkedList<EntityType> sqlResult = new LinkedList<EntityType>();
             //ハンドルから獲得したデータの変換
             foreach (SQLUnitType sqlRecord in result) {
-                // A row whose conversion throws is dropped without notice, so the result can hold
-                // fewer entities than the query returned rows.
+                // A row whose conversion throws makes the whole call fail, so the result always
+                // holds one entity per row the query returned.
                 try {
                     sqlResult.AddLast(convert(sqlRecord));
                 } catch (Exception e) {
-                    //Noting to do.
+                    throw;
                 }
             }
 
