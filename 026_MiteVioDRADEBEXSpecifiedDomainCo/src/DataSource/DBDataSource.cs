@@ -73,7 +73,7 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.DataSource
             }
         }
 
-        protected int currentIndex;
+        protected int currentIndex = -1;
         protected DtoType currentDto;
         protected List<DtoType> list = new List<DtoType>();
 

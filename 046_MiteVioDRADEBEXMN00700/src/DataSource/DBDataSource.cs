@@ -28,7 +28,7 @@ namespace MiteVio.DRADEBEX.MN00700.DataSource
                 }
 
                 // With an empty input CurrentDto stays at its default value and currentIndex stays
-                // 0.
+                // -1.
                 if (this.list.Count > 0)
                 {
                     this.CurrentDto = this.list[0];
@@ -47,7 +47,7 @@ namespace MiteVio.DRADEBEX.MN00700.DataSource
         /// <summary>
         /// 現在選択中のインデックス
         /// </summary>
-        protected int currentIndex;
+        protected int currentIndex = -1;
 
         /// <summary>
         /// 現在選択中のDTO

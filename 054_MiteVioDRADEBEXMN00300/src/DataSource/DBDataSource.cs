@@ -118,7 +118,7 @@ namespace MiteVio.DRADEBEX.MN00300.DataSource
         public DBDataSource(IEnumerable<DtoType> list)
         {
             // Null or empty input is swallowed here. The list stays empty, currentDto stays
-            // default and currentIndex stays 0.
+            // default and currentIndex becomes -1.
             try
             {
                 foreach (DtoType item in list)
@@ -130,6 +130,7 @@ namespace MiteVio.DRADEBEX.MN00300.DataSource
             }
             catch (Exception)
             {
+                CurrentIndex = 0;
             }
         }
 
