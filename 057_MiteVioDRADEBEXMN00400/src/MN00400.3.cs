@@ -675,15 +675,15 @@ namespace MiteVio.DRADEBEX.MN00400
         // return:競技記録比較値
         private int CompareKirokuDesc(SQL_SEL0208Unit x, SQL_SEL0208Unit y)
         {
-            // Marks are converted to whole numbers before comparing. For example, 6.4 and 6.5 both
-            // become 6 and so compare equal. A missing mark counts as 0 and sorts last in this
+            // Marks are compared with their fractional part kept, so 6.4 and 6.5 compare as
+            // different. A missing mark counts as 0 and sorts last in this
             // descending order.
-            int kirokux = x.SEL_KIROKU == decimal.MinValue ? 0 : Convert.ToInt32(x.SEL_KIROKU);
-            int kirokuy = y.SEL_KIROKU == decimal.MinValue ? 0 : Convert.ToInt32(y.SEL_KIROKU);
+            decimal kirokux = x.SEL_KIROKU == decimal.MinValue ? 0 : x.SEL_KIROKU;
+            decimal kirokuy = y.SEL_KIROKU == decimal.MinValue ? 0 : y.SEL_KIROKU;
 
 
-            // The operands are reversed (y minus x) so that larger marks come first.
-            return kirokuy - kirokux;
+            // The operands are reversed (y against x) so that larger marks come first.
+            return decimal.Compare(kirokuy, kirokux);
         }
 
         /// <summary>
