@@ -316,11 +316,11 @@ namespace MiteVio.DRADEBEX.MN00400
                 // 種目変更があれば既存分を削除
                 if (selectParam[0].KYOGINO != paramUpd2.KYOGINO)
                 {
-                    // The personal and season best delete uses the event number from the dialog.
+                    // The personal and season best delete uses the event number held before the edit.
                     CompetitionManagement.ExecuteSQL_DEL1904(new SQL_DEL1904Parameters
                     {
                         TAIKAINO = m_Taikaino,
-                        KYOGINO = Convert.ToInt32(entry_kyogi[0]),
+                        KYOGINO = selectParam[0].KYOGINO,
                         KYOGISYANO = paramUpd2.KYOGISYANO
                     });
                 }
