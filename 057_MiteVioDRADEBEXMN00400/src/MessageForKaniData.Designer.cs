@@ -314,14 +314,17 @@ namespace MiteVio.DRADEBEX.MN00400
             {
                 intDownMoveingLocation += this.lblMessage2.Height;
             }
+            this.lblMessage3.Top -= intDownMoveingLocation;
             if (this.lblMessage3.Text.Length <= 0)
             {
                 intDownMoveingLocation += this.lblMessage3.Height;
             }
+            this.lblMessage4.Top -= intDownMoveingLocation;
             if (this.lblMessage4.Text.Length <= 0)
             {
                 intDownMoveingLocation += this.lblMessage4.Height;
             }
+            this.lblMessage5.Top -= intDownMoveingLocation;
             if (this.lblMessage5.Text.Length <= 0)
             {
                 intDownMoveingLocation += this.lblMessage5.Height;
