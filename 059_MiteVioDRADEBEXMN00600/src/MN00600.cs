@@ -547,9 +547,9 @@ namespace MiteVio.DRADEBEX.MN00600
                         int TrueCount = 0;
                         foreach (DataGridViewRow dr in dataGridCal.SelectedRows)
                         {
-                            // Cells[0].Value is expected to hold a bool; this column is the No
-                            // column filled in DisplayCalenderGrid.
-                            if ((bool)dr.Cells[0].Value == true)
+                            // Only a bool in Cells[0] is counted; the No column filled in
+                            // DisplayCalenderGrid holds a number or blank.
+                            if (dr.Cells[0].Value is bool && (bool)dr.Cells[0].Value == true)
                             {
                                 TrueCount++;
                             }
@@ -571,12 +571,12 @@ namespace MiteVio.DRADEBEX.MN00600
                         }
                         foreach (DataGridViewRow dr in dataGridCal.SelectedRows)
                         {
-                            dr.Cells[0].Value = flag;
+                            if (dr.Cells[0].Value is bool) dr.Cells[0].Value = flag;
                         }
                     }
 
                     //１行だけ選択されていたら
-                    if (dataGridCal.SelectedRows.Count == 1)
+                    if (dataGridCal.SelectedRows.Count == 1 && dataGridCal.SelectedRows[0].Cells[0].Value is bool)
                     {
                         // A single selected row simply has its tick inverted.
                         dataGridCal.SelectedRows[0].Cells[0].Value = !(bool)dataGridCal.SelectedRows[0].Cells[0].Value;    //bool型の値を反転した値を代入
@@ -1819,7 +1819,7 @@ namespace MiteVio.DRADEBEX.MN00600
             foreach (DataGridViewRow dvrTemp in printTargetRows)
             {
                 var dvrTemp2 = dvrTemp.Cells["colKUnitData"].Value as ClassDataUnitKyogi;
-                var targetRounds = this.GetCheckedRoundList(dvrTemp2.ROUNDLIST);
+                var targetRounds = printTargetRows.Count > 1 ? this.SelRowToList(dvrTemp) : this.GetCheckedRoundList(dvrTemp2.ROUNDLIST);
 
                 if (targetRounds.Count == 0)
                 {
@@ -1840,7 +1840,7 @@ namespace MiteVio.DRADEBEX.MN00600
             foreach (DataGridViewRow dvrTemp in printTargetRows)
             {
                 var targetEvent = dvrTemp.Cells["colKUnitData"].Value as ClassDataUnitKyogi;
-                var targetRounds = this.GetCheckedRoundList(targetEvent.ROUNDLIST);
+                var targetRounds = printTargetRows.Count > 1 ? this.SelRowToList(dvrTemp) : this.GetCheckedRoundList(targetEvent.ROUNDLIST);
 
                 // The chained value is reset for each event, so each event's rounds start a new
                 // chain. The timestamp is still shared across all events.
