@@ -179,7 +179,7 @@ namespace MiteVio.DRADEBEX.MN01200
                     return;
                 }
                 //指定した競技の競技者一覧を取得
-                DataGridViewRow drow = kCLB.CurrentRow;
+                DataGridViewRow drow = kDGV.CurrentRow;
                 int intKyogiNo = To_Int(drow.Cells[kyogino.Index].Value);
                 // The athlete list of the current competition is cached on the row Tag and then
                 // rebuilt into the result grid before any marks are placed.
