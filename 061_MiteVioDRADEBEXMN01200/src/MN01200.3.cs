@@ -441,6 +441,7 @@ namespace MiteVio.DRADEBEX.MN01200
                         if (To_Int(row.Cells[kyogino.Index].Value) == intKyogino)
                         {
                             kDGV.ClearSelection();
+                            kDGV.CurrentCell = row.Cells[kyogi_name.Index];
                             row.Selected = true;
                             bFlg = true;
                         }
@@ -454,7 +455,7 @@ namespace MiteVio.DRADEBEX.MN01200
 
                 SQL_SELb719Parameters rekidaiParams = new SQL_SELb719Parameters();
                 rekidaiParams.TAIKAINO = m_intTaikaiNo;
-                rekidaiParams.KYOGINO = intKyogino;
+                rekidaiParams.KYOGINO = kDGV.CurrentRow != null ? To_Int(kDGV.CurrentRow.Cells[kyogino.Index].Value) : intKyogino;
                 m_RekidaiList = new List<SQL_SELb719Unit>();
                 SQL_SELb719 rekidaiResults = MixedTotal.ExecuteSQL_SELb719(rekidaiParams);
                 foreach (SQL_SELb719Unit unit in rekidaiResults)
