@@ -476,6 +476,7 @@ namespace MiteVio.DRADEBEX.MN01200
                     {
                         if (!intKyogisyaNoList.Contains(l_SQL_SEL120cUnit.KYOGISYANO))
                         {
+                            objKyogisyaItem = new KyogisyaItem();
                             objKyogisyaItem.GAKUNEN = l_SQL_SEL120cUnit.GAKUNEN;
                             // A stored rank of int.MinValue means no rank and is shown as 0.
                             objKyogisyaItem.JYUNI = (l_SQL_SEL120cUnit.JYUNI == int.MinValue) ? 0 : l_SQL_SEL120cUnit.JYUNI;
