@@ -205,9 +205,9 @@ namespace MiteVio.DRADEBEX.MN01300
                     int intSyukeiNo = 0;
                     using (TransactionHelper.Scope)
                     {
-                        // The new group number and both inserts share one transaction. The helper
-                        // methods log and swallow their own exceptions, so Commit can still run
-                        // after a failed insert.
+                        // The new group number and both inserts share one transaction. The group
+                        // insert logs and swallows its own exceptions, so Commit can still run after
+                        // it fails; a failed event row insert is passed on and Commit is skipped.
                         intSyukeiNo = GetNewSyukeiNo();
                         InsertAnyTimeRace(intSyukeiNo, strSyukeiName, strSyukeiNameEng);
                         InsertAnyTimeRaceSyukeiKyogiInfo(intSyukeiNo, unt03000SharedData);
@@ -2162,10 +2162,10 @@ namespace MiteVio.DRADEBEX.MN01300
             for (int i = 0; i < m_SyukeiKekkaList.Count; i++)
             {
                 // 順位
-                if (m_SyukeiKekkaList[i].KIROKU != 0 && m_SyukeiKekkaList[i].OPENFLG == 0)
+                if (m_SyukeiKekkaList[i].KIROKU != 0 && m_SyukeiKekkaList[i].KIROKU != -1 && m_SyukeiKekkaList[i].OPENFLG == 0)
                 {
                     // The rank is the 1-based position in the list sorted by CompareHantei. Rows
-                    // with no record (KIROKU 0) and open-heat rows get rank 0, so they are never
+                    // with no record (KIROKU 0 or -1) and open-heat rows get rank 0, so they are never
                     // ranked and never count as tied.
                     m_SyukeiKekkaList[i].JYUNI = i + 1;
                 }
@@ -2202,7 +2202,7 @@ namespace MiteVio.DRADEBEX.MN01300
             for (int i = 0; i < m_SyukeiKekkaList.Count; i++)
             {
                 // 順位
-                if (m_SyukeiKekkaList[i].KIROKU != 0 && m_SyukeiKekkaList[i].OPENFLG == 0)
+                if (m_SyukeiKekkaList[i].KIROKU != 0 && m_SyukeiKekkaList[i].KIROKU != -1 && m_SyukeiKekkaList[i].OPENFLG == 0)
                 {
                     m_SyukeiKekkaList[i].JYUNI = i + 1;
                 }
@@ -2580,6 +2580,7 @@ namespace MiteVio.DRADEBEX.MN01300
             catch (Exception oExcep)
             {
                 LogSender.SendTraceLog(TraceType.Function, oExcep);
+                throw;
             }
         }
 
@@ -2694,6 +2695,7 @@ namespace MiteVio.DRADEBEX.MN01300
             catch (Exception oExcep)
             {
                 LogSender.SendTraceLog(TraceType.Function, oExcep);
+                throw;
             }
         }
 
@@ -2733,6 +2735,7 @@ namespace MiteVio.DRADEBEX.MN01300
             catch (Exception oExcep)
             {
                 LogSender.SendTraceLog(TraceType.Function, oExcep);
+                throw;
             }
         }
         #endregion
