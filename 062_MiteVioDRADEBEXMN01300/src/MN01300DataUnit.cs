@@ -551,10 +551,15 @@ namespace MiteVio.DRADEBEX.MN01300
             {
                 string strTmpKiroku = strParamKiroku.Replace(":",string.Empty);
                 System.Console.WriteLine(strTmpKiroku);
-                // Convert.ToDecimal parses with the current culture and throws FormatException on
-                // any text that is still not numeric after the colons are removed, for example a
-                // mark such as "DNS". That exception escapes from the constructor that called it.
-                return Convert.ToDecimal(strTmpKiroku);
+                // The text is parsed with the current culture. Text that is still not numeric after
+                // the colons are removed, for example a mark such as "DNS", gives 0 like an empty
+                // record; KIROKUSTR keeps the original text.
+                decimal decKiroku;
+                if (decimal.TryParse(strTmpKiroku, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out decKiroku))
+                {
+                    return decKiroku;
+                }
+                return 0;
             }
         }
     }

@@ -361,10 +361,15 @@ namespace MiteVio.DRADEBEX.MN01600
             // "59.99".
             var kirokuWK = kiroku.Replace(":", "");
             System.Console.WriteLine(kirokuWK);
-            // Convert.ToDecimal parses with the current culture. Text that is still not numeric
-            // after the colons are removed, such as a status word or a second separator, throws
-            // FormatException, and the constructor that called it fails.
-            return Convert.ToDecimal(kirokuWK);
+            // The text is parsed with the current culture. Text that is still not numeric after the
+            // colons are removed, such as a status word or a second separator, gives 0 like an
+            // empty record.
+            decimal decKiroku;
+            if (decimal.TryParse(kirokuWK, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out decKiroku))
+            {
+                return decKiroku;
+            }
+            return 0;
         }
 
         /// <summary>

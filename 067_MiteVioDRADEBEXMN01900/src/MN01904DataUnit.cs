@@ -436,9 +436,14 @@ namespace MiteVio.DRADEBEX.MN01900
             // seconds. Values are comparable only when they share the same field layout.
             string strData = kiroku.Replace(":", String.Empty);
             System.Console.WriteLine(strData);
-            // Convert.ToDecimal uses the current culture, so a record written with a different
-            // decimal separator, or with any other non-numeric text, throws a FormatException.
-            return Convert.ToDecimal(strData);
+            // The current culture is used; a record written with a different decimal separator, or
+            // with any other non-numeric text, gives 0 like an empty record.
+            decimal decKiroku;
+            if (decimal.TryParse(strData, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out decKiroku))
+            {
+                return decKiroku;
+            }
+            return 0;
         }
     }
 }

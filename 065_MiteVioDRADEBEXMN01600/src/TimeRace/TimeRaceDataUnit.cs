@@ -330,7 +330,12 @@ namespace MiteVio.DRADEBEX.MN01600.TimeRace
             // the value returned.
             System.Console.WriteLine(kirokuStr);
 
-            return Convert.ToDecimal(kirokuStr);
+            decimal decKiroku;
+            if (decimal.TryParse(kirokuStr, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out decKiroku))
+            {
+                return decKiroku;
+            }
+            return 0;
         }
         #endregion
 

@@ -296,16 +296,20 @@ namespace MiteVio.DRADEBEX.MN01500
 
         /// <summary>
         /// Turns a record string into a sortable number by dropping every colon, so "1:02.35"
-        /// becomes 102.35. A null or empty record becomes 0. Any other text Convert.ToDecimal
-        /// cannot parse throws FormatException, and the parse uses the current culture's decimal
-        /// separator.
+        /// becomes 102.35. A null or empty record becomes 0, and so does any other text that
+        /// does not parse with the current culture's decimal separator.
         /// </summary>
         private decimal ConvertStrToDecimal(string kiroku)
         {
             if (string.IsNullOrEmpty(kiroku)) { return 0; }
             string convert= kiroku.Replace(":","");
             Console.WriteLine(convert);
-            return Convert.ToDecimal(convert);
+            decimal decKiroku;
+            if (decimal.TryParse(convert, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out decKiroku))
+            {
+                return decKiroku;
+            }
+            return 0;
         }
     }
 }
