@@ -2183,8 +2183,8 @@ namespace MiteVio.DRADEBEX.MN01300
                     // identically at that precision (for example 10.234 and 10.239 both print as
                     // 10.23 at 1/100). A tied runner copies the previous rank, and the next
                     // distinct runner takes i + 1, which leaves a gap: 1, 2, 2, 4.
-                    string nowKirku = RecordConverter.ConvertToString(syumoku, Int32.Parse(m_SyukeiKekkaList[i].EXTEND2), m_SyukeiKekkaList[i].KIROKU);
-                    string predKirku = RecordConverter.ConvertToString(syumoku, Int32.Parse(m_SyukeiKekkaList[i].EXTEND2), m_SyukeiKekkaList[i - 1].KIROKU);
+                    string nowKirku = RecordConverter.ConvertToString(syumoku, ParseExtend2(m_SyukeiKekkaList[i].EXTEND2), m_SyukeiKekkaList[i].KIROKU);
+                    string predKirku = RecordConverter.ConvertToString(syumoku, ParseExtend2(m_SyukeiKekkaList[i].EXTEND2), m_SyukeiKekkaList[i - 1].KIROKU);
                     if (nowKirku == predKirku)
                     {
                         m_SyukeiKekkaList[i].JYUNI = m_SyukeiKekkaList[i - 1].JYUNI;
@@ -2219,7 +2219,7 @@ namespace MiteVio.DRADEBEX.MN01300
                     // EXTEND2 value 1 keeps its own precision. Every other value is formatted at
                     // precision 3, so ties are decided at 1/1000 second; 10.234 and 10.239 then
                     // rank separately.
-                    if (Int32.Parse(m_SyukeiKekkaList[i].EXTEND2) == 1)
+                    if (ParseExtend2(m_SyukeiKekkaList[i].EXTEND2) == 1)
                     {
                         nowKirku = RecordConverter.ConvertToString(syumoku, Int32.Parse(m_SyukeiKekkaList[i].EXTEND2), m_SyukeiKekkaList[i].KIROKU);
                     }
@@ -2230,7 +2230,7 @@ namespace MiteVio.DRADEBEX.MN01300
                     string predKirku = string.Empty;
                     // The previous row is formatted by its own EXTEND2, not the current row's, so
                     // the two sides of the comparison can use different precisions.
-                    if (Int32.Parse(m_SyukeiKekkaList[i - 1].EXTEND2) == 1)
+                    if (ParseExtend2(m_SyukeiKekkaList[i - 1].EXTEND2) == 1)
                     {
                         predKirku = RecordConverter.ConvertToString(syumoku, Int32.Parse(m_SyukeiKekkaList[i - 1].EXTEND2), m_SyukeiKekkaList[i - 1].KIROKU);
                     }
@@ -2244,6 +2244,15 @@ namespace MiteVio.DRADEBEX.MN01300
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// EXTEND2 を数値で返します。空または数値以外は 0 を返します。
+        /// </summary>
+        private int ParseExtend2(string strParamExtend2)
+        {
+            int intExtend2;
+            return int.TryParse(strParamExtend2, out intExtend2) ? intExtend2 : 0;
         }
 
         /// <summary>

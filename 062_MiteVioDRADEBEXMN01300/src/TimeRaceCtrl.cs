@@ -2058,11 +2058,11 @@ namespace MiteVio.DRADEBEX.MN01300
                 //　①記録を保存している
                 //　②開催外
                 //　③順位編集で抜けた人は順位０
-                if (mList[i].KIROKU != 0 && mList[i].OPENFLG == 0)
+                if (mList[i].KIROKU != 0 && mList[i].KIROKU != -1 && mList[i].OPENFLG == 0)
                 {
                     // Rank is the 1-based position in CompareHantei order, so ties skip places.
                     // For example, times 10.11, 10.11 and 10.20 give 1, 1 and 3. Open entrants and
-                    // KIROKU 0 get rank 0, which CompareJyuni puts last.
+                    // KIROKU 0 or -1 get rank 0, which CompareJyuni puts last.
                     mList[i].JYUNI = i + 1;
                 }
                 else
@@ -2075,12 +2075,11 @@ namespace MiteVio.DRADEBEX.MN01300
                 {
                     // A tie is decided on formatted text, not on the decimal value. Times that
                     // format to the same string share a rank even when the stored values differ.
-                    // Both times are formatted with the current row's EXTEND2. int.Parse throws
-                    // when EXTEND2 is empty or not numeric, which abandons the whole aggregation
-                    // into the log.
+                    // Both times are formatted with the current row's EXTEND2. An empty or
+                    // non-numeric EXTEND2 formats with flag 0.
                     int intParamKirokuKubun = Convert.ToInt32(this.kDGV.CurrentRow.Cells["kirokukubun"].Value);
-                    string record = RecordConverter.ConvertToString(intParamKirokuKubun, int.Parse(mList[i].EXTEND2), mList[i].KIROKU);
-                    string record2 = RecordConverter.ConvertToString(intParamKirokuKubun, int.Parse(mList[i].EXTEND2), mList[i - 1].KIROKU);
+                    string record = RecordConverter.ConvertToString(intParamKirokuKubun, ParseExtend2(mList[i].EXTEND2), mList[i].KIROKU);
+                    string record2 = RecordConverter.ConvertToString(intParamKirokuKubun, ParseExtend2(mList[i].EXTEND2), mList[i - 1].KIROKU);
                     if (record == record2)
                     {
                         mList[i].JYUNI = mList[i - 1].JYUNI;
@@ -2100,7 +2099,7 @@ namespace MiteVio.DRADEBEX.MN01300
                 //　①記録を保存している
                 //　②開催外
                 //　③順位編集で抜けた人は順位０
-                if (mList[i].KIROKU != 0 && mList[i].OPENFLG == 0)
+                if (mList[i].KIROKU != 0 && mList[i].KIROKU != -1 && mList[i].OPENFLG == 0)
                 {
                     mList[i].JYUNI = i + 1;
                 }
@@ -2119,7 +2118,7 @@ namespace MiteVio.DRADEBEX.MN01300
                     // Each side is formatted with its own EXTEND2: value 1 keeps that flag, any
                     // other value uses flag 3. Ranks can therefore differ from SetJyuni's wherever
                     // the two formats render a time differently.
-                    if (int.Parse(mList[i].EXTEND2) == 1)
+                    if (ParseExtend2(mList[i].EXTEND2) == 1)
                     {
                         record = RecordConverter.ConvertToString(intParamKirokuKubun, int.Parse(mList[i].EXTEND2), mList[i].KIROKU);
                     }
@@ -2128,7 +2127,7 @@ namespace MiteVio.DRADEBEX.MN01300
                         record = RecordConverter.ConvertToString(intParamKirokuKubun, 3, mList[i].KIROKU);
                     }
 
-                    if (int.Parse(mList[i - 1].EXTEND2) == 1)
+                    if (ParseExtend2(mList[i - 1].EXTEND2) == 1)
                     {
                         record2 = RecordConverter.ConvertToString(intParamKirokuKubun, int.Parse(mList[i - 1].EXTEND2), mList[i - 1].KIROKU);
                     }
@@ -2143,6 +2142,15 @@ namespace MiteVio.DRADEBEX.MN01300
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// EXTEND2 を数値で返します。空または数値以外は 0 を返します。
+        /// </summary>
+        private int ParseExtend2(string strParamExtend2)
+        {
+            int intExtend2;
+            return int.TryParse(strParamExtend2, out intExtend2) ? intExtend2 : 0;
         }
 
         #endregion SetJyuni

@@ -120,6 +120,29 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void MN01300_TotalRanksTheHeatsWhenTheMeasureFlagIsEmpty()
+        {
+            TimeRace(9470);
+            PageTests.Scalar("UPDATE TBL_RESULT SET EXTEND2 = '' WHERE TAIKAINO = @p0", 9470);
+            Open("MN01300", 9470);
+            var standard = TestHost.Find<Control>("timeRaceCtrl");
+            Totals.Find<Button>(standard, "buttonSyukei").PerformClick();
+            Assert.Equal(2, Totals.Find<DataGridView>(standard, "rDGV").Rows.Count);
+        }
+
+        [Fact]
+        public void MN01300_TotalLeavesARunnerWithoutATimeUnranked()
+        {
+            TimeRace(9472);
+            PageTests.Scalar("UPDATE TBL_RESULT SET KIROKU = -1 WHERE TAIKAINO = @p0 AND LANE = 2", 9472);
+            Open("MN01300", 9472);
+            var standard = TestHost.Find<Control>("timeRaceCtrl");
+            Totals.Find<Button>(standard, "buttonSyukei").PerformClick();
+            DataGridViewRow row = Totals.Find<DataGridView>(standard, "rDGV").Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["kyogisyano"].Value) == 2);
+            Assert.Equal("", Convert.ToString(row.Cells["jyuni"].Value));
+        }
+
+        [Fact]
         public void MN01300_RegisterStoresTheTimeRaceTotal()
         {
             TimeRace(9461);
