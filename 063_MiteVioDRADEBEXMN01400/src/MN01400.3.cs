@@ -457,8 +457,10 @@ namespace MiteVio.DRADEBEX.MN01400
 						if ( int_RowIndex_Row2 <= 0 )
 							int_RowIndex_Row2 = int.MaxValue;
 
-						if ( int_RowIndex_Row1 > int_RowIndex_Row2 )
+						if ( int_RowIndex_Row1 > int_RowIndex_Row2 ) {
 							MoveRow( dgvParamRow1Obj, dgvParamRow2Obj );// 順位昇順
+							int_RowIndex_Row1 = int_RowIndex_Row2;
+						}
 						else if ( int_RowIndex_Row1 == int_RowIndex_Row2 )
 							SortJob( dgvParamRow1Obj, dgvParamRow2Obj );// 同順位だったら、ソート
 					}
