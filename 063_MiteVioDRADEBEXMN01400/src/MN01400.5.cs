@@ -76,7 +76,7 @@ namespace MiteVio.DRADEBEX.MN01400
                             intJyuniCntList[record.JYUNI] += record.CNT;  // 順位毎件数
                         }
 
-                        // NAME and TIMEI both come from the affiliation name. An empty name is
+                        // NAME and TIMEI both come from the affiliation name. A non-empty name is
                         // what lets TaikosenBySyozokutiRow add a new grid row.
                         rim.NO = record.SYOZOKUTINO; // クラスＮＯ
                         rim.NAME = record.SYOZOKUTIMEI; // クラス名
@@ -528,8 +528,8 @@ namespace MiteVio.DRADEBEX.MN01400
 
                     if (blnNotFound)
                     {
-                        // 名称(表示名)が、空の場合
-                        if (string.IsNullOrEmpty(rimParamResultUnitData.NAME))
+                        // 名称(表示名)が、空でない場合
+                        if (!string.IsNullOrEmpty(rimParamResultUnitData.NAME))
                         {
                             // 集計NOの最大値をインクリメント
                             intParamMaxSyukeiNo = intParamMaxSyukeiNo + 1;
