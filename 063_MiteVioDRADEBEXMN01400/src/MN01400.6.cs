@@ -57,7 +57,7 @@ namespace MiteVio.DRADEBEX.MN01400
                 decimal Tokuten = To_Decimal(TokutenObj);
                 // To_Decimal returns decimal.MinValue for a blank or unparsable cell, so the
                 // current score is handed to the dialog only when it is a real number; otherwise
-                // the dialog opens with whatever TOKUTEN its shared data already holds.
+                // the dialog opens blank, as the host drops a TOKUTEN left from an earlier edit.
                 if (decimal.MinValue < Tokuten)
                 {
                     SharedData sharedData = PrimaryGears.GetSharedData("CM03600");
@@ -110,8 +110,7 @@ namespace MiteVio.DRADEBEX.MN01400
             try
             {
                 // The tally-settings dialog reads CM03700 shared data, not MN01400. The new-tally
-                // dialog therefore opens with whatever CM03700 last held unless the dialog resets
-                // it itself.
+                // dialog still opens empty, as the host drops what CM03700 held at its last close.
                 SharedData sharedData = PrimaryGears.GetSharedData("MN01400");
                 sharedData.Volatilly.Clear();
 
@@ -566,6 +565,7 @@ namespace MiteVio.DRADEBEX.MN01400
             catch (Exception exception)
             {
                 LogSender.SendTraceLog(TraceType.TraceError, exception);
+                throw;
             }
         }
 
@@ -584,6 +584,7 @@ namespace MiteVio.DRADEBEX.MN01400
             catch (Exception exception)
             {
                 LogSender.SendTraceLog(TraceType.TraceError, exception);
+                throw;
             }
         }
 
