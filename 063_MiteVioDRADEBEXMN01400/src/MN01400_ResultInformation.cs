@@ -256,8 +256,8 @@ namespace MiteVio.DRADEBEX.MN01400
                     if (IsTourokuZumi)
                     {
                         // This test repeats the empty-name return above, so the add-row call is
-                        // only reached for an empty name.
-                        if (string.IsNullOrEmpty(ResultUnit.NAME))
+                        // reached for any named school.
+                        if (!string.IsNullOrEmpty(ResultUnit.NAME))
                         {
                             MaxSyukeiNo++;
                             AddShuukeiKekkaRow
