@@ -459,6 +459,7 @@ namespace MiteVio.DRADEBEX.MN01500.MixedRace
                         if (To_Int(row.Cells[this.kyogino.Index].Value) == UseKyogiNo)
                         {
                             kDGV.ClearSelection();
+                            kDGV.CurrentCell = row.Cells[this.kyogi_name.Index];
                             row.Selected = true;
                             SelectSuccess = true;
                         }
