@@ -243,7 +243,7 @@ namespace MiteVio.DRADEBEX.MN01500
             this.ChangeStatePreAndNextButton(true);
 
             // Column 7 is the tokuten (points) column.
-            this.dataGridNormal.Columns[7].Visible = false;
+            this.dataGridNormal.Columns[7].Visible = this.SelectedRound.IsMixedEvent;
 
             //ボタン活性制御
             this.CheckPreAndNextButton();
