@@ -135,7 +135,7 @@ namespace MiteVio.Nans21.MN01500.Util.Office
         /// <returns>指定した列のRangeクラスです</returns>
         public Range Columns(int columnIndex)
         {
-            return new Range(this, _worksheet.Columns[Type.Missing, columnIndex]);
+            return new Range(this, _worksheet.Columns[columnIndex, Type.Missing]);
         }
         #endregion
         #endregion
