@@ -426,7 +426,7 @@ namespace MiteVio.DRADEBEX.MN01600.TimeRace
             this.kDGV.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.kDGV.RowTemplate.Height = 21;
             this.kDGV.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.kDGV.Size = new System.Drawing.Size(297, 240);
+            this.kDGV.Size = new System.Drawing.Size(297, 200);
             this.kDGV.TabIndex = 17;
             this.kDGV.TabStop = false;
             this.kDGV.ColumnDividerDoubleClick += new System.Windows.Forms.DataGridViewColumnDividerDoubleClickEventHandler(this.OnColumnDividerDoubleClickDataGridView);
