@@ -490,6 +490,9 @@ namespace MiteVio.DRADEBEX.MN01600.TimeRace
                     else
                     {
                         rDGV.Rows.Clear();
+                        _mainList.Clear();
+                        lblSelRowCount.Text = "－";
+                        lblAllRowCount.Text = "－";
                     }
                 }
             }
