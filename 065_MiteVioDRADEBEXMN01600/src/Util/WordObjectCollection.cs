@@ -480,8 +480,8 @@ namespace MiteVio.DRADEBEX.MN01600.Util
         }
 
         /// <summary>
-        /// Uses the same Execute call as a search, but passes true as the eleventh argument, which
-        /// is Replace, so the replacement text set on Replacement is applied.
+        /// Uses the same Execute call as a search, but passes wdReplaceAll as the eleventh argument,
+        /// which is Replace, so the replacement text set on Replacement is applied.
         /// </summary>
         public bool Replace()
         {
@@ -497,7 +497,7 @@ namespace MiteVio.DRADEBEX.MN01600.Util
 				Type.Missing,
 				Type.Missing,
 				Type.Missing,Type.Missing,
-				true,
+				WdReplace.wdReplaceAll,
                 Type.Missing,
                 Type.Missing,
                 Type.Missing,

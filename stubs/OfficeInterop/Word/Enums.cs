@@ -51,6 +51,13 @@ namespace Word
         wdSaveChanges = -1,
     }
 
+    public enum WdReplace
+    {
+        wdReplaceAll = 2,
+        wdReplaceNone = 0,
+        wdReplaceOne = 1,
+    }
+
     /// <summary>Application.Options, as part 065 casts it (`(Options)...InvokeMember("Options")`).</summary>
     public class Options
     {

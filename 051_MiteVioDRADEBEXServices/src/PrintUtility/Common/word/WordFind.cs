@@ -156,7 +156,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.word
                         System.Type.Missing, // Wrap, // wdFindContinue
                         System.Type.Missing, // Format,
                         System.Type.Missing, // ReplaceWith,
-                        true, // Word.WdReplace.wdReplaceOne,
+                        Word.WdReplace.wdReplaceOne,
                         System.Type.Missing, // MatchKashida,
                         System.Type.Missing, // MatchDiacritics,
                         System.Type.Missing, // MatchAlefHamza,
