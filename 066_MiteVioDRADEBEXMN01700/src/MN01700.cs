@@ -1949,7 +1949,8 @@ namespace MiteVio.DRADEBEX.MN01700
                     //レーン、オーダー作成
                     int kaisiLane = sendData.STARTLANE;
                     // kaisiLane starts at the start lane returned by the dialog and advances once
-                    // per competitor in both modes. It is the lane the order, result and attempt
+                    // per competitor when renumbering. Otherwise it takes each competitor's
+                    // registered lane. It is the lane the order, result and attempt
                     // rows receive. Competitors come in checkList order (sorted by CompareKyogi),
                     // then in the order GetLaneData returns them.
                     foreach (var pickUnit in lstKyogishaGatttai)
@@ -1967,6 +1968,7 @@ namespace MiteVio.DRADEBEX.MN01700
                         else
                         {
                             // レーンを振りなおさない場合、登録されている通りに登録する
+                            kaisiLane = pickUnit.LANE;
                             CombineDataAccess.InsertLaneTable(pickUnit, newKyogino, pickUnit.LANE);
                         }
 
@@ -2851,14 +2853,12 @@ namespace MiteVio.DRADEBEX.MN01700
         /// <returns>true:設定あり, false:設定なし</returns>
         private bool CheckTopSensutuSettei(List<SQL_SEL1501Unit> paramCheckList)
         {
-            // 先頭の競技から組数を取得
             bool bResult = false;
-            // Group numbers 1..KUMISUU of the first event are queried for every event.
-            int wakeNUM = paramCheckList[0].KUMISUU;
+            // Group numbers 1..KUMISUU of each event are queried for that event.
             foreach (var checkListElement in paramCheckList)
             {
                 // 組ごとの記録を取得する
-                for (int j = 1; j <= wakeNUM; j++)
+                for (int j = 1; j <= checkListElement.KUMISUU; j++)
                 {
                     SQL_SEL0646Parameters paramWork = new SQL_SEL0646Parameters();
                     paramWork.TAIKAINO = checkListElement.TAIKAINO;

@@ -184,6 +184,50 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(0, TestHost.Find<DataGridView>("dataGridRightTop").Rows.Count);
         }
     
+        private static List<string> LanesOf(string table, int kyogino)
+        {
+            var lanes = new List<string>();
+            using (var connection = new System.Data.SqlClient.SqlConnection("Server=" + StandInDatabase.Server + ";Database=SYVORIA;User ID=sa;Password=stand-in"))
+            using (var command = new System.Data.SqlClient.SqlCommand("SELECT LANE, KYOGISYANO FROM " + table + " WHERE TAIKAINO = @TAIKAINO AND KYOGINO = @KYOGINO ORDER BY LANE", connection))
+            {
+                connection.Open();
+                command.Parameters.AddWithValue("@TAIKAINO", Taikai);
+                command.Parameters.AddWithValue("@KYOGINO", kyogino);
+                using (var reader = command.ExecuteReader())
+                {
+                    while (reader.Read()) { lanes.Add(reader[0] + ":" + reader[1]); }
+                }
+            }
+            return lanes;
+        }
+
+        [Fact]
+        public void MergingWithoutALaneTwiceKeepsEachEntrantsLaneOnItsOrderRow()
+        {
+            var grid = Open();
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                row.Cells[0].Value = Convert.ToString(row.Cells["colLKyogimei"].Value).StartsWith("男子100m") ? 1 : 0;
+            }
+            Call("OnClickButtonUnion");
+            var combined = TestHost.Find<DataGridView>("dataGridRightTop");
+            Assert.Equal(1, combined.Rows.Count);
+            try
+            {
+                int kyogino = CombineEvents.ExecuteSQL_SEL1501(new SQL_SEL1501Parameters { TAIKAINO = Taikai, HIDUKE = "20270701" }).Cast<SQL_SEL1501Unit>().First(u => u.KYOGINO > 18002).KYOGINO;
+                // lanes 4 and 5 of the two finals are kept (no lane twice): the order rows go with them
+                Assert.Equal(new[] { "4:18001", "5:18002" }, LanesOf("TBL_LANE", kyogino));
+                Assert.Equal(LanesOf("TBL_LANE", kyogino), LanesOf("TBL_ORDER", kyogino));
+            }
+            finally
+            {
+                combined.CurrentCell = combined.Rows[0].Cells["colRTKyogimei"];
+                combined.Rows[0].Selected = true;
+                Call("OnClickButtonRelease");
+            }
+            Assert.Equal(0, TestHost.Find<DataGridView>("dataGridRightTop").Rows.Count);
+        }
+
         [Fact]
         public void EditingTheCombinedEventWritesTheNamesFromCM06700()
         {
