@@ -473,7 +473,7 @@ namespace MiteVio.DRADEBEX.MN01900
 			{
                 case 0: if (Denko.DenkoNo == 2 || Denko.DenkoNo == 15)
 					{
-						string[] sLines = richDenko.Lines;
+						string[] sLines = ParentDenko.Lines;
 						int nLine = sLines.Length;
 						// Board 2 is padded to 6 lines and board 15 to 7 with blank lines before
 						// copying.

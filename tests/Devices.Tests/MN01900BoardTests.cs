@@ -126,6 +126,16 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void PreviewingFreeTextForBoard2AgainKeepsItAtTheBoardsSixLines()
+        {
+            var page = Show(9745, "[Denko]\r\nDenkoNo=2\r\n");
+            Preview(page);
+            Preview(page);
+            Assert.Equal(6, TestHost.Find<RichTextBox>("richTextFreeLayout").Lines.Length);
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+        }
+
+        [Fact]
         public void Board48WritesTheBoardAsAnRtfFileInTheCompetitionFolder()
         {
             var page = Show(9742, "[Denko]\r\nDenkoNo=48\r\n");
