@@ -662,14 +662,14 @@ namespace MiteVio.DRADEBEX.MN01900
 			string unCell2 = string.Empty;
 			String unCell3 = String.Empty;
 
-			// Each channel is zero-padded to three digits and joined, for example R=255, G=0, B=10
-			// gives "255000010".
+			// Each channel is zero-padded to three digits, for example R=255, G=0, B=10 gives
+			// "255", "000" and "010".
 			String color3R = R.ToString().PadLeft(3, '0');
 			String color3G = G.ToString().PadLeft(3, '0');
 			String color3B = B.ToString().PadLeft(3, '0');
 
 			String strFormatter = "{\\rtf1\\ansi\\ansicpg932\\deff0\\deflang1033\\deflangfe1041";
-			String outformat = "\\viewkind5\\uc1{\\*\\background{\\shp{\\*\\shpinst{\\sp{\\sn fillType}{\\sv 0}}{\\sp{\\sn fillColor}{\\sv " + color3R + color3G + color3B + "}}{\\sp{\\sn fillBackColor}{\\sv 0}}{\\sp{\\sn fillFocus}{\\sv 0}}{\\sp{\\sn fillBlip}{\\sv {\\pict\\wmetafile0}}}}}}";
+			String outformat = "\\viewkind5\\uc1{\\*\\background{\\shp{\\*\\shpinst{\\sp{\\sn fillType}{\\sv 0}}{\\sp{\\sn fillColor}{\\sv " + (R + (G << 8) + (B << 16)).ToString() + "}}{\\sp{\\sn fillBackColor}{\\sv 0}}{\\sp{\\sn fillFocus}{\\sv 0}}{\\sp{\\sn fillBlip}{\\sv {\\pict\\wmetafile0}}}}}}";
 
 			try
 			{
@@ -949,10 +949,10 @@ namespace MiteVio.DRADEBEX.MN01900
 				}
 				else
 				{
-					// Rows beyond DenkoRow are cut from the text only; strSColor keeps one colour
-					// entry per shown row, so the colour part can then hold more entries than
-					// there are text rows.
+					// Rows beyond DenkoRow are cut from both the text and the colour part, so
+					// each holds DenkoRow entries.
 					strSText = strSText.Substring(0, Denko.DenkoCol * Denko.DenkoRow);
+					strSColor = strSColor.Substring(0, Denko.DenkoRow);
 				}
 
 				byte[] byteData = Encoding.GetEncoding("shift-jis").GetBytes("C1F " + Denko.DenkoCharset + strSColor + strSText);
