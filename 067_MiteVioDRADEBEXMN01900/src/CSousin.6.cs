@@ -668,9 +668,9 @@ namespace MiteVio.DRADEBEX.MN01900
                         byte[] pBuff = Encoding.GetEncoding("shift-jis").GetBytes(MojiRow + " ");
 
                         byte[] data4 = new byte[pBuff.Length + 4];
-                        // Only a row with y at DenkoRow - 1 or more ends with ETX. If fewer rows
-                        // are visible, every block sent ends with ETB.
-                        if (y >= Denko.DenkoRow - 1)
+                        // Only a row with y at srows - 1 or more ends with ETX, so the last row
+                        // sent closes the transmission even when fewer rows are visible.
+                        if (y >= srows - 1)
                         {
                             //'最後
                             pBuff[pBuff.Length - 1] = (byte)ETX;
@@ -1041,12 +1041,12 @@ namespace MiteVio.DRADEBEX.MN01900
 				// Lines are taken from the first visible line (the vertical scroll position) up to
 				// index DenkoRow - 1, not DenkoRow lines from the top. So a scrolled box sends
 				// fewer rows. Every row is padded with spaces and cut to DenkoCol characters.
-				for (int j = GetScrollPos(richDenko.Handle, 1); j < Denko.DenkoRow; j++)
+				for (int j = GetScrollPos(richDenko.Handle, 1); j < Denko.DenkoRow && j < richDenko.Lines.Length; j++)
 				{
 					lstDenkoData.Add(StrLeft(richDenko.Lines[j].PadRight(Denko.DenkoCol, ' '), Denko.DenkoCol));
 				}
 
-				int startPos = 0;
+				int startPos = richDenko.Lines.Take(GetScrollPos(richDenko.Handle, 1)).Sum(l => l.Length + 1);
 				Encoding enc = Encoding.GetEncoding("shift-jis");
                 for (int i = 0; i < lstDenkoData.Count; i++) 
                 {
@@ -1092,7 +1092,7 @@ namespace MiteVio.DRADEBEX.MN01900
 
                     // The +1 steps over the line break between RichTextBox lines, which counts as
                     // one character in the control's text positions.
-                    startPos += lineData.Length + 1;
+                    startPos += richDenko.Lines[GetScrollPos(richDenko.Handle, 1) + i].Length + 1;
                 }
 
 				string escapedData = sbDenkoData.ToString();

@@ -126,6 +126,24 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void SerialBoard13GetsAFrameForFreeTextWithFewerLinesThanItsRows()
+        {
+            // board 13 (小瀬, 東芝 protocol) has 12 rows; the free text has one line
+            string link = "/dev/ttyS-dradebex13-" + System.Diagnostics.Process.GetCurrentProcess().Id;
+            string received = Path.GetTempFileName();
+            using (new DeviceStandIn("board.py", "--out", received, "--pty", link))
+            {
+                var page = Show(9746, "[Denko]\r\nDenkoNo=13\r\nComPort=" + link + "\r\n");
+                page.HostFunctions.Call(page.HostFunctions["SEND"]);
+                Assert.True(DeviceStandIn.WaitFor(() => File.ReadAllText(received, Encoding.GetEncoding(932)).Contains("1 YAMADA 10.52")));
+                byte[] sent = File.ReadAllBytes(received);
+                Assert.Equal(new byte[] { 16, 2 }, sent.Take(2));                       // DLE STX
+                Assert.Equal(new byte[] { 16, 3 }, sent.Skip(sent.Length - 3).Take(2));  // DLE ETX, then the check byte
+                Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            }
+        }
+
+        [Fact]
         public void PreviewingFreeTextForBoard2AgainKeepsItAtTheBoardsSixLines()
         {
             var page = Show(9745, "[Denko]\r\nDenkoNo=2\r\n");
