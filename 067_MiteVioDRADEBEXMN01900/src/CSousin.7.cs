@@ -664,9 +664,9 @@ namespace MiteVio.DRADEBEX.MN01900
                         var convertbuff = Encoding.GetEncoding("shift-jis").GetBytes(tmpBuff + " ");
                         var sendBuff = new byte[convertbuff.Length + 4];
 
-                        // Only the row at index DenkoRow - 1 ends with ETX; every other row ends
-                        // with ETB. If fewer rows are sent than DenkoRow, no frame carries ETX.
-                        if (index >= Denko.DenkoRow - 1)
+                        // The row at index DenkoRow - 1, or the last visible row, ends with ETX;
+                        // every other row ends with ETB.
+                        if (index >= Denko.DenkoRow - 1 || i == rTop + rCount - 1)
                         {
                             convertbuff[convertbuff.Length - 1] = (byte)ETX;
                             sendBuff[0] = (byte)DLE;
@@ -1385,9 +1385,8 @@ namespace MiteVio.DRADEBEX.MN01900
 
                 try
                 {
-                    // The connection uses DenkoSockPort, while the port that was checked is stored
-                    // in DenkoSockPortFree.
-                    using (System.Net.Sockets.TcpClient client = new System.Net.Sockets.TcpClient(Denko.DenkoSockServer, Denko.DenkoSockPort))
+                    // The connection uses the port that was checked, stored in DenkoSockPortFree.
+                    using (System.Net.Sockets.TcpClient client = new System.Net.Sockets.TcpClient(Denko.DenkoSockServer, Denko.DenkoSockPortFree))
                     {
                         using (System.Net.Sockets.NetworkStream stream = client.GetStream())
                         {
