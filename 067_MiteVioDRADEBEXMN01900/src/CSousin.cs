@@ -1096,10 +1096,10 @@ namespace MiteVio.DRADEBEX.MN01900
                             ? (!SelectedRound.IsMixedEvent ? SelectedRound.ROUNDMEI : string.Empty) : string.Empty;
                         break;
                     case GAMENLAYOUTKOMOKUINF.KRHYOJI_NUM_OF_HEATS://組数
-                        // A final round with a single heat shows no heat count. Otherwise the
-                        // value is taken from the current grid row, which must exist because
-                        // nothing here checks RowCount.
-                        cLayout.KOMOKUMEI = ((SelectedRound.IsFinalRound && SelectedRound.KUMISUU == 1)) ?
+                        // A final round with a single heat shows no heat count, and neither
+                        // does a missing round or an empty grid. Otherwise the value is taken
+                        // from the current grid row.
+                        cLayout.KOMOKUMEI = (SelectedRound == null || tblKyougiResult.RowCount == 0 || (SelectedRound.IsFinalRound && SelectedRound.KUMISUU == 1)) ?
                             string.Empty : this.tblKyougiResult[(int)TBLKRKYOGI.KUMISU, tblKyougiResult.CurrentCellAddress.Y].Value.ToString();
                         // An empty value also clears the format, so literal text around "%%" does
                         // not print on its own.
@@ -1243,12 +1243,15 @@ namespace MiteVio.DRADEBEX.MN01900
                                 int iCol = (int)TBLKRKYOGI.NAMAKIROKU;
                                 int iRow = tblKyougiResult.CurrentCellAddress.Y;
                                 string strSeiTime = tblKyougiResult.Rows[iRow].Cells[iCol].Value.ToString();
-                                // The cell is split on CRLF and the second part is taken, so a
-                                // cell with no CRLF throws an index error.
+                                // The cell is split on CRLF and the second part is taken; a
+                                // cell with no CRLF leaves the field empty.
                                 string[] strSeiTimes = strSeiTime.Split(new string[] { "\r\n" }, StringSplitOptions.None);
 
-                                string strTime = RemoveCR(strSeiTimes[1]);
-                                cLayout.KOMOKUMEI = strTime;
+                                if (strSeiTimes.Length > 1)
+                                {
+                                    string strTime = RemoveCR(strSeiTimes[1]);
+                                    cLayout.KOMOKUMEI = strTime;
+                                }
                             }
                         }
                         break;
