@@ -37,7 +37,7 @@ namespace MiteVio.DRADEBEX.MN01900
                     new ColorSet(Color.Fuchsia  , "紫色"   , Properties.Resources.Fuchsia,13),
                     new ColorSet(Color.Aqua     , "水色"   , Properties.Resources.Aqua,  14),
                     new ColorSet(Color.White    , "白色"   , Properties.Resources.White, 15),
-                    new ColorSet(Color.FromArgb(0x00FFA500), "橙色", Properties.Resources.橙色FFA500,16)
+                    new ColorSet(Color.FromArgb(0xFF, 0xFF, 0xA5, 0x00), "橙色", Properties.Resources.橙色FFA500,16)
                 });
         }
 
