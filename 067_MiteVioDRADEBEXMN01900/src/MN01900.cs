@@ -501,12 +501,12 @@ namespace MiteVio.DRADEBEX.MN01900
                 cClass.Kyogiseibetu = this.MN01907.m_KyougiSeibetsu;
 
 
-                //送信ボタン無効化
-                HostFunctions["SEND"].Enabled = false;
                 cClass.FileNameForRTF  = this.GetFileNameForRTF();
                 cClass.TaikaiMeiForRTF = this.GetTakaiName();
                 cClass.DispKbnForRTF   = this.MN01903.SelectDispKbnForRTF;
                 cClass.Denko20PreviewFlg = m_Denko20_PreviewFlag;
+                //送信ボタン無効化
+                HostFunctions["SEND"].Enabled = false;
 
                 try
                 {
@@ -1536,7 +1536,7 @@ namespace MiteVio.DRADEBEX.MN01900
         }
 
         // On tabs 3 to 6 the name comes from the first selected row of that tab's list.
-        // SelectedRows is a collection, so the null check does not guard an empty selection. Tab 0
+        // With no selected row the name is empty. Tab 0
         // and any other index return the free-layout label.
         private string GetKyougiNameBySelTab()
         {
@@ -1555,28 +1555,28 @@ namespace MiteVio.DRADEBEX.MN01900
             }
             else if (this.tabControl1.SelectedIndex.Equals(3))
             {
-                if (this.MN01904.KyogiDGV.Rows.Count > 0 && this.MN01904.KyogiDGV.SelectedRows != null)
+                if (this.MN01904.KyogiDGV.Rows.Count > 0 && this.MN01904.KyogiDGV.SelectedRows.Count > 0)
                 {
                     kyougiName = "タイムレース集計－" + this.MN01904.KyogiDGV.SelectedRows[0].Cells["kyogi_name"].Value.ToString();
                 }
             }
             else if (this.tabControl1.SelectedIndex.Equals(4))
             {
-	            if (this.MN01904b.DgvSyukeiList.Rows.Count > 0 && this.MN01904b.DgvSyukeiList.SelectedRows != null)
+	            if (this.MN01904b.DgvSyukeiList.Rows.Count > 0 && this.MN01904b.DgvSyukeiList.SelectedRows.Count > 0)
 	            {
 	                kyougiName = "任意タイムレース集計－" + this.MN01904b.DgvSyukeiList.SelectedRows[0].Cells["ClmSyukeiNo"].Value.ToString();
 	            }
             }
             else if (this.tabControl1.SelectedIndex.Equals(5))
             {
-                if (this.MN01905.KyogiDGV.Rows.Count > 0 && this.MN01905.KyogiDGV.SelectedRows != null)
+                if (this.MN01905.KyogiDGV.Rows.Count > 0 && this.MN01905.KyogiDGV.SelectedRows.Count > 0)
                 {
                     kyougiName = this.MN01905.KyogiDGV.SelectedRows[0].Cells["kyogi_name"].Value.ToString();
                 }
             }
             else if (this.tabControl1.SelectedIndex.Equals(6))
             {
-                if (this.MN01906.KyogiDGV.Rows.Count > 0 && this.MN01906.KyogiDGV.SelectedRows != null)
+                if (this.MN01906.KyogiDGV.Rows.Count > 0 && this.MN01906.KyogiDGV.SelectedRows.Count > 0)
                 {
                     kyougiName = this.MN01906.KyogiDGV.SelectedRows[0].Cells["TaikosenName"].Value.ToString();
                 }
