@@ -1037,6 +1037,7 @@ namespace MiteVio.DRADEBEX.MN01900
                 // The colour is reset on every pass because rows are reused, and a reused row
                 // would otherwise keep the grey or red from an earlier athlete.
                 KanmonResultDGV.Rows[displayRow].DefaultCellStyle.ForeColor = Color.Empty;
+                KanmonResultDGV.Rows[displayRow].Cells[5].Style.ForeColor = Color.Empty;
                 // Display net time red
                 if (noSame)
                 {
