@@ -381,7 +381,7 @@ namespace MiteVio.DRADEBEX.MN01900
             this.KyogiDGV.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.KyogiDGV.RowTemplate.Height = 21;
             this.KyogiDGV.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.KyogiDGV.Size = new System.Drawing.Size(315, 270);
+            this.KyogiDGV.Size = new System.Drawing.Size(315, 233);
             this.KyogiDGV.TabIndex = 8;
             this.KyogiDGV.TabStop = false;
             this.KyogiDGV.CurrentCellChanged += new System.EventHandler(this.KyogiDGV_Ch);
