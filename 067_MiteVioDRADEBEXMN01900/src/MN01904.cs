@@ -478,6 +478,7 @@ namespace MiteVio.DRADEBEX.MN01900
             this.RekidaiDGV.Rows.Clear();
             this.OrderDGV.Rows.Clear();
             this.TimeRaceDGV.Rows.Clear();
+            m_KumiExteInfoList.Clear();
 
             //動的に出力する配列を作成し、フィールドを初期化する
             CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL1111Parameters parmSQL1110 = new CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL1111Parameters();
@@ -1013,6 +1014,7 @@ namespace MiteVio.DRADEBEX.MN01900
 
             //TimeRaceDGVのイベントを再セット
             if (this.TimeRaceDGV.Rows.Count == 0 || this.TimeRaceDGV.CurrentRow == null) { return; }
+            this.TimeRaceDGV.CurrentCellChanged -= new EventHandler(this.TimeRaceDGV_Ch);
             this.TimeRaceDGV.CurrentCellChanged += new EventHandler(this.TimeRaceDGV_Ch);
         }
 

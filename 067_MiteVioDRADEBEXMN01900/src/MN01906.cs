@@ -974,7 +974,8 @@ namespace MiteVio.DRADEBEX.MN01900
             if (KyogiDGV.Rows.Count == 0 || KyogiDGV.CurrentRow == null) return;
 
             GetStatus();
-            // Each call attaches kDGV_Ch to CurrentCellChanged again.
+            // kDGV_Ch is detached first, so it stays attached once however often this runs.
+            this.KyogiDGV.CurrentCellChanged -= new EventHandler(kDGV_Ch);
             this.KyogiDGV.CurrentCellChanged += new EventHandler(kDGV_Ch);
         }
         #endregion
