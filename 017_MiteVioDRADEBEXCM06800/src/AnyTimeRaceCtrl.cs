@@ -558,10 +558,14 @@ namespace MiteVio.DRADEBEX.CM06800
                         string dispKiroku = string.Empty;
                         if (!string.IsNullOrEmpty(unt.KIROKUSTR))
                         {
-                            // The record is split on '.', so this path expects a fraction part to
-                            // be present.
+                            // The record is split on '.'; one without a fraction part is shown as
+                            // stored.
                             string[] sp1 = unt.KIROKUSTR.Split('.');
-                            if (sp1[1].Length == 1)
+                            if (sp1.Length < 2)
+                            {
+                                dispKiroku = unt.KIROKUSTR;
+                            }
+                            else if (sp1[1].Length == 1)
                             {
                                 if (this.cmbKiroku.SelectedIndex == 0)
                                 {

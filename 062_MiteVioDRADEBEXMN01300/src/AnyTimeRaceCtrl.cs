@@ -1332,7 +1332,7 @@ namespace MiteVio.DRADEBEX.MN01300
                             // 1/1000データの場合は1/100に変える
                             string[] arrkirko = table.KIROKUSTR.Split('.');
                             string strConvertKiroku = string.Empty;
-                            if (arrkirko[1].Length == 3)
+                            if (arrkirko.Length > 1 && arrkirko[1].Length == 3)
                             {
                                 strConvertKiroku = this.KirokuConvert(table.KIROKUSTR);
                             }
@@ -1724,7 +1724,7 @@ namespace MiteVio.DRADEBEX.MN01300
                     if (!string.IsNullOrEmpty(table.KIROKUSTR))
                     {
                         string strConvertKiroku = string.Empty;
-                        if (table.KIROKUSTR.Split('.')[1].Length == 3)
+                        if (table.KIROKUSTR.Split('.').Length > 1 && table.KIROKUSTR.Split('.')[1].Length == 3)
                         {
                             strConvertKiroku = this.KirokuConvert(table.KIROKUSTR);
                         }
@@ -3034,7 +3034,7 @@ namespace MiteVio.DRADEBEX.MN01300
                         string strConvertKiroku = string.Empty;
                         // Three decimals mean 1/1000 data. Selection 0 converts it to 1/100, and
                         // selection 1 keeps it.
-                        if (arrkirko[1].Length == 3)
+                        if (arrkirko.Length > 1 && arrkirko[1].Length == 3)
                         {
                             if (this.cbxKirokuPrintTani.SelectedIndex == 0)
                             {

@@ -1339,11 +1339,10 @@ namespace MiteVio.DRADEBEX.MN01300
                                 // KIROKUSTR holds the text set at aggregation or loaded as saved.
                                 // A three-digit fraction such as "10.123" goes through
                                 // convert_kiroku. Any other text, or a failed conversion, is shown
-                                // unchanged. A non-empty KIROKUSTR without '.' makes kiroku[1]
-                                // throw, and the reload stops at the log.
+                                // unchanged, as is a KIROKUSTR without '.'.
                                 string[] kiroku = mN01300DataUnit.KIROKUSTR.Split('.');
                                 string convertKiroku = string.Empty;
-                                if (kiroku[1].Length == 3)
+                                if (kiroku.Length > 1 && kiroku[1].Length == 3)
                                 {
                                     convertKiroku = this.convert_kiroku(mN01300DataUnit.KIROKUSTR);
                                 }
@@ -1668,7 +1667,7 @@ namespace MiteVio.DRADEBEX.MN01300
                 {
                     string[] sKiroku = untMN01300Data.KIROKUSTR.Split('.');
                     string sReKiroku = string.Empty;
-                    if (sKiroku[1].Length == 3)
+                    if (sKiroku.Length > 1 && sKiroku[1].Length == 3)
                     {
                         sReKiroku = this.convert_kiroku(untMN01300Data.KIROKUSTR);
                     }
@@ -2502,12 +2501,10 @@ namespace MiteVio.DRADEBEX.MN01300
                     }
                     else
                     {
-                        // A non-empty KIROKUSTR must contain '.'. Otherwise kiroku[1] throws and
-                        // the whole print is abandoned into the log.
                         string[] kiroku = data.KIROKUSTR.Split('.');
                         string convertKiroku = string.Empty;
                         string cvtKiroku;
-                        if (kiroku[1].Length == 3)
+                        if (kiroku.Length > 1 && kiroku[1].Length == 3)
                         {
                             // Index 0 is "1/100" and index 1 is "1/1000". With a three-digit
                             // fraction, 1/100 converts through convert_kiroku and 1/1000 keeps the

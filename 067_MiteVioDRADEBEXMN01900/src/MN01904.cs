@@ -193,7 +193,7 @@ namespace MiteVio.DRADEBEX.MN01900
                                     {
                                         //小数点以下が1桁、2桁以外の場合は変換する。
                                         String[] arrKiroku = unit.KIROKUSTR.Split('.');
-                                        if (arrKiroku[1].Length == 1)
+                                        if (arrKiroku.Length < 2 || arrKiroku[1].Length == 1)
                                         {
                                             kiroku = unit.KIROKUSTR;
                                         }

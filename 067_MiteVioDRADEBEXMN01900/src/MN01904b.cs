@@ -338,10 +338,10 @@ namespace MiteVio.DRADEBEX.MN01900
                         if (!string.IsNullOrEmpty(unit.KIROKUSTR))
                         {
                             string[] checkDecimalKiroku = unit.KIROKUSTR.Split('.');
-                            // Records with one or two fraction digits are shown as stored. Any
-                            // other fraction length is reformatted by KirokuConvert, for example
-                            // "12.345" becomes a hundredths string.
-                            if (checkDecimalKiroku[1].Length == 1)
+                            // Records with no fraction or with one or two fraction digits are
+                            // shown as stored. Any other fraction length is reformatted by
+                            // KirokuConvert, for example "12.345" becomes a hundredths string.
+                            if (checkDecimalKiroku.Length < 2 || checkDecimalKiroku[1].Length == 1)
                             {
                                 strKiroku = unit.KIROKUSTR;
                             }
@@ -727,6 +727,7 @@ namespace MiteVio.DRADEBEX.MN01900
                         int iSyukeiNo = Convert.ToInt32(row.Cells[CS_SDGV_CLM_SYUKEI_NO].Value);
                         if (iSyukeiNo == iNummberSyukei)
                         {
+                            DgvSyukeiList.CurrentCell = row.Cells[CS_SDGV_CLM_SYUKEI_MEI];
                             row.Selected = true;
                         }
                     }

@@ -390,13 +390,12 @@ namespace MiteVio.DRADEBEX.MN01600.TimeRace
                             string kiroku = string.Empty;
                             if (!string.IsNullOrEmpty(unit.KIROKUSTR))
                             {
-                                // KIROKUSTR is expected to contain a '.'. Without one, sep[1]
-                                // throws and the catch below ends the refresh. One or two fraction
-                                // digits are shown unchanged, and any other count is reformatted
-                                // through convert_kiroku.
+                                // No fraction, or one or two fraction digits, are shown
+                                // unchanged, and any other count is reformatted through
+                                // convert_kiroku.
                                 string[] sep = unit.KIROKUSTR.Split('.');
 
-                                if (sep[1].Length == 1)
+                                if (sep.Length < 2 || sep[1].Length == 1)
                                 {
                                     kiroku = unit.KIROKUSTR;
                                 }
@@ -1736,7 +1735,7 @@ namespace MiteVio.DRADEBEX.MN01600.TimeRace
                             // because a re-sort must render rows exactly as the initial load did.
                             string[] sep = unit.KIROKUSTR.Split('.');
 
-                            if (sep[1].Length == 1)
+                            if (sep.Length < 2 || sep[1].Length == 1)
                             {
                                 kiroku = unit.KIROKUSTR;
                             }
