@@ -1135,19 +1135,20 @@ namespace MiteVio.DRADEBEX.MN01900 {
 			try {
 				if( currentRow == null ) { return; }
 				int absCount = 0;
-				// absCount is at most 1, because only the first event cell is examined.
+				// absCount counts the absent event cells of the row.
 				MIXEDCELL ml;
 				
 				//欠場セルの数を数える
-				DataGridViewCell cell = currentRow.Cells[7];
+				foreach( DataGridViewCell cell in currentRow.Cells ) {
+					// 本種目の場合、種目のセルが存在するのみ
+					if( KyogisyaDGV.Columns[ cell.ColumnIndex ].Tag is int && cell.Tag is MIXEDCELL ) {
+						ml = (MIXEDCELL)cell.Tag;
 
-				// 本種目の場合、種目のセルが存在するのみ
-				if(cell.Tag is MIXEDCELL) {
-					ml = (MIXEDCELL)cell.Tag;
-
-					if(ml.SYUKKETU == GenericCodeMap.GroupOf("Attendance").GetValue("Absence").Code) {
-						absCount++;
+						if(ml.SYUKKETU == GenericCodeMap.GroupOf("Attendance").GetValue("Absence").Code) {
+							absCount++;
+						}
 					}
+				}
 
 					//欠場コメントコードを書き込む
 					if(absCount > 0) {
@@ -1171,7 +1172,6 @@ namespace MiteVio.DRADEBEX.MN01900 {
 						currentRow.Tag = currentKyogisyaItem;
 						currentRow.Cells[comment.Index].Value = tarComment;
 					}
-				}
 				return;
 			}
 			catch( Exception ex ) {
