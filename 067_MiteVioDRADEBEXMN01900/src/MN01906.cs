@@ -279,7 +279,10 @@ namespace MiteVio.DRADEBEX.MN01900
                     {
                         int tempRowIndex = To_Int(tempRow.Cells["TaikosenNo"].Value);
                         if (tempRowIndex == intParamRowIndex)
+                        {
+                            KyogiDGV.CurrentCell = tempRow.Cells["TaikosenName"];
                             tempRow.Selected = true;
+                        }
                     }
                 }
                 // Results are rebuilt after reselection so they match the restored row.
@@ -569,7 +572,10 @@ namespace MiteVio.DRADEBEX.MN01900
                         // Rows are ordered by place ascending, and rows with the same place by
                         // score through SortJob.
                         if (Jyuni1 > Jyuni2)//順位でソートする
+                        {
                             MoveRow(tempRow1, tempRow2);
+                            Jyuni1 = Jyuni2;
+                        }
                         else if (Jyuni1 == Jyuni2)//順位が同じ時は得点でソートする
                             SortJob(tempRow1, tempRow2);
                     }
