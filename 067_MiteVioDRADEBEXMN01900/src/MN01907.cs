@@ -735,7 +735,7 @@ namespace MiteVio.DRADEBEX.MN01900
                 }
 
                 // 完了/未済/空白の状態を更新
-                if (countCompleteShiai == sendata.Items.Length)
+                if (sendata.Items.Length > 0 && countCompleteShiai == sendata.Items.Length)
                 {
                     unit.DispKyogiflg = "全済";
                 }
@@ -754,7 +754,7 @@ namespace MiteVio.DRADEBEX.MN01900
 
                 // Roll call uses the same rule, with Incomplete taking the place of
                 // UnderDiscussion.
-                if (countCompleteRollCall == sendata.Items.Length)
+                if (sendata.Items.Length > 0 && countCompleteRollCall == sendata.Items.Length)
                 {
                     unit.DispRollcallFlg = "全済";
                 }
