@@ -207,9 +207,9 @@ namespace MiteVio.DRADEBEX.CM02810
                     //優勝者数が1以上の場合
                     else
                     {
-                        // This scan begins at index m_intTopCount - 1, not 0. Each marked athlete
+                        // This scan begins at index m_intTopCount, not 0. Each marked athlete
                         // without an abstention adds one more pick after the ranked ones.
-                        for (int i = m_intTopCount - 1; i < m_lstCM02300Data.Count; i++)
+                        for (int i = m_intTopCount; i < m_lstCM02300Data.Count; i++)
                         {
 							// 回避措置
                             if (0 < m_lstCM02300Data[i].COMMENTRYAKU.Length &&
@@ -389,7 +389,7 @@ namespace MiteVio.DRADEBEX.CM02810
 
                 CM02300DataUnit unit = m_lstCM02300Data.Find(n => n.KYOGISYANO == selectKyogisyano);
 
-                if (unit == null)
+                if (unit == null || unit.GetTopN_Shigijun(m_Sigiti) == 0)
                 {
                     return;
                 }
