@@ -333,9 +333,9 @@ namespace MiteVio.DRADEBEX.CM02811
                         }
                         else
                         {
-                            // This scan starts at m_intTopCount - 1, not at m_intTopCount, so the
-                            // last ranked entry is also checked against the comment.
-                            for ( int iCount = m_intTopCount - 1; iCount < this.m_lstCM02300Data.Count; iCount++ )
+                            // This scan starts at m_intTopCount, after the ranked entries, so no
+                            // ranked entry is counted again.
+                            for ( int iCount = m_intTopCount; iCount < this.m_lstCM02300Data.Count; iCount++ )
                             {
                                 if ( 0 < this.m_lstCM02300Data[iCount].COMMENTRYAKU.Length && this.m_lstCM02300Data[iCount].COMMENTRYAKU.Contains( this.m_strComment ) && !this.IsKikensha( iCount ) )
                                 {
@@ -557,7 +557,10 @@ namespace MiteVio.DRADEBEX.CM02811
 
                 // The counter is lowered before the mark is cleared, so the next Add in
                 // high-to-low order reuses the freed last slot.
-                this.m_intSenshutsushaCount--;
+                if ( unit.GetTopN_Shigijun( m_Sigiti ) != 0 )
+                {
+                    this.m_intSenshutsushaCount--;
+                }
                 unit.SetTopN_Shigijun( m_Sigiti, 0 );
 
                 // 下の要素を減算

@@ -68,6 +68,38 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void DeletingAnUnpickedAbsentAthleteKeepsTheNextNumber()
+        {
+            var list = Pages.Athletes(1, 2, 3, 0, 0);
+            list.No(9305).SYUKKETU = CoreGadgets.CodeMap.GenericCodeMap.GroupOf("Attendance")["Absence"].Code;
+            list.ForEach(u => u.SetTopN_Shigijun(Shigiti - 1, u.KYOGISYANO - 9300));   // all five picked last time
+            Open(list, false, false);
+
+            DialogResult result = Pages.Dialog<CM02811.CM02811>("CM02811", form =>
+            {
+                DataGridView grid = Pages.Find<DataGridView>(form, "dgvMain");
+                Pages.Find<RadioButton>(form, "rdbJyoiKaraKai").Checked = true;
+                Pages.Find<Button>(form, "btnSensyutu").PerformClick();
+                Assert.Equal(3, list.No(9303).GetTopN_Shigijun(Shigiti));
+                Choose(grid, 9305);
+                Pages.Find<Button>(form, "btnDelete").PerformClick();
+                Choose(grid, 9304);
+                Pages.Find<Button>(form, "btnAdd").PerformClick();
+                // the added athlete follows the three picks
+                Assert.Equal(4, list.No(9304).GetTopN_Shigijun(Shigiti));
+                Pages.Find<Button>(form, "btnCancel").PerformClick();
+            });
+
+            Assert.Equal(DialogResult.Cancel, result);
+        }
+
+        private static void Choose(DataGridView grid, int kyogisyano)
+        {
+            DataGridViewRow row = System.Linq.Enumerable.Single(System.Linq.Enumerable.Cast<DataGridViewRow>(grid.Rows), r => System.Convert.ToInt32(r.Cells[0].Value) == kyogisyano);
+            grid.CurrentCell = System.Linq.Enumerable.First(System.Linq.Enumerable.Cast<DataGridViewCell>(row.Cells), c => c.Visible);
+        }
+
+        [Fact]
         public void ReleaseIsBlockedWhenTheEarlierAttemptHasRecords()
         {
             Open(Pages.Athletes(1, 2, 3), true, false);
