@@ -243,8 +243,7 @@ namespace MiteVio.DRADEBEX.MN08000
                             }
                             str += strWind;
                             // The wind cell is expected as "<int>m<dec>". With no 'm', Split gives
-                            // one element and reading [1] throws. The outer catch then only logs
-                            // it and nothing is sent.
+                            // one element and the decimal part stays blank.
                             string[] strWindResult = strKetka.Split('m');
 
                             string strint = "0";
@@ -256,7 +255,7 @@ namespace MiteVio.DRADEBEX.MN08000
                             // Default decimal part is two padding characters, used when nothing
                             // follows the 'm'.
                             strdec = strdec.PadLeft(2, Convert.ToChar(Convert.ToInt32("20", 16)));
-                            if (!string.IsNullOrEmpty(strWindResult[1]))
+                            if (strWindResult.Length > 1 && !string.IsNullOrEmpty(strWindResult[1]))
                             {
                                 strdec = strWindResult[1];
                             }
@@ -433,12 +432,10 @@ namespace MiteVio.DRADEBEX.MN08000
                             // left-padded to four.
                             RANK_BLANK4_WIND_DATA = strKiroku.ToString().Remove(0, strKiroku.ToString().Length - RANK_KIROKU_LENGTH);
                         }
-                        // With an empty wind cell, the wind block stays seven padding characters
-                        // and the result character keeps its initial value even for F1 and F3.
+                        // With an empty wind cell, the wind block stays seven padding characters.
                         if (!strKetka.Equals(string.Empty))
                         {
-                            // As with FD-4, a wind value without 'm' throws at wind[1] and is only
-                            // logged.
+                            // As with FD-4, a wind value without 'm' leaves the decimal part blank.
                             wind = strKetka.Split('m');
                             RANK_INT_WIND_DATA = RANK_BLANK3_WIND_DATA;
                             if (!string.IsNullOrEmpty(wind[0]))
@@ -447,7 +444,7 @@ namespace MiteVio.DRADEBEX.MN08000
                             }
                             RANK_INT_WIND_DATA = RANK_INT_WIND_DATA.PadLeft(3, Convert.ToChar(Convert.ToInt32("20", 16)));
                             RANK_DEV_WIND_DATA = RANK_DEV_WIND_DATA.PadLeft(2, Convert.ToChar(Convert.ToInt32("20", 16)));
-                            if (!string.IsNullOrEmpty(wind[1]))
+                            if (wind.Length > 1 && !string.IsNullOrEmpty(wind[1]))
                             {
                                 RANK_DEV_WIND_DATA = wind[1];
                             }
@@ -466,19 +463,19 @@ namespace MiteVio.DRADEBEX.MN08000
                             // Wind block is 3 + 1 + 2 + 1 = 7 characters, the same width as the
                             // blank default.
                             RANK_BLANK_WIND_DATA = RANK_INT_WIND_DATA + RANK_HUSOKU_DATA + RANK_DEV_WIND_DATA + RANK_BLANK1_WIND_DATA;
+                        }
 
-                            if (type.Equals(SendType.F1))
-                            {
-                                RANK_SAVE_DATA = Convert.ToChar(Convert.ToInt32("20", 16)).ToString();
-                            }
-                            if (type.Equals(SendType.F2))
-                            {
-                                RANK_SAVE_DATA = Convert.ToChar(Convert.ToInt32("21", 16)).ToString();
-                            }
-                            else if (type.Equals(SendType.F3))
-                            {
-                                RANK_SAVE_DATA = Convert.ToChar(Convert.ToInt32("22", 16)).ToString();
-                            }
+                        if (type.Equals(SendType.F1))
+                        {
+                            RANK_SAVE_DATA = Convert.ToChar(Convert.ToInt32("20", 16)).ToString();
+                        }
+                        if (type.Equals(SendType.F2))
+                        {
+                            RANK_SAVE_DATA = Convert.ToChar(Convert.ToInt32("21", 16)).ToString();
+                        }
+                        else if (type.Equals(SendType.F3))
+                        {
+                            RANK_SAVE_DATA = Convert.ToChar(Convert.ToInt32("22", 16)).ToString();
                         }
                     }
                     else if (type.Equals(SendType.F5))
@@ -950,12 +947,15 @@ namespace MiteVio.DRADEBEX.MN08000
                     }
                 }
                 // The optional pause throttles consecutive sends. A missing or non-numeric
-                // WaitTime skips it, and a negative value throws inside the try and is ignored.
+                // WaitTime skips it, and a negative value is ignored.
                 int nWaitTime;
                 try
                 {
                     nWaitTime = Convert.ToInt32(PrimaryGears.MissionSettings["ScoreBoard"]["WaitTime"].Value.ToString());
-                    System.Threading.Thread.Sleep(nWaitTime);
+                    if (nWaitTime >= 0)
+                    {
+                        System.Threading.Thread.Sleep(nWaitTime);
+                    }
                 }
                 catch
                 {
