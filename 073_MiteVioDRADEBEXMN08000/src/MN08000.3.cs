@@ -591,7 +591,7 @@ namespace MiteVio.DRADEBEX.MN08000
 
                         if (nenrei.Length > leneth_seiryak)
                         {
-                            SPACE4_str = SPACE4_str.Remove(0, SPACE4_str.Length - leneth_seiryak);
+                            SPACE4_str = SPACE5_str.Remove(0, SPACE5_str.Length - leneth_seiryak);
                             SPACE5_str = SPACE4_str;
                         }
 
