@@ -133,7 +133,7 @@ namespace MiteVio.DRADEBEX.MN08000
                             position += count;
                             if(count == 0)
                             {
-                                return;
+                                break;
                             }
                         } while (ns.DataAvailable);
 
@@ -141,12 +141,13 @@ namespace MiteVio.DRADEBEX.MN08000
                         string dataString = String.Empty;
                         dataString = encoding.GetString(bytes, 0, position);
 
-                        if(dataString != "test")
+                        if(position > 0 && dataString != "test")
                         {
                             dataAnalysis(dataString);
                         }
 
                         ms.Close(); 
+                        client.Close();
                     }
                     Thread.Sleep(100);
                 }
@@ -156,6 +157,11 @@ namespace MiteVio.DRADEBEX.MN08000
             catch(Exception ex)
             {
                 LogSender.SendTraceLog(TraceType.Error, ex);
+                if (listener != null)
+                {
+                    listener.Stop();
+                }
+                evt.Set();
             }
         }
 
@@ -166,7 +172,10 @@ namespace MiteVio.DRADEBEX.MN08000
                 bAlive = false;
                 if(thread != null)
                 {
-                    evt.WaitOne();
+                    while (!evt.WaitOne(100))
+                    {
+                        Application.DoEvents();
+                    }
                     thread = null;
                 }
             }
