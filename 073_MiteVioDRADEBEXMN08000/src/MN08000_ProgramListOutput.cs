@@ -753,11 +753,11 @@ namespace MiteVio.DRADEBEX.MN08000
                                                 // A runner missing from the combined category gets
                                                 // no second group, and that line is three columns
                                                 // shorter.
-                                                if (tblIndex >= 0)
+                                                if (tblIndex >= 0 && categoryIinfo.Count > 1)
                                                 {
                                                     // categoryIinfo[1] exists only when get_categoryMei
                                                     // found a related category. If it returned null, the
-                                                    // list holds one name and this indexer throws.
+                                                    // list holds one name and the group is left blank.
                                                     outputline += categoryIinfo[1] + "," + this.mCategoryInfoList[26].KANMONRESULT[1][tblIndex].TUKAJYUNI + ",,";
                                                 }
                                               
@@ -772,7 +772,7 @@ namespace MiteVio.DRADEBEX.MN08000
                                                  int tblIndex2
                                                      = this.mCategoryInfoList[27].KANMONRESULT[1].FindIndex((unit) => { return unit.KYOGISYANO == intKyogisyaNo; });
 
-                                                if (tblIndex2 >= 0)
+                                                if (tblIndex2 >= 0 && categoryIinfo.Count > 1)
                                                 {
                                                     outputline += categoryIinfo[1] + "," + this.mCategoryInfoList[27].KANMONRESULT[1][tblIndex2].TUKAJYUNI + ",,";
                                                 }
@@ -978,11 +978,16 @@ namespace MiteVio.DRADEBEX.MN08000
         }
 
         /// <summary>
-        /// The form closes whether DoWork finished or threw; an exception in e.Error is never
-        /// examined.
+        /// The form closes whether DoWork finished or threw; an exception in e.Error is logged
+        /// and shown to the user first.
         /// </summary>
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                LogSender.SendTraceLog(TraceType.ERROR, e.Error);
+                MessageBox.Show(this, e.Error.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             //フォーム終了
             this.Close();
         }
