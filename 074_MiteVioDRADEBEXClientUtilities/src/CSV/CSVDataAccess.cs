@@ -146,13 +146,13 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                             string f1 = dialog.FileName;
                             dialog.Title = DataFormatter.GetDataDefinitionOf(DataKind.SuccessiveLapRecord).Title + "を保存するファイル名を入力して下さい。";
                             dialog.FileName = defaultOutputNames[DataKind.SuccessiveLapRecord];
-                            // The result of this dialog is not checked. If the user cancels, the
-                            // previous file name stays in FileName.
-                            dialog.ShowDialog();
+                            // If the user cancels this dialog, nothing is written and the first
+                            // file name is kept in FileName.
+                            if (dialog.ShowDialog() != DialogResult.OK) { dialog.FileName = f1; break; }
                             string f2 = dialog.FileName;
                             dialog.Title = DataFormatter.GetDataDefinitionOf(DataKind.SuccessiveMixedRecord).Title + "を保存するファイル名を入力して下さい。";
                             dialog.FileName = defaultOutputNames[DataKind.SuccessiveMixedRecord];
-                            dialog.ShowDialog();
+                            if (dialog.ShowDialog() != DialogResult.OK) { dialog.FileName = f1; break; }
                             // The three names are passed in the order main, lap, mixed. The output
                             // routine relies on that order.
                             Access<ContextData>(CompetitionManagement.OutputSuccessiveRecord, new ContextData(kind, competitionNo, f1, f2, dialog.FileName));
