@@ -181,16 +181,15 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                 continue;
                             }
 
-                            // This delete runs as soon as the row's athlete number is found,
-                            // before the affiliation, event and record-flag checks. A row rejected
-                            // by those later checks has already deleted that team number's data,
-                            // and this call is not inside the per-team transaction opened later.
-                            // Int32.Parse throws on an empty or non-numeric チームNO, and nothing in
-                            // this loop catches that exception.
-                            DataAccessClient.Evaluate(new SQL_DEL0205(new SQL_DEL0205Parameters()
+                            // The team number's existing data is deleted later, inside the
+                            // per-team transaction, so a rejected row deletes nothing.
+                            int intTeamNo;
+                            if (!Int32.TryParse(dcyCellValues["チームNO"], out intTeamNo))
                             {
-                                Parameters = { TEAMNO = Int32.Parse(dcyCellValues["チームNO"]), TAIKAINO = intTaikaiNo }
-                            }));
+                                CSVDataAccess.ReportNotice("{0}： {1}行目の「チームNO」は半角数字を指定してください。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, intMagicNo + 1);
+                                intMagicNo++;
+                                continue;
+                            }
 
                             //所属コードチェック
 
@@ -305,7 +304,11 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 
                             try
                             {
-                                // MatchAthletes uses the snapshot taken before the delete loop, so
+                                DataAccessClient.Evaluate(new SQL_DEL0205(new SQL_DEL0205Parameters()
+                                {
+                                    Parameters = { TEAMNO = team.TeamNo, TAIKAINO = intTaikaiNo }
+                                }));
+                                // MatchAthletes uses the snapshot taken before the row loop, so
                                 // it sees numbers as they were before this import.
                                 chkResult = MatchAthletes(obj_SQL_SELf113, team.TeamNo);
                                 if (chkResult == AthleteDataMatchingResult.DataAsTeam)
