@@ -257,6 +257,8 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                             //混成記録情報の記録項目が入っているかチェックするよう。
                             //記録項目が全部入っていなかったら写し込みを行えない為（混成競技参加情報登録で行う）
                             bool blALLNOTSETFLG = true;
+                            bool blANYINPUTFLG = false;
+                            List<UCHIWAKW_KIROKU_INFO> lstSetItems = new List<UCHIWAKW_KIROKU_INFO>();
                             //混成記録リストのデータ分まわす
                             foreach (UCHIWAKW_KIROKU_INFO item in MIXED_UCHIWAKE_KIROKU_INFO_LIST[m_KConseiIndex].UCHIWAKW_KIROKU_LIST)
                             {
@@ -270,6 +272,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                 // "has results".
                                 if (!string.IsNullOrEmpty(strInputData))
                                 {
+                                    blANYINPUTFLG = true;
                                     //入力された記録を取得。
                                     //全角で入力された場合半角に変換。
                                     strInputData = Strings.StrConv(strInputData, VbStrConv.Narrow, 0);
@@ -342,6 +345,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                 // or a value set by an earlier row for the same
                                                 // athlete.
                                                 item.KIROKU = convertResult;
+                                                lstSetItems.Add(item);
                                                 // One successful cell is enough for the row to count
                                                 // as having results.
                                                 blALLNOTSETFLG = false;
@@ -499,6 +503,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                 // Same rule as the seconds branch: the value is
                                                 // written only after every check has passed.
                                                 item.KIROKU = convertResult;
+                                                lstSetItems.Add(item);
                                                 blALLNOTSETFLG = false;
                                             }
                                         }
@@ -559,6 +564,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                 // The meter value is stored the same way as the time
                                                 // values.
                                                 item.KIROKU = convertResult;
+                                                lstSetItems.Add(item);
                                                 blALLNOTSETFLG = false;
                                             }
                                         }
@@ -567,13 +573,17 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                             }
 
                             //全記録が未入力だった場合は何もせず混成競技リストに値を入れて抜ける
+                            if (blALLNOTSETFLG && blANYINPUTFLG)
+                            {
+                                continue;
+                            }
                             MIXED_UCHIWAKE_KIROKU_INFO_LIST[m_KConseiIndex].ALL_NOTSET_FLG = blALLNOTSETFLG;
 
                             //全記録未入力じゃなかった場合（1つ以上記録が入力されてた場合）は記録登録する。
                             if (!MIXED_UCHIWAKE_KIROKU_INFO_LIST[m_KConseiIndex].ALL_NOTSET_FLG)
                             {
-                                // Every discipline of the entry is written, including blank ones,
-                                // which are sent with their current KIROKU.
+                                // Every discipline of the entry is inserted if missing; only
+                                // disciplines set on this row update stored results.
                                 foreach (UCHIWAKW_KIROKU_INFO item in MIXED_UCHIWAKE_KIROKU_INFO_LIST[m_KConseiIndex].UCHIWAKW_KIROKU_LIST)
                                 {
                                     //1件分の種目コード、記録、記録フラグ登録
@@ -591,7 +601,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                     KYOGISYANO = MIXED_UCHIWAKE_KIROKU_INFO_LIST[m_KConseiIndex].KYOGISYANO,
                                                     KYOGINO = MIXED_UCHIWAKE_KIROKU_INFO_LIST[m_KConseiIndex].KYOGINO,
                                                     SYUMOKUNO = item.SYUMOKUNO,
-                                                    KIROKU = item.KIROKU,
+                                                    KIROKU = lstSetItems.Contains(item) ? item.KIROKU : 0,
                                                     KIROKUFLG = item.KIROKUFLG,
                                                     EXTEND1 = 0,
                                                     EXTEND2 = 0,
@@ -607,6 +617,10 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                     }
                                     catch
                                     {
+                                        if (!lstSetItems.Contains(item))
+                                        {
+                                            continue;
+                                        }
                                         // The update uses the same key (competition, athlete,
                                         // event, discipline) as the insert.
                                         try
