@@ -138,9 +138,9 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 
                     try
                     {
-                        // Convert.ToInt32 on a string throws for an empty or non-numeric cell, so
-                        // a blank flag cell is reported here and this entry's PB/SB is not saved.
-                        intKirokuFlag_PB = Convert.ToInt32(dcyEntryMap["参加競技-記録FLG_PB"]);
+                        // A blank flag cell is stored as 0. A conversion failure is reported here
+                        // and this entry's PB/SB is not saved.
+                        intKirokuFlag_PB = Utility.ConvertToInt32(dcyEntryMap["参加競技-記録FLG_PB"]);
                         if (intKirokuFlag_PB.HasValue == false)
                         {
                             intKirokuFlag_PB = 0;
@@ -172,8 +172,9 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 
                     try
                     {
-                        // As with the PB flag, a blank or non-numeric cell throws and is reported.
-                        intKirokuFlag_SB = Convert.ToInt32(dcyEntryMap["参加競技-記録FLG_SB"]);
+                        // As with the PB flag, a blank cell is stored as 0 and a conversion
+                        // failure is reported.
+                        intKirokuFlag_SB = Utility.ConvertToInt32(dcyEntryMap["参加競技-記録FLG_SB"]);
                         if (intKirokuFlag_SB.HasValue == false)
                         {
                             intKirokuFlag_SB = 0;
