@@ -189,12 +189,17 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 			string strColName = string.Empty;
 			strParamFalseColumName = string.Empty;
 
-			// The loop condition never changes between passes, so when the column is absent this
-			// loop does not end; callers must supply a dictionary that holds this key.
+			// The loop runs once; when the column is absent it is reported as the failing column.
 			do
 			{
 				strColName = "参加競技-記録FLG";
-			} while (!aryParamCellValues.ContainsKey(strColName));
+			} while (false);
+
+			if (!aryParamCellValues.ContainsKey(strColName))
+			{
+				strParamFalseColumName = strColName;
+				return false;
+			}
 
 			strCol = aryParamCellValues[strColName].ToString();
 			intCol = -1;
@@ -232,8 +237,8 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 		/// <returns>bool(true:記録区分は有効、それ以外はfalse)</returns>
 		private static bool IsValidPBKirokuFlagForTeam(Dictionary<string, string> aryParamCellValues, out string strParamFalseColumName)
 		{
-			// Team PB flag check on the single unnumbered column; the column must be present in
-			// the dictionary, because the do-while below only exits once the key is found.
+			// Team PB flag check on the single unnumbered column; an absent column is reported
+			// as the failing column.
 			bool blnFlg = true;
 			int intCol = -1;
 			string strCol = string.Empty;
@@ -243,7 +248,13 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 			do
 			{
 				strColName = "参加競技-記録FLG_PB";
-			} while (!aryParamCellValues.ContainsKey(strColName));
+			} while (false);
+
+			if (!aryParamCellValues.ContainsKey(strColName))
+			{
+				strParamFalseColumName = strColName;
+				return false;
+			}
 
 			strCol = aryParamCellValues[strColName].ToString();
 			intCol = -1;
@@ -281,8 +292,8 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 		/// <returns>bool(true:記録区分は有効、それ以外はfalse)</returns>
 		private static bool IsValidSBKirokuFlagForTeam(Dictionary<string, string> aryParamCellValues, out string strParamFalseColumName)
 		{
-			// Team SB flag check on the single unnumbered column; the column must be present in
-			// the dictionary, because the do-while below only exits once the key is found.
+			// Team SB flag check on the single unnumbered column; an absent column is reported
+			// as the failing column.
 			bool blnFlg = true;
 			int intCol = -1;
 			string strCol = string.Empty;
@@ -292,7 +303,13 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 			do
 			{
 				strColName = "参加競技-記録FLG_SB";
-			} while (!aryParamCellValues.ContainsKey(strColName));
+			} while (false);
+
+			if (!aryParamCellValues.ContainsKey(strColName))
+			{
+				strParamFalseColumName = strColName;
+				return false;
+			}
 
 			strCol = aryParamCellValues[strColName].ToString();
 			intCol = -1;
