@@ -245,6 +245,8 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                 }
             }
 
+            if (!inputOk) return;
+
             // ラウンド名(英字)の登録がない場合
             using (TransactionScopeHolder transaction = TransactionHelper.Scope)
             {
@@ -583,6 +585,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                         {
                             // A mark that fails to convert is reported and the row is skipped.
                             CSVDataAccess.ReportNotice("{0}： {1}行目。{2}", DataFormatter.GetDataDefinitionOf(dtkParamCSVDataKind).Title, intRowIndex + 1, exception.Message);
+                            ok = false;
                             continue;
                         }
                         try
