@@ -168,9 +168,8 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 
 			if ( saveDialog.ShowDialog( ) == DialogResult.OK )
 			{
-				// OpenOrCreate does not truncate, so a shorter write over an existing longer file
-				// leaves its old tail in place.
-				using ( var writer = new StreamWriter( File.Open( saveDialog.FileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.Read ) ) )
+				// Create truncates an existing file, so the new content replaces it entirely.
+				using ( var writer = new StreamWriter( File.Open( saveDialog.FileName, FileMode.Create, FileAccess.Write, FileShare.Read ) ) )
 				{
 					writer.WriteLine( "[{0:yyyy/MM/dd HH:mm:ss}]", DateTime.Now );
 					foreach ( var item in errorList.Items ) writer.WriteLine( item.ToString() );
