@@ -199,9 +199,10 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                     default:
                         {
                             string tmp = value.ToString();
-                            // Any non-string type without a public static MinValue field makes
-                            // GetField return null and throws here.
-                            if (!tmp.Equals(ofValue.GetField("MinValue").GetValue(null).ToString()))
+                            // A non-string type without a public static MinValue field is
+                            // written as its text.
+                            System.Reflection.FieldInfo minField = ofValue.GetField("MinValue");
+                            if (minField == null || !tmp.Equals(minField.GetValue(null).ToString()))
                             {
                                 result = tmp;
                             }
