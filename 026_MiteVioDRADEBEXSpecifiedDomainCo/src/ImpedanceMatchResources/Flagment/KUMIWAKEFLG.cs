@@ -15,19 +15,15 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
             {
                 GenericCodeGroup  group = GenericCodeMap.GroupOf("GroupingState");
                 // NOTYET is the default value in both branches.
-                GenericCodeValue notYet = group.GetValue("NotYet");
-                GenericCodeValue completed = group.GetValue("Completed");
-                GenericCodeValue completedAll = group.GetValue("CompletedAll");
-                GenericCodeValue nowModifing = group.GetValue("NowModifing");
-                GenericCodeValue advance = group.GetValue("Advance");
-                NOTYET = createInstance(notYet, true);
-                COMPLETED = createInstance(completed);
-                COMPLETEDALL = createInstance(completedAll);
-                NOWMODIFING = createInstance(nowModifing);
-                ADVANCE = createInstance(advance);
+                NOTYET = createInstance(group.GetValue("NotYet"), true);
+                COMPLETED = createInstance(group.GetValue("Completed"));
+                COMPLETEDALL = createInstance(group.GetValue("CompletedAll"));
+                NOWMODIFING = createInstance(group.GetValue("NowModifing"));
+                ADVANCE = createInstance(group.GetValue("Advance"));
             }
             catch (Exception)
             {
+                clearMaps();
                 // Fallback database numbers 0, 1, 2, 9 and 10 must stay in step with the primary
                 // branch's meaning for each state.
                 NOTYET = createVirtualInstance(0, true);

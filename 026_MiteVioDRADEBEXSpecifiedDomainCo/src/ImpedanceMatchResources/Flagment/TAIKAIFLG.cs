@@ -23,15 +23,13 @@ namespace MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Fl
                 // numbers 1, 0 and 2 so the type still loads; NOT_OPEN stays the default either
                 // way.
                 GenericCodeGroup group = GenericCodeMap.GroupOf("CompetitionState");
-                GenericCodeValue opened = group.GetValue("Opened");
-                GenericCodeValue notOpen = group.GetValue("NotOpen");
-                GenericCodeValue alreadyClosed = group.GetValue("AlreadyClosed");
-                OPEN = createInstance(opened);
-                NOT_OPEN = createInstance(notOpen, true);
-                ALREADY_CLOSED = createInstance(alreadyClosed);
+                OPEN = createInstance(group.GetValue("Opened"));
+                NOT_OPEN = createInstance(group.GetValue("NotOpen"), true);
+                ALREADY_CLOSED = createInstance(group.GetValue("AlreadyClosed"));
             }
             catch (Exception)
             {
+                clearMaps();
                 OPEN = createVirtualInstance(1);
                 NOT_OPEN = createVirtualInstance(0, true);
                 ALREADY_CLOSED = createVirtualInstance(2);
