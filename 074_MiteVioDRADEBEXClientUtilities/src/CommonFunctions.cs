@@ -421,7 +421,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities
                                     // The ranked entry is matched back to the list by LANE alone,
                                     // so two competitors with the same lane in different heats
                                     // would resolve to the first one found.
-                                    int lane_v = sigiKirokuList[k].Items[1].LANE;
+                                    int lane_v = sigiKirokuList[k].Items[sigiKirokuList[k].Items.Length > 1 ? 1 : 0].LANE;
                                         
                                     int num = data.KYOGISYA_INFO_LIST.FindIndex(delegate(ComFuncRankingData.RANKING_KYOGISYA_INFO info)
                                     {
@@ -552,9 +552,9 @@ namespace MiteVio.DRADEBEX.ClientUtilities
         {
             // Walks the attempts pair by pair. The first position where both records are 0 or
             // below ends the comparison as equal. A higher record sorts first (-1), so the list
-            // ends up in descending order. The loop bound comes from x only.
+            // ends up in descending order. The loop stops at the shorter of the two.
             int retv = 0;
-            for (int i = 0; i < x.Items.Length; i++)
+            for (int i = 0; i < x.Items.Length && i < y.Items.Length; i++)
             {
                 if(x[i].KIROKU <= 0 && y[i].KIROKU <= 0) { return retv; }
                 retv = -1;
@@ -1021,7 +1021,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities
             string sEndTime = intParamSource.ToString();
             // The value is meant to be 14 digits, yyyyMMddHHmmss, split by position into its
             // parts.
-            if (sEndTime.Length > 14 && sEndTime.Length <= 14)
+            if (sEndTime.Length == 14)
             {
                 string sYear = sEndTime.Substring(0, 4);
                 string sMonth = sEndTime.Substring(4, 2);
