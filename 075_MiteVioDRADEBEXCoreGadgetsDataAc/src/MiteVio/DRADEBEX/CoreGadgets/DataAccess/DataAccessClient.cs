@@ -209,13 +209,14 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
                         }
                         catch (Exception exception)
                         {
-                            // A failed commit is reported to the user and not rethrown, so callers
-                            // cannot tell it from success.
+                            // A failed commit is reported to the user and then rethrown, so callers
+                            // can tell it from success.
                             MessageBox.Show(exception.Message, "SQLError", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            throw;
                         }
                         finally
                         {
-                            if (cn.State == ConnectionState.Open)
+                            if (cn != null && cn.State == ConnectionState.Open)
                             {
                                 cn.Close();
                                 cn = null;
@@ -254,7 +255,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
                         }
                         finally
                         {
-                            if (cn.State == ConnectionState.Open)
+                            if (cn != null && cn.State == ConnectionState.Open)
                             {
                                 cn.Close();
                                 cn = null;
