@@ -53,6 +53,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                     unit.SYUMOKUNO = QueryEvaluator.ConvertToInt32(row["SYUMOKUNO"]);
                     unit.LAPNO = QueryEvaluator.ConvertToInt32(row["LAPNO"]);
                     unit.ID = QueryEvaluator.ConvertToInt32(row["ID"]);
+                    unit.IDSpecified = true;
                     // TBL_LAP_MASTER is LEFT JOINed, so these three columns can be NULL for a lap
                     // number that has no master row.
                     unit.LAPMEI = QueryEvaluator.ConvertToString(row["LAPMEI"]);
