@@ -43,7 +43,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
 "     FROM TBL_SYUMOKU_MASTER AS TSM,	" +
 "            (	" +
 "             SELECT A.SYUMOKUNO, 0 AS SUBNO, 0 AS ID, '' AS SYUMOKUMEI, '' AS SYUMOKUKANA, A.SYUMOKUKUBUN, A.KIROKUKUBUN,A.PRINTNO		" +
-"             FROM TBL_SYUMOKU_MASTER AS A, TBL_KONSEI_MASTER AS B  " +
+"             FROM TBL_SYUMOKU_MASTER AS A  " +
 "             WHERE NOT EXISTS (SELECT '' FROM TBL_KONSEI_MASTER AS B  " +
 "             WHERE A.SYUMOKUNO = B.SYUMOKUNO)	" +
 "             UNION 			" +
