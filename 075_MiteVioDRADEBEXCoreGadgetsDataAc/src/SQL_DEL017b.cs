@@ -30,9 +30,9 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 	    {
 	        get
 	        {
-                // All seven conditions must match. Adding KYOGISYANO narrows the delete to one
+                // All six int conditions must match. A non-null KYOGISYANO narrows the delete to one
                 // entry within the lane.
-                return "DELETE FROM TBL_LANE WHERE TAIKAINO = @TAIKAINO AND KYOGINO = @KYOGINO AND SUBNO = @SUBNO AND ROUNDNO = @ROUNDNO AND KUMINO = @KUMINO AND LANE = @LANE AND KYOGISYANO = @KYOGISYANO;";
+                return "DELETE FROM TBL_LANE WHERE TAIKAINO = @TAIKAINO AND KYOGINO = @KYOGINO AND SUBNO = @SUBNO AND ROUNDNO = @ROUNDNO AND KUMINO = @KUMINO AND LANE = @LANE AND ( @KYOGISYANO IS NULL OR KYOGISYANO = @KYOGISYANO );";
 	        }
 	    }
 
