@@ -22,9 +22,9 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
         {
         	get
             {
-                // The subquery is not limited by meet, so the flag is read from every competitor
-                // row in TBL_KYOGISYA.
-                return "DELETE FROM TBL_SENSYU_SYOZOKU WHERE TAIKAINO = @TAIKAINO AND KYOGISYANO IN (SELECT KYOGISYANO FROM TBL_KYOGISYA WHERE KYOGISYAFLG = @KYOGISYAFLG)"
+                // The subquery is limited to the same meet, so the flag is read only from that
+                // meet's competitor rows in TBL_KYOGISYA.
+                return "DELETE FROM TBL_SENSYU_SYOZOKU WHERE TAIKAINO = @TAIKAINO AND KYOGISYANO IN (SELECT KYOGISYANO FROM TBL_KYOGISYA WHERE TAIKAINO = @TAIKAINO AND KYOGISYAFLG = @KYOGISYAFLG)"
 ;
             }
         }
