@@ -22,7 +22,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 		public override string Query
 		{
 			// All seven columns must match, so at most the rows for that lane and athlete go.
-			get { return "DELETE FROM TBL_ORDER WHERE TAIKAINO = @TAIKAINO AND KYOGINO = @KYOGINO AND SUBNO = @SUBNO AND ROUNDNO = @ROUNDNO AND KUMINO = @KUMINO AND LANE = @LANE AND KYOGISYANO = @KYOGISYANO";}
+			get { return "DELETE FROM TBL_ORDER WHERE TAIKAINO = @TAIKAINO AND KYOGINO = @KYOGINO AND SUBNO = @SUBNO AND ROUNDNO = @ROUNDNO AND KUMINO = @KUMINO AND LANE = @LANE AND (KYOGISYANO = @KYOGISYANO OR (@KYOGISYANO IS NULL AND KYOGISYANO IS NULL))";}
 		}
 		#endregion
 
@@ -68,7 +68,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 				else
 				{
 					// Under SQL Server's default ANSI_NULLS setting, "KYOGISYANO = NULL" is never
-					// true, so this branch matches no rows.
+					// true, so the query also tests IS NULL to match the empty-lane entry.
 					paramCol.Add( "@KYOGISYANO" , SqlDbType.Int ).Value = DBNull.Value;
 				}
 				return sqlCmd.ExecuteNonQuery();
