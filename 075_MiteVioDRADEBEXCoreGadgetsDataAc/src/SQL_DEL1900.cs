@@ -23,7 +23,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                 // If either parameter is NULL, the comparisons evaluate to unknown, so no rows are
                 // deleted.
                 return "DELETE FROM TBL_PRINT_OBSERVER " +
-						"WHERE TAIKAINO = @TAIKAINO AND (TYPENO & @TYPENO) != 1;" ;
+						"WHERE TAIKAINO = @TAIKAINO AND (TYPENO & @TYPENO) != 0;" ;
             }
         }
 

@@ -6,17 +6,17 @@ using System.Web;
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     /// <summary>
-    /// DELETE FROM TBL_PRINT WHERE TAIKAINO = @TAIKAINO AND (TYPENO & @TYPENO) != 1;
+    /// DELETE FROM TBL_PRINT WHERE TAIKAINO = @TAIKAINO AND (TYPENO & @TYPENO) != 0;
     /// </summary>
     public class SQL_DELf003 : QueryEvaluator
     {
         public override string Id { get { return "SQL_DELf003"; } }
-        public override string Query { get { return "DELETE FROM TBL_PRINT WHERE TAIKAINO = @TAIKAINO AND (TYPENO & @TYPENO) != 1;"; } }
+        public override string Query { get { return "DELETE FROM TBL_PRINT WHERE TAIKAINO = @TAIKAINO AND (TYPENO & @TYPENO) != 0;"; } }
         private SQL_DELf003Parameters parameters;
         public SQL_DELf003Parameters Parameters { get { return parameters; } set { parameters = value; } }
         public SQL_DELf003(SQL_DELf003Parameters parameters) { this.parameters = parameters; }
         /// <summary>
-        /// DELETE FROM TBL_PRINT WHERE TAIKAINO = @TAIKAINO AND (TYPENO & @TYPENO) != 1;
+        /// DELETE FROM TBL_PRINT WHERE TAIKAINO = @TAIKAINO AND (TYPENO & @TYPENO) != 0;
         /// </summary>
         /// <returns>The number of rows affected.</returns>
         public override Int32 ExecuteQuery()
@@ -29,8 +29,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                 // are deleted.
                 if (parameters.TAIKAINO != null) { p.Add("@TAIKAINO", System.Data.SqlDbType.Int).Value = (Int32)parameters.TAIKAINO; }else { p.Add("@TAIKAINO", System.Data.SqlDbType.Int).Value = DBNull.Value; }
                 // A null TYPENO turns the bitwise test into NULL, and that also deletes nothing.
-                // With a mask such as 3 and TYPENO 5, 5 & 3 = 1, so that row is kept and every
-                // other result is deleted.
+                // With a mask such as 3, every row that shares a bit with it is deleted.
                 if (parameters.TYPENO   != null) { p.Add("@TYPENO",   System.Data.SqlDbType.Int).Value = (Int32)parameters.TYPENO;   }else { p.Add("@TYPENO",   System.Data.SqlDbType.Int).Value = DBNull.Value; }
                 return command.ExecuteNonQuery();
             }

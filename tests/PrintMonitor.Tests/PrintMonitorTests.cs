@@ -2,6 +2,8 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.ExtraData;
 using MiteVio.DRADEBEX.Services;
 using Xunit;
@@ -96,6 +98,29 @@ namespace MiteVio.DRADEBEX.Tests
 
             Assert.Empty(Monitor.Rows());
             Monitor.Find<Button>(form, "BtnObserverStart").PerformClick();
+        }
+
+        [Fact]
+        public void AllDeleteLeavesTheRequestsOfADataKindNotObserved()
+        {
+            FrmMain form = Monitor.Form();
+            Monitor.Find<Button>(form, "BtnObserverStop").PerformClick();
+            int report = Monitor.Queue(DataType.出力_帳票, RequestType.結果一覧, 1, 1, 1);
+            int certificate = Monitor.Queue(DataType.完走証_名簿, RequestType.結果一覧, 1, 1, 1);
+
+            try
+            {
+                // the report monitor's 全削除 removes its own kinds only, not the certificate monitor's request
+                Monitor.AnswerYes(() => Monitor.Find<Button>(form, "BtnAllDelete").PerformClick());
+
+                Assert.Equal(-1, Monitor.StatusOf(report));
+                Assert.Equal(0, Monitor.StatusOf(certificate));
+            }
+            finally
+            {
+                DataAccessClient.Evaluate(new SQL_DEL1901(new SQL_DEL1901Parameters { TAIKAINO = Monitor.Taikai, TYPENO = -1, TABLETMEI = "" }));
+                Monitor.Find<Button>(form, "BtnObserverStart").PerformClick();
+            }
         }
 
         [Fact]
