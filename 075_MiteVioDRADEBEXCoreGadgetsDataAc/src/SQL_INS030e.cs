@@ -7,7 +7,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
 	/// <summary>
 	/// Inserts one row into TBL_KIROKU_HOSEI from a SQL_INS030eParameters instance; every one of
-	/// the nine columns gets a value, and none is ever sent as null.
+	/// the nine columns gets a value, and a null EXTEND5 or EXTEND6 is stored as NULL.
 	/// </summary>
 	public class SQL_INS030e : QueryEvaluator
 	{
@@ -69,11 +69,10 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 				parameterCollection.Add("@EXTEND2", System.Data.SqlDbType.Int).Value = parameters.EXTEND2;
 				parameterCollection.Add("@EXTEND3", System.Data.SqlDbType.Decimal).Value = parameters.EXTEND3;
 				parameterCollection.Add("@EXTEND4", System.Data.SqlDbType.Decimal).Value = parameters.EXTEND4;
-				// EXTEND5 and EXTEND6 go in as they are, with no null check, unlike the other
-				// inserters, which map a null string to DBNull.Value. Keep this difference in mind
-				// before sharing code between them.
-				parameterCollection.Add("@EXTEND5", System.Data.SqlDbType.VarChar).Value = parameters.EXTEND5;
-				parameterCollection.Add("@EXTEND6", System.Data.SqlDbType.VarChar).Value = parameters.EXTEND6;
+				// EXTEND5 and EXTEND6 map a null string to DBNull.Value, as the other
+				// inserters do.
+				parameterCollection.Add("@EXTEND5", System.Data.SqlDbType.VarChar).Value = (object)parameters.EXTEND5 ?? DBNull.Value;
+				parameterCollection.Add("@EXTEND6", System.Data.SqlDbType.VarChar).Value = (object)parameters.EXTEND6 ?? DBNull.Value;
                 
 				// Returns the affected-row count from ExecuteNonQuery, which is 1 for a successful
 				// single-row insert. A constraint violation surfaces as a SqlException.
