@@ -46,8 +46,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                                                            WHERE WSK.TAIKAINO = WK.TAIKAINO AND WK.TAIKAINO = @TAIKAINO AND WSK.KYOGINO = WK.KYOGINO AND WK.GATTAIFLG <> 2 AND WK.SYUMOKUNO = SM.SYUMOKUNO) AS SK ON KS.KYOGISYANO = SK.KYOGISYANO
                                                            WHERE        (KS.KYOGISYAFLG = 0 OR KS.KYOGISYAFLG IS NULL) AND
                                                                         "
-                    + @" KS.NUMBER1 = @NUMBER1 AND"
-                    + @"                                               KS.NUMBER2 = @NUMBER2
+                    + @" (@NUMBER1 IS NULL OR KS.NUMBER1 = @NUMBER1) AND"
+                    + @"                                               (@NUMBER2 IS NULL OR KS.NUMBER2 = @NUMBER2)
                                                           AND           (KS.KYOGISYAMEI LIKE @KYOGISYAMEI OR KS.KYOGISYAKANA LIKE @KYOGISYAKANA)
                                                           AND           (KS.SYOZOKUMEI LIKE @SYOZOKUMEI OR KS.SYOZOKUKANA LIKE @SYOZOKUKANA)
                                                            ORDER BY KS.NUMBER1, KS.NUMBER2, KS.KYOGISYANO";
