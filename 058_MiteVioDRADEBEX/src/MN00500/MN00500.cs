@@ -414,11 +414,6 @@ namespace MiteVio.DRADEBEX.MN00500
             List<MN00500AndCM02100Data> list = new List<MN00500AndCM02100Data>();
             foreach (SQL_SEL030cUnit heat in heats.Items)
             {
-                // SEL030c は TBL_KYOGI を競技番号だけで結ぶため、同じ競技番号を持つ競技会の数だけ同じ組が返ります
-                if (list.Exists(u => u.KUMINO == heat.KUMINO))
-                {
-                    continue;
-                }
                 list.Add(new MN00500AndCM02100Data { KUMISUU = row.Round.KUMISUU, KUMINO = heat.KUMINO, KAISI = heat.KAISI, SYOSYU = heat.SYOSYU, BASYO = heat.BASYO });
             }
             list.Sort((a, b) => a.KUMINO.CompareTo(b.KUMINO));
