@@ -135,6 +135,7 @@ namespace MiteVio.DRADEBEX.Tests
                 {
                     var candidates = Field.Get<DataGridView>(dialog, "leftDataGridView");
                     Assert.Equal(5, candidates.Rows.Count);
+                    Assert.All(candidates.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("試験クラブ", r.Cells[4].Value));
                     foreach (int row in new[] { 0, 1, 2, 4 })
                     {
                         candidates.CurrentCell = candidates.Rows[row].Cells[0];
