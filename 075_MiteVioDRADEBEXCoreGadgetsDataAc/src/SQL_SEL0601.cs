@@ -104,7 +104,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                     " AND   LA.ROUNDNO = @ROUNDNO" + 
                     " AND   LA.SUBNO = @SUBNO" + 
                     " AND   LA.KUMINO = @KUMINO " + 
-                    " AND   KS.KYOGISYAFLG = @KYOGISYAFLG"; }
+                    " AND   (@KYOGISYAFLG IS NULL OR KS.KYOGISYAFLG = @KYOGISYAFLG)"; }
         }
 
 		public SQL_SEL0601Parameters Parameters
