@@ -94,7 +94,7 @@ System.Data.SqlClient.SqlParameterCollection sqlParameterCollection =
   selectCommand.Parameters;
 
   sqlParameterCollection
-      .Add("@TAIKAINO", System.Data.SqlDbType.Int).Value = parameters.TAIKAINO;
+      .Add("@TAIKAINO", System.Data.SqlDbType.Int).Value = (object)parameters.TAIKAINO ?? DBNull.Value;
 
 dataAdapter.Fill(resultSet);
 

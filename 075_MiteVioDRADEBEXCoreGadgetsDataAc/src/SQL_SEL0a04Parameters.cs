@@ -3,7 +3,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
   public class SQL_SEL0a04Parameters
   {
     /// <summary>
-    /// Null TAIKAINO is sent as-is when bound to the int parameter.
+    /// Null TAIKAINO is bound to the int parameter as DBNull.
     /// </summary>
     private int? TAIKAINO_;
     public int? TAIKAINO
