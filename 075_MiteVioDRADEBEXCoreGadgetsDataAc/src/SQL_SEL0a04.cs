@@ -20,7 +20,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     [DebuggerStepThroughAttribute()]
     [XmlTypeAttribute(AnonymousType=true)]
     [XmlRootAttribute(Namespace="", IsNullable=false)]
-    public class SQL_SEL0a04 : QueryEvaluator, IEnumerable<SQL_SEL0a04Unit>
+    public partial class SQL_SEL0a04 : QueryEvaluator, IEnumerable<SQL_SEL0a04Unit>
     {
         private SQL_SEL0a04Unit[] itemsField;
 
