@@ -15,7 +15,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
     [DesignerCategoryAttribute("code")]
     [DebuggerStepThroughAttribute()]
     [XmlTypeAttribute(AnonymousType=true)]
-    public class SQL_SEL0a04Unit {
+    public partial class SQL_SEL0a04Unit {
         
         private string kAISIField;
         
