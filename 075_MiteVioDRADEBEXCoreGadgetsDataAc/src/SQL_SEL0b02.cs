@@ -142,14 +142,17 @@ public class SQL_SEL0b02 : QueryEvaluator, IEnumerable<SQL_SEL0b02Unit>, System.
                             newQueryResult.SYOZOKU_1_SYOZOKUTINO = ConvertToInt32(dr["SYOZOKU_1_SYOZOKUTINO"]);
                        
                             newQueryResult.SYOZOKU_2_SYOZOKUNO = ConvertToInt32(dr["SYOZOKU_2_SYOZOKUNO"]);
+                            newQueryResult.SYOZOKU_2_SYOZOKUNOSpecified = !dr.IsNull("SYOZOKU_2_SYOZOKUNO");
                        
                             newQueryResult.SYOZOKU_2_SYOZOKUTINO = ConvertToInt32(dr["SYOZOKU_2_SYOZOKUTINO"]);
+                            newQueryResult.SYOZOKU_2_SYOZOKUTINOSpecified = !dr.IsNull("SYOZOKU_2_SYOZOKUTINO");
                        
                             newQueryResult.ROUNDMEI = ConvertToString(dr["ROUNDMEI"]);
                        
                             newQueryResult.NUMBER_PREFIX = ConvertToString(dr["NUMBER_PREFIX"]);
                        
                             newQueryResult.NUMBER = ConvertToInt32(dr["NUMBER"]);
+                            newQueryResult.NUMBERSpecified = !dr.IsNull("NUMBER");
                        
                             newQueryResult.KYOGISYAMEI = ConvertToString(dr["KYOGISYAMEI"]);
                        
@@ -164,14 +167,17 @@ public class SQL_SEL0b02 : QueryEvaluator, IEnumerable<SQL_SEL0b02Unit>, System.
                             newQueryResult.SYOZOKU_2_SYOZOKUTIMEI = ConvertToString(dr["SYOZOKU_2_SYOZOKUTIMEI"]);
                        
                             newQueryResult.KIROKU = ConvertToDecimal(dr["KIROKU"]);
+                            newQueryResult.KIROKUSpecified = !dr.IsNull("KIROKU");
                        
                             newQueryResult.JYUNI = ConvertToInt32(dr["JYUNI"]);
+                            newQueryResult.JYUNISpecified = !dr.IsNull("JYUNI");
                        
                             newQueryResult.TOKUTEN = ConvertToString(dr["TOKUTEN"]);
                        
                             newQueryResult.RCOMMENT = ConvertToString(dr["RCOMMENT"]);
                        
                             newQueryResult.PLUS = ConvertToInt32(dr["PLUS"]);
+                            newQueryResult.PLUSSpecified = !dr.IsNull("PLUS");
                        
                 }
                 // Now transfer the QueryList to the Items array.
