@@ -83,8 +83,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                         unit.KIROKUKUBUN = ConvertToInt32(drw["KIROKUKUBUN"]);
                         unit.SYUMOKUKUBUN = ConvertToInt32(drw["SYUMOKUKUBUN"]);
                         unit.ID = ConvertToInt32(drw["ID"]);
-                        unit.KAZE = ConvertToString(drw["HIDUKE"]);
-                        unit.KAZE = ConvertToString(drw["RCOMMENT"]);
+                        unit.HIDUKEfied = ConvertToString(drw["HIDUKE"]);
+                        unit.rCOMMENTfied = ConvertToString(drw["RCOMMENT"]);
                     }
                     this.Items = lstUnits.ToArray();
                 }
