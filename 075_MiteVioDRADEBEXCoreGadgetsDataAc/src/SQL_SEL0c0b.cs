@@ -114,11 +114,14 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
 						unit.KYOGISYAMEI =   QueryEvaluator.ConvertToString(row["KYOGISYAMEI"]); 
 						unit.SYOZOKUTIMEI =   QueryEvaluator.ConvertToString(row["SYOZOKUTIMEI"]); 
 						unit.JYUNI =   QueryEvaluator.ConvertToInt32(row["JYUNI"]); 
+						unit.JYUNISpecified = true;
 						unit.KIROKU =   QueryEvaluator.ConvertToString(row["KIROKU"]); 
 						unit.EXTEND5 =   QueryEvaluator.ConvertToString(row["EXTEND5"]); 
 						unit.RCOMMENT =   QueryEvaluator.ConvertToString(row["RCOMMENT"]); 
 						unit.KUMI =   QueryEvaluator.ConvertToInt32(row["KUMI"]); 
-						unit.LANE =   QueryEvaluator.ConvertToInt32(row["LANE"]); 					}	
+						unit.KUMISpecified = true;
+						unit.LANE =   QueryEvaluator.ConvertToInt32(row["LANE"]); 
+						unit.LANESpecified = true;					}	
 					this.Items = listItems.ToArray();				
 				}
 				return 0;
