@@ -119,6 +119,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                         unitList.Add(allocationEntry);
 
                         allocationEntry.SYOZOKUNO = ConvertToInt32(dataRow["SYOZOKUNO"]);
+                        allocationEntry.SYOZOKUNOSpecified = !Convert.IsDBNull(dataRow["SYOZOKUNO"]);
                         allocationEntry.SYOZOKUMEI = ConvertToString(dataRow["SYOZOKUMEI"]);
                         allocationEntry.KYOGINO = ConvertToInt32(dataRow["KYOGINO"]);
                         allocationEntry.KYOGIMEI = ConvertToString(dataRow["KYOGIMEI"]);
@@ -126,9 +127,12 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                         allocationEntry.KYOGISYAMEI = ConvertToString(dataRow["KYOGISYAMEI"]);
                         allocationEntry.GAKUNEN = ConvertToString(dataRow["GAKUNEN"]);
                         allocationEntry.JYUNI = ConvertToInt32(dataRow["JYUNI"]);
+                        allocationEntry.JYUNISpecified = !Convert.IsDBNull(dataRow["JYUNI"]);
                         allocationEntry.TOKUTEN = ConvertToInt32(dataRow["TOKUTEN"]);
+                        allocationEntry.TOKUTENSpecified = !Convert.IsDBNull(dataRow["TOKUTEN"]);
                         allocationEntry.RCOMMENT = ConvertToString(dataRow["RCOMMENT"]);
                         allocationEntry.TOKUTENFLG = ConvertToInt32(dataRow["TOKUTENFLG"]);
+                        allocationEntry.TOKUTENFLGSpecified = !Convert.IsDBNull(dataRow["TOKUTENFLG"]);
                     }
 
                     Items = unitList.ToArray();
