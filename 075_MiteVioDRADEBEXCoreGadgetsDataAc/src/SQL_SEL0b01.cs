@@ -109,10 +109,8 @@ FROM   TBL_SYUMOKU_MASTER
                A.SYUMOKUKUBUN, 
                A.KIROKUKUBUN 
         FROM   TBL_SYUMOKU_MASTER 
-               AS A, 
-               TBL_KONSEI_MASTER 
-               AS B 
-        WHERE  A.SYUMOKUNO <> B.SYUMOKUNO 
+               AS A 
+        WHERE  NOT EXISTS ( SELECT 1 FROM TBL_KONSEI_MASTER AS B WHERE B.SYUMOKUNO = A.SYUMOKUNO ) 
         UNION 
         SELECT TKM.SYUMOKUNO, 
                TKM.KONSEINO, 
