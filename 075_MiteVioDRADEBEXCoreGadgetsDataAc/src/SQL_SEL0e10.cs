@@ -87,22 +87,32 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
 					SQL_SEL0e10Unit unit = new SQL_SEL0e10Unit();
 					units.Add(unit);
 					unit.SYUKEINO = ConvertToInt32(row["SYUKEINO"]);
+					unit.SYUKEINOSpecified = true;
 					unit.ID = ConvertToInt32(row["ID"]);
+					unit.IDSpecified = true;
 					unit.SYUBETUNO = ConvertToInt32(row["SYUBETUNO"]);
+					unit.SYUBETUNOSpecified = true;
 					unit.SYUBETUMEI = ConvertToString(row["SYUBETUMEI"]);
 					unit.KYOGINO = ConvertToInt32(row["KYOGINO"]);
+					unit.KYOGINOSpecified = true;
 					unit.SUBNO = ConvertToInt32(row["SUBNO"]);
+					unit.SUBNOSpecified = true;
 					unit.ROUNDNO = ConvertToInt32(row["ROUNDNO"]);
+					unit.ROUNDNOSpecified = true;
 					unit.ROUNDMEI = ConvertToString(row["ROUNDMEI"]);
 					unit.HIDUKE = ConvertToString(row["HIDUKE"]);
 					unit.KYOGIMEI = ConvertToString(row["KYOGIMEI"]);
 					unit.KYOGIMEI_E = ConvertToString(row["KYOGIMEI_E"]);
 					unit.SYUMOKUKUBUN = ConvertToInt32(row["SYUMOKUKUBUN"]);
+					unit.SYUMOKUKUBUNSpecified = true;
 					unit.KIROKUKUBUN = ConvertToInt32(row["KIROKUKUBUN"]);
+					unit.KIROKUKUBUNSpecified = true;
 					unit.SUBMEI = ConvertToString(row["SUBMEI"]);
 					unit.SUBMEI_E = ConvertToString(row["SUBMEI_E"]);
 					unit.SUBSYUMOKUKUBUN = ConvertToInt32(row["SUBSYUMOKUKUBUN"]);
+					unit.SUBSYUMOKUKUBUNSpecified = true;
 					unit.SUBKIROKUKUBUN = ConvertToInt32(row["SUBKIROKUKUBUN"]);
+					unit.SUBKIROKUKUBUNSpecified = true;
 				}
 				Items = units.ToArray();
 			}
