@@ -132,8 +132,11 @@ GROUP BY A.JYUNI,E.KOJINSYOZOKUTIMEI,F.PRINTNO ORDER BY A.JYUNI,F.PRINTNO";
                         items.Add(unit);
                         unit.KOJINSYOZOKUTIMEI = QueryEvaluator.ConvertToString(row["KOJINSYOZOKUTIMEI"]);
                         unit.PRINTNO = QueryEvaluator.ConvertToInt32(row["PRINTNO"]);
+                        unit.PRINTNOSpecified = !(row["PRINTNO"] is System.DBNull);
                         unit.JYUNI = QueryEvaluator.ConvertToInt32(row["JYUNI"]);
+                        unit.JYUNISpecified = !(row["JYUNI"] is System.DBNull);
                         unit.CNT = QueryEvaluator.ConvertToInt32(row["CNT"]);
+                        unit.CNTSpecified = !(row["CNT"] is System.DBNull);
                     }
                     this.Items = items.ToArray();
                 }
