@@ -147,7 +147,9 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                         list.Add(unit);
                         unit.TAIKAINO = ConvertToInt32(row["TAIKAINO"]);
                         unit.JYUNI = ConvertToInt32(row["JYUNI"]);
+                        unit.JYUNISpecified = !(row["JYUNI"] is System.DBNull);
                         unit.TOKUTEN = ConvertToInt32(row["TOKUTEN"]);
+                        unit.TOKUTENSpecified = !(row["TOKUTEN"] is System.DBNull);
                         unit.RCOMMENT = ConvertToString(row["RCOMMENT"]);
                         unit.NUMBER = ConvertToString(row["NUMBER"]);
                         unit.NAME = ConvertToString(row["NAME"]);
