@@ -155,7 +155,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                 "AS G " +
                 "LEFT OUTER JOIN TBL_SYOZOKU AS H ON G.TAIKAINO = H.TAIKAINO AND G.SYOZOKUNO1 = H.SYOZOKUNO " +
 
-                "WHERE SYUKKETU=@SYUKKETU ORDER BY SENSYUNO";
+                "WHERE (SYUKKETU=@SYUKKETU OR (SYUKKETU IS NULL AND @SYUKKETU IS NULL)) ORDER BY SENSYUNO";
             }
         }
         
