@@ -65,7 +65,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                         AND LN.KYOGINO = @KYOGINO
                         AND LN.SUBNO = @SUBNO
                         AND LN.ROUNDNO = @ROUNDNO
-                        AND LN.KYOGISYANO = @KYOGISYANO
+                        AND (@KYOGISYANO IS NULL OR LN.KYOGISYANO = @KYOGISYANO)
                     ) KEKKA_LN
                 INNER JOIN TBL_RESULT_SIGI RS ON KEKKA_LN.TAIKAINO = RS.TAIKAINO
                     AND KEKKA_LN.KYOGINO = RS.KYOGINO
