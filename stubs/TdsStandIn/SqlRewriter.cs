@@ -334,6 +334,13 @@ namespace TdsStandIn
                     continue;
                 }
                 if (x.Is("SELECT")) SelectTop(t, i);
+                // OUTER APPLY (subquery) [AS] alias -> LEFT JOIN LATERAL (subquery) AS alias ON TRUE
+                if (x.Is("OUTER") && i + 2 < t.Count && t[i + 1].Is("APPLY") && t[i + 2].Is("("))
+                {
+                    int c = Close(t, i + 2), a = c + 1 < t.Count && t[c + 1].Is("AS") ? c + 2 : c + 1;
+                    t[i] = W("LEFT JOIN", x.Space); t[i + 1] = W("LATERAL");
+                    t.InsertRange(a + 1, new[] { W("ON"), W("TRUE") });
+                }
             }
             // CONVERT / CAST (innermost first, so walk from the end)
             for (int i = t.Count - 1; i >= 0; i--)

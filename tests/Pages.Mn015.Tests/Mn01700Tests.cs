@@ -183,6 +183,37 @@ namespace MiteVio.DRADEBEX.Tests
             Call("OnClickButtonRelease");
             Assert.Equal(0, TestHost.Find<DataGridView>("dataGridRightTop").Rows.Count);
         }
+
+        [Fact]
+        public void MergingAFinalWhoseLapDataIsOpenOnAnotherHostIsRefused()
+        {
+            var grid = Open();
+            // a lap row of the other final comes first; the lap row of 男子100m1 is open on another host
+            Insert(new SQL_INS030a(new SQL_INS030aParameters { TAIKAINO = Taikai, KYOGINO = 18002, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, LAPNO = 1, HOST = "" }));
+            Insert(new SQL_INS030a(new SQL_INS030aParameters { TAIKAINO = Taikai, KYOGINO = 18001, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, LAPNO = 1, HOST = "PC-B" }));
+            try
+            {
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    row.Cells[0].Value = Convert.ToString(row.Cells["colLKyogimei"].Value).StartsWith("男子100m") ? 1 : 0;
+                }
+                Messages.Clear();
+                Call("OnClickButtonUnion");
+                Application.DoEvents();
+                Assert.True(Messages.Any(m => m.Contains("MN01700_MSG05")), "messages: " + string.Join(" | ", Messages));
+                Assert.Equal(0, TestHost.Find<DataGridView>("dataGridRightTop").Rows.Count);
+            }
+            finally
+            {
+                using (var connection = new System.Data.SqlClient.SqlConnection("Server=" + StandInDatabase.Server + ";Database=SYVORIA;User ID=sa;Password=stand-in"))
+                using (var command = new System.Data.SqlClient.SqlCommand("DELETE FROM TBL_RESULT_LAP WHERE TAIKAINO = @TAIKAINO", connection))
+                {
+                    connection.Open();
+                    command.Parameters.AddWithValue("@TAIKAINO", Taikai);
+                    command.ExecuteNonQuery();
+                }
+            }
+        }
     
         private static List<string> LanesOf(string table, int kyogino)
         {
