@@ -8,7 +8,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
   [System.Diagnostics.DebuggerStepThroughAttribute()]
   [System.ComponentModel.DesignerCategoryAttribute("code")]
   [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-  public class SQL_SEL1810Unit {
+  public partial class SQL_SEL1810Unit {
     
     private int kYOGISYANOField;
     
