@@ -30,7 +30,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                 return "SELECT B.COMMENTMEI,B.COMMENTRYAKU,A.KIROKU,A.SENSYUMEI,A.HIDUKE,A.SYOZOKUMEI" +
                     ",A.KOJINSYOZOKUTIMEI,A.SOKUTEI FROM TBL_REKIDAI AS A LEFT JOIN TBL_COMMENT AS B" +
                     " ON A.COMMENTNO = B.COMMENTNO WHERE A.TAIKAINO = @TAIKAINO AND A.KYOGINO = @KYO" +
-                    "GINO AND A.SABUNO = @SABUNO ORDER BY B.PRINTNO";
+                    "GINO AND (A.SABUNO = @SABUNO OR (@SABUNO IS NULL AND A.SABUNO IS NULL)) ORDER BY B.PRINTNO";
             }
         }
         
