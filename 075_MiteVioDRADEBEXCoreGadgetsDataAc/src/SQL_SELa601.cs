@@ -85,6 +85,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                      "               INNER JOIN DBO.TBL_ROUND AS C " +
                      "                  ON D.TAIKAINO = C.TAIKAINO " +
                      "                 AND D.KYOGINO = C.KYOGINO " +
+                     "                 AND D.SUBNO = C.SUBNO " +
                      "                 AND D.ROUNDNO = C.ROUNDNO " +
                      "	         WHERE D.TAIKAINO = @TAIKAINO " +
                      "		         AND (GATTAIFLG <> 1) " +
@@ -113,6 +114,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                      "               INNER JOIN DBO.TBL_ROUND AS C " +
                      "                  ON D.TAIKAINO = C.TAIKAINO " +
                      "                 AND D.KYOGINO = C.KYOGINO " +
+                     "                 AND D.SUBNO = C.SUBNO " +
                      "                 AND D.ROUNDNO = C.ROUNDNO " +
                      "	         WHERE D.TAIKAINO = @TAIKAINO " +
                      "		         AND (GATTAIFLG <> 1) " +
