@@ -115,11 +115,13 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                         item.COMMENTMEI = QueryEvaluator.ConvertToString(row["COMMENTMEI"]);
                         item.COMMENTRYAKU = QueryEvaluator.ConvertToString(row["COMMENTRYAKU"]);
                         item.KIROKU = QueryEvaluator.ConvertToDecimal(row["KIROKU"]);
+                        item.KIROKUSpecified = (row["KIROKU"] != System.DBNull.Value);
                         item.SENSYUMEI = QueryEvaluator.ConvertToString(row["SENSYUMEI"]);
                         item.HIDUKE = QueryEvaluator.ConvertToString(row["HIDUKE"]);
                         item.SYOZOKUMEI = QueryEvaluator.ConvertToString(row["SYOZOKUMEI"]);
                         item.KOJINSYOZOKUTIMEI = QueryEvaluator.ConvertToString(row["KOJINSYOZOKUTIMEI"]);
                         item.SOKUTEI = QueryEvaluator.ConvertToInt32(row["SOKUTEI"]);
+                        item.SOKUTEISpecified = (row["SOKUTEI"] != System.DBNull.Value);
                     }
                     Items = items.ToArray();
                 }
