@@ -335,10 +335,14 @@ public class SQL_SELa71d : QueryEvaluator, System.Collections.Generic.IEnumerabl
                       unit2Add.SUBNO=QueryEvaluator.ConvertToInt32(row["SUBNO"]);
                       unit2Add.ROUNDNO=QueryEvaluator.ConvertToInt32(row["ROUNDNO"]);
                       unit2Add.KUMINO=QueryEvaluator.ConvertToInt32(row["KUMINO"]);
+                      unit2Add.KUMINOSpecified=!row.IsNull("KUMINO");
                       unit2Add.LANE=QueryEvaluator.ConvertToInt32(row["LANE"]);
+                      unit2Add.LANESpecified=!row.IsNull("LANE");
                       unit2Add.SOUJUN=QueryEvaluator.ConvertToInt32(row["SOUJUN"]);
+                      unit2Add.SOUJUNSpecified=!row.IsNull("SOUJUN");
                       unit2Add.NUMBER1=QueryEvaluator.ConvertToString(row["NUMBER1"]);
                       unit2Add.NUMBER2=QueryEvaluator.ConvertToInt32(row["NUMBER2"]);
+                      unit2Add.NUMBER2Specified=!row.IsNull("NUMBER2");
                       unit2Add.KYOGISYAMEI=QueryEvaluator.ConvertToString(row["KYOGISYAMEI"]);
                       unit2Add.GAKUNEN=QueryEvaluator.ConvertToString(row["GAKUNEN"]);
                       unit2Add.SEINEN=QueryEvaluator.ConvertToString(row["SEINEN"]);
