@@ -186,10 +186,14 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                         resultUnit.SUBNO = ConvertToInt32 ( resultRow["SUBNO"] );
                         resultUnit.ROUNDNO = ConvertToInt32 ( resultRow["ROUNDNO"] );
                         resultUnit.KUMINO = ConvertToInt32 ( resultRow["KUMINO"] );
+                        resultUnit.KUMINOSpecified = !( resultRow["KUMINO"] is DBNull );
                         resultUnit.LANE = ConvertToInt32 ( resultRow["LANE"] );
+                        resultUnit.LANESpecified = !( resultRow["LANE"] is DBNull );
                         resultUnit.LAPNO = ConvertToInt32 ( resultRow["LAPNO"] );
+                        resultUnit.LAPNOSpecified = !( resultRow["LAPNO"] is DBNull );
                         resultUnit.NUMBER1 = ConvertToString ( resultRow["NUMBER1"] );
                         resultUnit.NUMBER2 = ConvertToInt32 ( resultRow["NUMBER2"] );
+                        resultUnit.NUMBER2Specified = !( resultRow["NUMBER2"] is DBNull );
                         resultUnit.KYOGISYAMEI = ConvertToString ( resultRow["KYOGISYAMEI"] );
                         resultUnit.GAKUNEN = ConvertToString ( resultRow["GAKUNEN"] );
                         resultUnit.SEINEN = ConvertToString ( resultRow["SEINEN"] );
