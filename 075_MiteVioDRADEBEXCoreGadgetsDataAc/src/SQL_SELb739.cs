@@ -77,7 +77,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
 					"AND A.KYOGINO = @KYOGINO " + 
 					"AND A.SUBNO = @SUBNO " + 
 					"AND A.ROUNDNO = @ROUNDNO " + 
-					"AND B.SYUKKETU = @SYUKKETU " + 
+					"AND (@SYUKKETU IS NULL OR B.SYUKKETU = @SYUKKETU) " + 
 					"AND (E.OPENFLG IS NULL OR E.OPENFLG = @OPENFLG) " + 
 					"ORDER BY A.KIROKU;";
 			}
