@@ -68,7 +68,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                     + " WHERE A.TAIKAINO = @TAIKAINO AND A.KYOGINO = @KYOGINO"
                     + " AND B.SUBNO = @SUBNO"
                     + " AND B.ROUNDNO = @ROUNDNO"
-                    + " AND B.SYUKKETU = @SYUKKETU"
+                    + " AND (@SYUKKETU IS NULL OR B.SYUKKETU = @SYUKKETU)"
                     + " ORDER BY SENSYUNO;";
                     
             }
