@@ -139,7 +139,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                 paramCollection.Add("@KINOU_CATEGORY_KB", System.Data.SqlDbType.Int).Value = this.parameters.KINOU_CATEGORY_KB;
                 paramCollection.Add("@SOUSA_KB", System.Data.SqlDbType.Int).Value = this.parameters.SOUSA_KB;
                 paramCollection.Add("@KYOGINO", System.Data.SqlDbType.Int).Value = this.parameters.KYOGINO;
-                paramCollection.Add("@LOG_NAIYOU", System.Data.SqlDbType.VarChar).Value = this.parameters.LOG_NAIYOU;
+                paramCollection.Add("@LOG_NAIYOU", System.Data.SqlDbType.VarChar).Value = this.parameters.LOG_NAIYOU ?? string.Empty;
 
                 adapter.Fill(resultSet);
 

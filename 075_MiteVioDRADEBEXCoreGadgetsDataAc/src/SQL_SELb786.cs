@@ -170,7 +170,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 					parameters.Add("@KINOU_CATEGORY_KB", SqlDbType.Int).Value = this.parameters.KINOU_CATEGORY_KB;
 					parameters.Add("@SOUSA_KB", SqlDbType.Int).Value = this.parameters.SOUSA_KB;
 					parameters.Add("@KYOGINO", SqlDbType.Int).Value = this.parameters.KYOGINO;
-					parameters.Add("@LOG_NAIYOU", SqlDbType.VarChar).Value = this.parameters.LOG_NAIYOU;
+					parameters.Add("@LOG_NAIYOU", SqlDbType.VarChar).Value = this.parameters.LOG_NAIYOU ?? string.Empty;
 				adapter.Fill(this.resultSet);
 				var arr = new List<SQL_SELb786Unit>();
 				if (this.resultSet.Tables.Count > 0) {
