@@ -112,17 +112,25 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                         value.ROUNDMEI = QueryEvaluator.ConvertToString(row["ROUNDMEI"]);
                         value.ROUNDMEI_E = QueryEvaluator.ConvertToString(row["ROUNDMEI_E"]);
                         value.KUMISUU = QueryEvaluator.ConvertToInt32(row["KUMISUU"]);
+                        value.KUMISUUSpecified = true;
                         value.KUMINONINZUU = QueryEvaluator.ConvertToInt32(row["KUMINONINZUU"]);
+                        value.KUMINONINZUUSpecified = true;
                         value.HIDUKE = QueryEvaluator.ConvertToString(row["HIDUKE"]);
                         value.KAISI = QueryEvaluator.ConvertToString(row["KAISI"]);
                         value.SYOSYU = QueryEvaluator.ConvertToString(row["SYOSYU"]);
                         value.TYAKUDORI = QueryEvaluator.ConvertToInt32(row["TYAKUDORI"]);
+                        value.TYAKUDORISpecified = true;
                         value.PLUS = QueryEvaluator.ConvertToInt32(row["PLUS"]);
+                        value.PLUSSpecified = true;
                         value.BASYO = QueryEvaluator.ConvertToString(row["BASYO"]);
                         value.TUKAKIROKU = QueryEvaluator.ConvertToDecimal(row["TUKAKIROKU"]);
+                        value.TUKAKIROKUSpecified = true;
                         value.KUMIWAKEFLG = QueryEvaluator.ConvertToInt32(row["KUMIWAKEFLG"]);
+                        value.KUMIWAKEFLGSpecified = true;
                         value.KAISILANE = QueryEvaluator.ConvertToInt32(row["KAISILANE"]);
+                        value.KAISILANESpecified = true;
                         value.LANESUU = QueryEvaluator.ConvertToInt32(row["LANESUU"]);
+                        value.LANESUUSpecified = true;
                     }
                     this.Items = values.ToArray();
                 }
