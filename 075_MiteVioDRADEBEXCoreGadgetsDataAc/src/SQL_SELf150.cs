@@ -120,6 +120,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                         lst.Add(unit);
                         unit.HIDUKE = ConvertToString(row["HIDUKE"]);
                         unit.SYUMOKUKUBUN = ConvertToInt32(row["SYUMOKUKUBUN"]);
+                        unit.SYUMOKUKUBUNSpecified = (row["SYUMOKUKUBUN"] != DBNull.Value);
                         unit.KAISI = ConvertToString(row["KAISI"]);
                         unit.KYOGINO = ConvertToInt32(row["KYOGINO"]);
                         unit.KYOGIMEI = ConvertToString(row["KYOGIMEI"]);
