@@ -122,6 +122,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                         unit.SYUMOKUNO = ConvertToInt32(row["SYUMOKUNO"]);
                         unit.SYUMOKUMEI = ConvertToString(row["SYUMOKUMEI"]);
                         unit.SYUMOKUKUBUN = ConvertToInt32(row["SYUMOKUKUBUN"]);
+                        unit.SYUMOKUKUBUNSpecified = !Convert.IsDBNull(row["SYUMOKUKUBUN"]);
                     }
                     this.Items = list.ToArray();
                 }
