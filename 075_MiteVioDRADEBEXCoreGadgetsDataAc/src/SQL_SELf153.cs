@@ -159,6 +159,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
 
                         unit.HIDUKE = ConvertToString(row["HIDUKE"]);
                         unit.SYUMOKUKUBUN = ConvertToInt32(row["SYUMOKUKUBUN"]);
+                        unit.SYUMOKUKUBUNSpecified = !(row["SYUMOKUKUBUN"] is DBNull);
                         unit.KAISI = ConvertToString(row["KAISI"]);
                         unit.KYOGINO = ConvertToInt32(row["KYOGINO"]);
                         unit.KYOGIMEI = ConvertToString(row["KYOGIMEI"]);
@@ -172,7 +173,9 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                         unit.ROUNDNO = ConvertToInt32(row["ROUNDNO"]);
                         unit.ROUNDMEI = ConvertToString(row["ROUNDMEI"]);
                         unit.PRINTNO_SB = ConvertToInt32(row["PRINTNO_SB"]);
+                        unit.PRINTNO_SBSpecified = !(row["PRINTNO_SB"] is DBNull);
                         unit.PRINTNO_SM = ConvertToInt32(row["PRINTNO_SM"]);
+                        unit.PRINTNO_SMSpecified = !(row["PRINTNO_SM"] is DBNull);
                     }
 
                     // 一つのデータテーブルの中の行数が取得件数でもあるから、
