@@ -44,7 +44,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                     + "KYOGINO = @KYOGINO AND SUBNO = @SUBNO AND "
                     + "ROUNDNO = @ROUNDNO ) AS L WHERE "
                     + "R.TAIKAINO = @TAIKAINO AND "
-                    + "R.KYOGINO = @KYOGISYANO AND "
+                    + "R.KYOGINO = @KYOGINO AND "
                     + "R.SUBNO = @SUBNO AND R.ROUNDNO = @ROUNDNO AND "
                     + "R.KUMINO = L.KUMINO_LA AND "
                     + "R.LANE = L.LANE_LA ORDER BY L.KYOGISYANO_LA";
