@@ -455,7 +455,6 @@ namespace 記録公認申請用CSVデータ作成ソフト
         #region [ 混成 ]
         /// <summary>
         /// 混成競技の一覧
-        /// 種別大会の出力では結果の表と入れ替えて種目区分で絞り込まれるため、その列も持つ（混成のみ）。
         /// </summary>
         public DataSet GetKonseiList_maga(int intParamTaikaiNo)
         {

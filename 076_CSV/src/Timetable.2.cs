@@ -448,13 +448,11 @@ namespace 記録公認申請用CSVデータ作成ソフト
                                 strSyumoku = Path.Combine(strSavePath, strHeader + "_" + strFilename + "_混成.csv");
                                 strCSVout = strCSVout + strTemp;
                                 aDataRow = 1;
-                                // This replaces the shared DataSet variable with the
-                                // combined-events list. It is safe only because group 5 comes
-                                // after the high jump tie-break lookups that read the original
-                                // table, and the road and road relay queries in groups 4 and 6 are
-                                // run against this reloaded DataSet.
-                                dsSyubetsuTaikaiInf = NER.GetKonseiList_maga(DataUnit.TAIKAINO);
-                                foreach (DataRow dr18 in dsSyubetsuTaikaiInf.Tables[0].Rows)
+                                // The combined-events list is loaded into its own DataSet, so the
+                                // shared meet data stays intact for the later groups and
+                                // categories.
+                                DataSet dsKonseiList = NER.GetKonseiList_maga(DataUnit.TAIKAINO);
+                                foreach (DataRow dr18 in dsKonseiList.Tables[0].Rows)
                                 {
                                     if ((int)dr18["syubetuno"] == RecKaimCd[loop])
                                     {
@@ -523,9 +521,8 @@ namespace 記録公認申請用CSVデータ作成ソフト
                                                         (int)dr11[0]["syumokukubun"], (string)dr11[0]["kirokuflg"]);
 
                                                     // A record that is null or zero is written only as
-                                                    // the placeholder. The wind check below also reads
-                                                    // 記録 as decimal, so a null 記録 with a non-empty wind
-                                                    // would fail that cast.
+                                                    // the placeholder. The wind check below also writes
+                                                    // only the placeholder for a null or zero 記録.
                                                     if (dr11[0]["記録"] is System.DBNull || (decimal)dr11[0]["記録"] == 0)
                                                     {
                                                         strCSVout = strCSVout + "*,";
@@ -551,7 +548,7 @@ namespace 記録公認申請用CSVデータ作成ソフト
                                                     }
 
                                                     if (dr11[0]["風"] is System.DBNull || (string)dr11[0]["風"] == string.Empty ||
-                                                        (decimal)dr11[0]["記録"] == 0)
+                                                        dr11[0]["記録"] is System.DBNull || (decimal)dr11[0]["記録"] == 0)
                                                     {
                                                         strCSVout = strCSVout + "*,";
                                                     }

@@ -481,7 +481,7 @@ namespace 記録公認申請用CSVデータ作成ソフト
                                                     }
                                                     // Wind is also left blank when the record is zero,
                                                     // even if a wind value is stored.
-                                                    if (kyougiRow[0]["風"] is DBNull || (string)kyougiRow[0]["風"] == string.Empty || (decimal)kyougiRow[0]["記録"] == 0)
+                                                    if (kyougiRow[0]["風"] is DBNull || (string)kyougiRow[0]["風"] == string.Empty || kyougiRow[0]["記録"] is DBNull || (decimal)kyougiRow[0]["記録"] == 0)
                                                     {
                                                         strOutputText_Jyuni += "*,";
                                                     }

@@ -266,5 +266,106 @@ namespace 記録公認申請用CSVデータ作成ソフト.Tests
 
             Directory.Delete(dir, true);
         }
+
+        private static void Execute(string sql)
+        {
+            string cs = "Data Source=" + DataUnit.NANSSRVIP + ";Initial Catalog=SYVORIA;User ID=sa;Password=x";
+            using (SqlConnection cnn = new SqlConnection(cs))
+            using (SqlCommand cmd = new SqlCommand(sql, cnn))
+            {
+                cnn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// 「全件出力」を押して保存ダイアログに dir の result.csv を入れ、ログの画面を閉じる。
+        /// </summary>
+        private static void ExportAll(string dir)
+        {
+            Exception failure = null;
+            bool logShown = false;
+            Timetable form = new Timetable();
+            Timer timer = new Timer();
+            timer.Interval = 300;
+            int step = 0;
+            timer.Tick += (s, e) =>
+            {
+                try
+                {
+                    if (step == 0)
+                    {
+                        step = 1;
+                        form.BeginInvoke((Action)(() => Field<Button>(form, "btnOutputAll").PerformClick()));
+                        return;
+                    }
+                    SaveFileDialog dialog = Field<SaveFileDialog>(form, "sfdSaveDialog");
+                    Form dialogForm = (Form)typeof(FileDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                    Form viewLog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is ViewLog);
+                    if (step == 1 && dialogForm != null && dialogForm.Visible)
+                    {
+                        step = 2;
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = Path.Combine(dir, "result.csv");
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                    }
+                    else if (step == 2 && viewLog != null)
+                    {
+                        step = 3;
+                        logShown = true;
+                        viewLog.Close();
+                    }
+                    else if (step == 3)
+                    {
+                        timer.Stop();
+                        form.Close();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                    timer.Stop();
+                    form.Close();
+                }
+            };
+            form.Shown += (s, e) => timer.Start();
+            Application.Run(form);
+
+            Assert.Null(failure);
+            Assert.True(logShown);
+        }
+
+        /// <summary>
+        /// 種別大会の「全件出力」：混成の組（5）のあとも結果の表はそのままで、二つ目の種別にも結果の行が出る。
+        /// </summary>
+        [Fact]
+        public void Multi_category_export_writes_the_results_of_every_category()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "076_multi_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            // 100m を二つ目の種別「高校」に移す
+            Execute("DELETE FROM dbo.TBL_SYUBETU WHERE SYUBETUNO = 7602");
+            Execute("INSERT INTO dbo.TBL_SYUBETU (SYUBETUNO, SYUBETUMEI, SYUBETUKANA, PRINTNO) VALUES (7602, '高校', 'コウコウ', 7602)");
+            Execute("UPDATE dbo.TBL_KYOGI SET SYUBETUNO = 7602 WHERE TAIKAINO = 7601 AND KYOGINO = 1");
+            DataUnit.SYUBETU_TAIKAI_FLG = true;
+            try
+            {
+                ExportAll(dir);
+            }
+            finally
+            {
+                DataUnit.SYUBETU_TAIKAI_FLG = false;
+                Execute("UPDATE dbo.TBL_KYOGI SET SYUBETUNO = 7601 WHERE TAIKAINO = 7601 AND KYOGINO = 1");
+                Execute("DELETE FROM dbo.TBL_SYUBETU WHERE SYUBETUNO = 7602");
+            }
+
+            Encoding sjis = Encoding.GetEncoding("Shift_JIS");
+            Assert.True(File.Exists(Path.Combine(dir, "一般_result_混成.csv")));
+            // 予選 6 人・決勝 3 人
+            string[] track = File.ReadAllLines(Path.Combine(dir, "高校_result_トラック.csv"), sjis);
+            Assert.Equal(1 + 6 + 3, track.Length);
+            Assert.Contains(track, l => l.Contains(",決勝,Final,") && l.Contains("山田 太郎"));
+
+            Directory.Delete(dir, true);
+        }
     }
 }
