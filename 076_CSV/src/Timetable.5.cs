@@ -718,7 +718,7 @@ public partial class Timetable : Form
                     // Carries this leg's end (sigino 1 time plus this kiroku) to the next odd row.
                     // decZenIndiTyukijikan goes back to -1 until that row sets it again.
                     decComIndiTyukijikan =
-                        decNowIndiTyukijikan + (decimal)dtrKyougisyaInf["kiroku"];
+                        decNowIndiTyukijikan + (dtrKyougisyaInf["kiroku"] is DBNull ? 0 : (decimal)dtrKyougisyaInf["kiroku"]);
                     decNowTuukaJikan = -1;
                     decComTuukaJikan = -1;
 

@@ -367,5 +367,32 @@ namespace 記録公認申請用CSVデータ作成ソフト.Tests
 
             Directory.Delete(dir, true);
         }
+
+        /// <summary>
+        /// 駅伝：到着の記録がない区間（途中棄権）の行も書ける。
+        /// </summary>
+        [Fact]
+        public void Ekiden_leg_without_a_time_is_written_with_blank_times()
+        {
+            NansDB_Connecter con = Connect();
+            int t = SampleCompetitionFixture.TAIKAINO;
+            DataRow result = con.GetCommonData_maga(t).Tables[0].Select("kyogino = 4 AND roundno = 6 AND lane = 4")[0];
+            DataTable legs = con.GetEkiden_maga(t, 4, 0, 6, 1, 4).Tables[0];
+            // 1区：中継 0 で出て、到着の記録なし
+            for (int sigino = 1; sigino <= 2; sigino++)
+            {
+                DataRow leg = legs.NewRow();
+                leg["sigino"] = sigino;
+                leg["kiroku"] = sigino == 1 ? (object)0m : DBNull.Value;
+                leg["競技者No"] = 1;
+                leg["区間名"] = "1区";
+                legs.Rows.Add(leg);
+            }
+
+            string text = (string)typeof(Timetable).GetMethod("EkidenFormat_maga", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(new Timetable(), new object[] { legs.Rows[0], legs, result });
+
+            Assert.Contains("1区*,", text);
+        }
     }
 }
