@@ -589,7 +589,7 @@ namespace 記録公認申請用CSVデータ作成ソフト
                                                             strTemp = strTemp + ASVALUE.covResultSigi_LongJump(
                                                                 (decimal)dr333[0]["kiroku"], 0) + "*,";
 
-                                                            if ((string)dr333[0]["sigi_wind"] == string.Empty)
+                                                            if (dr333[0]["sigi_wind"] is System.DBNull)
                                                             {
                                                                 strTemp = strTemp + "*,";
                                                             }

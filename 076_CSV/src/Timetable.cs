@@ -384,7 +384,7 @@ namespace 記録公認申請用CSVデータ作成ソフト
                                     // If either the date query or the start time query returns
                                     // DBNull, errorflg is set and the whole combined event is left
                                     // out of the file.
-                                    if (dsDay.Tables[0].Rows[0]["kaisi"] is DBNull)
+                                    if (dsDay.Tables[0].Rows[0]["syuryo"] is DBNull)
                                     {
                                         errorflg = true;
                                     }
@@ -520,7 +520,7 @@ namespace 記録公認申請用CSVデータ作成ソフト
                                                         if (kyougiRow2.Length > 0)
                                                         {
                                                             forTeamName += convert.covResultSigi_LongJump((decimal)kyougiRow2[0]["kiroku"], 0) + "*,";
-                                                            if ((string)kyougiRow2[0]["sigi_wind"] == string.Empty)
+                                                            if (kyougiRow2[0]["sigi_wind"] is DBNull)
                                                             {
                                                                 forTeamName += "*,";
                                                             }
