@@ -367,9 +367,8 @@ namespace DRANERIO.DRANERIO.ModuleJson{
                                     {
                                         // Each comment key is stored once, so the legend lists
                                         // each explanation only once. A key missing from the
-                                        // comment master stores null, and the legend step will
-                                        // then throw when it casts the entry.
-                                        if (!htbComment.ContainsKey(comment[j]))
+                                        // comment master is skipped.
+                                        if (!htbComment.ContainsKey(comment[j]) && p_CommentInfo.GetHtbComment()[comment[j]] != null)
                                         {
                                             htbComment.Add(comment[j], p_CommentInfo.GetHtbComment()[comment[j]]);
                                         }

@@ -402,7 +402,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
 									string[] arrayComment = rowResult["COMMENT"].ToString().Split(',');
 									for (int i = 0; i < arrayComment.Length; i++)
 									{
-										if (!htbMiti.ContainsKey(arrayComment[i]))
+										if (!htbMiti.ContainsKey(arrayComment[i]) && p_CommentInfo.GetHtbComment()[arrayComment[i]] != null)
 										{
 											htbMiti.Add(arrayComment[i], p_CommentInfo.GetHtbComment()[arrayComment[i]]);
 										}

@@ -402,7 +402,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
                                             // Each comment code is added only once across both
                                             // passes, so the explanation text lists every code a
                                             // single time.
-                                            if (!hashKumiData.ContainsKey(KomentArry[j]))
+                                            if (!hashKumiData.ContainsKey(KomentArry[j]) && p_CommentInfo.GetHtbComment()[KomentArry[j]] != null)
                                             {
                                                 hashKumiData.Add(KomentArry[j], p_CommentInfo.GetHtbComment()[KomentArry[j]]);
                                             }

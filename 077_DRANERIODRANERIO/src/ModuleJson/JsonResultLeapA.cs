@@ -658,11 +658,10 @@ namespace DRANERIO.DRANERIO.ModuleJson
 														string[] arrCommentInfo = trResultRow["RCOMMENT"].ToString().Split(',');
 														for(int intYS = 0; intYS < arrCommentInfo.Length; intYS++)
 														{
-															if(! htbCommentList.ContainsKey(arrCommentInfo[intYS]))
+															if(! htbCommentList.ContainsKey(arrCommentInfo[intYS]) && p_CommentInfo.GetHtbComment()[arrCommentInfo[intYS]] != null)
 															{
-																// Each comment code in RCOMMENT must exist in the
-																// comment master. A missing one is stored as null,
-																// which the legend cast later cannot read.
+																// A comment code missing from the comment master is
+																// skipped.
 																htbCommentList.Add(arrCommentInfo[intYS].ToString(), p_CommentInfo.GetHtbComment()[arrCommentInfo[intYS]]);
 															}
 														}

@@ -438,9 +438,8 @@ namespace DRANERIO.DRANERIO.ModuleJson
                                             {
                                                 // Each distinct comment code is collected once
                                                 // across all heats for the legend. A code missing
-                                                // from the comment table is stored as null, and the
-                                                // legend loop would then throw on the cast.
-                                                if (!htbComment.ContainsKey(arrComment[j1]))
+                                                // from the comment table is skipped.
+                                                if (!htbComment.ContainsKey(arrComment[j1]) && p_CommentInfo.GetHtbComment()[arrComment[j1]] != null)
                                                 {
                                                     htbComment.Add(arrComment[j1],p_CommentInfo.GetHtbComment()[arrComment[j1]]);
                                                 }

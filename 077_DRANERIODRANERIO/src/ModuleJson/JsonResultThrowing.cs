@@ -419,7 +419,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
                                             string[] strComments = dr3["RCOMMENT"].ToString().Split(',');
                                             for (int k = 0; k < strComments.Length; k++)
                                             {
-                                                if (!htbComment.ContainsKey(strComments[k]))
+                                                if (!htbComment.ContainsKey(strComments[k]) && p_CommentInfo.GetHtbComment()[strComments[k]] != null)
                                                 {
                                                     htbComment.Add(strComments[k], p_CommentInfo.GetHtbComment()[strComments[k]]);
                                                 }

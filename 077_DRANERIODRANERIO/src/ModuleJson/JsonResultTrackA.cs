@@ -448,11 +448,11 @@ namespace DRANERIO.DRANERIO.ModuleJson
                                         {
                                             // The comment is split on ',' and every part becomes a
                                             // key, including parts such as "DNS". A key with no
-                                            // entry in the comment table is stored as null.
+                                            // entry in the comment table is skipped.
                                             string[] strCommentAry = drowResult["RCOMMENT"].ToString().Split(',');
                                             for (int intCommentLoop = 0; intCommentLoop < strCommentAry.Length; intCommentLoop++)
                                             {
-                                                if (!htbCommentKeta.ContainsKey(strCommentAry[intCommentLoop]))
+                                                if (!htbCommentKeta.ContainsKey(strCommentAry[intCommentLoop]) && ((CommentInfo)p_CommentInfo).GetHtbComment()[strCommentAry[intCommentLoop]] != null)
                                                 {
                                                     htbCommentKeta.Add(strCommentAry[intCommentLoop], ((CommentInfo)p_CommentInfo).GetHtbComment()[strCommentAry[intCommentLoop]]);
                                                 }

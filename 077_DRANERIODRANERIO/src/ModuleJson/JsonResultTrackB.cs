@@ -453,7 +453,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
                                             string[] arrComment = dr["RCOMMENT"].ToString().Split(',');
                                             for (int l = 0; l < arrComment.Length; l++)
                                             {
-                                                if (!htbComment.ContainsKey(arrComment[l]))
+                                                if (!htbComment.ContainsKey(arrComment[l]) && p_CommentInfo.GetHtbComment()[arrComment[l]] != null)
                                                 {
                                                     htbComment.Add(arrComment[l], p_CommentInfo.GetHtbComment()[arrComment[l]]);
                                                 }

@@ -253,8 +253,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
                             KonseiResultJson.Rows.Add(newrow);
 
                             // Keys are the comma-split parts of COMMENTMEI, and each is looked up
-                            // as-is in the comment table. A part missing there stores a null, and
-                            // the cast below then throws NullReferenceException.
+                            // as-is in the comment table. A part missing there is skipped.
                             if(!String.IsNullOrEmpty(row["COMMENTMEI"].ToString()))
                             {
                                 string[] conmmentNoList = row["COMMENTMEI"].ToString().Split(',');
@@ -262,7 +261,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
                                 for (int index = 0; index < conmmentNoList.Length; ++index)
                                 {
 									// Each comment is listed once, however many athletes carry it.
-									if (!hshComment.ContainsKey(conmmentNoList[index]))
+									if (!hshComment.ContainsKey(conmmentNoList[index]) && p_CommentInfo.GetHtbComment()[conmmentNoList[index]] != null)
 									{
 										hshComment.Add(conmmentNoList[index], p_CommentInfo.GetHtbComment()[conmmentNoList[index]]);
 									}
@@ -528,7 +527,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
 
                                 for (int index = 0; index < conmmentNoList.Length; ++index)
                                 {
-                                    if (!hshComment.ContainsKey(conmmentNoList[index]))
+                                    if (!hshComment.ContainsKey(conmmentNoList[index]) && p_CommentInfo.GetHtbComment()[conmmentNoList[index]] != null)
                                     {
                                         hshComment.Add(conmmentNoList[index], p_CommentInfo.GetHtbComment()[conmmentNoList[index]]);
                                     }
@@ -795,7 +794,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
 
                                 for (int index = 0; index < conmmentNoList.Length; ++index)
                                 {
-                                    if (!hshComment.ContainsKey(conmmentNoList[index]))
+                                    if (!hshComment.ContainsKey(conmmentNoList[index]) && p_CommentInfo.GetHtbComment()[conmmentNoList[index]] != null)
                                     {
                                         hshComment.Add(conmmentNoList[index], p_CommentInfo.GetHtbComment()[conmmentNoList[index]]);
                                     }
