@@ -179,7 +179,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
                                     {
                                         // Keeps the two digits after the first two, so "1998"
                                         // becomes "98".
-                                        strAppInfo = strAppInfo.Substring(2, 2);
+                                        strAppInfo = strAppInfo.Substring(2, Math.Min(2, strAppInfo.Length - 2));
                                     }
                                 }
                                 else if (infoChoice.Equals("2"))

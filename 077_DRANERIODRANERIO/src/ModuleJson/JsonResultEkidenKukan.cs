@@ -330,18 +330,16 @@ namespace DRANERIO.DRANERIO.ModuleJson{
 
                                 string strJoho = "";
 
-                                // The option file is read once per runner. "1" takes two
+                                // The option file is read once per runner. "1" takes up to two
                                 // characters from SEINEN starting at index 2. For example,
-                                // "19990312" gives "99". A value of 2 or 3 characters throws,
-                                // because Substring(2,2) runs past the end. "2" takes GAKUNEN as
-                                // is.
+                                // "19990312" gives "99". "2" takes GAKUNEN as is.
                                 string strAppend = ComIni.GetIniValue(ComDef.CNST_OPTION_SETTING_PATH, "Output", "ResultAppendInfo");
                                 if (strAppend.Equals("1"))
                                 {
                                     strJoho = drw["SEINEN"].ToString();
                                     if (strJoho.Length > 2)
                                     {
-                                        strJoho = strJoho.Substring(2, 2);
+                                        strJoho = strJoho.Substring(2, Math.Min(2, strJoho.Length - 2));
                                     }
                                 }
                                 else if (strAppend.Equals("2"))

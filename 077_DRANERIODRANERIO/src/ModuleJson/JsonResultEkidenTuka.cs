@@ -376,7 +376,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
                                         {
                                             // Takes two characters from index 2. Example: "2005"
                                             // becomes "05".
-                                            strEkidenFlg = strEkidenFlg.Substring(2, 2);
+                                            strEkidenFlg = strEkidenFlg.Substring(2, Math.Min(2, strEkidenFlg.Length - 2));
                                         }
                                     }
                                     else if (strGakunenSetting.Equals("2"))

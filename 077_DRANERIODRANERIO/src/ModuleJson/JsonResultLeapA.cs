@@ -611,11 +611,8 @@ namespace DRANERIO.DRANERIO.ModuleJson
 													if (strAppend.Equals("1"))
 													{
 														strAnotherInfo = trResultRow["SEINEN"].ToString();
-														// Substring(2, 2) needs at least four characters, so
-														// a SEINEN of exactly three characters would throw
-														// here.
 														if (strAnotherInfo.Length > 2)
-															strAnotherInfo = strAnotherInfo.Substring(2, 2);
+															strAnotherInfo = strAnotherInfo.Substring(2, Math.Min(2, strAnotherInfo.Length - 2));
 													}
 													else if (strAppend.Equals("2"))
 													{

@@ -412,11 +412,10 @@ namespace DRANERIO.DRANERIO.ModuleJson
                                         if (strAppendInfo.Equals("1"))
                                         {
                                             strSyozokuShinakiInfo = drResult["SEINEN"].ToString();
-                                            // Keeps the two characters from index 2. A value of
-                                            // length 3 makes Substring throw.
+                                            // Keeps up to two characters from index 2.
                                             if (strSyozokuShinakiInfo.Length > 2)
                                             {
-                                                strSyozokuShinakiInfo = strSyozokuShinakiInfo.Substring(2, 2); 
+                                                strSyozokuShinakiInfo = strSyozokuShinakiInfo.Substring(2, Math.Min(2, strSyozokuShinakiInfo.Length - 2)); 
                                             }
                                         }
                                         else if (strAppendInfo.Equals("2"))

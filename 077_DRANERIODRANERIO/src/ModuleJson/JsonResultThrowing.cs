@@ -395,7 +395,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
                                         if (cge.Equals("1"))
                                         {
                                             sYear = dr3["SEINEN"].ToString();
-                                            if (sYear.Length > 2) sYear = sYear.Substring(2, 2);
+                                            if (sYear.Length > 2) sYear = sYear.Substring(2, Math.Min(2, sYear.Length - 2));
                                         }
                                         else if (cge.Equals("2"))
                                         {

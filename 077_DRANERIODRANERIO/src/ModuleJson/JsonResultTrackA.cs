@@ -418,13 +418,13 @@ namespace DRANERIO.DRANERIO.ModuleJson
                                         if (val.Equals("1"))
                                         {// 学校予定者の場合
                                             seinenPlus = drowResult["SEINEN"].ToString();
-                                            // Option "1" takes the two characters starting at
+                                            // Option "1" takes up to two characters starting at
                                             // index 2 when the value is longer than two. Option
                                             // "2" takes the grade as is. Any other value adds
                                             // nothing.
                                             if (seinenPlus.Length > 2)
                                             {
-                                                seinenPlus = seinenPlus.Substring(2, 2);
+                                                seinenPlus = seinenPlus.Substring(2, Math.Min(2, seinenPlus.Length - 2));
                                             }
                                         }
                                         else if (val.Equals("2"))

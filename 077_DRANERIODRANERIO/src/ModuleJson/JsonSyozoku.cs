@@ -242,11 +242,10 @@ namespace DRANERIO.DRANERIO.ModuleJson
                         if (appendValue.Equals("1"))
                         {
                             strAppendInfo = strSeinen;
-                            // Keeps the two characters after the first two. For example, 2005
-                            // becomes 05. A value of length 3 would throw here, and a value of 2
-                            // characters or fewer is used as it is.
+                            // Keeps up to two characters after the first two. For example, 2005
+                            // becomes 05, and a value of 2 characters or fewer is used as it is.
                             if (strAppendInfo.Length>2)
-                                strAppendInfo = strAppendInfo.Substring(2,2);
+                                strAppendInfo = strAppendInfo.Substring(2,Math.Min(2, strAppendInfo.Length - 2));
                         }
                         else if (appendValue.Equals("2"))
                         {
