@@ -285,6 +285,7 @@ namespace DRANERIO.DRANERIO.ModuleJson
                                 }
                                 preRecord = new Dictionary<string,string>();
                                 intSyozokuCount = 0;
+                                strPreKyogisyano = null;
                             }
                             #endregion
 
@@ -305,8 +306,8 @@ namespace DRANERIO.DRANERIO.ModuleJson
                             string strKyogisyano = ((int)dtrData["KYOGISYANO"]).ToString();   //競技者No
 
                             #region 競技者番号ブレイク
-                            // An athlete number equal to the previous club's last athlete skips
-                            // this branch, so no table or row is created for it here.
+                            // The previous athlete number is cleared at the club break, so the
+                            // first row of each club always creates a new table and row here.
                             if (!string.Equals(strPreKyogisyano, strKyogisyano))
                             {
                                 // This table defines LINK, FIRSTROWFLG and ROWSPAN. The addAction
