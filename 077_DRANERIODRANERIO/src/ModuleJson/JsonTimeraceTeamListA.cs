@@ -213,13 +213,11 @@ namespace DRANERIO.DRANERIO.ModuleJson
                                 for (int i = 0; i < arrComment.Length; i++)
                                 {
                                     // Each comment code is collected once, in first-seen order
-                                    // across all rows; an empty item from a trailing comma is
-                                    // collected as well.
-                                    if (!htbComment.ContainsKey(arrComment[i]))
+                                    // across all rows; a code the master lacks, such as an empty
+                                    // item from a trailing comma, is skipped.
+                                    if (!htbComment.ContainsKey(arrComment[i]) && p_CommentInfo.GetHtbComment()[arrComment[i]] != null)
                                     {
-                                        // Stores whatever the comment master holds for the code; a
-                                        // code missing from the master stores null, and the join
-                                        // below would then throw on the cast result.
+                                        // Stores what the comment master holds for the code.
                                         htbComment.Add(arrComment[i], p_CommentInfo.GetHtbComment()[arrComment[i]]);
                                     }
                                 }
