@@ -355,6 +355,7 @@ namespace DRANERIO.DRANERIO
 
                                     //1秒待機
                                     Thread.Sleep(1000);
+                                    Application.DoEvents();
                                 }
 
                                 // If the loop never paused within the 300 s, nothing is copied and
@@ -790,7 +791,8 @@ namespace DRANERIO.DRANERIO
                                 var dtrTimeTble = ((DataSet)((Hashtable)((Hashtable)((Hashtable)htbTimeTable["TimeTableList"])[kyogiId_Shumoku])["Shumoku_a"])["Seibetsu_a"]).Tables["TimeTable"].Select(null, "No ASC");
 
                                 //前回のタイムテーブル
-                                var htbOldTimeTable = ((DataSet)((Hashtable)((Hashtable)((Hashtable)PTaikaiInfo.GetHtbTimeTable()["TimeTableList"])[kyogiId_Shumoku])["Shumoku_a"])["Seibetsu_a"]);
+                                var htbOldShumoku = (Hashtable)((Hashtable)PTaikaiInfo.GetHtbTimeTable()["TimeTableList"])[kyogiId_Shumoku];
+                                var htbOldTimeTable = htbOldShumoku == null ? null : ((DataSet)((Hashtable)htbOldShumoku["Shumoku_a"])["Seibetsu_a"]);
 
                                 for (int iCnt = 0; iCnt < dtrTimeTble.Length; iCnt++)
                                 {
@@ -895,7 +897,7 @@ namespace DRANERIO.DRANERIO
                                     // Rows from the previous pass are matched on KekkaFlg, Round
                                     // and KumiNo together, and only the first match is compared.
                                     var strKekkaFlg = "KekkaFlg = '" + dr["KekkaFlg"] + "' and Round = '" + dr["Round"] + "' and KumiNo = '" + dr["KumiNo"] + "'";
-                                    var dtrOldTimeTable = htbOldTimeTable.Tables["TimeTable"].Select(strKekkaFlg, "No ASC");
+                                    var dtrOldTimeTable = htbOldTimeTable == null ? new DataRow[0] : htbOldTimeTable.Tables["TimeTable"].Select(strKekkaFlg, "No ASC");
 
                                     //変化の判定
                                     //コンディションを更新しない、かつ前回のデータがある場合のみ判定する
@@ -1057,7 +1059,7 @@ namespace DRANERIO.DRANERIO
 
                                 //詳細を条件としたデータ検索
                                 var strDetails = "Details = '" + dr["Details"] + "'";
-                                var dtrOldDetails = dtrOldTimeracheShukei.Select(strDetails);
+                                var dtrOldDetails = dtrAnyOldTimeracheShukei.Select(strDetails);
 
                                 //新規データの判定
                                 //・コンディションを更新する場合

@@ -82,6 +82,72 @@ namespace DRANERIO.Tests
             Assert.NotEmpty(Directory.GetFiles(shtml, "Rekidai*.json", SearchOption.AllDirectories));
         }
 
+        private static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static void Execute(string sql)
+        {
+            using (var connection = new SqlConnection(ComFunc.GetConnectionString()))
+            using (var command = new SqlCommand(sql, connection))
+            {
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// 自動出力：全出力のあとで競技の日付が前回のタイムテーブルにない日に移っても、その日のタイムテーブルが出る。
+        /// </summary>
+        [Fact]
+        public void AutoOutputTakesARoundMovedToANewDay()
+        {
+            using (var main = new TOLSMH001())
+            {
+                var load = (Action<object, EventArgs>)Delegate.CreateDelegate(typeof(Action<object, EventArgs>), main, "TOLSMH001_Load");
+                load(main, EventArgs.Empty);
+                var taikai = (TaikaiInfo)Field(main, "PTaikaiInfo");
+                var log = (Logger)Field(main, "PLogOutput");
+                var status = (OutputStatus)Field(main, "POutputStatus");
+                var comment = (CommentInfo)Field(main, "PCommentInfo");
+                using (var output = new TOLSMH004())
+                {
+                    output.SetInitialize(TOLSMH004.CNST_OUTPUT_FLG_ALL, ref log, ref status, ref taikai, ref comment);
+                    ScreenUser.Run(() => output.ShowDialog());
+                }
+
+                // 走幅跳の決勝を三日目に移す
+                Execute("UPDATE dbo.TBL_ROUND SET HIDUKE = '20260615' WHERE TAIKAINO = 7601 AND KYOGINO = 2 AND ROUNDNO = 6");
+                try
+                {
+                    var pass = (System.Threading.Tasks.Task)main.GetType().GetMethod("AutoOutput", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, null);
+                    var until = DateTime.Now.AddSeconds(60);
+                    while (!((System.Collections.Hashtable)taikai.GetHtbTimeTable()["TimeTableList"]).ContainsKey("20260615") && DateTime.Now < until)
+                    {
+                        System.Windows.Forms.Application.DoEvents();
+                        System.Threading.Thread.Sleep(100);
+                    }
+                    ((System.Threading.CancellationTokenSource)Field(main, "PCtsOutput")).Cancel();
+                    while (!pass.IsCompleted)
+                    {
+                        System.Windows.Forms.Application.DoEvents();
+                        System.Threading.Thread.Sleep(100);
+                    }
+                }
+                finally
+                {
+                    Execute("UPDATE dbo.TBL_ROUND SET HIDUKE = '20260613' WHERE TAIKAINO = 7601 AND KYOGINO = 2 AND ROUNDNO = 6");
+                }
+
+                Assert.True(((System.Collections.Hashtable)taikai.GetHtbTimeTable()["TimeTableList"]).ContainsKey("20260615"));
+                foreach (string file in Directory.GetFiles("Log"))
+                {
+                    Assert.DoesNotContain(ComMessage.CNST_MSG_E0015, File.ReadAllText(file));
+                }
+            }
+        }
+
         [Fact]
         public void UnchangedDataIsNotRewrittenWhenFileDiffJudgeIsOn()
         {
