@@ -110,6 +110,36 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void TheIndexLinksOnlyTheKindsThatTheEventsHaveNow()
+        {
+            Monitor.Form();
+            const string drop = "DELETE FROM TBL_KYOGI WHERE TAIKAINO = @T AND KYOGINO = 2; DELETE FROM TBL_ROUND WHERE TAIKAINO = @T AND KYOGINO = 2;";
+            Sql("DELETE FROM TBL_SYUBETU WHERE SYUBETUNO = 1; INSERT INTO TBL_SYUBETU (SYUBETUNO, SYUBETUMEI, PRINTNO) VALUES (1, '一般', 1);"
+                + "DELETE FROM TBL_SYUMOKU_MASTER WHERE SYUMOKUNO = 8202; INSERT INTO TBL_SYUMOKU_MASTER (SYUMOKUNO, SYUMOKUMEI, KIROKUKUBUN, SYUMOKUKUBUN, PRINTNO, KONSEIFLG) VALUES (8202, '走幅跳', 3, 6, 2, 0);"
+                + "INSERT INTO TBL_KYOGI (TAIKAINO, KYOGINO, SYUMOKUNO, SYUBETUNO, SEIBETUNO, KYOGIMEI, GATTAIFLG) VALUES (@T, 2, 8202, 1, 2, '女子走幅跳', 0);"
+                + "INSERT INTO TBL_ROUND (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, ROUNDMEI, KUMISUU, HIDUKE, KAISI, SYOSYU, TYAKUDORI, PLUS, BASYO, TUKAKIROKU, KUMIWAKEFLG, ROLLCALLFLG, KYOGIFLG) VALUES (@T, 2, 0, 6, '決勝', 1, '20260702', '11:00', '10:30', 0, 0, '競技場', 0, 0, 1, 1);");
+            try
+            {
+                string index = Path.Combine(Monitor.Output("KtHtmlDir"), "index.html");
+                int first = Monitor.Queue(DataType.インデックスファイル, RequestType.結果一覧, 0, 0, 0);
+                Assert.True(Monitor.Pump(() => Monitor.StatusOf(first) == 1));
+                Assert.Contains("index_7.html", Monitor.ReadSjis(index));
+
+                // the women's long jump is gone: the next index has no women's field link
+                Sql(drop);
+                int second = Monitor.Queue(DataType.インデックスファイル, RequestType.結果一覧, 0, 0, 0);
+                Assert.True(Monitor.Pump(() => Monitor.StatusOf(second) == 1));
+                string page = Monitor.ReadSjis(index);
+                Assert.Contains("index_2.html", page);
+                Assert.DoesNotContain("index_7.html", page);
+            }
+            finally
+            {
+                Sql(drop);
+            }
+        }
+
+        [Fact]
         public void ResultListOfAHeatWithSeveralQueueRowsHasEachAthleteOnce()
         {
             FrmMain form = Monitor.Form();

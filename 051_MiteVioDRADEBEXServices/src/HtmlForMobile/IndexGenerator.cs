@@ -42,8 +42,8 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
 		/// <summary>
 		/// Page-presence flags. SelectDispEvent sets them to true during CreateRoundList, and
 		/// CreateEventList reads them afterwards to decide which sex headings and category links go
-		/// on index.html. Only taikou_flg is ever reset, in FillOppositionSlot; the rest stay true
-		/// for the life of the process once set.
+		/// on index.html. CreateRoundList clears them first; taikou_flg is reset in
+		/// FillOppositionSlot.
 		/// </summary>
 		private static bool track_m_flg;
 		private static bool track_f_flg;
@@ -368,6 +368,7 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
 		private static void CreateRoundList(RequestType requestType, Competition competition, Dictionary<SQL_SELf130Unit, SQL_SELf131Unit[]> eventRoundMap)
 		{
 			string taikou_link = @"index_99.html";
+			track_m_flg = track_f_flg = track_k_flg = field_m_flg = field_f_flg = field_k_flg = combined_m_flg = combined_f_flg = combined_k_flg = road_m_flg = road_f_flg = road_k_flg = false;
 			try
 			{
 				// Each i from 2 to 14 produces one page, index_{i}.html. A page is written only
@@ -625,8 +626,11 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
 
 			// The loop is inclusive of KUKANSUU, because index 0 is the overall ("総合") link and
 			// 1..KUKANSUU are the legs. For example, KUKANSUU = 3 gives 4 links: 総合, 1区, 2区, 3区.
-			// Only the first result row is read, so an empty result throws here and ends
-			// CreateRoundList through its catch.
+			// Only the first result row is read; an empty result writes no sections.
+			if (query_f142.Items.Length == 0)
+			{
+				return;
+			}
 			for (int index = 0; index <= query_f142[0].KUKANSUU; index++)
 			{
 				sectionSlot["KUMI_KYOGIMEI"] = eventDataUnit.KYOGIMEI;

@@ -309,47 +309,47 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
                     }
                     if (track_f_flg)
                     {
-                        dataHolderSlot_Root["TRACK_F"] = new LinkageData("index_3", string.Empty, true);
+                        dataHolderSlot_Root["TRACK_F"] = new LinkageData("index_6", string.Empty, true);
                     }
                     if (track_k_flg)
                     {
-                        dataHolderSlot_Root["TRACK_K"] = new LinkageData("index_4", string.Empty, true);
+                        dataHolderSlot_Root["TRACK_K"] = new LinkageData("index_10", string.Empty, true);
                     }
 
                     if (field_m_flg)
                     {
-                        dataHolderSlot_Root["FIELD_M"] = new LinkageData("index_5", string.Empty, true);
+                        dataHolderSlot_Root["FIELD_M"] = new LinkageData("index_3", string.Empty, true);
                     }
                     if (field_f_flg)
                     {
-                        dataHolderSlot_Root["FIELD_F"] = new LinkageData("index_6", string.Empty, true);
+                        dataHolderSlot_Root["FIELD_F"] = new LinkageData("index_7", string.Empty, true);
                     }
                     if (field_k_flg)
                     {
-                        dataHolderSlot_Root["FIELD_K"] = new LinkageData("index_7", string.Empty, true);
+                        dataHolderSlot_Root["FIELD_K"] = new LinkageData("index_11", string.Empty, true);
                     }
 
 
                     if (combined_m_flg)
                     {
-                        dataHolderSlot_Root["COMBINED_M"] = new LinkageData("index_8", string.Empty, true);
+                        dataHolderSlot_Root["COMBINED_M"] = new LinkageData("index_4", string.Empty, true);
                     }
                     if (combined_f_flg)
                     {
-                        dataHolderSlot_Root["COMBINED_F"] = new LinkageData("index_9", string.Empty, true);
+                        dataHolderSlot_Root["COMBINED_F"] = new LinkageData("index_8", string.Empty, true);
                     }
                     if (combined_k_flg)
                     {
-                        dataHolderSlot_Root["COMBINED_K"] = new LinkageData("index_10", string.Empty, true);
+                        dataHolderSlot_Root["COMBINED_K"] = new LinkageData("index_12", string.Empty, true);
                     }
 
                     if (road_m_flg)
                     {
-                        dataHolderSlot_Root["ROAD_M"] = new LinkageData("index_11", string.Empty, true);
+                        dataHolderSlot_Root["ROAD_M"] = new LinkageData("index_5", string.Empty, true);
                     }
                     if (road_f_flg)
                     {
-                        dataHolderSlot_Root["ROAD_F"] = new LinkageData("index_12", string.Empty, true);
+                        dataHolderSlot_Root["ROAD_F"] = new LinkageData("index_9", string.Empty, true);
                     }
                     if (road_k_flg)
                     {
@@ -900,6 +900,7 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
             {
                 // The initial value is always replaced in the first pass of the loop.
                 string strTmpKyogiFileName = "index_99.html";
+                track_m_flg = track_f_flg = track_k_flg = field_m_flg = field_f_flg = field_k_flg = combined_m_flg = combined_f_flg = combined_k_flg = road_m_flg = road_f_flg = road_k_flg = false;
 
                 // Page 14 is the team competition page; pages 2 to 13 are category and sex pages
                 // chosen by SelectDispEvent.
@@ -1211,8 +1212,11 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
             querySelf142.Parameters.ROUNDNO = roundDataUnit.ROUNDNO;
             DataAccessClient.Evaluate(querySelf142);
 
-            // Every section reads the first SELf142 row; an empty result makes querySelf142[0]
-            // fail.
+            // Every section reads the first SELf142 row; an empty result writes no sections.
+            if (querySelf142.Items.Length == 0)
+            {
+                return;
+            }
             for (int j = 0; j <= querySelf142[0].KUKANSUU; j++)
             {
                 sectionSlot["KUMI_KYOGIMEI"] = eventDataUnit.KYOGIMEI;
