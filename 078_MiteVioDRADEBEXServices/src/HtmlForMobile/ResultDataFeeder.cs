@@ -320,10 +320,10 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
 					orderSlot["ODR_JYUNI"] = orderUnit.JYUNI.ToString();
 				}
 
-				// The measurement code also comes from the lane unit. Combined events still use
-				// KIROKUKUBUN here, unlike the lane slot.
+				// The measurement code also comes from the lane unit. Combined events use
+				// SUBKIROKUKUBUN here, like the lane slot.
 				int soku = string.IsNullOrEmpty(laneUnit.SOKUTEI) ? 0 : Convert.ToInt32(laneUnit.SOKUTEI);
-                orderSlot["ODR_KIROKU"] = RecordConverter.ConvertToString(groupUnit.KIROKUKUBUN, soku, orderUnit.KIROKU);
+                orderSlot["ODR_KIROKU"] = RecordConverter.ConvertToString(mixedEvent ? groupUnit.SUBKIROKUKUBUN : groupUnit.KIROKUKUBUN, soku, orderUnit.KIROKU);
 			}
 
 			// 風力
