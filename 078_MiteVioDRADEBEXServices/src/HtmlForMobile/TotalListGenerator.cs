@@ -260,6 +260,10 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
                 {
                     dataSlotRecord[@"KONSEI_JYUNI_JYUNI"] = record.JYUNI.ToString();                            // 出場選手の得点（順位）
                 }
+                else
+                {
+                    dataSlotRecord[@"KONSEI_JYUNI_JYUNI"] = IgnoreFormat.By(@"     ");                        // 出場選手の得点（順位）
+                }
                 dataSlotRecord[@"KONSEI_JYUNI_COMMENT"] = rcomments;                                            // 出場選手の競技コメント一覧
 
                 // 続き記録のセットアップ
