@@ -388,12 +388,13 @@ namespace MiteVio.DRADEBEX.Services
                 // ends it too.
                 e.Cancel = (PrimaryGears.ShowQuestion("", sMessage, MessageBoxButtons.YesNo) == DialogResult.No);
 
-                // The watcher is disposed only when the close goes ahead, so a cancelled close
-                // keeps watching.
+                // The watcher is disposed and the observer stopped only when the close goes ahead,
+                // so a cancelled close keeps watching.
                 if (e.Cancel == false)
                 {
                     // ステータスファイル監視終了
                     close_file_watcher();
+                    BtnObserverStop_Click(null, null);
                 }
 
                 // base.OnFormClosing runs after Cancel is decided, so FormClosing subscribers see

@@ -774,6 +774,11 @@ namespace MiteVio.DRADEBEX.Services
             e.Cancel = (PrimaryGears.ShowQuestion(string.Empty, question, MessageBoxButtons.YesNo) == DialogResult.No);
 
             base.OnFormClosing(e);
+
+            if (!e.Cancel)
+            {
+                OnStopButtonClick(null, null);
+            }
         }
 
         /// <summary>
@@ -893,10 +898,12 @@ namespace MiteVio.DRADEBEX.Services
             if (SelectedTabctl() == 0)
             {
                 // If neither tab is selected, printno stays 0.
+                if (printTaskGrid.CurrentRow == null) return;
                 printno = Convert.ToInt32(printTaskGrid.Rows[printTaskGrid.CurrentRow.Index].Cells[0].Value);
             }
             else if (SelectedTabctl() == 1)
             {
+                if (mhtmlTaskGrid.CurrentRow == null) return;
                 printno = Convert.ToInt32(mhtmlTaskGrid.Rows[mhtmlTaskGrid.CurrentRow.Index].Cells[0].Value);
             }
 

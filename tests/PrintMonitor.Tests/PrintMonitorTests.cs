@@ -87,6 +87,26 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void ClosingTheMonitorEndsItsObservation()
+        {
+            FrmMain form = Monitor.Form();
+            FrmMain second = Monitor.Open();
+            try
+            {
+                Assert.True(PrimaryGears.IsUnderObservationForPressWriting);
+                // 終了 answered Yes ("監視処理も終了します"): the pages no longer see a monitor
+                Monitor.AnswerYes(second.Close);
+                Assert.False(PrimaryGears.IsUnderObservationForPressWriting);
+            }
+            finally
+            {
+                second.Dispose();
+                Monitor.Find<Button>(form, "BtnObserverStop").PerformClick();
+                Monitor.Find<Button>(form, "BtnObserverStart").PerformClick();
+            }
+        }
+
+        [Fact]
         public void AllDeleteEmptiesTheQueueOfTheCompetition()
         {
             FrmMain form = Monitor.Form();
