@@ -46,9 +46,6 @@ namespace MiteVio.DRADEBEX.Services
                     Application.EnableVisualStyles();
                     Application.SetCompatibleTextRenderingDefault(false);
 
-                    // From here on, the finally block writes "false" for this machine unless IsRun
-                    // refused the start.
-                    Flag = 1;
                     //各パス情報の取得
                     arg.PageDefinitionPaths = Settings.Default.PageDefinitionPaths;
                     arg.PrivateProfilesPath = Settings.Default.PrivateProfilesPath;
@@ -60,7 +57,13 @@ namespace MiteVio.DRADEBEX.Services
 
                     //監視機能を起動中である事を判定し、フォームを表示する
                     if (IsRun() == false) blnExit = true;
-                    else Application.Run(new MainForm());
+                    else
+                    {
+                        // From here on, this machine holds the run state, so the finally block
+                        // writes "false" for this machine.
+                        Flag = 1;
+                        Application.Run(new MainForm());
+                    }
                 }
                 catch(Exception ex)
                 {
