@@ -70,7 +70,7 @@ namespace MiteVio.DRADEBEX.UM00100
 		/// <summary>色定義</summary>
 		private Color[]	Colors = { Color.Black, Color.Maroon, Color.Green, Color.Olive, Color.Navy, Color.Purple, Color.Teal, Color.Silver,
 			 Color.Gray, Color.Red, Color.Lime, Color.Yellow, Color.Blue, Color.Fuchsia, Color.Aqua, Color.White,
-			 Color.FromArgb( 0, 0xA5, 0xFF ) };
+			 Color.FromArgb( 0xFF, 0xA5, 0 ) };
 
 		/// <summary>色名称定義</summary>
 		private string[] ColorsStr = { "黒色", "深紅色", "深緑色", "青豆色", "深青色", "深紫色", "青灰色", "薄灰色", "深灰色",
