@@ -171,6 +171,62 @@ namespace 記録公認申請用CSVデータ作成ソフト.Tests
         {
             string dir = Path.Combine(Path.GetTempPath(), "076_export_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
+            string log = ExportAll(dir);
+
+            string[] groups = { "トラック", "リレー", "高さの跳躍", "長さ・投てき", "混成" };
+            foreach (string group in groups)
+            {
+                string path = Path.Combine(dir, "result_" + group + ".csv");
+                Assert.True(File.Exists(path), path);
+                Assert.Contains(path, log);
+            }
+            // 駅伝・ロードはデータがないので書かない
+            Assert.False(File.Exists(Path.Combine(dir, "result_駅伝.csv")));
+
+            Encoding sjis = Encoding.GetEncoding("Shift_JIS");
+            string[] track = File.ReadAllLines(Path.Combine(dir, "result_トラック.csv"), sjis);
+            Assert.StartsWith("競技会名,競技会コード,Name of Competition,", track[0]);
+            // 予選 6 人・決勝 3 人・混成の 100m 2 人
+            Assert.Equal(1 + 6 + 3 + 2, track.Length);
+            string winner = track.First(l => l.Contains(",決勝,Final,") && l.Contains("山田 太郎"));
+            Assert.Equal(track[0].Split(',').Length, winner.Split(',').Length);
+            Assert.Contains(",26130001,\"The 76th Records Meet\",東京スタジアム,131010,", winner);
+            Assert.Contains(",10.13,10.123,0.139,+0.8,,大会新,,大会新記録,", winner);
+            string dq = track.First(l => l.Contains("伊藤 誠"));
+            Assert.Contains(",DQ TR16.8,失格 不正スタート,", dq);
+            Assert.Contains(",予選,Heats,2組 2着+2,", track[1]);
+
+            string[] jump = File.ReadAllLines(Path.Combine(dir, "result_長さ・投てき.csv"), sjis);
+            string first = jump.First(l => l.Contains("佐藤 健"));
+            Assert.Contains(",7m45,+1.5,,,,,7m20,+0.9,×,+1.1,7m45,+1.5,", first);
+            Assert.Contains(",OP,", jump.First(l => l.Contains("伊藤 誠")));
+
+            string[] high = File.ReadAllLines(Path.Combine(dir, "result_高さの跳躍.csv"), sjis);
+            Assert.Contains(",1m75,,大会新,,大会新記録,1m65,○,1m70,×○,1m75,○,1m78,×××,", high[1]);
+
+            string[] konsei = File.ReadAllLines(Path.Combine(dir, "result_混成.csv"), sjis);
+            Assert.Equal(3, konsei.Length);
+            Assert.Contains(",1621,,,,11.03,+0.5,06.13,854,6m80,+1.0,06.14,767,", konsei[1]);
+
+            Directory.Delete(dir, true);
+        }
+
+        private static void Execute(string sql)
+        {
+            string cs = "Data Source=" + DataUnit.NANSSRVIP + ";Initial Catalog=SYVORIA;User ID=sa;Password=x";
+            using (SqlConnection cnn = new SqlConnection(cs))
+            using (SqlCommand cmd = new SqlCommand(sql, cnn))
+            {
+                cnn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// 「全件出力」を押して保存ダイアログに dir の result.csv を入れ、出力後のログの画面を読んで閉じる。
+        /// </summary>
+        private static string ExportAll(string dir)
+        {
             string log = null;
             Exception failure = null;
 
@@ -228,110 +284,7 @@ namespace 記録公認申請用CSVデータ作成ソフト.Tests
 
             Assert.Null(failure);
             Assert.NotNull(log);
-
-            string[] groups = { "トラック", "リレー", "高さの跳躍", "長さ・投てき", "混成" };
-            foreach (string group in groups)
-            {
-                string path = Path.Combine(dir, "result_" + group + ".csv");
-                Assert.True(File.Exists(path), path);
-                Assert.Contains(path, log);
-            }
-            // 駅伝・ロードはデータがないので書かない
-            Assert.False(File.Exists(Path.Combine(dir, "result_駅伝.csv")));
-
-            Encoding sjis = Encoding.GetEncoding("Shift_JIS");
-            string[] track = File.ReadAllLines(Path.Combine(dir, "result_トラック.csv"), sjis);
-            Assert.StartsWith("競技会名,競技会コード,Name of Competition,", track[0]);
-            // 予選 6 人・決勝 3 人・混成の 100m 2 人
-            Assert.Equal(1 + 6 + 3 + 2, track.Length);
-            string winner = track.First(l => l.Contains(",決勝,Final,") && l.Contains("山田 太郎"));
-            Assert.Equal(track[0].Split(',').Length, winner.Split(',').Length);
-            Assert.Contains(",26130001,\"The 76th Records Meet\",東京スタジアム,131010,", winner);
-            Assert.Contains(",10.13,10.123,0.139,+0.8,,大会新,,大会新記録,", winner);
-            string dq = track.First(l => l.Contains("伊藤 誠"));
-            Assert.Contains(",DQ TR16.8,失格 不正スタート,", dq);
-            Assert.Contains(",予選,Heats,2組 2着+2,", track[1]);
-
-            string[] jump = File.ReadAllLines(Path.Combine(dir, "result_長さ・投てき.csv"), sjis);
-            string first = jump.First(l => l.Contains("佐藤 健"));
-            Assert.Contains(",7m45,+1.5,,,,,7m20,+0.9,×,+1.1,7m45,+1.5,", first);
-            Assert.Contains(",OP,", jump.First(l => l.Contains("伊藤 誠")));
-
-            string[] high = File.ReadAllLines(Path.Combine(dir, "result_高さの跳躍.csv"), sjis);
-            Assert.Contains(",1m75,,大会新,,大会新記録,1m65,○,1m70,×○,1m75,○,1m78,×××,", high[1]);
-
-            string[] konsei = File.ReadAllLines(Path.Combine(dir, "result_混成.csv"), sjis);
-            Assert.Equal(3, konsei.Length);
-            Assert.Contains(",1621,,,,11.03,+0.5,06.13,854,6m80,+1.0,06.14,767,", konsei[1]);
-
-            Directory.Delete(dir, true);
-        }
-
-        private static void Execute(string sql)
-        {
-            string cs = "Data Source=" + DataUnit.NANSSRVIP + ";Initial Catalog=SYVORIA;User ID=sa;Password=x";
-            using (SqlConnection cnn = new SqlConnection(cs))
-            using (SqlCommand cmd = new SqlCommand(sql, cnn))
-            {
-                cnn.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
-
-        /// <summary>
-        /// 「全件出力」を押して保存ダイアログに dir の result.csv を入れ、ログの画面を閉じる。
-        /// </summary>
-        private static void ExportAll(string dir)
-        {
-            Exception failure = null;
-            bool logShown = false;
-            Timetable form = new Timetable();
-            Timer timer = new Timer();
-            timer.Interval = 300;
-            int step = 0;
-            timer.Tick += (s, e) =>
-            {
-                try
-                {
-                    if (step == 0)
-                    {
-                        step = 1;
-                        form.BeginInvoke((Action)(() => Field<Button>(form, "btnOutputAll").PerformClick()));
-                        return;
-                    }
-                    SaveFileDialog dialog = Field<SaveFileDialog>(form, "sfdSaveDialog");
-                    Form dialogForm = (Form)typeof(FileDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
-                    Form viewLog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is ViewLog);
-                    if (step == 1 && dialogForm != null && dialogForm.Visible)
-                    {
-                        step = 2;
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = Path.Combine(dir, "result.csv");
-                        ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
-                    }
-                    else if (step == 2 && viewLog != null)
-                    {
-                        step = 3;
-                        logShown = true;
-                        viewLog.Close();
-                    }
-                    else if (step == 3)
-                    {
-                        timer.Stop();
-                        form.Close();
-                    }
-                }
-                catch (Exception ex)
-                {
-                    failure = ex;
-                    timer.Stop();
-                    form.Close();
-                }
-            };
-            form.Shown += (s, e) => timer.Start();
-            Application.Run(form);
-
-            Assert.Null(failure);
-            Assert.True(logShown);
+            return log;
         }
 
         /// <summary>
