@@ -1,169 +1,108 @@
-using System;
-using System.CodeDom.Compiler;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Xml.Serialization;
-using System.Diagnostics;
-using System.Collections;
-using System.Xml.Schema;
-using System.Data;
-using System.Data.SqlClient;
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    [System.Serializable]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class SQL_SEL0403 : QueryEvaluator, System.Collections.Generic.IEnumerable<SQL_SEL0403Unit>, System.Collections.IEnumerable {
 
-namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
-{
-    [Serializable]
-    [DebuggerStepThrough]
-    [XmlRoot(Namespace = "", IsNullable = false)]
-    [XmlType(AnonymousType = true)]
-    [DesignerCategory("code")]
-    [GeneratedCode("xsd", "2.0.50727.1432")]
-    public class SQL_SEL0402 : QueryEvaluator, IEnumerable<SQL_SEL0402Unit>
-    {
-        private SQL_SEL0402Parameters parameters;
-        protected DataSet resultSet;
-        private SQL_SEL0402Unit[] itemsField;
+        private SQL_SEL0403Parameters parameters;
 
-        public SQL_SEL0402(SQL_SEL0402Parameters parameters)
-        {
+        protected System.Data.DataSet resultSet;
+
+        private SQL_SEL0403Unit[] itemsField;
+
+        public override string Id {
+            get {
+                return "SQL_SEL0403";
+            }
+        }
+        
+        public override string Query {
+            get {
+                return "SELECT COUNT(*) AS CNT FROM TBL_RESULT AS TRE WHERE TRE.TAIKAINO = @TAIKAINO AND TRE.KYOGINO = @KYOGINO AND TRE.SUBNO = @SUBNO AND TRE.ROUNDNO = @ROUNDNO AND TRE.KUMINO = @KUMINO AND TRE.LANE = @LANE";
+            }
+        }
+        
+        public SQL_SEL0403Parameters Parameters {
+            get {
+                return this.parameters;
+            }
+            set {
+                this.parameters = value;
+            }
+        }
+        
+        public System.Data.DataSet ResultSet {
+            get {
+                return this.resultSet;
+            }
+        }
+        
+        public SQL_SEL0403Unit this[int index] {
+            get {
+                return this.Items[index];
+            }
+        }
+        
+        #region IEnumerable<SQL_SEL0403Unit> メンバ
+
+        System.Collections.Generic.IEnumerator<SQL_SEL0403Unit> System.Collections.Generic.IEnumerable<SQL_SEL0403Unit>.GetEnumerator() {
+            foreach(SQL_SEL0403Unit row in this.Items) {
+                yield return row;
+            }
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+            return ((System.Collections.Generic.IEnumerable<SQL_SEL0403Unit>)(this)).GetEnumerator();
+        }
+        #endregion
+        
+        public SQL_SEL0403(SQL_SEL0403Parameters parameters) {
             this.parameters = parameters;
         }
-
-        public override string Id
-        {
-            get { return "SQL_SEL0402"; }
-        }
-
-        public override string Query
-        {
-            get { return "SELECT TOR.SOUJUN, TOR.KYOGISYANO, TK.SYOZOKUNO1, TK.SYOZOKUNO2, TK.NUMBER1, TK.NUMBER2, TK.KYOGISYAMEI, TK.KYOGISYAKANA, TK.SEIBETU, TK.GAKUNEN, TK.SEINEN, TK.GAPPI, TK.KOJINSYOZOKUTIMEI, TS.SYOZOKUMEI, TS.SYOZOKUKANA, TST.SYOZOKUTIMEI FROM TBL_ORDER AS TOR, TBL_KYOGISYA AS TK, TBL_SYOZOKU AS TS, TBL_SYOZOKUTI AS TST WHERE TOR.TAIKAINO = @TAIKAINO AND TOR.KYOGINO = @KYOGINO AND TOR.SUBNO = @SUBNO AND TOR.ROUNDNO = @ROUNDNO AND TOR.KUMINO = @KUMINO AND TOR.LANE = @LANE AND TK.TAIKAINO = TOR.TAIKAINO AND TK.KYOGISYANO = TOR.KYOGISYANO AND TS.TAIKAINO = TOR.TAIKAINO AND TS.SYOZOKUNO = TK.SYOZOKUNO1 AND TST.SYOZOKUTINO = TS.SYOZOKUTINO ORDER BY TOR.SOUJUN;"; }
-        }
-
-        public SQL_SEL0402Parameters Parameters
-        {
-            set { parameters = value; }
-            get { return parameters; }
-        }
-
-        public DataSet ResultSet
-        {
-            get { return resultSet; }
-        }
-
-        public SQL_SEL0402Unit this[int index]
-        {
-            get { return Items[index]; }
-        }
-
-        [XmlElement("Unit", Form = XmlSchemaForm.Unqualified)]
-        public SQL_SEL0402Unit[] Items
-        {
-            set { itemsField = value; }
-            get { return itemsField; }
-        }
-
-        IEnumerator<SQL_SEL0402Unit> IEnumerable<SQL_SEL0402Unit>.GetEnumerator()
-        {
-            SQL_SEL0402Unit[] items = Items;
-            for (int i = 0; i < items.Length; i++)
-            {
-                yield return items[i];
-            }
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return ((IEnumerable<SQL_SEL0402Unit>)this).GetEnumerator();
-        }
-
-        public override int ExecuteQuery()
-        {
-            resultSet = new DataSet();
-
-            SqlDataAdapter adapter = new SqlDataAdapter(Query, Connection);
-            SqlCommand command = adapter.SelectCommand;
-            command.Transaction = Transaction;
-            SqlParameterCollection sqlParameters = command.Parameters;
-            sqlParameters.Add("@TAIKAINO", SqlDbType.Int).Value = parameters.TAIKAINO;
-            sqlParameters.Add("@KYOGINO", SqlDbType.Int).Value = parameters.KYOGINO;
-            sqlParameters.Add("@SUBNO", SqlDbType.Int).Value = parameters.SUBNO;
-            sqlParameters.Add("@ROUNDNO", SqlDbType.Int).Value = parameters.ROUNDNO;
-            sqlParameters.Add("@KUMINO", SqlDbType.Int).Value = parameters.KUMINO;
-            sqlParameters.Add("@LANE", SqlDbType.Int).Value = parameters.LANE;
-            adapter.Fill(resultSet);
-
-            List<SQL_SEL0402Unit> units = new List<SQL_SEL0402Unit>();
-            if (resultSet.Tables.Count > 0)
-            {
-                foreach (DataRow row in resultSet.Tables[0].Rows)
-                {
-                    SQL_SEL0402Unit unit = new SQL_SEL0402Unit();
-                    units.Add(unit);
-                    unit.SOUJUN = ConvertToInt32(row["SOUJUN"]);
-                    unit.KYOGISYANO = ConvertToInt32(row["KYOGISYANO"]);
-                    unit.SYOZOKUNO1 = ConvertToInt32(row["SYOZOKUNO1"]);
-                    unit.SYOZOKUNO2 = ConvertToInt32(row["SYOZOKUNO2"]);
-                    unit.NUMBER1 = ConvertToString(row["NUMBER1"]);
-                    unit.NUMBER2 = ConvertToInt32(row["NUMBER2"]);
-                    unit.KYOGISYAMEI = ConvertToString(row["KYOGISYAMEI"]);
-                    unit.KYOGISYAKANA = ConvertToString(row["KYOGISYAKANA"]);
-                    unit.SEIBETU = ConvertToInt32(row["SEIBETU"]);
-                    unit.GAKUNEN = ConvertToString(row["GAKUNEN"]);
-                    unit.SEINEN = ConvertToString(row["SEINEN"]);
-                    unit.GAPPI = ConvertToString(row["GAPPI"]);
-                    unit.KOJINSYOZOKUTIMEI = ConvertToString(row["KOJINSYOZOKUTIMEI"]);
-                    unit.SYOZOKUMEI = ConvertToString(row["SYOZOKUMEI"]);
-                    unit.SYOZOKUKANA = ConvertToString(row["SYOZOKUKANA"]);
-                    unit.SYOZOKUTIMEI = ConvertToString(row["SYOZOKUTIMEI"]);
+        
+        public override int ExecuteQuery() {
+            this.resultSet = new System.Data.DataSet();
+            try {
+                System.Data.SqlClient.SqlDataAdapter adapter = new System.Data.SqlClient.SqlDataAdapter(this.Query, this.Connection);
+                System.Data.SqlClient.SqlCommand cmd = adapter.SelectCommand;
+                cmd.Transaction = this.Transaction;
+                System.Data.SqlClient.SqlParameterCollection prms = cmd.Parameters;
+                prms.Add("@TAIKAINO", System.Data.SqlDbType.Int).Value = this.parameters.TAIKAINO;
+                prms.Add("@KYOGINO", System.Data.SqlDbType.Int).Value = this.parameters.KYOGINO;
+                prms.Add("@SUBNO", System.Data.SqlDbType.Int).Value = this.parameters.SUBNO;
+                prms.Add("@ROUNDNO", System.Data.SqlDbType.Int).Value = this.parameters.ROUNDNO;
+                prms.Add("@KUMINO", System.Data.SqlDbType.Int).Value = this.parameters.KUMINO;
+                prms.Add("@LANE", System.Data.SqlDbType.Int).Value = this.parameters.LANE;
+                adapter.Fill(this.resultSet);
+                System.Collections.Generic.List<SQL_SEL0403Unit> tempItems = new System.Collections.Generic.List<SQL_SEL0403Unit>();
+                if(this.resultSet.Tables.Count > 0) {
+                    foreach(System.Data.DataRow tableRow in this.resultSet.Tables[0].Rows) {
+                        SQL_SEL0403Unit tempItemsRow = new SQL_SEL0403Unit();
+                        tempItems.Add(tempItemsRow);
+                        tempItemsRow.CNT =  QueryEvaluator.ConvertToInt32(tableRow["CNT"]);
+                    }
+                    this.Items = tempItems.ToArray();
                 }
-                Items = units.ToArray();
+                return 0;
             }
-            return 0;
+            catch (System.Exception) {
+                throw;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("Unit", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public SQL_SEL0403Unit[] Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
         }
     }
-
-    public class SQL_SEL0402Parameters
-    {
-        private int TAIKAINO_;
-        private int KYOGINO_;
-        private int SUBNO_;
-        private int ROUNDNO_;
-        private int KUMINO_;
-        private int LANE_;
-
-        public int TAIKAINO
-        {
-            set { TAIKAINO_ = value; }
-            get { return TAIKAINO_; }
-        }
-
-        public int KYOGINO
-        {
-            set { KYOGINO_ = value; }
-            get { return KYOGINO_; }
-        }
-
-        public int SUBNO
-        {
-            set { SUBNO_ = value; }
-            get { return SUBNO_; }
-        }
-
-        public int ROUNDNO
-        {
-            set { ROUNDNO_ = value; }
-            get { return ROUNDNO_; }
-        }
-
-        public int KUMINO
-        {
-            set { KUMINO_ = value; }
-            get { return KUMINO_; }
-        }
-
-        public int LANE
-        {
-            set { LANE_ = value; }
-            get { return LANE_; }
-        }
-    }
+    
+    
 }

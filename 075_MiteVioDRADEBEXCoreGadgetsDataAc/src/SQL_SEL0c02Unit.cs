@@ -1,47 +1,38 @@
-namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
-{
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
-    [global::System.SerializableAttribute()]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class SQL_SEL0c02Unit {
+namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class SQL_SEL0c02Unit {
         
-        /// <summary>
-        /// SYUMOKUNO, KIROKUKUBUN and SYUMOKUKUBUN are the same on every unit of one query result,
-        /// because the query fixes SYUMOKUNO.
-        /// </summary>
         private int sYUMOKUNOField;
         
         private int kIROKUKUBUNField;
         
+        private bool kIROKUKUBUNFieldSpecified;
+        
         private int sYUMOKUKUBUNField;
+        
+        private bool sYUMOKUKUBUNFieldSpecified;
         
         private int lAPNOField;
         
-        /// <summary>
-        /// ID is the TBL_LAP column that sets the order of the units, while LAPNO links the lap to
-        /// its master row.
-        /// </summary>
-        private int iDField;
+        private int idField;
         
-        /// <summary>
-        /// LAPMEI and BIKOU come from TBL_LAP_MASTER. Being strings, they are left out of the XML
-        /// while null.
-        /// </summary>
+        private bool idFieldSpecified;
+        
         private string lAPMEIField;
         
         private string bIKOUField;
         
-        /// <summary>
-        /// KYOGIFLG and HOST come from TBL_RESULT_LAP through the outer join. A lap with no result
-        /// row for the heat has no source value for them.
-        /// </summary>
         private int kYOGIFLGField;
         
+        private bool kYOGIFLGFieldSpecified;
+        
         private string hOSTField;
-
-        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int SYUMOKUNO {
             get {
                 return this.sYUMOKUNOField;
@@ -50,8 +41,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                 this.sYUMOKUNOField = value;
             }
         }
-
-        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int KIROKUKUBUN {
             get {
                 return this.kIROKUKUBUNField;
@@ -60,8 +51,18 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                 this.kIROKUKUBUNField = value;
             }
         }
-
-        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KIROKUKUBUNSpecified {
+            get {
+                return this.kIROKUKUBUNFieldSpecified;
+            }
+            set {
+                this.kIROKUKUBUNFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int SYUMOKUKUBUN {
             get {
                 return this.sYUMOKUKUBUNField;
@@ -70,8 +71,18 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                 this.sYUMOKUKUBUNField = value;
             }
         }
-
-        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SYUMOKUKUBUNSpecified {
+            get {
+                return this.sYUMOKUKUBUNFieldSpecified;
+            }
+            set {
+                this.sYUMOKUKUBUNFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int LAPNO {
             get {
                 return this.lAPNOField;
@@ -80,18 +91,28 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                 this.lAPNOField = value;
             }
         }
-
-        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int ID {
             get {
-                return this.iDField;
+                return this.idField;
             }
             set {
-                this.iDField = value;
+                this.idField = value;
             }
         }
-
-        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IDSpecified {
+            get {
+                return this.idFieldSpecified;
+            }
+            set {
+                this.idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string LAPMEI {
             get {
                 return this.lAPMEIField;
@@ -100,8 +121,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                 this.lAPMEIField = value;
             }
         }
-
-        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string BIKOU {
             get {
                 return this.bIKOUField;
@@ -110,11 +131,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                 this.bIKOUField = value;
             }
         }
-
-        /// <summary>
-        /// This member is an int, not a bool. Any stored flag value is carried as is.
-        /// </summary>
-        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int KYOGIFLG {
             get {
                 return this.kYOGIFLGField;
@@ -123,8 +141,18 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                 this.kYOGIFLGField = value;
             }
         }
-
-        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KYOGIFLGSpecified {
+            get {
+                return this.kYOGIFLGFieldSpecified;
+            }
+            set {
+                this.kYOGIFLGFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string HOST {
             get {
                 return this.hOSTField;
@@ -134,4 +162,5 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
     }
+    
 }

@@ -1,15 +1,15 @@
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
-    public partial class SQL_SELb761Parameters {
-
+    /// <summary>
+    /// Parameter holder for SQL_SELb761; TAIKAINO is the meet number, defaulting to 0 if never set.
+    /// </summary>
+    public class SQL_SELb761Parameters
+    {
         private int TAIKAINO_;
-
-		/// <remarks/>
-		public int TAIKAINO
-		{
-			get { return TAIKAINO_; }
-			set { TAIKAINO_ = value; }
-		}
-
+        public int TAIKAINO
+        {
+            get { return this.TAIKAINO_; }
+            set { this.TAIKAINO_ = value; }
+        }
     }
 }

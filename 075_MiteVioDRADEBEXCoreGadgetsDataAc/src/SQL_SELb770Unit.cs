@@ -1,14 +1,13 @@
 using System;
 using System.Xml.Serialization;
+using System.Data.SqlClient;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
-#pragma warning disable 1591
-    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     public partial class SQL_SELb770Unit
     {
@@ -21,9 +20,12 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 
         private int sUBNOField;
 
+        private bool sUBNOFieldSpecified;
+
         private int iS_ZUMIField;
 
-        /// <remarks/>
+        private bool iS_ZUMIFieldSpecified;
+
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string KYOGIMEI
         {
@@ -37,7 +39,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string SUBMEI
         {
@@ -51,7 +52,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int KYOGINO
         {
@@ -65,7 +65,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int SUBNO
         {
@@ -79,7 +78,19 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SUBNOSpecified
+        {
+            get
+            {
+                return this.sUBNOFieldSpecified;
+            }
+            set
+            {
+                this.sUBNOFieldSpecified = value;
+            }
+        }
+
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int IS_ZUMI
         {
@@ -92,6 +103,18 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                 this.iS_ZUMIField = value;
             }
         }
-    }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IS_ZUMISpecified
+        {
+            get
+            {
+                return this.iS_ZUMIFieldSpecified;
+            }
+            set
+            {
+                this.iS_ZUMIFieldSpecified = value;
+            }
+        }
+    }
 }

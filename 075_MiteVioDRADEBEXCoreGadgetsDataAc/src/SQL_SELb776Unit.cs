@@ -1,17 +1,15 @@
-using System;
+using MiteVio.DRADEBEX.CoreGadgets;
 using System.Xml.Serialization;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
-    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public partial class SQL_SELb776Unit
     {
-
         private int lANEField;
 
         private int kYOGISYANOField;
@@ -19,6 +17,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
         private string nUMBER1Field;
 
         private int nUMBER2Field;
+
+        private bool nUMBER2FieldSpecified;
 
         private string sEINENField;
 
@@ -40,7 +40,11 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 
         private decimal kIROKUField;
 
+        private bool kIROKUFieldSpecified;
+
         private int jYUNIField;
+
+        private bool jYUNIFieldSpecified;
 
         private string eXTEND3Field;
 
@@ -50,13 +54,19 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 
         private int sYUKKETUField;
 
+        private bool sYUKKETUFieldSpecified;
+
         private int oPENFLGField;
+
+        private bool oPENFLGFieldSpecified;
 
         private string eXTEND2Field;
 
         private string eXTEND4Field;
 
         private int pLUSField;
+
+        private bool pLUSFieldSpecified;
 
         private int sYOZOKUNOField;
 
@@ -66,8 +76,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 
         private string eXTEND7Field;
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int LANE
         {
             get
@@ -80,8 +89,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int KYOGISYANO
         {
             get
@@ -94,8 +102,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string NUMBER1
         {
             get
@@ -108,8 +115,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int NUMBER2
         {
             get
@@ -122,8 +128,20 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NUMBER2Specified
+        {
+            get
+            {
+                return this.nUMBER2FieldSpecified;
+            }
+            set
+            {
+                this.nUMBER2FieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string SEINEN
         {
             get
@@ -136,8 +154,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string GAPPI
         {
             get
@@ -150,8 +167,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string GAKUNEN
         {
             get
@@ -164,8 +180,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string KYOGISYAMEI
         {
             get
@@ -178,8 +193,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string KYOGISYAKANA
         {
             get
@@ -192,8 +206,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string SYOZOKUMEI
         {
             get
@@ -206,8 +219,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string SYOZOKUKANA
         {
             get
@@ -220,8 +232,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string KOJINSYOZOKUTIMEI
         {
             get
@@ -234,8 +245,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string SYOZOKUTIMEI
         {
             get
@@ -248,8 +258,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public decimal KIROKU
         {
             get
@@ -262,8 +271,20 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KIROKUSpecified
+        {
+            get
+            {
+                return this.kIROKUFieldSpecified;
+            }
+            set
+            {
+                this.kIROKUFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int JYUNI
         {
             get
@@ -276,8 +297,20 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool JYUNISpecified
+        {
+            get
+            {
+                return this.jYUNIFieldSpecified;
+            }
+            set
+            {
+                this.jYUNIFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string EXTEND3
         {
             get
@@ -290,8 +323,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string RCOMMENT
         {
             get
@@ -304,8 +336,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string EXTEND1
         {
             get
@@ -318,8 +349,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int SYUKKETU
         {
             get
@@ -332,8 +362,20 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SYUKKETUSpecified
+        {
+            get
+            {
+                return this.sYUKKETUFieldSpecified;
+            }
+            set
+            {
+                this.sYUKKETUFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int OPENFLG
         {
             get
@@ -346,8 +388,20 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool OPENFLGSpecified
+        {
+            get
+            {
+                return this.oPENFLGFieldSpecified;
+            }
+            set
+            {
+                this.oPENFLGFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string EXTEND2
         {
             get
@@ -360,8 +414,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string EXTEND4
         {
             get
@@ -374,8 +427,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int PLUS
         {
             get
@@ -388,8 +440,20 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PLUSSpecified
+        {
+            get
+            {
+                return this.pLUSFieldSpecified;
+            }
+            set
+            {
+                this.pLUSFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int SYOZOKUNO
         {
             get
@@ -402,8 +466,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int SYOZOKUTINO
         {
             get
@@ -416,8 +479,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string EXTEND5
         {
             get
@@ -430,8 +492,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string EXTEND7
         {
             get
@@ -444,5 +505,4 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
     }
-
 }

@@ -1,13 +1,14 @@
 using System;
 using System.Xml.Serialization;
-using System.Data.SqlClient;
 
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
+#pragma warning disable 1591
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     public partial class SQL_SELb770Unit
     {
@@ -20,12 +21,9 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 
         private int sUBNOField;
 
-        private bool sUBNOFieldSpecified;
-
         private int iS_ZUMIField;
 
-        private bool iS_ZUMIFieldSpecified;
-
+        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string KYOGIMEI
         {
@@ -39,6 +37,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
+        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string SUBMEI
         {
@@ -52,6 +51,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
+        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int KYOGINO
         {
@@ -65,6 +65,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
+        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int SUBNO
         {
@@ -78,19 +79,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             }
         }
 
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SUBNOSpecified
-        {
-            get
-            {
-                return this.sUBNOFieldSpecified;
-            }
-            set
-            {
-                this.sUBNOFieldSpecified = value;
-            }
-        }
-
+        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int IS_ZUMI
         {
@@ -103,18 +92,6 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                 this.iS_ZUMIField = value;
             }
         }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IS_ZUMISpecified
-        {
-            get
-            {
-                return this.iS_ZUMIFieldSpecified;
-            }
-            set
-            {
-                this.iS_ZUMIFieldSpecified = value;
-            }
-        }
     }
+
 }
