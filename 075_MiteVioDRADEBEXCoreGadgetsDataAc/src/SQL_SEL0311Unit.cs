@@ -1,4 +1,4 @@
-﻿// Unit of SQL_SEL0311: its columns as SQL_SEL0311.Generated.cs maps them.
+﻿// Unit of SQL_SEL0311: its columns as SQL_SEL0311.cs maps them.
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]

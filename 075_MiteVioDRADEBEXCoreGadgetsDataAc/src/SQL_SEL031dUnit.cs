@@ -1,4 +1,4 @@
-﻿// Unit of SQL_SEL031d: its columns as SQL_SEL031d.Designer.cs maps them.
+﻿// Unit of SQL_SEL031d: its columns as SQL_SEL031d.cs maps them.
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]

@@ -1,4 +1,4 @@
-﻿// Unit of SQL_SEL0b0k: its columns as SQL_SEL0b0k.Generated.cs maps them.
+﻿// Unit of SQL_SEL0b0k: its columns as SQL_SEL0b0k.cs maps them.
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]

@@ -1,4 +1,4 @@
-﻿// Unit of SQL_SEL0b15: its columns as SQL_SEL0b15.xml.cs maps them.
+﻿// Unit of SQL_SEL0b15: its columns as SQL_SEL0b15.cs maps them.
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]

@@ -1,4 +1,4 @@
-﻿// Unit of SQL_SEL0d0e: its columns as SQL_SELSelectDataAccessors.cs maps them.
+﻿// Unit of SQL_SEL0d0e: its columns as SQL_SEL0d12.cs maps them.
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]

@@ -1,4 +1,4 @@
-﻿// Parameters of SQL_SEL0d12: its query parameters as SQL_SELSelectDataAccessors.cs/CertificatePrinting.cs binds them.
+﻿// Parameters of SQL_SEL0d12: its query parameters as SQL_SEL0d12.cs/CertificatePrinting.cs binds them.
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]

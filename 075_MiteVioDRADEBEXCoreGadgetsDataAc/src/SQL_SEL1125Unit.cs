@@ -1,4 +1,4 @@
-﻿// Unit of SQL_SEL1125: its columns as SQL_SEL1125EvaluatorGeneratedCustom.cs maps them.
+﻿// Unit of SQL_SEL1125: its columns as SQL_SEL1125.ExecuteQuery.cs maps them.
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]

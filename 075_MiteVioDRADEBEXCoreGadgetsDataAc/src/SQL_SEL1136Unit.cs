@@ -1,4 +1,4 @@
-﻿// Unit of SQL_SEL1136: its columns as SQL_SEL1136.Designer.cs maps them.
+﻿// Unit of SQL_SEL1136: its columns as SQL_SEL1136.cs maps them.
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]
