@@ -106,8 +106,8 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
             System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter(this.Query, this.Connection);
             System.Data.SqlClient.SqlCommand cmd = da.SelectCommand;
             cmd.Transaction = this.Transaction;
-            System.Data.SqlClient.SqlParameterCollection dcll = cmd.Parameters;
-            dcll.Add("@TAIKAINO", System.Data.SqlDbType.Int).Value = parameters.TAIKAINO;
+            System.Data.SqlClient.SqlParameterCollection prms = cmd.Parameters;
+            prms.Add("@TAIKAINO", System.Data.SqlDbType.Int).Value = parameters.TAIKAINO;
             try
             {
                 da.Fill(this.resultSet);
