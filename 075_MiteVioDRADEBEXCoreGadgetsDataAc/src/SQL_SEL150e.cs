@@ -60,8 +60,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
         
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
             System.Collections.Generic.IEnumerable<SQL_SEL150eUnit> enumerable = this;
-            System.Collections.Generic.IEnumerator<SQL_SEL150eUnit> enumerator = enumerable.GetEnumerator();
-            return enumerator;
+            return enumerable.GetEnumerator();
         }
         
         public SQL_SEL150e(SQL_SEL150eParameters parameters){
