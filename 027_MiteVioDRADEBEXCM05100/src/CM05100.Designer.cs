@@ -9,7 +9,7 @@ namespace MiteVio.DRADEBEX.CM05100
         /// </summary>
         private System.ComponentModel.IContainer components = null;
     
-#if CM05100_OTHER_VERSION // another version's InitializeComponent (its handlers exist nowhere); the one that matches the handlers is in CM05100.10.cs
+#if CM05100_OTHER_VERSION // another version's InitializeComponent (its handlers exist nowhere); the one that matches the handlers is in CM05100.InitializeComponent.cs
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

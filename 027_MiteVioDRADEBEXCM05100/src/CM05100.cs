@@ -42,7 +42,7 @@ namespace MiteVio.DRADEBEX.CM05100
         private bool m_blnHoseiFlag;
         private bool m_blnIsExists_Tbl_Hosei = false;
         private List<SQL_SEL0643Unit> m_RekidaiKirokuCommentMasterList;
-        // private int m_saveLapIndex; (declared, with its initial value, in CM05100.6.cs)
+        // private int m_saveLapIndex; (declared, with its initial value, in CM05100.EventHandlers.cs)
         /// <summary>
         ///     セクション左リストの現在の状態が変更された時に呼ばれるハンドラメソッドです。
         /// </summary>
@@ -101,7 +101,7 @@ namespace MiteVio.DRADEBEX.CM05100
         }
 
 
-        // private ComparerSection m_sectionCompare; (declared, with its initial value, in CM05100.6.cs)
+        // private ComparerSection m_sectionCompare; (declared, with its initial value, in CM05100.EventHandlers.cs)
         /// <summary>
         ///     セクション右リストの行を比較する時に呼ばれるハンドラメソッドです。
         /// </summary>
