@@ -7,7 +7,7 @@ namespace MiteVio.DRADEBEX.CM05200
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-#if CM05200_OTHER_VERSION // another version's InitializeComponent (its handlers exist nowhere); the one that matches the handlers is in CM05200.6.cs
+#if CM05200_OTHER_VERSION // another version's InitializeComponent (its handlers exist nowhere); the one that matches the handlers is in CM05200.InitializeComponent.cs
         #region コンポーネント デザイナで生成されたコード
 
         /// <summary> 
