@@ -77,19 +77,19 @@ namespace MiteVio.DRADEBEX.MN00400
                 _020aPara.TAIKAINO = this.m_Taikaino;
                 // Both bounds are parsed before any query runs, so bad text in either box aborts
                 // the search before the database is touched.
-                int aMit = Convert.ToInt32(this.inputNumberBegin.Text);
-                int aYon = Convert.ToInt32(this.inputNumberEnd.Text);
+                int numberBegin = Convert.ToInt32(this.inputNumberBegin.Text);
+                int numberEnd = Convert.ToInt32(this.inputNumberEnd.Text);
                 // The bounds are swapped so NUMBER2_1 is always the smaller one; for example,
                 // begin 50 and end 10 become the range 10 to 50 instead of an empty range. Equal
                 // bounds pass through as a one-number range.
-                if(aMit > aYon)
+                if(numberBegin > numberEnd)
                 {
-                    int aTemp = aMit;
-                    aMit = aYon;
-                    aYon = aTemp;
+                    int aTemp = numberBegin;
+                    numberBegin = numberEnd;
+                    numberEnd = aTemp;
                 }
-                _020aPara.NUMBER2_1 = aMit;
-                _020aPara.NUMBER2_2 = aYon;
+                _020aPara.NUMBER2_1 = numberBegin;
+                _020aPara.NUMBER2_2 = numberEnd;
                 SQL_SEL020a _020a = CompetitionManagement.ExecuteSQL_SEL020a(_020aPara);
                 this.m_saveSearchKyogisyaDataSet = _020a.ResultSet;
                 aRetVal = new SQL_SEL020X(_020a);
@@ -168,16 +168,16 @@ namespace MiteVio.DRADEBEX.MN00400
                 _020ePara.TAIKAINO = this.m_Taikaino;
                 // Same swap as the number-only range: for example, 120 and 100 become 100 to 120
                 // before the name is added.
-                int aMit = Convert.ToInt32(this.inputNumberBegin.Text);
-                int aYon = Convert.ToInt32(this.inputNumberEnd.Text);
-                if(aMit > aYon)
+                int numberBegin = Convert.ToInt32(this.inputNumberBegin.Text);
+                int numberEnd = Convert.ToInt32(this.inputNumberEnd.Text);
+                if(numberBegin > numberEnd)
                 {
-                    int aTemp = aMit;
-                    aMit = aYon;
-                    aYon = aTemp;
+                    int aTemp = numberBegin;
+                    numberBegin = numberEnd;
+                    numberEnd = aTemp;
                 }
-                _020ePara.NUMBER2_1 = aMit;
-                _020ePara.NUMBER2_2 = aYon;
+                _020ePara.NUMBER2_1 = numberBegin;
+                _020ePara.NUMBER2_2 = numberEnd;
                 _020ePara.KYOGISYAMEI = "%" + inputKyogisyamei.Text + "%";
                 _020ePara.KYOGISYAKANA = "%" + inputKyogisyamei.Text + "%";
                 SQL_SEL020e _020e = CompetitionManagement.ExecuteSQL_SEL020e(_020ePara);
@@ -226,16 +226,16 @@ namespace MiteVio.DRADEBEX.MN00400
                 _020fPara.TAIKAINO = this.m_Taikaino;
                 // Both bounds are parsed and put in ascending order before the affiliation match
                 // is added.
-                int aMit = Convert.ToInt32(this.inputNumberBegin.Text);
-                int aYon = Convert.ToInt32(this.inputNumberEnd.Text);
-                if(aMit > aYon)
+                int numberBegin = Convert.ToInt32(this.inputNumberBegin.Text);
+                int numberEnd = Convert.ToInt32(this.inputNumberEnd.Text);
+                if(numberBegin > numberEnd)
                 {
-                    int aTemp = aMit;
-                    aMit = aYon;
-                    aYon = aTemp;
+                    int aTemp = numberBegin;
+                    numberBegin = numberEnd;
+                    numberEnd = aTemp;
                 }
-                _020fPara.NUMBER2_1 = aMit;
-                _020fPara.NUMBER2_2 = aYon;
+                _020fPara.NUMBER2_1 = numberBegin;
+                _020fPara.NUMBER2_2 = numberEnd;
                 _020fPara.SYOZOKUMEI = "%" + inputSyozokumei.Text + "%";
                 _020fPara.SYOZOKUKANA = "%" + inputSyozokumei.Text + "%";
                 SQL_SEL020f _020f = CompetitionManagement.ExecuteSQL_SEL020f(_020fPara);
@@ -285,16 +285,16 @@ namespace MiteVio.DRADEBEX.MN00400
                 _0210Para.TAIKAINO = this.m_Taikaino;
                 // Ascending range with both name and affiliation; this block and the next one
                 // share query 0210.
-                int aMit = Convert.ToInt32(this.inputNumberBegin.Text);
-                int aYon = Convert.ToInt32(this.inputNumberEnd.Text);
-                if(aMit > aYon)
+                int numberBegin = Convert.ToInt32(this.inputNumberBegin.Text);
+                int numberEnd = Convert.ToInt32(this.inputNumberEnd.Text);
+                if(numberBegin > numberEnd)
                 {
-                    int aTemp = aMit;
-                    aMit = aYon;
-                    aYon = aTemp;
+                    int aTemp = numberBegin;
+                    numberBegin = numberEnd;
+                    numberEnd = aTemp;
                 }
-                _0210Para.NUMBER2_1 = aMit;
-                _0210Para.NUMBER2_2 = aYon;
+                _0210Para.NUMBER2_1 = numberBegin;
+                _0210Para.NUMBER2_2 = numberEnd;
                 _0210Para.KYOGISYAMEI = "%" + inputKyogisyamei.Text + "%";
                 _0210Para.KYOGISYAKANA = "%" + inputKyogisyamei.Text + "%";
                 _0210Para.SYOZOKUMEI = "%" + inputSyozokumei.Text + "%";
@@ -384,16 +384,16 @@ namespace MiteVio.DRADEBEX.MN00400
                 _023bPara.NUMBER1 = this.inputNumberPrefix.Text;
                 // The prefix is set before parsing, but a parse failure still aborts before the
                 // query runs, so the order has no effect.
-                int aMit = Convert.ToInt32(this.inputNumberBegin.Text);
-                int aYon = Convert.ToInt32(this.inputNumberEnd.Text);
-                if(aMit > aYon)
+                int numberBegin = Convert.ToInt32(this.inputNumberBegin.Text);
+                int numberEnd = Convert.ToInt32(this.inputNumberEnd.Text);
+                if(numberBegin > numberEnd)
                 {
-                    int aTemp = aMit;
-                    aMit = aYon;
-                    aYon = aTemp;
+                    int aTemp = numberBegin;
+                    numberBegin = numberEnd;
+                    numberEnd = aTemp;
                 }
-                _023bPara.NUMBER2_1 = aMit;
-                _023bPara.NUMBER2_2 = aYon;
+                _023bPara.NUMBER2_1 = numberBegin;
+                _023bPara.NUMBER2_2 = numberEnd;
                 SQL_SEL023b _023b = CompetitionManagement.ExecuteSQL_SEL023b(_023bPara);
                 this.m_saveSearchKyogisyaDataSet = _023b.ResultSet;
                 aRetVal = new SQL_SEL020X(_023b);
@@ -482,16 +482,16 @@ namespace MiteVio.DRADEBEX.MN00400
                 _0242Para.TAIKAINO = this.m_Taikaino;
                 // Ascending range with name and prefix; shared with the end-only block below
                 // through 0242.
-                int aMit = Convert.ToInt32(this.inputNumberBegin.Text);
-                int aYon = Convert.ToInt32(this.inputNumberEnd.Text);
-                if(aMit > aYon)
+                int numberBegin = Convert.ToInt32(this.inputNumberBegin.Text);
+                int numberEnd = Convert.ToInt32(this.inputNumberEnd.Text);
+                if(numberBegin > numberEnd)
                 {
-                    int aTemp = aMit;
-                    aMit = aYon;
-                    aYon = aTemp;
+                    int aTemp = numberBegin;
+                    numberBegin = numberEnd;
+                    numberEnd = aTemp;
                 }
-                _0242Para.NUMBER2_1 = aMit;
-                _0242Para.NUMBER2_2 = aYon;
+                _0242Para.NUMBER2_1 = numberBegin;
+                _0242Para.NUMBER2_2 = numberEnd;
                 _0242Para.KYOGISYAMEI = "%" + inputKyogisyamei.Text + "%";
                 _0242Para.KYOGISYAKANA = "%" + inputKyogisyamei.Text + "%";
                 _0242Para.NUMBER1 = this.inputNumberPrefix.Text;
@@ -548,16 +548,16 @@ namespace MiteVio.DRADEBEX.MN00400
                 _0243Para.TAIKAINO = this.m_Taikaino;
                 // Ascending range with affiliation and prefix; shared with the next block through
                 // 0243.
-                int aMit = Convert.ToInt32(this.inputNumberBegin.Text);
-                int aYon = Convert.ToInt32(this.inputNumberEnd.Text);
-                if(aMit > aYon)
+                int numberBegin = Convert.ToInt32(this.inputNumberBegin.Text);
+                int numberEnd = Convert.ToInt32(this.inputNumberEnd.Text);
+                if(numberBegin > numberEnd)
                 {
-                    int aTemp = aMit;
-                    aMit = aYon;
-                    aYon = aTemp;
+                    int aTemp = numberBegin;
+                    numberBegin = numberEnd;
+                    numberEnd = aTemp;
                 }
-                _0243Para.NUMBER2_1 = aMit;
-                _0243Para.NUMBER2_2 = aYon;
+                _0243Para.NUMBER2_1 = numberBegin;
+                _0243Para.NUMBER2_2 = numberEnd;
                 _0243Para.SYOZOKUMEI = "%" + inputSyozokumei.Text + "%";
                 _0243Para.SYOZOKUKANA = "%" + inputSyozokumei.Text + "%";
                 _0243Para.NUMBER1 = this.inputNumberPrefix.Text;
@@ -618,16 +618,16 @@ namespace MiteVio.DRADEBEX.MN00400
                 SQL_SEL0244Parameters _0244Para = new SQL_SEL0244Parameters();
                 _0244Para.TAIKAINO = this.m_Taikaino;
                 // All five fields are filled: ascending range plus name, affiliation and prefix.
-                int aMit = Convert.ToInt32(this.inputNumberBegin.Text);
-                int aYon = Convert.ToInt32(this.inputNumberEnd.Text);
-                if(aMit > aYon)
+                int numberBegin = Convert.ToInt32(this.inputNumberBegin.Text);
+                int numberEnd = Convert.ToInt32(this.inputNumberEnd.Text);
+                if(numberBegin > numberEnd)
                 {
-                    int aTemp = aMit;
-                    aMit = aYon;
-                    aYon = aTemp;
+                    int aTemp = numberBegin;
+                    numberBegin = numberEnd;
+                    numberEnd = aTemp;
                 }
-                _0244Para.NUMBER2_1 = aMit;
-                _0244Para.NUMBER2_2 = aYon;
+                _0244Para.NUMBER2_1 = numberBegin;
+                _0244Para.NUMBER2_2 = numberEnd;
                 _0244Para.KYOGISYAMEI = "%" + inputKyogisyamei.Text + "%";
                 _0244Para.KYOGISYAKANA = "%" + inputKyogisyamei.Text + "%";
                 _0244Para.SYOZOKUMEI = "%" + inputSyozokumei.Text + "%";
