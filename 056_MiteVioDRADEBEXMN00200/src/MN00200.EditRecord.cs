@@ -155,7 +155,7 @@ namespace MiteVio.DRADEBEX.MN00200
                                 // The linked list is taken as the dialog left it. When it is null
                                 // and KBn is a mixed or lap type, the foreach below throws after
                                 // the main update, and the scope discards everything.
-                                List<object[]> urajys = commonData.Volatilly["HIMODUKILIST"] as List<object[]>;
+                                List<object[]> strungUpList = commonData.Volatilly["HIMODUKILIST"] as List<object[]>;
 
                                 // The main event record is written first; the English name and
                                 // linked rows that follow are part of the same uncommitted scope.
@@ -278,7 +278,7 @@ namespace MiteVio.DRADEBEX.MN00200
                                     // would clash with the old rows.
                                     MasterMaintenance.ExecuteSQL_DEL0102(paramDEL0102);
                                     // 表示リストから登録
-                                    foreach (object[] rowvalue in urajys)
+                                    foreach (object[] rowvalue in strungUpList)
                                     {
                                         SQL_INS0102Parameters paramINS0102 = new SQL_INS0102Parameters();
                                         // Position 0 is the mixed event number and position 1 the
@@ -302,7 +302,7 @@ namespace MiteVio.DRADEBEX.MN00200
                                     // only by the event number.
                                     MasterMaintenance.ExecuteSQL_DEL0103(paramDEL0103);
                                     // 表示リストから登録
-                                    foreach (object[] rowvalue in urajys)
+                                    foreach (object[] rowvalue in strungUpList)
                                     {
                                         SQL_INS0103Parameters paramINS0103 = new SQL_INS0103Parameters();
                                         // Position 0 is the lap number and position 1 the ID, as
