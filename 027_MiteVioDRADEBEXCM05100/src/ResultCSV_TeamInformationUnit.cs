@@ -329,7 +329,7 @@ namespace MiteVio.DRADEBEX.CM05100
                 {
                     totalsectionUnits.AddRange(totalsections); 
                 }
-                var abc = new RoadraceRecord(starttime);                
+                var road = new RoadraceRecord(starttime);                
               
                 for (int i = 0; i < totalsectionUnits.Count; i++)
                 {                
@@ -349,11 +349,11 @@ namespace MiteVio.DRADEBEX.CM05100
                             // registered with its pass time alone.
                             if (totalsectionUnits[i].ID != (totalsectionUnits[totalsectionUnits.Count - 1]).ID && i < totalsectionUnits.Count - 1)
                             {
-                                abc.RegisterCheckPoint(totalsectionUnits[i].ID, totalsectionUnits[i].TUKATIME,totalsectionUnits[i+1].STARTTIME);                             
+                                road.RegisterCheckPoint(totalsectionUnits[i].ID, totalsectionUnits[i].TUKATIME,totalsectionUnits[i+1].STARTTIME);                             
                             }
                             else
                             {
-                                abc.RegisterCheckPoint(totalsectionUnits[i].ID, totalsectionUnits[i].TUKATIME);
+                                road.RegisterCheckPoint(totalsectionUnits[i].ID, totalsectionUnits[i].TUKATIME);
                             }
                         }
                     }
@@ -372,7 +372,7 @@ namespace MiteVio.DRADEBEX.CM05100
                 }                                          
                 // With no usable checkpoints (empty or null query result, or no pass times yet)
                 // there is nothing to compute. Any carry-over flag set above is still kept.
-                if (abc.SectionCount == 0)
+                if (road.SectionCount == 0)
                 {
                     return;
                 }
@@ -380,13 +380,13 @@ namespace MiteVio.DRADEBEX.CM05100
                 // A SOUJUN greater than the number of registered sections leaves section null. The
                 // method then returns at the null check, and the leg's records stay as the
                 // constructor set them.
-                if (sectionUnit.SOUJUN <= abc.SectionCount)
+                if (sectionUnit.SOUJUN <= road.SectionCount)
                 {
-                    section = abc.GetSection(sectionUnit.SOUJUN);
+                    section = road.GetSection(sectionUnit.SOUJUN);
                 }
-                if (sectionUnit.SOUJUN + 1 <= abc.SectionCount)
+                if (sectionUnit.SOUJUN + 1 <= road.SectionCount)
                 {
-                    var nextsection = abc.GetSection(sectionUnit.SOUJUN + 1);
+                    var nextsection = road.GetSection(sectionUnit.SOUJUN + 1);
                 }
 
                 // Once the start-time check above has flagged this leg, the flag is kept. Only an
