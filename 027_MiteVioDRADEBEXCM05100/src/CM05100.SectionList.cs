@@ -248,8 +248,7 @@ namespace MiteVio.DRADEBEX.CM05100 {
             // number in column 0, not by its row position, because sorting can reorder the list.
             int rowIndex = this.dataGridSection.SelectedCells[0].RowIndex;
             int teamno = Convert.ToInt32(this.dataGridSection.Rows[rowIndex].Cells[0].Value);
-            SectionDataUnit sUnit = this.m_sectionDataList.Find(n => n.TEAMNO == teamno);
-            return sUnit;
+            return this.m_sectionDataList.Find(n => n.TEAMNO == teamno);
         }
 
         /// <summary>

@@ -113,8 +113,8 @@ namespace MiteVio.DRADEBEX.CM05100
             if (result != 0) { return result; }
 
             // A time of zero or below counts as missing and goes after entries that have a time.
-            x_syuk = x.TUKATIME <= (decimal)0 ? int.MaxValue : 0;
-            y_syuk = y.TUKATIME <= (decimal)0 ? int.MaxValue : 0;
+            x_syuk = x.TUKATIME <= 0 ? int.MaxValue : 0;
+            y_syuk = y.TUKATIME <= 0 ? int.MaxValue : 0;
 
             result = x_syuk - y_syuk;
             if (result != 0) { return result; }
@@ -155,8 +155,8 @@ namespace MiteVio.DRADEBEX.CM05100
             if (result != 0) { return result; }
 
             // A lap time of zero or below counts as missing and sorts after recorded lap times.
-            x_syuk = x.KUKANKIROKU <= (decimal)0 ? int.MaxValue : 0;
-            y_syuk = y.KUKANKIROKU <= (decimal)0 ? int.MaxValue : 0;
+            x_syuk = x.KUKANKIROKU <= 0 ? int.MaxValue : 0;
+            y_syuk = y.KUKANKIROKU <= 0 ? int.MaxValue : 0;
 
             result = x_syuk - y_syuk;
             if (result != 0) { return result; }
@@ -194,8 +194,8 @@ namespace MiteVio.DRADEBEX.CM05100
             result = CompareValue(x.TUKAKIROKUJYUNI, y.TUKAKIROKUJYUNI);
             if (result != 0) { return result; }
 
-            x_syuk = x.TUKAKIROKU <= (decimal)0 ? int.MaxValue : 0;
-            y_syuk = y.TUKAKIROKU <= (decimal)0 ? int.MaxValue : 0;
+            x_syuk = x.TUKAKIROKU <= 0 ? int.MaxValue : 0;
+            y_syuk = y.TUKAKIROKU <= 0 ? int.MaxValue : 0;
 
             result = x_syuk - y_syuk;
             if (result != 0) { return result; }
