@@ -33,7 +33,7 @@ namespace MiteVio.DRADEBEX.MN00200
                 {
                     // Tab index 3 is the event tab. Index numbers must match the order of pages in
                     // masterTab; reordering the tabs sends a row to the wrong dialog and update.
-                    if (this.masterTab.SelectedIndex == 3)//競技種目
+                    if (this.masterTab.SelectedIndex == CS_TABINDEX_ITEM)//競技種目
                     {
                         int currentIndex = this.itemDataGridView.CurrentRow.Index;
 
@@ -322,7 +322,7 @@ namespace MiteVio.DRADEBEX.MN00200
                                 return;
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 4)//種別設定
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_CLASSIFICATION)//種別設定
                     {
                         int currentIndex = this.classificationDataGridView.CurrentRow.Index;
 
@@ -352,7 +352,7 @@ namespace MiteVio.DRADEBEX.MN00200
                                 return;
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 5)//競技記事設定
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_COMMENT)//競技記事設定
                     {
                         int currentIndex = this.commentDataGridView.CurrentRow.Index;
                         int comentNo = Convert.ToInt32(this.commentDataGridView.CurrentRow.Cells["COMMENT_NO"].Value);
@@ -390,7 +390,7 @@ namespace MiteVio.DRADEBEX.MN00200
                                 return;
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 7)//競技上位区分設定
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_POSITIONGROUND)//競技上位区分設定
                     {
                         int currentIndex = this.positionGroundDataGridView.CurrentRow.Index;
 
@@ -470,7 +470,7 @@ namespace MiteVio.DRADEBEX.MN00200
                                 return;
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 0)//周回設定
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_LAP)//周回設定
                     {
                         int currentIndex = this.lapDataGridView.CurrentRow.Index;
 
@@ -501,7 +501,7 @@ namespace MiteVio.DRADEBEX.MN00200
                                 return;
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 1)//区間設定
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_GATEWAY)//区間設定
                     {
                         int currentIndex = this.gatewayDataGridView.CurrentRow.Index;
 
@@ -534,7 +534,7 @@ namespace MiteVio.DRADEBEX.MN00200
                                 return;
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 2)//関門設定
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_SECTION)//関門設定
                     {
                         int currentIndex = this.sectionDataGridView.CurrentRow.Index;
 
@@ -565,7 +565,7 @@ namespace MiteVio.DRADEBEX.MN00200
                                 return;
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 8)//特記区分設定
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_SYOGAIKUBUN)//特記区分設定
                     {
                         int currentIndex = this.syogaiKbDataGridView.CurrentRow.Index;
 
@@ -597,7 +597,7 @@ namespace MiteVio.DRADEBEX.MN00200
                                 return;
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 9)//申請区分設定
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_SYOGAINENREIKUBUN)//申請区分設定
                     {
                         int currentIndex = this.syogaiNenreiKbDataGridView.CurrentRow.Index;
 
@@ -624,7 +624,7 @@ namespace MiteVio.DRADEBEX.MN00200
                                 return;
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 6)//対象競技者自動決定設定
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_ADVANCING_COMMENT)//対象競技者自動決定設定
                     {
 
                         int currentIndex = this.advancingCommentDataGridView.CurrentRow.Index;

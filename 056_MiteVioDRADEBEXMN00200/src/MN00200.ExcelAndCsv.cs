@@ -37,7 +37,7 @@ namespace MiteVio.DRADEBEX.MN00200
         private void ExecuteExcelPrint(BaseInfo.prFlgItem prFlg)
         {
             // 種目（お知らせ）
-            if (masterTab.SelectedIndex == 3)
+            if (masterTab.SelectedIndex == CS_TABINDEX_ITEM)
             {
                 C020101 condition = new C020101();
                 // prFlg is copied into the condition as given. This method never reads or checks
@@ -85,7 +85,7 @@ namespace MiteVio.DRADEBEX.MN00200
                 }
             }
             // 種別（カテゴリー）
-            else if (masterTab.SelectedIndex == 4)
+            else if (masterTab.SelectedIndex == CS_TABINDEX_CLASSIFICATION)
             {
                 C020201 condition = new C020201();
                 condition.prflg = prFlg;
@@ -120,7 +120,7 @@ namespace MiteVio.DRADEBEX.MN00200
                 }
             }
             // コメント
-            else if (masterTab.SelectedIndex == 5)
+            else if (masterTab.SelectedIndex == CS_TABINDEX_COMMENT)
             {
                 C020301 condition = new C020301();
                 condition.prflg = prFlg;
@@ -155,7 +155,7 @@ namespace MiteVio.DRADEBEX.MN00200
                 }
             }
             // 所属地
-            else if (masterTab.SelectedIndex == 7)
+            else if (masterTab.SelectedIndex == CS_TABINDEX_POSITIONGROUND)
             {
                 C020401 condition = new C020401();
                 condition.prflg = prFlg;
@@ -190,7 +190,7 @@ namespace MiteVio.DRADEBEX.MN00200
                 }
             }
             // ラップ
-            else if (masterTab.SelectedIndex == 0)
+            else if (masterTab.SelectedIndex == CS_TABINDEX_LAP)
             {
                 C020102 condition = new C020102();
                 condition.prflg = prFlg;
@@ -225,7 +225,7 @@ namespace MiteVio.DRADEBEX.MN00200
                 }
             }
             // 区間
-            else if (masterTab.SelectedIndex == 1)
+            else if (masterTab.SelectedIndex == CS_TABINDEX_GATEWAY)
             {
                 C020103 condition = new C020103();
                 condition.prflg = prFlg;
@@ -261,7 +261,7 @@ namespace MiteVio.DRADEBEX.MN00200
                 }
             }
             // 中継所
-            else if (masterTab.SelectedIndex == 2)
+            else if (masterTab.SelectedIndex == CS_TABINDEX_SECTION)
             {
                 C020104 condition = new C020104();
                 condition.prflg = prFlg;
@@ -297,7 +297,7 @@ namespace MiteVio.DRADEBEX.MN00200
                 }
             }
             // 障がい区分
-            else if (masterTab.SelectedIndex == 8)
+            else if (masterTab.SelectedIndex == CS_TABINDEX_SYOGAIKUBUN)
             {
                 C020601 condition = new C020601();
                 condition.prflg = prFlg;
@@ -333,7 +333,7 @@ namespace MiteVio.DRADEBEX.MN00200
                 }
             }
             // 障がい年齢区分
-            else if (masterTab.SelectedIndex == 9)
+            else if (masterTab.SelectedIndex == CS_TABINDEX_SYOGAINENREIKUBUN)
             {
                 C020701 condition = new C020701();
                 condition.prflg = prFlg;
@@ -369,7 +369,7 @@ namespace MiteVio.DRADEBEX.MN00200
                 }
             }
             // 進出コメント
-            else if (masterTab.SelectedIndex == 6)
+            else if (masterTab.SelectedIndex == CS_TABINDEX_ADVANCING_COMMENT)
             {
                 C020501 condition = new C020501();
                 condition.prflg = prFlg;
@@ -416,7 +416,7 @@ namespace MiteVio.DRADEBEX.MN00200
             {
 
                 // 種目（お知らせ）
-                if (masterTab.SelectedIndex == 3)
+                if (masterTab.SelectedIndex == CS_TABINDEX_ITEM)
                 {
                     // The trace line is written before the call. A failure logged afterward can
                     // then be matched to the list that was being imported.
@@ -426,55 +426,55 @@ namespace MiteVio.DRADEBEX.MN00200
                     CSV.CSVDataAccess.InputMultiple(CSV.DataKind.Shumoku, 0);
                 }
                 // 種別（カテゴリー）
-                else if (masterTab.SelectedIndex == 4)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_CLASSIFICATION)
                 {
                     Trace.WriteLine("InputCsvFile 種別");
                     CSV.CSVDataAccess.Input(CSV.DataKind.Shubetsu, 0);
                 }
                 // コメント
-                else if (masterTab.SelectedIndex == 5)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_COMMENT)
                 {
                     Trace.WriteLine("InputCsvFile コメント");
                     CSV.CSVDataAccess.Input(CSV.DataKind.Comment, 0);
                 }
                 // 所属地
-                else if (masterTab.SelectedIndex == 7)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_POSITIONGROUND)
                 {
                     Trace.WriteLine("InputCsvFile 所属地");
                     CSV.CSVDataAccess.Input(CSV.DataKind.PositionGround, 0);
                 }
                 // ラップ
-                else if (masterTab.SelectedIndex == 0)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_LAP)
                 {
                     Trace.WriteLine("InputCsvFile ラップ");
                     CSV.CSVDataAccess.Input(CSV.DataKind.Lap, 0);
                 }
                 // 区間
-                else if (masterTab.SelectedIndex == 1)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_GATEWAY)
                 {
                     Trace.WriteLine("InputCsvFile 区間");
                     CSV.CSVDataAccess.Input(CSV.DataKind.Gateway, 0);
                 }
                 // 中継所
-                else if (masterTab.SelectedIndex == 2)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_SECTION)
                 {
                     Trace.WriteLine("InputCsvFile 中継所");
                     CSV.CSVDataAccess.Input(CSV.DataKind.Section, 0);
                 }
                 // 障がい区分
-                else if (masterTab.SelectedIndex == 8)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_SYOGAIKUBUN)
                 {
                     Trace.WriteLine("InputCsvFile 障がい区分");
                     CSV.CSVDataAccess.Input(CSV.DataKind.SyogaiKb, 0);
                 }
                 // 障がい年齢区分
-                else if (masterTab.SelectedIndex == 9)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_SYOGAINENREIKUBUN)
                 {
                     Trace.WriteLine("InputCsvFile 障がい年齢区分");
                     CSV.CSVDataAccess.Input(CSV.DataKind.SyogaiNenreiKb, 0);
                 }
                 // 進出コメント
-                else if (masterTab.SelectedIndex == 6)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_ADVANCING_COMMENT)
                 {
                     Trace.WriteLine("InputCsvFile 進出コメント");
                     CSV.CSVDataAccess.Input(CSV.DataKind.ShinCmt, 0);
@@ -497,7 +497,7 @@ namespace MiteVio.DRADEBEX.MN00200
             {
 
                 // 種目（お知らせ）
-                if (masterTab.SelectedIndex == 3)
+                if (masterTab.SelectedIndex == CS_TABINDEX_ITEM)
                 {
                     Trace.WriteLine("OutputCsvFile 種目");
                     // 種目 alone is written through OutputMultiple, matching InputMultiple on the
@@ -505,55 +505,55 @@ namespace MiteVio.DRADEBEX.MN00200
                     CSV.CSVDataAccess.OutputMultiple(CSV.DataKind.Shumoku, 0);
                 }
                 // 種別（カテゴリー）
-                else if (masterTab.SelectedIndex == 4)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_CLASSIFICATION)
                 {
                     Trace.WriteLine("OutputCsvFile 種別");
                     CSV.CSVDataAccess.Output(CSV.DataKind.Shubetsu, 0);
                 }
                 // コメント
-                else if (masterTab.SelectedIndex == 5)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_COMMENT)
                 {
                     Trace.WriteLine("OutputCsvFile コメント");
                     CSV.CSVDataAccess.Output(CSV.DataKind.Comment, 0);
                 }
                 // 所属地
-                else if (masterTab.SelectedIndex == 7)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_POSITIONGROUND)
                 {
                     Trace.WriteLine("OutputCsvFile 所属地");
                     CSV.CSVDataAccess.Output(CSV.DataKind.PositionGround, 0);
                 }
                 // ラップ
-                else if (masterTab.SelectedIndex == 0)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_LAP)
                 {
                     Trace.WriteLine("OutputCsvFile ラップ");
                     CSV.CSVDataAccess.Output(CSV.DataKind.Lap, 0);
                 }
                 // 区間
-                else if (masterTab.SelectedIndex == 1)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_GATEWAY)
                 {
                     Trace.WriteLine("OutputCsvFile 区間");
                     CSV.CSVDataAccess.Output(CSV.DataKind.Gateway, 0);
                 }
                 // 中継所
-                else if (masterTab.SelectedIndex == 2)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_SECTION)
                 {
                     Trace.WriteLine("OutputCsvFile 中継所");
                     CSV.CSVDataAccess.Output(CSV.DataKind.Section, 0);
                 }
                 // 障がい区分
-                else if (masterTab.SelectedIndex == 8)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_SYOGAIKUBUN)
                 {
                     Trace.WriteLine("OutputCsvFile 障がい区分");
                     CSV.CSVDataAccess.Output(CSV.DataKind.SyogaiKb, 0);
                 }
                 // 障がい年齢区分
-                else if (masterTab.SelectedIndex == 9)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_SYOGAINENREIKUBUN)
                 {
                     Trace.WriteLine("OutputCsvFile 障がい年齢区分");
                     CSV.CSVDataAccess.Output(CSV.DataKind.SyogaiNenreiKb, 0);
                 }
                 // 進出コメント
-                else if (masterTab.SelectedIndex == 6)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_ADVANCING_COMMENT)
                 {
                     Trace.WriteLine("OutputCsvFile 進出コメント");
                     CSV.CSVDataAccess.Output(CSV.DataKind.ShinCmt, 0);

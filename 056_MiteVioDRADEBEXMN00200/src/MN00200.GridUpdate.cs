@@ -27,7 +27,7 @@ namespace MiteVio.DRADEBEX.MN00200
             // reloaded rows. An index with no branch leaves every grid untouched.
             try
             {
-                if (masterTab.SelectedIndex == 3)
+                if (masterTab.SelectedIndex == CS_TABINDEX_ITEM)
                 {
                     //単位テーブル検索
                     SQL_SEL011b Tanni = MasterMaintenance.ExecuteSQL_SEL011b();
@@ -46,7 +46,7 @@ namespace MiteVio.DRADEBEX.MN00200
                     //補助欄非表示の場合は列を非表示にする
                     ChangeItemGridInfoColumn();
                 }
-                else if (masterTab.SelectedIndex == 4)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_CLASSIFICATION)
                 {
                     //種別テーブル検索
                     SQL_SEL0106 Syubetu = MasterMaintenance.ExecuteSQL_SEL0106();
@@ -60,7 +60,7 @@ namespace MiteVio.DRADEBEX.MN00200
                         UpdateCurrentRowIndex(classificationDataGridView, newIndex);
                     }
                 }
-                else if (masterTab.SelectedIndex == 5)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_COMMENT)
                 {
                     //コメントテーブル検索
                     SQL_SEL0117 Comment = MasterMaintenance.ExecuteSQL_SEL0117();
@@ -74,7 +74,7 @@ namespace MiteVio.DRADEBEX.MN00200
                         UpdateCurrentRowIndex(commentDataGridView, newIndex);
                     }
                 }
-                else if (masterTab.SelectedIndex == 7)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_POSITIONGROUND)
                 {
                     //所属地テーブル検索
                     SQL_SEL0109 PositionGround = MasterMaintenance.ExecuteSQL_SEL0109();
@@ -88,7 +88,7 @@ namespace MiteVio.DRADEBEX.MN00200
                         UpdateCurrentRowIndex(positionGroundDataGridView, newIndex);
                     }
                 }
-                else if (masterTab.SelectedIndex == 0)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_LAP)
                 {
                     //Lap区分テーブル検索
                     SQL_SEL010fParameters prm = new SQL_SEL010fParameters();
@@ -107,7 +107,7 @@ namespace MiteVio.DRADEBEX.MN00200
                         UpdateCurrentRowIndex(lapDataGridView, newIndex);
                     }
                 }
-                else if (masterTab.SelectedIndex == 1)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_GATEWAY)
                 {
                     //Lap区分テーブル検索
                     SQL_SEL010fParameters prm = new SQL_SEL010fParameters();
@@ -124,7 +124,7 @@ namespace MiteVio.DRADEBEX.MN00200
                         UpdateCurrentRowIndex(gatewayDataGridView, newIndex);
                     }
                 }
-                else if (masterTab.SelectedIndex == 2)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_SECTION)
                 {
                     //Lap区分テーブル検索
                     SQL_SEL010fParameters prm = new SQL_SEL010fParameters();
@@ -141,7 +141,7 @@ namespace MiteVio.DRADEBEX.MN00200
                         UpdateCurrentRowIndex(sectionDataGridView, newIndex);
                     }
                 }
-                else if (masterTab.SelectedIndex == 8)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_SYOGAIKUBUN)
                 {
                     //障害区分テーブル検索
                     SQL_SEL011f tanni = MasterMaintenance.ExecuteSQL_SEL011f();
@@ -155,7 +155,7 @@ namespace MiteVio.DRADEBEX.MN00200
                         UpdateCurrentRowIndex(syogaiKbDataGridView, newIndex);
                     }
                 }
-                else if (masterTab.SelectedIndex == 9)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_SYOGAINENREIKUBUN)
                 {
                     //障害年齢別区分テーブル検索
                     SQL_SEL0120 tanni = MasterMaintenance.ExecuteSQL_SEL0120();
@@ -169,7 +169,7 @@ namespace MiteVio.DRADEBEX.MN00200
                         UpdateCurrentRowIndex(syogaiNenreiKbDataGridView, newIndex);
                     }
                 }
-                else if (masterTab.SelectedIndex == 6)
+                else if (masterTab.SelectedIndex == CS_TABINDEX_ADVANCING_COMMENT)
                 {
                     //コメント進行テーブル検索
                     SQL_SEL0125 comment = MasterMaintenance.ExecuteSQL_SEL0125();

@@ -35,7 +35,7 @@ namespace MiteVio.DRADEBEX.MN00200
 					{
 						// Events tab. One event can write up to three tables: the event itself, an
 						// English-name row, and rows linking it to combined events or laps.
-						case 3:
+						case CS_TABINDEX_ITEM:
 							SQL_INSf101Parameters parameter = new SQL_INSf101Parameters();
 
 							prevRowCount = itemDataGridView.Rows.Count;
@@ -189,7 +189,7 @@ namespace MiteVio.DRADEBEX.MN00200
 
 						// Classification tab. Both the print order and the classification number
 						// are derived as the current value plus one.
-						case 4:
+						case CS_TABINDEX_CLASSIFICATION:
 							SQL_INS0104Parameters parameter4 = new SQL_INS0104Parameters();
 
 							prevRowCount = classificationDataGridView.Rows.Count;
@@ -230,7 +230,7 @@ namespace MiteVio.DRADEBEX.MN00200
 
 						// Comment tab. GROUPNO is stored as a string in BUNRUI, and UTIWAKEFLG
 						// must convert to an integer or the conversion throws.
-						case 5:
+						case CS_TABINDEX_COMMENT:
 							SQL_INS0107Parameters parameter7 = new SQL_INS0107Parameters();
 
 							prevRowCount = commentDataGridView.Rows.Count;
@@ -276,7 +276,7 @@ namespace MiteVio.DRADEBEX.MN00200
 
 						// Region tab. The English name goes in a separate row, written only when
 						// one was entered, keyed by the same new region number.
-						case 7:
+						case CS_TABINDEX_POSITIONGROUND:
 							SQL_INS0105Parameters parameter5 = new SQL_INS0105Parameters();
 
 							prevRowCount = positionGroundDataGridView.Rows.Count;
@@ -340,7 +340,7 @@ namespace MiteVio.DRADEBEX.MN00200
 						// stored in KUBUNFLG. Print order is numbered within that kind, but LAPNO
 						// is numbered across the whole table, so laps, gateways and sections never
 						// share a LAPNO.
-						case 0:
+						case CS_TABINDEX_LAP:
 							{
 								SQL_INS0106Parameters parameter8 = new SQL_INS0106Parameters();
 								int actCode = GenericCodeMap.GroupOf("LapKinds")["Lap"].Code;
@@ -394,7 +394,7 @@ namespace MiteVio.DRADEBEX.MN00200
 
 							break;
 
-						case 1:
+						case CS_TABINDEX_GATEWAY:
 							{
 								SQL_INS0106Parameters parameter8 = new SQL_INS0106Parameters();
 								int actCode = GenericCodeMap.GroupOf("LapKinds")["Gateway"].Code;
@@ -448,7 +448,7 @@ namespace MiteVio.DRADEBEX.MN00200
 
 							break;
 
-						case 2:
+						case CS_TABINDEX_SECTION:
 							{
 								SQL_INS0106Parameters parameter8 = new SQL_INS0106Parameters();
 								int actCode = GenericCodeMap.GroupOf("LapKinds")["Section"].Code;
@@ -502,7 +502,7 @@ namespace MiteVio.DRADEBEX.MN00200
 
 							break;
 
-						case 8:
+						case CS_TABINDEX_SYOGAIKUBUN:
 							prevRowCount = syogaiKbDataGridView.Rows.Count;
 							
 							if (true)
@@ -535,7 +535,7 @@ namespace MiteVio.DRADEBEX.MN00200
 								}
 							}
 							break;
-						case 9:
+						case CS_TABINDEX_SYOGAINENREIKUBUN:
 							prevRowCount = syogaiNenreiKbDataGridView.Rows.Count;
 
 							if (true)
@@ -564,7 +564,7 @@ namespace MiteVio.DRADEBEX.MN00200
 								}
 							}
 							break;
-						case 6:
+						case CS_TABINDEX_ADVANCING_COMMENT:
 							// 出場判定コメント
 							prevRowCount = advancingCommentDataGridView.Rows.Count;
 

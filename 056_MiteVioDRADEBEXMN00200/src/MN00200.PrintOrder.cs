@@ -38,7 +38,7 @@ namespace MiteVio.DRADEBEX.MN00200
                     // Each tab index selects its own grid and its own update statement. Tabs 0, 1
                     // and 2 share the lap update and write the second cell into LAPNO; tabs 5 and
                     // 6 both write COMMENTNO, each through a different statement.
-                    if (this.masterTab.SelectedIndex == 3)
+                    if (this.masterTab.SelectedIndex == CS_TABINDEX_ITEM)
                     {
                         // The grid is sorted ascending on column 0 before the dialog opens, so the
                         // dialog always receives its rows in the current print order, not in
@@ -70,7 +70,7 @@ namespace MiteVio.DRADEBEX.MN00200
                             }
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 4)
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_CLASSIFICATION)
                     {
                         this.SortDataGridView(this.classificationDataGridView, 0);
                         sd = ShowChangePrintOrderDialog(this.masterTab.SelectedIndex, this.classificationDataGridView.Rows);
@@ -88,7 +88,7 @@ namespace MiteVio.DRADEBEX.MN00200
                             }
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 5)
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_COMMENT)
                     {
                         this.SortDataGridView(this.commentDataGridView, 0);
                         sd = ShowChangePrintOrderDialog(this.masterTab.SelectedIndex, this.commentDataGridView.Rows);
@@ -106,7 +106,7 @@ namespace MiteVio.DRADEBEX.MN00200
                             }
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 6)
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_ADVANCING_COMMENT)
                     {
                         this.SortDataGridView(this.advancingCommentDataGridView, 0);
                         sd = ShowChangePrintOrderDialog(this.masterTab.SelectedIndex, this.advancingCommentDataGridView.Rows);
@@ -124,7 +124,7 @@ namespace MiteVio.DRADEBEX.MN00200
                             }
                         }
                     }                   
-                    else if (this.masterTab.SelectedIndex == 7)
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_POSITIONGROUND)
                     {
                         this.SortDataGridView(this.positionGroundDataGridView, 0);
                         sd = ShowChangePrintOrderDialog(this.masterTab.SelectedIndex, this.positionGroundDataGridView.Rows);
@@ -142,7 +142,7 @@ namespace MiteVio.DRADEBEX.MN00200
                             }
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 0)
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_LAP)
                     {
                         this.SortDataGridView(this.lapDataGridView, 0);
                         sd = ShowChangePrintOrderDialog(this.masterTab.SelectedIndex, this.lapDataGridView.Rows);
@@ -160,7 +160,7 @@ namespace MiteVio.DRADEBEX.MN00200
                             }
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 1)
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_GATEWAY)
                     {
                         this.SortDataGridView(this.gatewayDataGridView, 0);
                         sd = ShowChangePrintOrderDialog(this.masterTab.SelectedIndex, this.gatewayDataGridView.Rows);
@@ -178,7 +178,7 @@ namespace MiteVio.DRADEBEX.MN00200
                             }
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 2)
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_SECTION)
                     {
                         this.SortDataGridView(this.sectionDataGridView, 0);
                         sd = ShowChangePrintOrderDialog(this.masterTab.SelectedIndex, this.sectionDataGridView.Rows);
@@ -196,7 +196,7 @@ namespace MiteVio.DRADEBEX.MN00200
                             }
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 8)
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_SYOGAIKUBUN)
                     {
                         this.SortDataGridView(this.syogaiKbDataGridView, 0);
                         sd = ShowChangePrintOrderDialog(this.masterTab.SelectedIndex, this.syogaiKbDataGridView.Rows);
@@ -214,7 +214,7 @@ namespace MiteVio.DRADEBEX.MN00200
                             }
                         }
                     }
-                    else if (this.masterTab.SelectedIndex == 9)
+                    else if (this.masterTab.SelectedIndex == CS_TABINDEX_SYOGAINENREIKUBUN)
                     {
                         this.SortDataGridView(this.syogaiNenreiKbDataGridView, 0);
                         sd = ShowChangePrintOrderDialog(this.masterTab.SelectedIndex, this.syogaiNenreiKbDataGridView.Rows);
@@ -285,7 +285,7 @@ namespace MiteVio.DRADEBEX.MN00200
         {
             // The detail grid is filled only for the event tab while a row is selected. CurrentRow
             // is then assumed to be that selected row, and its event number is read from cell 1.
-            if (this.masterTab.SelectedIndex == 3 && this.itemDataGridView.SelectedRows.Count > 0)
+            if (this.masterTab.SelectedIndex == CS_TABINDEX_ITEM && this.itemDataGridView.SelectedRows.Count > 0)
             {
                 // Rows are cleared first so the rows of the previously selected event never stay
                 // under the new headers.
