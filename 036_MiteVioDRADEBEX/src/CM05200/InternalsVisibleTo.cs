@@ -1,2 +1,2 @@
-// PressRoad (internal to this part) is also called by CM05201 (part 053), which references this assembly.
+// PressRoad (internal to this assembly) is also called by CM05201 (MiteVio.DRADEBEX.CM05201), which references it.
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("MiteVio.DRADEBEX.CM05201")]

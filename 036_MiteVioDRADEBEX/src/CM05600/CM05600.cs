@@ -1,4 +1,4 @@
-// CM05600 (通過記録入力) is opened by CM05200 (CM05200.cs, checkpoint view) and CM05201 (part 053) but was not
+// CM05600 (通過記録入力) is opened by CM05200 (CM05200.cs, checkpoint view) and CM05201 (MiteVio.DRADEBEX.CM05201) but was not
 // shipped. Plainest working form, written from its callers: they put KIROKU (passing time in seconds, 0 when
 // none), NUMBER and KYOGISYAMEI into GetSharedData("CM05600"), call PrimaryGears.ShowDialog("CM05600"), and on
 // DialogResult.OK read the new KIROKU back from GetSharedData("CM05600").
