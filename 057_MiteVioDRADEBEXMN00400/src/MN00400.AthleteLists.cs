@@ -454,7 +454,7 @@ namespace MiteVio.DRADEBEX.MN00400
 
             // Sort type 2 comes from clicking header column 4 and sorts by mark. Any other value,
             // including the type 1 set by column 1, sorts by number.
-            if (m_KyogisyaListSortType == 2)
+            if (m_KyogisyaListSortType == CS_LIST_SORT_KIROKU)
             {
                 tmpData.Sort(CompareEntryKyogi);
             }
@@ -700,11 +700,11 @@ namespace MiteVio.DRADEBEX.MN00400
                 // and column 4 by mark, and clicks on other headers are ignored.
                 if (e.ColumnIndex == 1)
                 {
-                    m_KyogisyaListSortType = 1;
+                    m_KyogisyaListSortType = CS_LIST_SORT_NUMBER;
                 }
                 else if (e.ColumnIndex == 4)
                 {
-                    m_KyogisyaListSortType = 2;
+                    m_KyogisyaListSortType = CS_LIST_SORT_KIROKU;
                 }
                 else
                 {

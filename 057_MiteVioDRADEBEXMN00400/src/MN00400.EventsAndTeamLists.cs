@@ -605,7 +605,7 @@ namespace MiteVio.DRADEBEX.MN00400
             }
 
             // Sort type 2 orders teams by record. Any other value orders them by number.
-            if( m_TeamListSortType == 2 )
+            if( m_TeamListSortType == CS_LIST_SORT_KIROKU )
             {
                 list.Sort( CompareTeamKiroku );
             }

@@ -42,7 +42,7 @@ namespace MiteVio.DRADEBEX.MN00400
             try
             {
 
-                if (mainTabControl.SelectedIndex == 0)
+                if (mainTabControl.SelectedIndex == CS_TAB_INDEX_KYOUGI)
                 {
                     // 競技タブ
                     C040101 c040101 = new C040101();
@@ -55,7 +55,7 @@ namespace MiteVio.DRADEBEX.MN00400
 
 
                 }
-                else if (mainTabControl.SelectedIndex == 1)
+                else if (mainTabControl.SelectedIndex == CS_TAB_INDEX_REKIDAI)
                 {
                     // 競技者タブ
                     if (sortKirokuRadioButton.Checked == true)
@@ -82,7 +82,7 @@ namespace MiteVio.DRADEBEX.MN00400
                         makeExcelIf.Output(c040202);
                     }
                 }
-                else if (mainTabControl.SelectedIndex == 2)
+                else if (mainTabControl.SelectedIndex == CS_TAB_INDEX_SHOZOKU)
                 {
                     // 種目別エントリー
                     C040301 c040301 = new C040301();
@@ -97,7 +97,7 @@ namespace MiteVio.DRADEBEX.MN00400
 
                 #region 種目上の競技者
 
-                else if (mainTabControl.SelectedIndex == 3)
+                else if (mainTabControl.SelectedIndex == CS_TAB_INDEX_KYOUGISHA)
                 {
                     // 種目上の競技者タブ
                     if (kyogishaTabControl.SelectedIndex == 0)
@@ -179,7 +179,7 @@ namespace MiteVio.DRADEBEX.MN00400
 
                 #region チーム上の競技者
 
-                else if (mainTabControl.SelectedIndex == 4)
+                else if (mainTabControl.SelectedIndex == CS_TAB_INDEX_TEAM)
                 {
                     // チーム上の競技者タブ
                     if (teamTabControl.SelectedIndex == 0)
@@ -242,7 +242,7 @@ namespace MiteVio.DRADEBEX.MN00400
         /// </summary>
         private void ClickCSVInButton()
         {
-            if (mainTabControl.SelectedIndex == 0)
+            if (mainTabControl.SelectedIndex == CS_TAB_INDEX_KYOUGI)
             {
                 // 競技タブ
                 // 法人戦などの競技合体の登録が行われているかチェックする
@@ -263,18 +263,18 @@ namespace MiteVio.DRADEBEX.MN00400
                 CSVDataAccess.Input(DataKind.KyogishaBasa, CompetitionBundler.Current.Number);
 
             }
-            else if (mainTabControl.SelectedIndex == 1)
+            else if (mainTabControl.SelectedIndex == CS_TAB_INDEX_REKIDAI)
             {
                 // 競技者記録・資格タブの場合、複数CSVの入力を呼ぶ
                 CSVDataAccess.InputMultiple(DataKind.KyogishaKirokuShikaku, CompetitionBundler.Current.Number);
             }
-            else if (mainTabControl.SelectedIndex == 2)
+            else if (mainTabControl.SelectedIndex == CS_TAB_INDEX_SHOZOKU)
             {
                 // 種目別エントリー
                 CSVDataAccess.Input(DataKind.SyubetuEntory, CompetitionBundler.Current.Number);
 
             }
-            else if (mainTabControl.SelectedIndex == 3)
+            else if (mainTabControl.SelectedIndex == CS_TAB_INDEX_KYOUGISHA)
             {
                 // 種目上の競技者タブ
                 CSVDataAccess.Input(DataKind.SyubetuKyogisya , CompetitionBundler.Current.Number);
@@ -305,7 +305,7 @@ namespace MiteVio.DRADEBEX.MN00400
                 }
 
             }
-            else if (mainTabControl.SelectedIndex == 4)
+            else if (mainTabControl.SelectedIndex == CS_TAB_INDEX_TEAM)
             {
                 // チーム上の競技者タブ
                 CSVDataAccess.Input(DataKind.TeamKyogisha , CompetitionBundler.Current.Number);
@@ -319,24 +319,24 @@ namespace MiteVio.DRADEBEX.MN00400
         /// </summary>
         private void ClickCSVOutButton()
         {
-            if (mainTabControl.SelectedIndex == 0)
+            if (mainTabControl.SelectedIndex == CS_TAB_INDEX_KYOUGI)
             {
                 // 競技タブ
                 CSVDataAccess.Output(DataKind.KyogishaBasa, CompetitionBundler.Current.Number);
 
             }
-            else if (mainTabControl.SelectedIndex == 1)
+            else if (mainTabControl.SelectedIndex == CS_TAB_INDEX_REKIDAI)
             {
                 // 競技者記録・資格タブの場合、複数CSVの出力を呼ぶ
                 CSVDataAccess.OutputMultiple(DataKind.KyogishaKirokuShikaku, CompetitionBundler.Current.Number);
             }
-            else if (mainTabControl.SelectedIndex == 2)
+            else if (mainTabControl.SelectedIndex == CS_TAB_INDEX_SHOZOKU)
             {
                 // 種目別エントリー
                 CSVDataAccess.Output(DataKind.SyubetuEntory, CompetitionBundler.Current.Number);
 
             }
-            else if (mainTabControl.SelectedIndex == 3)
+            else if (mainTabControl.SelectedIndex == CS_TAB_INDEX_KYOUGISHA)
             {
                 // 種目上の競技者タブ
                 CSVDataAccess.Output(DataKind.SyubetuKyogisya, CompetitionBundler.Current.Number);
@@ -365,7 +365,7 @@ namespace MiteVio.DRADEBEX.MN00400
                 }
 
             }
-            else if (mainTabControl.SelectedIndex == 4)
+            else if (mainTabControl.SelectedIndex == CS_TAB_INDEX_TEAM)
             {
                 // チーム上の競技者タブ
                 CSVDataAccess.Output(DataKind.TeamKyogisha, CompetitionBundler.Current.Number);
@@ -957,14 +957,14 @@ namespace MiteVio.DRADEBEX.MN00400
             else if (intParamSelectTabIndex == (int)InputTableList._04)
             {
                 // 種目競技者タブ
-                m_KyogisyaListSortType = 2;
+                m_KyogisyaListSortType = CS_LIST_SORT_KIROKU;
 
                 ReloadKyogisya(true);
             }
             else if (intParamSelectTabIndex == (int)InputTableList._05)
             {
                 // チーム競技者タブ
-                m_TeamListSortType = 2;
+                m_TeamListSortType = CS_LIST_SORT_KIROKU;
 
                 ReloadTeam(true);
             }

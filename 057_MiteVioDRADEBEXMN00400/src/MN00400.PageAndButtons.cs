@@ -173,7 +173,7 @@ namespace MiteVio.DRADEBEX.MN00400
                 this.m_TeamSSData = null;
                 this.teamTabControl.SelectedIndex = 0;
                 this.kyogishaTabControl.SelectedIndex = 0;
-                this.mainTabControl.SelectedIndex = 0;
+                this.mainTabControl.SelectedIndex = CS_TAB_INDEX_KYOUGI;
 
                 this.m_saveSearchKyogisyaDataSet = null;
                 this.m_SaveSearchCondition = null;
@@ -329,23 +329,23 @@ namespace MiteVio.DRADEBEX.MN00400
             {
                 // Only the data for the tab shown at load time is reloaded. Other tabs load when
                 // they are switched to.
-                if (this.mainTabControl.SelectedIndex == 0)
+                if (this.mainTabControl.SelectedIndex == CS_TAB_INDEX_KYOUGI)
                 {
                     this.ReloadKyogi(false);
                 }
-                else if (this.mainTabControl.SelectedIndex == 1)
+                else if (this.mainTabControl.SelectedIndex == CS_TAB_INDEX_REKIDAI)
                 {
                     this.ReloadRekidai(false);
                 }
-                else if (this.mainTabControl.SelectedIndex == 2)
+                else if (this.mainTabControl.SelectedIndex == CS_TAB_INDEX_SHOZOKU)
                 {
                     this.ReloadSyozoku(false);
                 }
-                else if (this.mainTabControl.SelectedIndex == 3)
+                else if (this.mainTabControl.SelectedIndex == CS_TAB_INDEX_KYOUGISHA)
                 {
                     this.ReloadKyogisya(false);
                 }
-                else if (this.mainTabControl.SelectedIndex == 4)
+                else if (this.mainTabControl.SelectedIndex == CS_TAB_INDEX_TEAM)
                 {
                     this.ReloadTeam(false);
                 }
@@ -613,7 +613,7 @@ namespace MiteVio.DRADEBEX.MN00400
         {
             try
             {
-                if (this.mainTabControl.SelectedIndex == 0)
+                if (this.mainTabControl.SelectedIndex == CS_TAB_INDEX_KYOUGI)
                 {
                     C040101 obj = new C040101();
                     obj.TaikaiNO = m_Taikaino;
@@ -621,7 +621,7 @@ namespace MiteVio.DRADEBEX.MN00400
                     MakeExcelIFClass excelControl = new MakeExcelIFClass();
                     excelControl.Output(obj);
                 }
-                else if (this.mainTabControl.SelectedIndex == 1)
+                else if (this.mainTabControl.SelectedIndex == CS_TAB_INDEX_REKIDAI)
                 {
                     // The record history tab prints by record or by event, depending on which
                     // radio button is checked. If neither is checked, nothing is output.
@@ -642,7 +642,7 @@ namespace MiteVio.DRADEBEX.MN00400
                         excelControl.Output(obj);
                     }
                 }
-                else if (this.mainTabControl.SelectedIndex == 2)
+                else if (this.mainTabControl.SelectedIndex == CS_TAB_INDEX_SHOZOKU)
                 {
                     C040301 obj = new C040301();
                     obj.TaikaiNo = m_Taikaino;
@@ -650,7 +650,7 @@ namespace MiteVio.DRADEBEX.MN00400
                     MakeExcelIFClass excelControl = new MakeExcelIFClass();
                     excelControl.Output(obj);
                 }
-                else if (this.mainTabControl.SelectedIndex == 3)
+                else if (this.mainTabControl.SelectedIndex == CS_TAB_INDEX_KYOUGISHA)
                 {
                     if (this.kyogishaTabControl.SelectedIndex == 0)
                     {
@@ -706,7 +706,7 @@ namespace MiteVio.DRADEBEX.MN00400
                         excelControl.Output(obj);
                     }
                 }
-                else if (this.mainTabControl.SelectedIndex == 4)
+                else if (this.mainTabControl.SelectedIndex == CS_TAB_INDEX_TEAM)
                 {
                     // Only the first two team sub-tabs have an output. Any other sub-tab does
                     // nothing.

@@ -193,11 +193,11 @@ namespace MiteVio.DRADEBEX.MN00400
             // nothing and skip the reload.
             if (0 == e.ColumnIndex)
             {
-                m_TeamListSortType = 1;
+                m_TeamListSortType = CS_LIST_SORT_NUMBER;
             }
             else if (5 == e.ColumnIndex)
             {
-                m_TeamListSortType = 2;
+                m_TeamListSortType = CS_LIST_SORT_KIROKU;
             }
             else
             {
