@@ -1,8 +1,8 @@
 // Constants that CSousin and MN01903 use but that no file in the repo defines. Values are taken
-// from the code beside them: layout item numbers from CSousin.2's preview switch (the same items,
+// from the code beside them: layout item numbers from CSousin.Previews.cs's preview switch (the same items,
 // same order; KRHYOJI_RAWRECORD and KRHYOJI_WINS3POS have no counterpart there and take the free
 // numbers 114 and 115), result grid columns from MN01903's ResultDGV (kumi = 11, kiroku = 5,
-// jyuni = 6), type numbers from CSousin.2 (4, 30, 26), round 6 from "rounds numbered below 6",
+// jyuni = 6), type numbers from CSousin.Previews.cs (4, 30, 26), round 6 from "rounds numbered below 6",
 // font styles from TDenko.FontStyleStr, tab kinds from the MN01903 radio button tags, and
 // SB_VERT = 1 of user32 GetScrollPos.
 namespace MiteVio.DRADEBEX.MN01900
