@@ -1,4 +1,4 @@
-// DeviecFalseStartConfirm.cs: written for this build; MN08000.5.cs opens it (ShowDialog, no arguments,
+// DeviecFalseStartConfirm.cs: written for this build; MN08000.FalseStartAndJumpDevices.cs opens it (ShowDialog, no arguments,
 // nothing taken back) after DeviceFalseStartDataUnit.mReactionData was filled. Plainest form: the
 // received heat and its reaction times.
 using System;
