@@ -84,7 +84,7 @@ namespace MiteVio.DRADEBEX.MN01900
     public partial class MN01903
     {
         /// <summary>ファンクションキー押下イベントの転送先</summary>
-        private MN01903FunctionKeyDownEventHandleer ah
+        private MN01903FunctionKeyDownEventHandleer functionKeyDownHandler
         {
             get { return _functionKeyDownEventHandler; }
         }

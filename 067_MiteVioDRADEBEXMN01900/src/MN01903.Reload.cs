@@ -42,7 +42,7 @@ namespace MiteVio.DRADEBEX.MN01900
                 return;
             }
 
-            ah.Invoke(sender, e);
+            functionKeyDownHandler.Invoke(sender, e);
         }
         /// <summary>
         ///  Handling of DataGridView's key down 
@@ -60,7 +60,7 @@ namespace MiteVio.DRADEBEX.MN01900
                 return;
             }
 
-            ah.Invoke(sender, e);
+            functionKeyDownHandler.Invoke(sender, e);
         }
         /// <summary>
         ///  Handling of DataGridView's key down 
@@ -78,7 +78,7 @@ namespace MiteVio.DRADEBEX.MN01900
                 return;
             }
 
-            ah.Invoke(sender, e);
+            functionKeyDownHandler.Invoke(sender, e);
         }
         /// <summary>
         ///  Handling of DataGridView's key down
@@ -96,7 +96,7 @@ namespace MiteVio.DRADEBEX.MN01900
                 return;
             }
 
-            ah.Invoke(sender, e);
+            functionKeyDownHandler.Invoke(sender, e);
         }
         /// <summary>
         ///  Handling of DataGridView's key down
@@ -114,7 +114,7 @@ namespace MiteVio.DRADEBEX.MN01900
                 return;
             }
 
-            ah.Invoke(sender, e);
+            functionKeyDownHandler.Invoke(sender, e);
         }
         /// <summary>
         ///  Initialize screen 
