@@ -170,8 +170,7 @@ namespace 記録公認申請用CSVデータ作成ソフト
                     }
                 }
             }
-            string str32 = str27 + str31;
-            return str32;
+            return str27 + str31;
         }
 
         private string HjFormat_maga(DataRow dtrParamTargetRow, DataTable dtbParamTargetTable, DataRow dtrParamResultRow)
@@ -277,8 +276,7 @@ namespace 記録公認申請用CSVデータ作成ソフト
                 else
                     str28 += "*,*,";
             }
-            string str29 = str24 + str28;
-            return str29;
+            return str24 + str28;
         }
 
         /// <summary>
