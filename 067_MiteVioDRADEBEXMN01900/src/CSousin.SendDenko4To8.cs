@@ -1041,12 +1041,12 @@ namespace MiteVio.DRADEBEX.MN01900
 				// Lines are taken from the first visible line (the vertical scroll position) up to
 				// index DenkoRow - 1, not DenkoRow lines from the top. So a scrolled box sends
 				// fewer rows. Every row is padded with spaces and cut to DenkoCol characters.
-				for (int j = GetScrollPos(richDenko.Handle, 1); j < Denko.DenkoRow && j < richDenko.Lines.Length; j++)
+				for (int j = GetScrollPos(richDenko.Handle, (int)ScrollBarConstants.sbVertical); j < Denko.DenkoRow && j < richDenko.Lines.Length; j++)
 				{
 					lstDenkoData.Add(StrLeft(richDenko.Lines[j].PadRight(Denko.DenkoCol, ' '), Denko.DenkoCol));
 				}
 
-				int startPos = richDenko.Lines.Take(GetScrollPos(richDenko.Handle, 1)).Sum(l => l.Length + 1);
+				int startPos = richDenko.Lines.Take(GetScrollPos(richDenko.Handle, (int)ScrollBarConstants.sbVertical)).Sum(l => l.Length + 1);
 				Encoding enc = Encoding.GetEncoding("shift-jis");
                 for (int i = 0; i < lstDenkoData.Count; i++) 
                 {
@@ -1092,7 +1092,7 @@ namespace MiteVio.DRADEBEX.MN01900
 
                     // The +1 steps over the line break between RichTextBox lines, which counts as
                     // one character in the control's text positions.
-                    startPos += richDenko.Lines[GetScrollPos(richDenko.Handle, 1) + i].Length + 1;
+                    startPos += richDenko.Lines[GetScrollPos(richDenko.Handle, (int)ScrollBarConstants.sbVertical) + i].Length + 1;
                 }
 
 				string escapedData = sbDenkoData.ToString();
