@@ -5,7 +5,7 @@ using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
 
 namespace MiteVio.DRADEBEX.CM01600
 {
-    // 画面のコントロール (CM01600.6.cs の InitializeComponent が作るもの。宣言の部分が出荷物に無かったので書き足し)
+    // 画面のコントロール (CM01600.InitializeComponent.cs の InitializeComponent が作るもの。宣言の部分が出荷物に無かったので書き足し)
     public partial class CM01600 : Form, IPage
     {
         private System.ComponentModel.IContainer components = null;

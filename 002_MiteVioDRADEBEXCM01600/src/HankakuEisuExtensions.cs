@@ -1,4 +1,4 @@
-// CM01600.3.cs が文字列の拡張メソッドとして呼ぶ IsValidHankakuEisu。どの部品にも無かったので、
+// CM01600.Rounds.cs が文字列の拡張メソッドとして呼ぶ IsValidHankakuEisu。どの部品にも無かったので、
 // 同じ判定 (ClientUtilities の CommonFunctions.IsValidHankakuEisu) へ渡すだけのものを書き足した。
 using MiteVio.DRADEBEX.ClientUtilities;
 

@@ -1,5 +1,5 @@
 // 競技選択ダイアログ (CM01600 の 参照 ボタンが開く)。出荷物にクラスが無かったので、呼び出し元
-// (CM01600.2.cs btnKyogiSelect_Click) が渡すもの (大会番号) と受け取るもの (SEL_KYOUGIMEI) から
+// (CM01600.EventHandlers.cs btnKyogiSelect_Click) が渡すもの (大会番号) と受け取るもの (SEL_KYOUGIMEI) から
 // 書いた最小の形: 大会の競技一覧 (SQL_SEL0302) を並べ、選んだ「競技名 サブ名」を返す。
 using System;
 using System.Windows.Forms;
