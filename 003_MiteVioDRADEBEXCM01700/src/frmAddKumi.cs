@@ -1,4 +1,4 @@
-// 組追加ダイアログ: the caller's (CM01700.5 btnAddKumi_Click) form, missing from the tree, written in its
+// 組追加ダイアログ: the caller's (CM01700.AthleteButtons btnAddKumi_Click) form, missing from the tree, written in its
 // plainest working form from what the caller hands it (組数, 種目区分, last heat's 開始/招集/場所) and
 // takes back (KUMI_CHANGE, KAISI, SYOSYU, BASYO).
 namespace MiteVio.DRADEBEX.CM01700

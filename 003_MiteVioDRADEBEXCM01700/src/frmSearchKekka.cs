@@ -1,4 +1,4 @@
-// 検索結果／チェック結果ダイアログ: the callers' (CM01700.11 ShowSearchKekkaDialog, CM01700.15
+// 検索結果／チェック結果ダイアログ: the callers' (CM01700.Search ShowSearchKekkaDialog, CM01700.Checks
 // ShowCheckKekkaDialog) form, missing from the tree, written in its plainest working form from what
 // they hand it (icon, mode, caption, search text, rows, title and button texts) and take back
 // (DialogResult and SelectRow, the chosen row with the table's columns in order).
