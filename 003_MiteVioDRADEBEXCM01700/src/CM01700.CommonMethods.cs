@@ -877,10 +877,10 @@ namespace MiteVio.DRADEBEX.CM01700
 
             foreach (SQL_SELb775Unit sql_Selb775 in Selb775Rtn)
             {
-                var seyogyosyagaiInfo = new CM01700.LaneShingaiKyogisyaInfo();
-                seyogyosyagaiInfo.KYOGISYANO = sql_Selb775.KYOGISYANO;
-                seyogyosyagaiInfo.EXTEND7 = sql_Selb775.EXTEND7;
-                m_LaneShingaiKyogisyaInfoList.Add(seyogyosyagaiInfo);
+                var shingaiInfo = new CM01700.LaneShingaiKyogisyaInfo();
+                shingaiInfo.KYOGISYANO = sql_Selb775.KYOGISYANO;
+                shingaiInfo.EXTEND7 = sql_Selb775.EXTEND7;
+                m_LaneShingaiKyogisyaInfoList.Add(shingaiInfo);
             }
         }
         #endregion

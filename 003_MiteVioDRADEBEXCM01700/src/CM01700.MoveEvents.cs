@@ -642,13 +642,13 @@ namespace MiteVio.DRADEBEX.CM01700
 			{
 				if ( e.KeyCode == Keys.Return || e.KeyCode == Keys.Return )
 				{
-					int iNina = 0;
+					int iKumiNo = 0;
 					if ( ! (sender as TextBox).Text.Equals( string.Empty ) 
-						&& int.TryParse( (sender as TextBox).Text, out iNina ) )
+						&& int.TryParse( (sender as TextBox).Text, out iKumiNo ) )
 					{
 						// A heat number beyond the heat count is ignored, and the grids stay
 						// unchanged.
-						if ( iNina <= m_Data.KUMISU )
+						if ( iKumiNo <= m_Data.KUMISU )
 						{
 							if ( sender.Equals( textBox1_1 ) )
 							{
