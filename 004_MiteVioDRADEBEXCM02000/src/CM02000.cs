@@ -1047,12 +1047,12 @@ namespace MiteVio.DRADEBEX.CM02000
                     return;
                 }
                 //је–Сс„Б°¬є»џ
-                List<CM01700DataUnitEX> ginokutuRowInfs = findRowInf.FindAll(u => { return u.PLUS == 0; });
+                List<CM01700DataUnitEX> noPlusRowInfs = findRowInf.FindAll(u => { return u.PLUS == 0; });
                 // A group that mixes rows with and without a type gets the note on the rows
                 // without one. A group where every row lacks a type gets none.
-                if (ginokutuRowInfs.Count != findRowInf.Count)
+                if (noPlusRowInfs.Count != findRowInf.Count)
                 {
-                    ginokutuRowInfs.ForEach(
+                    noPlusRowInfs.ForEach(
                         u => 
                         { 
                             int index = this.m_Data.LIST.FindIndex(
