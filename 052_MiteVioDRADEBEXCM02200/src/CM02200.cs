@@ -1576,7 +1576,7 @@ namespace MiteVio.DRADEBEX.CM02200
         {
             try
             {
-                int pubatu = 0;
+                int saihakkou = 0;
                 int kaitei = 0;
 
                 DialogResult result = PrimaryGears.ShowDialog("CM01900");
@@ -1587,7 +1587,7 @@ namespace MiteVio.DRADEBEX.CM02200
                             SharedData shdData = PrimaryGears.GetSharedData("CM01900");
                             // A value of 1 turns reprint or revision on. A result other than OK or
                             // Cancel prints with both off.
-                            pubatu = Convert.ToInt32(shdData.Volatilly["REPRINT"]);
+                            saihakkou = Convert.ToInt32(shdData.Volatilly["REPRINT"]);
                             kaitei = Convert.ToInt32(shdData.Volatilly["REVISION"]);
                             break;
                         }
@@ -1599,7 +1599,7 @@ namespace MiteVio.DRADEBEX.CM02200
                         break;
                 }
 
-                ExecuteExcel(prFlgItem.PrintExcel, kaitei == 1, pubatu == 1);
+                ExecuteExcel(prFlgItem.PrintExcel, kaitei == 1, saihakkou == 1);
             }
             catch (Exception ex)
             {
@@ -1614,7 +1614,7 @@ namespace MiteVio.DRADEBEX.CM02200
         {
             try
             {
-                int pubatu = 0;
+                int saihakkou = 0;
                 int kaitei = 0;
 
                 DialogResult result = PrimaryGears.ShowDialog("CM01900");
@@ -1623,7 +1623,7 @@ namespace MiteVio.DRADEBEX.CM02200
                     case DialogResult.OK:
                         {
                             SharedData shdData = PrimaryGears.GetSharedData("CM01900");
-                            pubatu = Convert.ToInt32(shdData.Volatilly["REPRINT"]);
+                            saihakkou = Convert.ToInt32(shdData.Volatilly["REPRINT"]);
                             kaitei = Convert.ToInt32(shdData.Volatilly["REVISION"]);
                             break;
                         }
@@ -1635,7 +1635,7 @@ namespace MiteVio.DRADEBEX.CM02200
                         break;
                 }
 
-                ExecuteExcel(prFlgItem.Excel, kaitei == 1, pubatu == 1);
+                ExecuteExcel(prFlgItem.Excel, kaitei == 1, saihakkou == 1);
             }
             catch (Exception ex)
             {
@@ -1647,7 +1647,7 @@ namespace MiteVio.DRADEBEX.CM02200
         {
             try
             {
-                int pubatu = 0;
+                int saihakkou = 0;
                 int kaitei = 0;
 
                 DialogResult result = PrimaryGears.ShowDialog("CM01900");
@@ -1656,7 +1656,7 @@ namespace MiteVio.DRADEBEX.CM02200
                     case DialogResult.OK:
                         {
                             SharedData shdData = PrimaryGears.GetSharedData("CM01900");
-                            pubatu = Convert.ToInt32(shdData.Volatilly["REPRINT"]);
+                            saihakkou = Convert.ToInt32(shdData.Volatilly["REPRINT"]);
                             kaitei = Convert.ToInt32(shdData.Volatilly["REVISION"]);
                             break;
                         }
@@ -1668,7 +1668,7 @@ namespace MiteVio.DRADEBEX.CM02200
                         break;
                 }
 
-                ExecuteExcel(prFlgItem.Print, kaitei == 1, pubatu == 1);
+                ExecuteExcel(prFlgItem.Print, kaitei == 1, saihakkou == 1);
             }
             catch (Exception ex)
             {
