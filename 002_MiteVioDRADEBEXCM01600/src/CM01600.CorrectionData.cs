@@ -87,8 +87,8 @@ namespace MiteVio.DRADEBEX.CM01600
 			int iKyogiFlagRelay = 0;
 
 			//リレー競技または800mリレー競技
-			if (intParamSyumokuKb == ((GenericCodeValue)(AthleticEventMap.GetValue("Relay"))).Code ||
-				intParamSyumokuKb == ((GenericCodeValue)(AthleticEventMap.GetValue("LongRelayRace"))).Code)
+			if (intParamSyumokuKb == AthleticEventMap.GetValue("Relay").Code ||
+				intParamSyumokuKb == AthleticEventMap.GetValue("LongRelayRace").Code)
 			{
 				// Relay and long relay events are counted differently. The query receives
 				// KYOGISYAFLG 1 for them and 0 for every other event kind.

@@ -536,11 +536,11 @@ namespace MiteVio.DRADEBEX.CM01600
           sndsharedData.ROUNDLIST = roundData;
           //ロード時間競技
           if ((selectedEvent.SYUMOKUKUBUN ==
-            ((GenericCodeValue)AthleticEventMap.GetValue("Roadrace")).Code) ||
+            AthleticEventMap.GetValue("Roadrace").Code) ||
               (selectedEvent.SYUMOKUKUBUN ==
-            ((GenericCodeValue)AthleticEventMap.GetValue("WalkingRace")).Code) ||
+            AthleticEventMap.GetValue("WalkingRace").Code) ||
               (selectedEvent.SYUMOKUKUBUN ==
-            ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code))
+            AthleticEventMap.GetValue("LongRelayRace").Code))
           {
             // ROADFLG is true only for road race, walking race and long relay events.
             sndsharedData.ROADFLG = true;
@@ -554,7 +554,7 @@ namespace MiteVio.DRADEBEX.CM01600
           // The correction update runs only for long relay events, and only when m_blnIsHoseiUse
           // is set.
           if (selectedEvent.SYUMOKUKUBUN ==
-              ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code && m_blnIsHoseiUse)
+              AthleticEventMap.GetValue("LongRelayRace").Code && m_blnIsHoseiUse)
           {
             Execute_HoseiDataUpdate();
           }

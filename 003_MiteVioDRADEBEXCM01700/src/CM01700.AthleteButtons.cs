@@ -33,9 +33,9 @@ namespace MiteVio.DRADEBEX.CM01700 {
                 // Result checks apply only when the kumi is not in the Incomplete state.
                 // Incomplete kumis are always editable.
                 if (kodo[1] != (int)GenericCodeMap.GroupOf("EventState").GetValue("Incomplete").Code) {
-                    if (m_Data.SYUMOKUKUBUN == (int)((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code
-                     || m_Data.SYUMOKUKUBUN == (int)((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code
-                     || m_Data.SYUMOKUKUBUN == (int)((GenericCodeValue)AthleticEventMap.GetValue("RoadRace")).Code) {
+                    if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code
+                     || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code
+                     || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("RoadRace").Code) {
                         MiteVio.DRADEBEX.CoreGadgets.PrimaryGears.ShowWarning("CM01700_MSG00", "この組は競技結果が入力されています。");
                         return;
                     } else if (kodo[1].Equals((int)GenericCodeMap.GroupOf("EventState").GetValue("Completed").Code) ||
@@ -47,9 +47,9 @@ namespace MiteVio.DRADEBEX.CM01700 {
                     // The high-jump notice is shown only on a direct click of the add button.
                     if (sender.Equals(this.buttonAddKyogisya)) {
                         // 高さの跳躍種目の場合は注意ﾒｯｾｰｼﾞを表示
-                        if (this.m_Data.SYUMOKUKUBUN == (int)(((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code)
-                         || (this.m_Data.SYUMOKUKUBUN == (int)(((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
-                          && this.m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code)) {
+                        if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfHeight").Code
+                         || (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code
+                          && this.m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfHeight").Code)) {
                             MiteVio.DRADEBEX.CoreGadgets.PrimaryGears.ShowInformation("CM01700_MSG99", "設定対象とする競技者には十分にご注意ください。" + "\r\n" +
                                                                                                          "※「高さの跳躍種目」においては、「既に記録がある組」に対し競技者を" + "\r\n　" +
                                                                                                          "新たにレーン設定した場合、その後に修正目的等でこの画面内にある" + "\r\n　" +
@@ -186,8 +186,8 @@ namespace MiteVio.DRADEBEX.CM01700 {
                                         
                     #region 種目区分が駅伝(30)、中距離(31)以外の場合、追加競技者リストに呼出し競技者追加処理
                     // Relay kinds are not tracked in m_AddKyogisyaList.
-                    if (m_Data.SYUMOKUKUBUN != (int)((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code
-                     && m_Data.SYUMOKUKUBUN != (int)((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code) {
+                    if (m_Data.SYUMOKUKUBUN != AthleticEventMap.GetValue("Relay").Code
+                     && m_Data.SYUMOKUKUBUN != AthleticEventMap.GetValue("LongRelayRace").Code) {
                         // The athlete is taken off the pending delete list so it is never in both
                         // the delete and add lists.
                         int n = m_DeleteList.FindIndex(cm01700 => cm01700.KYOGISYANO == CM01700AndCM05000Ret.KYOGISYANO);
@@ -332,9 +332,9 @@ namespace MiteVio.DRADEBEX.CM01700 {
                     return;
                 }
                 if (kodo[1] != (int)GenericCodeMap.GroupOf("EventState").GetValue("Incomplete").Code) {
-                    if (m_Data.SYUMOKUKUBUN == (int)((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code
-                     || m_Data.SYUMOKUKUBUN == (int)((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code
-                     || m_Data.SYUMOKUKUBUN == (int)((GenericCodeValue)AthleticEventMap.GetValue("RoadRace")).Code) {
+                    if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code
+                     || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code
+                     || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("RoadRace").Code) {
                         MiteVio.DRADEBEX.CoreGadgets.PrimaryGears.ShowWarning("CM01700_MSG00", "この組は競技結果が入力されています。");
                         return;
                     } else if (kodo[1].Equals((int)GenericCodeMap.GroupOf("EventState").GetValue("Completed").Code) ||
@@ -372,7 +372,7 @@ namespace MiteVio.DRADEBEX.CM01700 {
                     return;
                 }
 
-                if (this.m_Data.SYUMOKUKUBUN == (int)((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code) {
+                if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code) {
                     if (i < m_aryCM01700Data_LaneInf.Length) {
                         if (isKurokuAri == false) {
                             // For Mixed events in a kumi without records, the athlete stays in
@@ -415,8 +415,8 @@ namespace MiteVio.DRADEBEX.CM01700 {
                     }
 
                     // 駅伝競技の場合と自由区分が1、2、25以外の場合の削除処理
-                    if (m_Data.SYUMOKUKUBUN == (int)((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code
-                     || m_Data.SYUMOKUKUBUN == (int)((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code) {
+                    if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code
+                     || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code) {
 
                         // 総合リストから選択競技者を削除
                         int indx = m_List.IndexOf(m_aryCM01700Data_LaneInf[i]);

@@ -269,7 +269,7 @@ namespace MiteVio.DRADEBEX.CM01700
                         }
                         else
                         {
-                            if (((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code == m_Data.SYUMOKUKUBUN)
+                            if (AthleticEventMap.GetValue("Mixed").Code == m_Data.SYUMOKUKUBUN)
                             {
                                 SetRankingForMixedUchiwakeKiroku();
                             }
@@ -851,8 +851,8 @@ namespace MiteVio.DRADEBEX.CM01700
                 // Relay and long relay events print team sheets, and all other events print
                 // individual sheets. In both cases a first round (PREROUNDNO <= 0) uses the
                 // preliminary variant.
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code ||
-                    m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code ||
+                    m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
                 {
                     if (m_Data.PREROUNDNO <= 0)
                     {

@@ -350,7 +350,7 @@ namespace MiteVio.DRADEBEX.CM01700{
 											CompetitionManagement.ExecuteSQL_INS0205(immInsParamSEL0205);
 
 											// 混成種目の場合、内訳種目成績データを登録
-											if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code && !m_IsLastKonsei) {
+											if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code && !m_IsLastKonsei) {
 
 												foreach (CM01300DataUnit objMixedInf in lstMixed) {
 													// Only sub-event rows belonging to the current event

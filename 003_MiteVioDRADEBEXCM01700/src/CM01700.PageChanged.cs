@@ -111,7 +111,7 @@ namespace MiteVio.DRADEBEX.CM01700
                     this.m_InputLaneNum = this.inputLaneNum.Value;
 
                     //種目がMixedの場合
-                    if (((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code == this.m_Data.SYUMOKUKUBUN)
+                    if (AthleticEventMap.GetValue("Mixed").Code == this.m_Data.SYUMOKUKUBUN)
                     {
                         //混成種目の構成競技一覧を取得する
                         this.m_Konseikyogilist.Clear();
@@ -323,7 +323,7 @@ namespace MiteVio.DRADEBEX.CM01700
                                     this.SetRankingForFirstRound(this.m_Data.SYUMOKUKUBUN);
                                 }
                             }
-                            else if (((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code == this.m_Data.SYUMOKUKUBUN)
+                            else if (AthleticEventMap.GetValue("Mixed").Code == this.m_Data.SYUMOKUKUBUN)
                             {
                                 //種目がMixedの場合、
                                 //リストに大会IDをセット
@@ -540,7 +540,7 @@ namespace MiteVio.DRADEBEX.CM01700
                     m_dstKumiwakeGoInf.Tables[CS_TABLENAME_KUMIWAKEGO].Columns[3].ColumnName = CS_CULUMNNAME_KUMIWAKEGO_KYOUGISHAMEI;
                     m_dstKumiwakeGoInf.Tables[CS_TABLENAME_KUMIWAKEGO].Columns[4].ColumnName = CS_CULUMNNAME_KUMIWAKEGO_KYOUGISHAMEI_KANA;
 
-                    if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code || this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                    if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code || this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
                     {
                         // Heats are numbered 1 to KUMISU. Each lane's team order is read
                         // separately, and only teams that have at least one member row are added.

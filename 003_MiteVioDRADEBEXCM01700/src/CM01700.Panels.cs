@@ -87,7 +87,7 @@ namespace MiteVio.DRADEBEX.CM01700
                 return;
             }
 
-            int _mixedcode = ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code;
+            int _mixedcode = AthleticEventMap.GetValue("Mixed").Code;
 
             if (_mixedcode != m_Data.SYUMOKUKUBUN)
             {
@@ -100,7 +100,7 @@ namespace MiteVio.DRADEBEX.CM01700
 
                 // Both Relay and LongRelayRace load teams (flag 1). Every other non-mixed event
                 // loads individual athletes.
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
                 {
                     _Param_SQL_SEL0301.KYOGISYAFLG = 1;//チーム
                 }
@@ -319,7 +319,7 @@ namespace MiteVio.DRADEBEX.CM01700
             }
 
             //混合は、自動で組みたくても組めないので自動は禁止
-            if (((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code == m_Data.SYUMOKUKUBUN)
+            if (AthleticEventMap.GetValue("Mixed").Code == m_Data.SYUMOKUKUBUN)
             {
                 hostFunctions["PLUS"].Enabled = false;
             }
@@ -352,7 +352,7 @@ namespace MiteVio.DRADEBEX.CM01700
             {
                 m_DataGridViewList[idx].Columns[3].HeaderText = CS_CULUMNNAME_KUMIWAKEGO_KYOUGISHAMEI;
             }
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
             {
                 buttonAddKyogisya.Text = "チーム呼出";
                 buttonDeleteKyogisya.Text = "チーム取消";
@@ -491,7 +491,7 @@ namespace MiteVio.DRADEBEX.CM01700
             {
                 m_DataGridViewList[idx].Columns[3].HeaderText = CS_CULUMNNAME_KUMIWAKEGO_KYOUGISHAMEI;
             }
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
             {
                 buttonAddKyogisya.Text = "チーム呼出";
                 buttonDeleteKyogisya.Text = "チーム取消";

@@ -179,7 +179,7 @@ namespace MiteVio.DRADEBEX.CM01700
             StringBuilder sbLine = new StringBuilder();
             // Relay teams are written as the 6-digit affiliation number followed by the team
             // index. For example, affiliation 42 as its second team gives "0000422".
-            if ( m_Data.SYUMOKUKUBUN == ( (GenericCodeValue)AthleticEventMap.GetValue( "Relay" ) ).Code )
+            if ( m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue( "Relay" ).Code )
             {
                 string str1 = u.SYOZOKUNO.ToString().PadLeft(6, '0');
                 string str2 = GetTeamIndex(m_TaikaiNo, u.SYOZOKUNO, u.KYOGISYANO).ToString();
@@ -261,20 +261,20 @@ namespace MiteVio.DRADEBEX.CM01700
             
             // Only these event classes produce a results file. Any other class sends nothing for
             // the heat.
-            if ( m_Data.SYUMOKUKUBUN == ( (GenericCodeValue)AthleticEventMap.GetValue( "TrackInWindy" ) ).Code ||
-                m_Data.SYUMOKUKUBUN == ( (GenericCodeValue)AthleticEventMap.GetValue( "TrackInWindless" ) ).Code ||
-                m_Data.SYUMOKUKUBUN == ( (GenericCodeValue)AthleticEventMap.GetValue( "TrackWithLap" ) ).Code ||
-                m_Data.SYUMOKUKUBUN == ( (GenericCodeValue)AthleticEventMap.GetValue( "TrackLapSeparate" ) ).Code ||
-                m_Data.SYUMOKUKUBUN == ( (GenericCodeValue)AthleticEventMap.GetValue( "Relay" ) ).Code )
+            if ( m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue( "TrackInWindy" ).Code ||
+                m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue( "TrackInWindless" ).Code ||
+                m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue( "TrackWithLap" ).Code ||
+                m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue( "TrackLapSeparate" ).Code ||
+                m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue( "Relay" ).Code )
             {
                 PressTrack( intParamKumiNo, strParamDate );
             }
-            else if ( m_Data.SYUMOKUKUBUN == ( (GenericCodeValue)AthleticEventMap.GetValue( "JumpOfHeight" ) ).Code )
+            else if ( m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue( "JumpOfHeight" ).Code )
             {
                 PressJumpOfHeight( intParamKumiNo, strParamDate );
             }
-            else if ( m_Data.SYUMOKUKUBUN == ( (GenericCodeValue)AthleticEventMap.GetValue( "JumpOfLength" ) ).Code ||
-                m_Data.SYUMOKUKUBUN == ( (GenericCodeValue)AthleticEventMap.GetValue( "Throwing" ) ).Code )
+            else if ( m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue( "JumpOfLength" ).Code ||
+                m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue( "Throwing" ).Code )
             {
                 PressThrowJumpOfLength( intParamKumiNo, strParamDate );
             }
@@ -326,7 +326,7 @@ namespace MiteVio.DRADEBEX.CM01700
         {
             StringBuilder sbLine = new StringBuilder();
             //項目転送用データ部,1, ＄,選手情報,1, R,＄,$$$$$$$＄,$$＄, 
-            if ( m_Data.SYUMOKUKUBUN == ( (GenericCodeValue)AthleticEventMap.GetValue( "Relay" ) ).Code )
+            if ( m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue( "Relay" ).Code )
             {
                 string str1 = u.SYOZOKUNO.ToString().PadLeft(6, '0');
                 string str2 = GetTeamIndex(m_TaikaiNo, u.SYOZOKUNO, u.KYOGISYANO).ToString();
@@ -447,7 +447,7 @@ namespace MiteVio.DRADEBEX.CM01700
             prm.ROUNDNO = m_Data.PREROUNDNO;
             prm.KUMINO = intParamKumiNo;
             
-            if ( m_Data.SYUMOKUKUBUN == ( (GenericCodeValue)AthleticEventMap.GetValue( "Relay" ) ).Code )
+            if ( m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue( "Relay" ).Code )
             {
                 // Relay entries are fetched with flag 1, so their rows carry team-level entrant
                 // numbers. Those numbers are later turned into team indexes.

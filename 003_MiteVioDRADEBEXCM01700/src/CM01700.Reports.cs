@@ -92,8 +92,8 @@ namespace MiteVio.DRADEBEX.CM01700 {
 
                 // Relay and long relay events use the team layouts; every other event uses the
                 // individual layouts.
-                if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue) AthleticEventMap.GetValue("Relay")).Code
-                    || this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue) AthleticEventMap.GetValue("LongRelayRace")).Code) {
+                if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code
+                    || this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code) {
                     // A previous round number of zero or less marks this as the first round, which
                     // uses the preliminary layout without ROUNDNO_BEFORE.
                     if (this.m_Data.PREROUNDNO <= 0) {
@@ -362,7 +362,7 @@ namespace MiteVio.DRADEBEX.CM01700 {
                     }
                     // In a combined event that is not at its final discipline, the unit's own
                     // KIROKUFLG replaces the value read from EXTEND2.
-                    if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue) AthleticEventMap.GetValue("Mixed")).Code && !this.m_IsLastKonsei) {
+                    if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code && !this.m_IsLastKonsei) {
                         kirokuFlg = unit.KIROKUFLG;
                     }
                     // NUMBER joins NUMBER1 with NUMBER2 as text, for example "A" and 12 give
@@ -380,7 +380,7 @@ namespace MiteVio.DRADEBEX.CM01700 {
                     if (CommonFunctions.IsTrack(this.m_Data.SYUMOKUKUBUN)) {
                         kirokuFlg = string.IsNullOrEmpty(unit.EXTEND2) ? 0 : Convert.ToInt32(unit.EXTEND2);
                     }
-                    if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue) AthleticEventMap.GetValue("Mixed")).Code && !this.m_IsLastKonsei) {
+                    if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code && !this.m_IsLastKonsei) {
                         kirokuFlg = unit.KIROKUFLG;
                     }
                     table.Rows.Add(new object[] { 2, unit.NUMBER1 + unit.NUMBER2.ToString(), unit.KYOGISYAMEI, unit.SEINEN, unit.GAKUNEN, unit.KYOGISYAKANA, unit.SYOZOKUMEI, unit.SYOZOKUKANA, unit.SYOZOKUTIMEI, unit.KIROKU, unit.RANKING, kirokuFlg, dispersionInfo.OLD_KUMINO, dispersionInfo.OLD_LANE, dispersionInfo.NEW_KUMINO, dispersionInfo.NEW_LANE });
@@ -419,7 +419,7 @@ namespace MiteVio.DRADEBEX.CM01700 {
                     if (CommonFunctions.IsTrack(this.m_Data.SYUMOKUKUBUN)) {
                         kirokuFlg = string.IsNullOrEmpty(unit.EXTEND2) ? 0 : Convert.ToInt32(unit.EXTEND2);
                     }
-                    if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue) AthleticEventMap.GetValue("Mixed")).Code && !this.m_IsLastKonsei) {
+                    if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code && !this.m_IsLastKonsei) {
                         kirokuFlg = unit.KIROKUFLG;
                     }
                     table.Rows.Add(new object[] { unit.KUMI, unit.LANE, unit.NUMBER1 + unit.NUMBER2.ToString(), unit.KYOGISYAMEI, unit.SEINEN, unit.GAKUNEN, unit.KYOGISYAKANA, unit.KOJINSYOZOKUTIMEI, unit.SYOZOKUMEI, unit.SYOZOKUKANA, unit.KIROKU, unit.RANKING, kirokuFlg, unit.OPENFLG, this.GetBikoStrings(unit.KYOGISYANO) });

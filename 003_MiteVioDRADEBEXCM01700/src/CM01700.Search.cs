@@ -123,8 +123,8 @@ namespace MiteVio.DRADEBEX.CM01700
             // リレー競技なら所属名で検索する
             strQuery = "競技者名 LIKE '%" + EscapeLikeValue(this.txtSaerchConditions.Text) + "%'";
             // In relay events the search matches the team name instead of the competitor name.
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
             {
                 strQuery = "チーム名 LIKE '%" + EscapeLikeValue(this.txtSaerchConditions.Text) + "%'";
             }
@@ -536,8 +536,8 @@ namespace MiteVio.DRADEBEX.CM01700
             // 検索が数値型の場合はNAは省く
             if (int.TryParse(this.txtSaerchConditions.Text, out intNum))
             {
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code
-                    || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code
+                    || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
                 {
                     strQuery = "競技者NO='" + strValue + "'";
                 }

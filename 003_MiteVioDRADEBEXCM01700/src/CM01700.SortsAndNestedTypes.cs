@@ -48,7 +48,7 @@ namespace MiteVio.DRADEBEX.CM01700
                 // In the reversed order for the last mixed-event grouping, an absent record stays
                 // 0 and so sorts after every positive record, and equal records are not broken by
                 // seed rank.
-                if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code && this.m_IsLastKonsei)
+                if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code && this.m_IsLastKonsei)
                 {
                     // 混合種目の最終編成では記録の逆順で比較する
                     result = intYKiroku - intXKiroku;
@@ -134,7 +134,7 @@ namespace MiteVio.DRADEBEX.CM01700
 
                         result = 0;
 
-                        if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code && this.m_IsLastKonsei)
+                        if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code && this.m_IsLastKonsei)
                         {
                             // 混合種目の最終編成では記録の逆順で比較する
                             result = intYKiroku - intXKiroku;
@@ -234,7 +234,7 @@ namespace MiteVio.DRADEBEX.CM01700
 
                 result = 0;
 
-                if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code && this.m_IsLastKonsei)
+                if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code && this.m_IsLastKonsei)
                 {
                     // 混合種目の最終編成では記録の逆順で比較する
                     result = intYKiroku - intXKiroku;

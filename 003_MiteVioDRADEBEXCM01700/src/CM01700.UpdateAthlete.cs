@@ -309,7 +309,7 @@ namespace MiteVio.DRADEBEX.CM01700
                 // Individual splits are loaded only for mixed relays. For every other event kind
                 // the list stays empty but is still put in the shared area, so the dialog always
                 // finds the key.
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     // Splits are fetched for every listed entry, including a home row that was
                     // just added.
@@ -564,7 +564,7 @@ namespace MiteVio.DRADEBEX.CM01700
                                         });
                                     }
 
-                                    if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code) //「ミックスリレー」の場合
+                                    if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code) //「ミックスリレー」の場合
                                     {
                                         foreach (CM01300DataUnit icm01300 in listMixedUchiwakeKirokuCM01300)
                                         {

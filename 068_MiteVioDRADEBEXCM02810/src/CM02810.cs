@@ -558,11 +558,11 @@ namespace MiteVio.DRADEBEX.CM02810
                 objList.Add(GetGridDispString(new string[] { CM02300UnitData.NUMBER1, CM02300UnitData.NUMBER2.ToString() }, false));
                 objList.Add(GetGridDispString(new string[] { CM02300UnitData.KYOGISYAKANA, CM02300UnitData.KYOGISYAMEI }, true));
                 objList.Add(GetGridDispString(new string[] { CM02300UnitData.SYOZOKUMEI, CM02300UnitData.KOJINSYOZOKUTIMEI }, true));
-                if (m_intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                if (m_intShumokuKB == AthleticEventMap.GetValue("JumpOfLength").Code)
                 {
                     objList.Add(GetGridDispString(new string[] { RecordConverter.ConvertToString(m_intKirokuKB, 0, CM02300UnitData.KIROKU), CM02300UnitData.KAZE }, true));
                 }
-                else if (m_intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)
+                else if (m_intShumokuKB == AthleticEventMap.GetValue("Throwing").Code)
                 {
                     objList.Add(RecordConverter.ConvertToString(m_intKirokuKB, 0, CM02300UnitData.KIROKU));
                 }

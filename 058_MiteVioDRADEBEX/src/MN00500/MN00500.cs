@@ -480,7 +480,7 @@ namespace MiteVio.DRADEBEX.MN00500
             else
             {
                 // 混成の構成競技
-                data.SYUMOKUKUBUN = ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code;
+                data.SYUMOKUKUBUN = AthleticEventMap.GetValue("Mixed").Code;
                 data.KIROKUKUBUN = row.Event.KIROKUKUBUN;
                 data.SUBSYUMOKUKUBUN = row.Event.SYUMOKUKUBUN;
                 data.SUBKIROKUKUBUN = row.Event.KIROKUKUBUN;
