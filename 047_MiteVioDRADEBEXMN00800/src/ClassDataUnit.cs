@@ -384,7 +384,7 @@ namespace MiteVio.DRADEBEX.MN00800
         /// here for an unknown code.
         /// </summary>
         public bool IsRoadRace { get { return (AthleticEventMap.GetValue(_syumokukubun).Category.Id.Equals("Roadrace")); } }
-        public bool IsLongRelayRace { get { return (_syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code); } }
+        public bool IsLongRelayRace { get { return (_syumokukubun == AthleticEventMap.GetValue("LongRelayRace").Code); } }
         /// <summary>
         /// True only when a lap row with ID 0 was supplied. The single-argument constructor sets
         /// _lapid to -1, so such rows are never treated as integrated.
