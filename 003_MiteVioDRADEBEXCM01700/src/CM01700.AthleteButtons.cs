@@ -32,14 +32,14 @@ namespace MiteVio.DRADEBEX.CM01700 {
                 }
                 // Result checks apply only when the kumi is not in the Incomplete state.
                 // Incomplete kumis are always editable.
-                if (kodo[1] != (int)GenericCodeMap.GroupOf("EventState").GetValue("Incomplete").Code) {
+                if (kodo[1] != GenericCodeMap.GroupOf("EventState").GetValue("Incomplete").Code) {
                     if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code
                      || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code
                      || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("RoadRace").Code) {
                         MiteVio.DRADEBEX.CoreGadgets.PrimaryGears.ShowWarning("CM01700_MSG00", "この組は競技結果が入力されています。");
                         return;
-                    } else if (kodo[1].Equals((int)GenericCodeMap.GroupOf("EventState").GetValue("Completed").Code) ||
-                               kodo[1].Equals((int)GenericCodeMap.GroupOf("EventState").GetValue("CompletedAll").Code)) {
+                    } else if (kodo[1].Equals(GenericCodeMap.GroupOf("EventState").GetValue("Completed").Code) ||
+                               kodo[1].Equals(GenericCodeMap.GroupOf("EventState").GetValue("CompletedAll").Code)) {
                         MiteVio.DRADEBEX.CoreGadgets.PrimaryGears.ShowWarning("CM01700_MSG00", "この組は競技結果が確定されています。");
                         return;
                     }
@@ -331,14 +331,14 @@ namespace MiteVio.DRADEBEX.CM01700 {
                 if (kodo == null) {
                     return;
                 }
-                if (kodo[1] != (int)GenericCodeMap.GroupOf("EventState").GetValue("Incomplete").Code) {
+                if (kodo[1] != GenericCodeMap.GroupOf("EventState").GetValue("Incomplete").Code) {
                     if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code
                      || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code
                      || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("RoadRace").Code) {
                         MiteVio.DRADEBEX.CoreGadgets.PrimaryGears.ShowWarning("CM01700_MSG00", "この組は競技結果が入力されています。");
                         return;
-                    } else if (kodo[1].Equals((int)GenericCodeMap.GroupOf("EventState").GetValue("Completed").Code) ||
-                               kodo[1].Equals((int)GenericCodeMap.GroupOf("EventState").GetValue("CompletedAll").Code)) {
+                    } else if (kodo[1].Equals(GenericCodeMap.GroupOf("EventState").GetValue("Completed").Code) ||
+                               kodo[1].Equals(GenericCodeMap.GroupOf("EventState").GetValue("CompletedAll").Code)) {
                         MiteVio.DRADEBEX.CoreGadgets.PrimaryGears.ShowWarning("CM01700_MSG00", "この組は競技結果が確定されています。");
                         return;
                     }
@@ -474,7 +474,7 @@ namespace MiteVio.DRADEBEX.CM01700 {
                 }
                 // Blank lanes are refused only when the kumi is not Incomplete and already has
                 // results.
-                if (kodo[1] != (int)GenericCodeMap.GroupOf("EventState").GetValue("Incomplete").Code && IsResultAri(m_LastClickKumi)) { // 限定された未実施以外なら
+                if (kodo[1] != GenericCodeMap.GroupOf("EventState").GetValue("Incomplete").Code && IsResultAri(m_LastClickKumi)) { // 限定された未実施以外なら
                     MiteVio.DRADEBEX.CoreGadgets.PrimaryGears.ShowWarning("CM01700_MSG00", "この組は競技結果が入力されています");
                     return;
                 }
@@ -543,7 +543,7 @@ namespace MiteVio.DRADEBEX.CM01700 {
                 int cnt = frm.KUMI_CHANGE - m_KumiKyogiFlgList.Count;
                 if (cnt > 0) {
                     m_KumiKyogiFlgList.Add(new int[] { frm.KUMI_CHANGE,
-                                                       (int)GenericCodeMap.GroupOf("RollCallState")["Default"].Code});
+                                                       GenericCodeMap.GroupOf("RollCallState")["Default"].Code});
                     // 最終組
                     m_Data.KUMISU = frm.KUMI_CHANGE;
                     viewKumisu.Text = m_Data.KUMISU.ToString();

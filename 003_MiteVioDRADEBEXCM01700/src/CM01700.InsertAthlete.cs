@@ -59,16 +59,16 @@ namespace MiteVio.DRADEBEX.CM01700{
 				}
 
 				// 使用モード
-				objSharedData.Volatilly.SetValue("MODE", (int)intMode);
+				objSharedData.Volatilly.SetValue("MODE", intMode);
 		
 				// 所属NO
 				objSharedData.Volatilly.SetValue("SYOZOKUNO", (int)(-1));
 				// 所属英名
-				objSharedData.Volatilly.SetValue("SYOZOKUENG", (string)string.Empty);
+				objSharedData.Volatilly.SetValue("SYOZOKUENG", string.Empty);
 				// 競技者NO
-				objSharedData.Volatilly.SetValue("KYOGINO", (int)this.m_Data.KYOGINO);
+				objSharedData.Volatilly.SetValue("KYOGINO", this.m_Data.KYOGINO);
 				// 性別区分
-				objSharedData.Volatilly.SetValue("SEIBETUNO", (int)this.m_SeibetsuNo_DefMen);
+				objSharedData.Volatilly.SetValue("SEIBETUNO", this.m_SeibetsuNo_DefMen);
 
 				// 明細行
 				List<object[]> lstINF = new List<object[]>();
@@ -125,7 +125,7 @@ namespace MiteVio.DRADEBEX.CM01700{
 	            objSharedData.Volatilly.SetValue("ENTRY_KYOGI", lstINF);
 
 				// 種目SUB番号
-				objSharedData.Volatilly.SetValue("SUBNO", (int)this.m_Data.SUBNO);
+				objSharedData.Volatilly.SetValue("SUBNO", this.m_Data.SUBNO);
 
 				// 混成内訳記録
 				List<CM01300DataUnit> lstMixed = new List<CM01300DataUnit>();
