@@ -510,9 +510,7 @@ namespace MiteVio.DRADEBEX.CM01700
         {
             // This is the inverse of GetPageForecastBySpritSuuAndKumi. For example, page 3 with 3
             // heats per page starts at heat 3 * 3 - 3 + 1 = 7, and page 1 always starts at heat 1.
-            int intOutPut = (intParamPageNow * intParamSpritSuu) - intParamSpritSuu + 1;
-
-            return intOutPut;
+            return (intParamPageNow * intParamSpritSuu) - intParamSpritSuu + 1;
         }
 
         #endregion
