@@ -1,4 +1,4 @@
-namespace MiteVio.DRADEBEX.MN01500  .Util .Excel
+namespace MiteVio.DRADEBEX.MN01500.Util.Excel
 {
     /// <summary>
     /// The ResultData default and most constructors use Details unless a mode is passed.

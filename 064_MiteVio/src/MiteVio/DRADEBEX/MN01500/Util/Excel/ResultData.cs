@@ -1,7 +1,7 @@
 using System;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 
-namespace MiteVio.DRADEBEX.MN01500  .Util .Excel
+namespace MiteVio.DRADEBEX.MN01500.Util.Excel
 {
     /// <summary>
     /// 結果を記録する構造体です。

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using MiteVio.DRADEBEX.SpecifiedDomainCommonFrame.ImpedanceMatchResources.Flagment;
 
-namespace MiteVio.DRADEBEX.MN01500  .Util .Excel
+namespace MiteVio.DRADEBEX.MN01500.Util.Excel
 {
     /// <summary>
     /// リレー競技用のエクセル出力

@@ -1,7 +1,7 @@
 using System;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 
-namespace MiteVio.DRADEBEX.MN01500  .Util .Excel
+namespace MiteVio.DRADEBEX.MN01500.Util.Excel
 {
     /// <summary>
     /// Holds one sub-event record for a competitor, such as one event within a combined event.

@@ -1,5 +1,5 @@
 using Excel = Microsoft.Office.Interop.Excel;
-namespace MiteVio.Nans21.MN01500  .Util .Office
+namespace MiteVio.Nans21.MN01500.Util.Office
 {
     /// <summary>
     /// 内部オブジェクトの操作を規定するラッピングクラスです。
