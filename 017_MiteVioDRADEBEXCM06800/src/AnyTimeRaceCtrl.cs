@@ -866,7 +866,7 @@ namespace MiteVio.DRADEBEX.CM06800
                     // several events, the grid row shows the last one's kinds.
                     int syumoku = 0;
                     int kiroku = 0;
-                    int blfkmxd = 0;
+                    int mixedFlg = 0;
 
                     SQL_SEL0e10Parameters e10param = new SQL_SEL0e10Parameters();
                     e10param.TAIKAINO = this.m_TaikaiNo;
@@ -890,7 +890,7 @@ namespace MiteVio.DRADEBEX.CM06800
                             e10info.KIROKUKUBUN = e10Item.SUBKIROKUKUBUN;
                             syumoku = e10Item.SUBSYUMOKUKUBUN;
                             kiroku = e10Item.SUBKIROKUKUBUN;
-                            blfkmxd = 1;
+                            mixedFlg = 1;
                         }
                         else
                         {
@@ -912,7 +912,7 @@ namespace MiteVio.DRADEBEX.CM06800
 
                     // The status text is blank and the status code 0 until DispStatus below fills
                     // them.
-                    this.DgvSyukeiList.Rows.Add(e0fitem.SYUKEINO, e0fitem.SYUKEIMEI, strSyukeiMeiEng, "", 0, syumoku, kiroku, blfkmxd);
+                    this.DgvSyukeiList.Rows.Add(e0fitem.SYUKEINO, e0fitem.SYUKEIMEI, strSyukeiMeiEng, "", 0, syumoku, kiroku, mixedFlg);
                 }
 
                 // イベント再設定
