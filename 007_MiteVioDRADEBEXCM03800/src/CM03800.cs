@@ -386,7 +386,7 @@ namespace MiteVio.DRADEBEX.CM03800
                 // MN01600 also refuses mixed events, and CheckRowBackgroundColors grays those rows
                 // for that caller.
                 if (this._relativePageId.Equals("MN01600") &&
-                    (currentClass.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code))
+                    (currentClass.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code))
                 {
                     PrimaryGears.ShowWarning("CM03800_MSG02", "混成種目は選択できません");
 
@@ -912,7 +912,7 @@ namespace MiteVio.DRADEBEX.CM03800
 
                     if (this._relativePageId.Equals("MN01600"))
                     {
-                        if (this._classList[xRow.Index].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                        if (this._classList[xRow.Index].SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                         {
                             xRow.DefaultCellStyle.ForeColor = SystemColors.GrayText;
                         }

@@ -780,7 +780,7 @@ namespace MiteVio.DRADEBEX.CM03900
                     this.buttonRanking.Enabled = true;
 
                     // Mixed events show points and have no selection views and no advancer dialog.
-                    if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                     {
                         this.dataGridMain.Columns["colTokuten"].Visible = true;
                         this.comboBoxViewMode.Enabled = false;
@@ -790,7 +790,7 @@ namespace MiteVio.DRADEBEX.CM03900
                     // 記録の数（３試技、６試技）
                     this.m_ShigiSuu = 3;
 
-                    if (m_Data.SYUMOKUKUBUN != ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    if (m_Data.SYUMOKUKUBUN != AthleticEventMap.GetValue("Mixed").Code)
                     {
                         // ラウンドが決勝またはタイム決勝もしくは第２タイム決勝なら
                         if (m_Data.ROUNDNO == GenericCodeMap.GroupOf("RoundCode").GetValue(@"Final").Code || m_Data.ROUNDNO == GenericCodeMap.GroupOf("RoundCode").GetValue(@"TimeRace").Code
@@ -829,7 +829,7 @@ namespace MiteVio.DRADEBEX.CM03900
                     }
 
                     // 合同の際はitem数が変わるのでここを通す
-                    if (intPlusIndex == 0 && m_Data.SYUMOKUKUBUN != ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    if (intPlusIndex == 0 && m_Data.SYUMOKUKUBUN != AthleticEventMap.GetValue("Mixed").Code)
                     {
                         // ラウンドが決勝または予選(タイム決勝)場合
                         if (m_Data.ROUNDNO == GenericCodeMap.GroupOf("RoundCode").GetValue("Final").Code
@@ -966,7 +966,7 @@ namespace MiteVio.DRADEBEX.CM03900
                     // 歴代記録情報
                     SharedData data = PrimaryGears.GetSharedData("CM02600");
                     data.Volatilly.SetValue("LIST", m_RekidaiList);
-                    if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                     {
                         // Mixed events pass their sub-event record kind.
                         data.Volatilly.SetValue("KIROKUKUBUN", m_Data.SUBKIROKUKUBUN);
@@ -1322,7 +1322,7 @@ namespace MiteVio.DRADEBEX.CM03900
         {
             // 上位T選手抽出ボタン押下可能判定
             // 通常競技の場合
-            if (m_Data.SYUMOKUKUBUN != ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+            if (m_Data.SYUMOKUKUBUN != AthleticEventMap.GetValue("Mixed").Code)
             {
                 SQL_SEL0632Parameters conditions = new SQL_SEL0632Parameters();
                 conditions.TAIKAINO = this.m_Taikaino;
@@ -1555,7 +1555,7 @@ namespace MiteVio.DRADEBEX.CM03900
 
             // 記録区分
             int kirokukb = m_Data.KIROKUKUBUN;
-            if (((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code == m_Data.SYUMOKUKUBUN)
+            if (AthleticEventMap.GetValue("Mixed").Code == m_Data.SYUMOKUKUBUN)
             {
                 kirokukb = m_Data.SUBKIROKUKUBUN;
             }
@@ -1643,8 +1643,8 @@ namespace MiteVio.DRADEBEX.CM03900
                             string tempKirokuString = this.MakeKirokuString(m_List[i].SIGILIST[j].KIROKU, kirokukb);
                             string tempKazeString = string.Empty;
                             // 幅跳躍は風速もセットする
-                            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code
-                                || m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code
+                                || m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
                             {
                                 tempKazeString = m_List[i].SIGILIST[j].KAZE;
                             }
@@ -1676,8 +1676,8 @@ namespace MiteVio.DRADEBEX.CM03900
                                 string tempKirokuString = this.MakeKirokuString(m_List[i].SIGILIST[intTempBestShigi].KIROKU, kirokukb);
                                 string tempKazeString = string.Empty;
                                 // 幅跳躍は風速もセットする
-                                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code
-                                    || m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code
+                                    || m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
                                 {
                                     tempKazeString = m_List[i].SIGILIST[intTempBestShigi].KAZE;
                                 }
@@ -1697,8 +1697,8 @@ namespace MiteVio.DRADEBEX.CM03900
                             string tempKirokuString = this.MakeKirokuString(m_List[i].SIGILIST[j].KIROKU, kirokukb);
                             string tempKazeString = string.Empty;
                             // 幅跳躍は風速もセットする
-                            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code
-                                || m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code
+                                || m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
                             {
                                 tempKazeString = m_List[i].SIGILIST[j].KAZE;
                             }
@@ -1717,8 +1717,8 @@ namespace MiteVio.DRADEBEX.CM03900
                                     intTempBestShigi = j;
                                 }
                                 // 幅跳躍で指定Noと記録が同じ場合は指定Noの方が悪かったように記録表示されるのを防ぐ
-                                else if ((m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code
-                                    || m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                                else if ((m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code
+                                    || m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
                                     && m_List[i].SIGILIST[intTempBestShigi].KIROKU == m_List[i].SIGILIST[j].KIROKU)
                                 {
                                     // 追い風が良い方が記録でかいので、比較は逆になっている
@@ -1769,7 +1769,7 @@ namespace MiteVio.DRADEBEX.CM03900
                                         string tempKirokuString = this.MakeKirokuString(m_List[i].SIGILIST[intTempBestShigi].KIROKU, kirokukb);
                                         string tempKazeString = string.Empty;
                                         // 幅跳躍は風速もセットする
-                                        if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                                        if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
                                         {
                                             tempKazeString = m_List[i].SIGILIST[intTempBestShigi].KAZE;
                                             lstItemResult.Add(this.MakeString(new string[]{tempKirokuString,
@@ -1796,7 +1796,7 @@ namespace MiteVio.DRADEBEX.CM03900
                         {
                             string tempKirokuString = this.MakeKirokuString(m_List[i].SIGILIST[j].KIROKU, kirokukb);
                             string tempKazeString = string.Empty;
-                            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
                             {
                                 tempKazeString = m_List[i].SIGILIST[j].KAZE;
                                 lstItemResult.Add(this.MakeString(new string[]{tempKirokuString,
@@ -1816,7 +1816,7 @@ namespace MiteVio.DRADEBEX.CM03900
                                 {
                                     intTempBestShigi = j;
                                 }
-                                else if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code
+                                else if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code
                                     && m_List[i].SIGILIST[intTempBestShigi].KIROKU == m_List[i].SIGILIST[j].KIROKU)
                                 {
                                     // 幅跳躍で指定Noと記録が同じ場合は指定Noの方が悪かったように記録表示されるのを防ぐ
@@ -1843,8 +1843,8 @@ namespace MiteVio.DRADEBEX.CM03900
                     }
                 }
                 string strTempTokutenString = string.Empty;
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code
-                    || m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code
+                    || m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
                 {
                     // The overall wind goes on a second line under the record; a value of "0" is
                     // left out.
@@ -1883,7 +1883,7 @@ namespace MiteVio.DRADEBEX.CM03900
                 string tempTokutenStr = string.Empty;
                 // Points apply only to mixed events. They are shown when there is a mark or
                 // points, and also for no-mark, DNF or DQ comments, so a zero score is visible.
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     if (m_List[i].KIROKU > decimal.Zero || m_List[i].TOKUTEN > 0)
                     {
@@ -2316,7 +2316,7 @@ namespace MiteVio.DRADEBEX.CM03900
             string unit = "名";
 
             // Relays count teams. A count of 0 shows なし, and 12 shows 12名 (or 12チーム).
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
             {
                 unit = "チーム";
             }

@@ -393,7 +393,7 @@ namespace MiteVio.DRADEBEX.CM06400
                     SharedData t_SharedData = PrimaryGears.GetSharedData("CM02600");
                     t_SharedData.Volatilly.SetValue("LIST", m_RekidaiList);
                     // Mixed events use SUBKIROKUKUBUN as the record unit, as the grid does.
-                    if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                     {
                         t_SharedData.Volatilly.SetValue("KIROKUKUBUN", m_Data.SUBKIROKUKUBUN);
                     }
@@ -2350,7 +2350,7 @@ namespace MiteVio.DRADEBEX.CM06400
         private void Reload( )
         {
             // 混成競技か否かの判定
-            if (m_Data.SYUMOKUKUBUN != ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+            if (m_Data.SYUMOKUKUBUN != AthleticEventMap.GetValue("Mixed").Code)
             {
                 // The qualifier button depends on the next round, so it is recomputed on every
                 // reload. For mixed events it is always disabled.
@@ -2580,7 +2580,7 @@ namespace MiteVio.DRADEBEX.CM06400
             // 人数の単位
             string replaceCharacters = "名";
             // Relay events count teams instead of people.
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
             {
                 replaceCharacters = "チーム";
             }

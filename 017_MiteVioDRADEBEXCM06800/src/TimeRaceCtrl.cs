@@ -759,7 +759,7 @@ namespace MiteVio.DRADEBEX.CM06800
                                 }
                             }
                             // 風速追加
-                            if (sycode == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
+                            if (sycode == AthleticEventMap.GetValue("TrackInWindy").Code)
                             {
                                 rowSet.Add(sttrKiroku + "\r\n" + item.KAZE);
                             }
@@ -1373,7 +1373,7 @@ namespace MiteVio.DRADEBEX.CM06800
 
             string unitText = "名";
             // リレーは例外(チーム単位)
-            if (Convert.ToInt32(this.kDGV.CurrentRow.Cells["syumokukubun"].Value) == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+            if (Convert.ToInt32(this.kDGV.CurrentRow.Cells["syumokukubun"].Value) == AthleticEventMap.GetValue("Relay").Code)
             {
                 unitText = "チーム";
             }

@@ -522,7 +522,7 @@ namespace MiteVio.DRADEBEX.MN01300
                             kiroku = this.KirokuChange(table.KIROKU, table.EXTEND2);
                         }
                         string strKaze = string.Empty;
-                        if (intKyogiCode == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
+                        if (intKyogiCode == AthleticEventMap.GetValue("TrackInWindy").Code)
                         {
                             strKaze = table.KAZE;
                             obj.Add(kiroku + "\r\n" + strKaze);
@@ -787,7 +787,7 @@ namespace MiteVio.DRADEBEX.MN01300
                         {
                             kiroku = this.KirokuChange(table.KIROKU, table.EXTEND2);
                         }
-                        if (intKyogiCode == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
+                        if (intKyogiCode == AthleticEventMap.GetValue("TrackInWindy").Code)
                         {
                             obj.Add(kiroku + "\r\n" + table.KAZE);
                         }
@@ -1318,7 +1318,7 @@ namespace MiteVio.DRADEBEX.MN01300
                         // 記録
                         if (string.IsNullOrEmpty(table.KIROKUSTR))
                         {
-                            if (intSyumoku == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
+                            if (intSyumoku == AthleticEventMap.GetValue("TrackInWindy").Code)
                             {
                                 obj.Add(string.Empty + "\r\n" + table.KAZE);
                             }
@@ -1340,7 +1340,7 @@ namespace MiteVio.DRADEBEX.MN01300
                             // text is shown unchanged.
                             if (string.IsNullOrEmpty(strConvertKiroku))
                             {
-                                if (intSyumoku == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
+                                if (intSyumoku == AthleticEventMap.GetValue("TrackInWindy").Code)
                                 {
                                     obj.Add(table.KIROKUSTR + "\r\n" + table.KAZE);
                                 }
@@ -1351,7 +1351,7 @@ namespace MiteVio.DRADEBEX.MN01300
                             }
                             else
                             {
-                                if (intSyumoku == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
+                                if (intSyumoku == AthleticEventMap.GetValue("TrackInWindy").Code)
                                 {
                                     obj.Add(strConvertKiroku + "\r\n" + table.KAZE);
                                 }
@@ -1590,7 +1590,7 @@ namespace MiteVio.DRADEBEX.MN01300
                             // Mixed events take the sub-event's name, event type and record type.
                             // The grid row shows the values of the last event read for the group,
                             // so a group mixing event types displays only the last one.
-                            if (resultUnit.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                            if (resultUnit.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                             {   // 混成の場合はｻﾌﾞ競技のデータを使用する
                                 model.KYOGIMEI = resultUnit.KYOGIMEI + " " + resultUnit.SUBMEI;
                                 model.SYUMOKUKUBUN = resultUnit.SUBSYUMOKUKUBUN;
@@ -1694,7 +1694,7 @@ namespace MiteVio.DRADEBEX.MN01300
                             || pkcodeSyumoku == GenericCodeMap.GroupOf("AthleticEvents").GetValue("LongRelayRace").Code;
                 foreach (var table in this.m_SyukeiKekkaList)
                 {
-                    bool isWindy = pkcodeSyumoku == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code;
+                    bool isWindy = pkcodeSyumoku == AthleticEventMap.GetValue("TrackInWindy").Code;
                     List<object> values = new List<object>();
 
                     // 競技者No
@@ -2131,7 +2131,7 @@ namespace MiteVio.DRADEBEX.MN01300
 
             // リレーの場合はナンバー比較をしない
             int pkcodeSyumoku = Convert.ToInt32(this.DgvSyukeiList.CurrentRow.Cells[CS_KDGV_CLM_SYUMOKU_KUBUN].Value);
-            if (pkcodeSyumoku != ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+            if (pkcodeSyumoku != AthleticEventMap.GetValue("Relay").Code)
             {
                 // ③ ゼッケン比較する
                 flg = string.Compare(x.NUMBER1, y.NUMBER1);

@@ -417,7 +417,7 @@ namespace MiteVio.DRADEBEX.MN01600.TimeRace
 
                             // Only the windy-track event type shows wind, on a second line under
                             // the record.
-                            if (syumokuKubunVW == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
+                            if (syumokuKubunVW == AthleticEventMap.GetValue("TrackInWindy").Code)
                             {
                                 objs.Add(kiroku + "\r\n" + unit.KAZE);
                             }
@@ -708,7 +708,7 @@ namespace MiteVio.DRADEBEX.MN01600.TimeRace
             //記録タイムが同じ場合、予選順で並び変える
             int syumokuKubunVW = Convert.ToInt32(kDGV.CurrentRow.Cells["syumokukubun"].Value);
 
-            if (syumokuKubunVW == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)   //追風有りトラック
+            if (syumokuKubunVW == AthleticEventMap.GetValue("TrackInWindy").Code)   //追風有りトラック
             {
                 //備考2に着差が入っている。まずは、予選上げの順位で比較する。
                 ret = 1;    //順位が入っていないものは後ろに持っていく。
@@ -1532,11 +1532,11 @@ namespace MiteVio.DRADEBEX.MN01600.TimeRace
 
                             // The measuring code is read only for track and relay event types. All
                             // other types convert with 0.
-                            if (resultTable[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code
-                                || resultTable[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code
-                                || resultTable[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code
-                                || resultTable[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code
-                                || resultTable[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+                            if (resultTable[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code
+                                || resultTable[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindless").Code
+                                || resultTable[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code
+                                || resultTable[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code
+                                || resultTable[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
                             {
                                 if (int.TryParse(resultTable[0].SOKUTEIKUBUN, out sokuteiKubun) == false)
                                 {
@@ -1759,7 +1759,7 @@ namespace MiteVio.DRADEBEX.MN01600.TimeRace
                             }
                         }
 
-                    if (syumokuKubunVW == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)   //追風有りトラック
+                    if (syumokuKubunVW == AthleticEventMap.GetValue("TrackInWindy").Code)   //追風有りトラック
                     {
                         objs.Add(kiroku + "\r\n" + unit.KAZE);
                     }

@@ -91,8 +91,8 @@ namespace MiteVio.DRADEBEX.MN01600.Util {
 		/// </summary>
 		public static bool IsRelayOrLongRelayRace(int syumokukubun) {
 
-			if (syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code ||
-				syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayrace")).Code) {
+			if (syumokukubun == AthleticEventMap.GetValue("Relay").Code ||
+				syumokukubun == AthleticEventMap.GetValue("LongRelayrace").Code) {
 
 				return true;
 			}

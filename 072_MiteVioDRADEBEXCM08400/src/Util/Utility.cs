@@ -92,7 +92,7 @@ namespace MiteVio.DRADEBEX.CM08400.Util
         public static bool IsRelayOrLongRelayRace(int syumokukubun)
         {
             // The result is true for either the relay code or the long-distance relay code.
-            return syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code || syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayrace")).Code;
+            return syumokukubun == AthleticEventMap.GetValue("Relay").Code || syumokukubun == AthleticEventMap.GetValue("LongRelayrace").Code;
         }
     }
 }

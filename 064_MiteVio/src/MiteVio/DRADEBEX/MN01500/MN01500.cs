@@ -442,7 +442,7 @@ namespace MiteVio.DRADEBEX.MN01500
 
             //e.t.相対時刻リレーの区間数
 
-            if (group.Round.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+            if (group.Round.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
             {
                 SQL_SEL0b07Parameters SQLSEL0B07PARA = new SQL_SEL0b07Parameters();
                 SQLSEL0B07PARA.TAIKAINO = group.Round.TAIKAINO;

@@ -335,7 +335,7 @@ namespace MiteVio.DRADEBEX.MN01500
                 list.Add(data.KYOGISYAKANA + "\r\n" + data.KYOGISYAMEI);
                 list.Add(data.SYOZOKUMEI + "\n" + data.KOJINSYOZOKUTIMEI);
 
-                if (syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
+                if (syumokukubun == AthleticEventMap.GetValue("TrackInWindy").Code)
                 {
                     //風ありのトラック種目は記録に風速を付けて表示する
                     list.Add(data.KIROKUSTR + "\r\n" + data.KAZE);
@@ -605,7 +605,7 @@ namespace MiteVio.DRADEBEX.MN01500
                                 }
 
                                 //追加予定の記録文字列が取れた場合は追加する。
-                                if (syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
+                                if (syumokukubun == AthleticEventMap.GetValue("TrackInWindy").Code)
                                 {
                                     //風ありのトラック種目は記録に風速を付けて表示する
                                     list.Add(tmpKiroku + "\r\n" + data.KAZE);
@@ -1373,11 +1373,11 @@ namespace MiteVio.DRADEBEX.MN01500
                     if (kirokuStrArr != null && kirokuStrArr.Length > 0)
                     {
                         var extendInt = 0;
-                        if (SQL_SEL0d13_result.Items[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code
-                        || SQL_SEL0d13_result.Items[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code
-                        || SQL_SEL0d13_result.Items[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code
-                        || SQL_SEL0d13_result.Items[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code
-                        || SQL_SEL0d13_result.Items[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+                        if (SQL_SEL0d13_result.Items[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code
+                        || SQL_SEL0d13_result.Items[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindless").Code
+                        || SQL_SEL0d13_result.Items[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code
+                        || SQL_SEL0d13_result.Items[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code
+                        || SQL_SEL0d13_result.Items[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
                         {
                             if (!int.TryParse(SQL_SEL0d13_result.Items[0].SOKUTEIKUBUN, out extendInt))
                             {

@@ -2272,7 +2272,7 @@ namespace MiteVio.DRADEBEX.MN01500.MixedRace
             roundData.TAIKAINO = _taikaino;
             roundData.KYOGINO = Convert.ToInt32(this.kDGV.SelectedRows[0].Cells[this.kyogino.Index].Value);
             roundData.KYOGIMEI = Convert.ToString(this.kDGV.SelectedRows[0].Cells[this.kyogi_name.Index].Value);
-            roundData.SYUMOKUKUBUN = ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code;
+            roundData.SYUMOKUKUBUN = AthleticEventMap.GetValue("Mixed").Code;
 
             List<ResultData> itemDatas = new List<ResultData>();
             foreach (DataGridViewRow row in this.rDGV.Rows)
