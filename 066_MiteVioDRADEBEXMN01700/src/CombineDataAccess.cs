@@ -417,9 +417,8 @@ namespace MiteVio.DRADEBEX.MN01700
             param.KIROKU = AdjustRecord(unit.KIROKU);
             param.KIROKUFLG = unit.KIROKUFLG;
             param.OPENFLG = unit.OPENFLG;
-            // Returns the insert's row count, despite the variable's name.
-            int teiraiKiroku = CompetitionManagement.ExecuteSQL_INS0205(param);
-            return teiraiKiroku;
+            int totalRows = CompetitionManagement.ExecuteSQL_INS0205(param);
+            return totalRows;
         }
 
         /// <summary>
