@@ -23,7 +23,7 @@ namespace MiteVio.DRADEBEX.CM01400 {
 		/// <summary>
 		/// 関連Form
 		/// </summary>
-		private string relaticvePageId;
+		private string relativePageId;
 		
 		/// <summary>
 		/// チーム番号
@@ -110,7 +110,7 @@ namespace MiteVio.DRADEBEX.CM01400 {
 					addKyoginoList = new List<int>();
 					
 					//関連Form
-					relaticvePageId = e.RelativePageId;
+					relativePageId = e.RelativePageId;
 					//チーム番号
 					teamNumber = Convert.ToInt32(e.SharedData.Volatilly["TEAMNO"]);
 					//所属番号
@@ -152,7 +152,7 @@ namespace MiteVio.DRADEBEX.CM01400 {
 					RightDataGridView.Rows.Clear();
 					
 					//関連Form
-					relaticvePageId = string.Empty;
+					relativePageId = string.Empty;
 					//チーム番号
 					teamNumber = int.MinValue;
 					//所属番号
@@ -196,7 +196,7 @@ namespace MiteVio.DRADEBEX.CM01400 {
 				//***********************************
 				// 共有データ設定
 				//***********************************
-				SharedData shareData = DRADEBEX.CoreGadgets.PrimaryGears.GetSharedData(relaticvePageId);
+				SharedData shareData = DRADEBEX.CoreGadgets.PrimaryGears.GetSharedData(relativePageId);
 				
 				//追加リスト
 				if (addKyoginoList.Count > 0) {
