@@ -239,10 +239,10 @@ namespace MiteVio.DRADEBEX.MN01300
                 SharedData shdDataMN01300 = PrimaryGears.GetSharedData("CM08000");
                 shdDataMN01300.Volatilly.Clear();
 
-                int intSyukeiNo = Convert.ToInt32(this.DgvSyukeiList.CurrentRow.Cells[0].Value);
-                String strSyukeiName = this.DgvSyukeiList.CurrentRow.Cells[1].Value.ToString();
-                String strSyukeiNmeEng = this.DgvSyukeiList.CurrentRow.Cells[2].Value.ToString();
-                int intStatusCode = Convert.ToInt32(this.DgvSyukeiList.CurrentRow.Cells[4].Value);
+                int intSyukeiNo = Convert.ToInt32(this.DgvSyukeiList.CurrentRow.Cells[CS_KDGV_CLM_SYUKEI_NO].Value);
+                String strSyukeiName = this.DgvSyukeiList.CurrentRow.Cells[CS_KDGV_CLM_SYUKEI_MEI].Value.ToString();
+                String strSyukeiNmeEng = this.DgvSyukeiList.CurrentRow.Cells[CS_KDGV_CLM_SYUKEI_MEI_ENG].Value.ToString();
+                int intStatusCode = Convert.ToInt32(this.DgvSyukeiList.CurrentRow.Cells[CS_KDGV_CLM_STATUS_CODE].Value);
 
                 shdDataMN01300.Volatilly.SetValue("SyukeiNo", intSyukeiNo);
                 shdDataMN01300.Volatilly.SetValue("SyukeiMei", strSyukeiName);
@@ -293,8 +293,8 @@ namespace MiteVio.DRADEBEX.MN01300
                     return;
                 }
 
-                int intSyukeiNo = Convert.ToInt32(this.DgvSyukeiList.CurrentRow.Cells[0].Value);
-                int intStatusCode = Convert.ToInt32(this.DgvSyukeiList.CurrentRow.Cells[4].Value);
+                int intSyukeiNo = Convert.ToInt32(this.DgvSyukeiList.CurrentRow.Cells[CS_KDGV_CLM_SYUKEI_NO].Value);
+                int intStatusCode = Convert.ToInt32(this.DgvSyukeiList.CurrentRow.Cells[CS_KDGV_CLM_STATUS_CODE].Value);
                 // The confirmation and the final message depend on whether saved results exist,
                 // because deleting a group then also removes its results.
                 if (intStatusCode == GenericCodeMap.GroupOf("SyukeiFLG").GetValue("AllCompleted").Code)
