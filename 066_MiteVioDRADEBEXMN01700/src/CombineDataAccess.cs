@@ -446,7 +446,7 @@ namespace MiteVio.DRADEBEX.MN01700
             param.BASYO = data.BASYO;
             // The new round is marked as fully grouped so that the combined final needs no
             // separate grouping step.
-            param.KUMIWAKEFLG = (int)GenericCodeMap.GroupOf("GroupingState")["CompletedAll"].Code;
+            param.KUMIWAKEFLG = GenericCodeMap.GroupOf("GroupingState")["CompletedAll"].Code;
             param.HOST = string.Empty;
             param.KAISILANE = data.STARTLANE.ToString();
             // In this overload, the lane count equals the number of athletes. The overload below
@@ -477,7 +477,7 @@ namespace MiteVio.DRADEBEX.MN01700
             param.PLUS = 0;
             param.TUKAKIROKU = 0;
             param.BASYO = data.BASYO;
-            param.KUMIWAKEFLG = (int)GenericCodeMap.GroupOf("GroupingState")["CompletedAll"].Code;
+            param.KUMIWAKEFLG = GenericCodeMap.GroupOf("GroupingState")["CompletedAll"].Code;
             param.HOST = string.Empty;
             param.KAISILANE = data.STARTLANE.ToString();
             param.LANESUU = laneSuu;
@@ -527,8 +527,8 @@ namespace MiteVio.DRADEBEX.MN01700
             param.KYOGIFLG = kyogiFlg;
             param.HOST = string.Empty;
             param.STARTTIME = 0;
-            param.LAPFLG = (int)GenericCodeMap.GroupOf("LapState")["Default"].Code;
-            param.KINOUFLG = (int)GenericCodeMap.GroupOf("FunctionUseCode")["Default"].Code;
+            param.LAPFLG = GenericCodeMap.GroupOf("LapState")["Default"].Code;
+            param.KINOUFLG = GenericCodeMap.GroupOf("FunctionUseCode")["Default"].Code;
             int totalRows = ProgramOrganization.ExecuteSQL_INS0306(param);
             return totalRows;
         }

@@ -304,7 +304,7 @@ namespace MiteVio.DRADEBEX.MN01700
 
                 // High jump merges need identical jump-off heights for each shared jump-off
                 // number, because only one group's heights are carried over.
-                if (checkList[0].SYUMOKUKUBUN == (int)AthleticEventMap.GetValue("JumpOfHeight").Code)
+                if (checkList[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfHeight").Code)
                 {
                     if (IsDifferentAttemptResult(checkList))
                     {
@@ -314,8 +314,8 @@ namespace MiteVio.DRADEBEX.MN01700
                 }
 
                 // 跳躍・投てきの場合、上位選出の設定がある競技は合体できない
-                if (checkList[0].SYUMOKUKUBUN == (int)AthleticEventMap.GetValue("JumpOfLength").Code ||
-                     checkList[0].SYUMOKUKUBUN == (int)AthleticEventMap.GetValue("Throwing").Code)
+                if (checkList[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code ||
+                     checkList[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("Throwing").Code)
                 {
                     // Jumps and throws whose results contain a top-selection setting are not
                     // merged.
@@ -1941,7 +1941,7 @@ namespace MiteVio.DRADEBEX.MN01700
                     CombineDataAccess.GetResultLap(lstParamGatttaiMotoEvent[0]);
                     List<SQL_SEL150aUnit> resultJumpList = null;
                     // 種目が走高跳だったら試技(高さ)の一覧を作成する
-                    if (lstParamGatttaiMotoEvent[0].SYUMOKUKUBUN == (int)AthleticEventMap.GetValue("JumpOfHeight").Code)
+                    if (lstParamGatttaiMotoEvent[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfHeight").Code)
                     {
                         resultJumpList = MakeAttemptResultListJumpOfHeight(lstParamGatttaiMotoEvent);
                     }
@@ -1999,7 +1999,7 @@ namespace MiteVio.DRADEBEX.MN01700
 
                         // Disciplines other than high jump copy attempts unchanged, since their
                         // SIGINO does not depend on the heights of the other events.
-                        if (lstParamGatttaiMotoEvent[0].SYUMOKUKUBUN != (int)AthleticEventMap.GetValue("JumpOfHeight").Code)
+                        if (lstParamGatttaiMotoEvent[0].SYUMOKUKUBUN != AthleticEventMap.GetValue("JumpOfHeight").Code)
                         {
                             // 走高跳以外は試技結果をそのまま登録する
                             SQL_SEL1508 attemptResultData = CombineDataAccess.GetAttemptResultData(pickUnit);
@@ -2624,10 +2624,10 @@ namespace MiteVio.DRADEBEX.MN01700
         private bool CanNotCombine(int syumokukubun)
         {
             // These disciplines are never listed, so they can never be merged.
-            if (syumokukubun == (int)AthleticEventMap.GetValue("Mixed").Code
-                || syumokukubun == (int)AthleticEventMap.GetValue("RoadRace").Code
-                || syumokukubun == (int)AthleticEventMap.GetValue("WalkingRace").Code
-                || syumokukubun == (int)AthleticEventMap.GetValue("LongRelayRace").Code)
+            if (syumokukubun == AthleticEventMap.GetValue("Mixed").Code
+                || syumokukubun == AthleticEventMap.GetValue("RoadRace").Code
+                || syumokukubun == AthleticEventMap.GetValue("WalkingRace").Code
+                || syumokukubun == AthleticEventMap.GetValue("LongRelayRace").Code)
             {
                 return true;
             }
@@ -2643,9 +2643,9 @@ namespace MiteVio.DRADEBEX.MN01700
         private bool IsLaneCheck(int syumokukubun)
         {
             // Lane-based track disciplines and relays have a physical lane limit.
-            if (syumokukubun == (int)AthleticEventMap.GetValue("TrackInWindy").Code
-                || syumokukubun == (int)AthleticEventMap.GetValue("TrackInWindless").Code
-                || syumokukubun == (int)AthleticEventMap.GetValue("Relay").Code)
+            if (syumokukubun == AthleticEventMap.GetValue("TrackInWindy").Code
+                || syumokukubun == AthleticEventMap.GetValue("TrackInWindless").Code
+                || syumokukubun == AthleticEventMap.GetValue("Relay").Code)
             {
                 return true;
             }

@@ -325,8 +325,8 @@ namespace MiteVio.DRADEBEX.MN01500
 
                 //大会NO,競技名称の場合はチームなのでナンバー１、２無い
                 string colAfter = data.NUMBER1 + data.NUMBER2.ToString();
-                if (syumokukubun == (int)GenericCodeMap.GroupOf("AthleticEvents").GetValue("Relay").Code ||
-                syumokukubun == (int)GenericCodeMap.GroupOf("AthleticEvents").GetValue("LongRelayRace").Code)
+                if (syumokukubun == GenericCodeMap.GroupOf("AthleticEvents").GetValue("Relay").Code ||
+                syumokukubun == GenericCodeMap.GroupOf("AthleticEvents").GetValue("LongRelayRace").Code)
                 {
                     colAfter = data.KYOGISYANO.ToString();
                 }
@@ -478,8 +478,8 @@ namespace MiteVio.DRADEBEX.MN01500
                     //種目番号を取得する
                     int syumokubango = Convert.ToInt32(kDGV.CurrentRow.Cells["syumokukubun"].Value);
                     //リレーの場合は、競技者名にリレーチーム名を表示する
-                    if (syumokubango == (int)GenericCodeMap.GroupOf("AthleticEvents").GetValue("Relay").Code ||
-                    syumokubango == (int)GenericCodeMap.GroupOf("AthleticEvents").GetValue("LongRelayRace").Code)
+                    if (syumokubango == GenericCodeMap.GroupOf("AthleticEvents").GetValue("Relay").Code ||
+                    syumokubango == GenericCodeMap.GroupOf("AthleticEvents").GetValue("LongRelayRace").Code)
                     {
                         r_kana.HeaderText = "ｶﾅ\nﾁｰﾑ名";
                         SetEnableOrderGrid();
@@ -575,8 +575,8 @@ namespace MiteVio.DRADEBEX.MN01500
 
                             //大会NO,競技名称の場合はチームなのでナンバー１、２無い
                             string colAfter = data.NUMBER1 + data.NUMBER2.ToString();
-                            if (syumokukubun == (int)GenericCodeMap.GroupOf("AthleticEvents").GetValue("Relay").Code ||
-                               syumokukubun == (int)GenericCodeMap.GroupOf("AthleticEvents").GetValue("LongRelayRace").Code)
+                            if (syumokukubun == GenericCodeMap.GroupOf("AthleticEvents").GetValue("Relay").Code ||
+                               syumokukubun == GenericCodeMap.GroupOf("AthleticEvents").GetValue("LongRelayRace").Code)
                             {
                                 colAfter = data.KYOGISYANO.ToString();
                             }

@@ -1010,7 +1010,7 @@ namespace MiteVio.DRADEBEX.MN01500.MixedRace
                     if (cntKekkaMIsentou > 0)
                     {
                         //コメント取得
-                        string cnmt = (string)To_Char(row.Cells[comment.Index].Value);
+                        string cnmt = To_Char(row.Cells[comment.Index].Value);
 
                         // The absence text is appended without checking whether the comment
                         // already contains it.
