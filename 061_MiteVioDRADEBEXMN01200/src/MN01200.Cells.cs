@@ -1,5 +1,5 @@
 // MN01200 のセル表示・コメントの処理。どのピースにもないため、呼び出し側と
-// 064 (MixedRace) の同名のメソッドから書き起こしたものです。
+// MN01500 (MixedRace) の同名のメソッドから書き起こしたものです。
 using System;
 using System.Collections;
 using System.Collections.Generic;

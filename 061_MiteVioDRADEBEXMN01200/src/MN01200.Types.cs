@@ -1,5 +1,5 @@
 // MN01200 の集計で使う構造体と帳票用の行クラス。どのピースにもないため、
-// 呼び出し側と 064 (MixedRace) の同名の構造体から書き起こしたものです。
+// 呼び出し側と MN01500 (MixedRace) の同名の構造体から書き起こしたものです。
 namespace MiteVio.DRADEBEX.MN01200
 {
     public partial class MN01200

@@ -1,3 +1,3 @@
-// MN01300DataUnit and KumiExteDataUnit (internal to this part) are also used by the CM06800 viewer
-// controls (part 017), which reference this assembly.
+// MN01300DataUnit and KumiExteDataUnit (internal to this assembly) are also used by the CM06800 viewer
+// controls, which reference this assembly.
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("MiteVio.DRADEBEX.CM06800")]

@@ -1,4 +1,4 @@
-// ViewResultData of MN01600: the report library's (part 051's DataUnit, built once in 081) under the
+// ViewResultData of MN01600: the report library's (MiteVio.DRADEBEX.Services.DataUnit, built once in UtilityEfml) under the
 // namespace where TimeRaceCtrl and ViewResultMixedData expect it, with the constructors they call.
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 

@@ -1,7 +1,7 @@
 // Written for this build: MN01500 opens TaikaiInfoReg (決勝一覧出力 / 新記録一覧 when [TaikaiMode]Mode≠0).
-// The form itself is built once, in part 057 (MiteVio.DRADEBEX.MN00400.TaikaiInfoReg); MN01500's calls also
+// The form itself is built once, in MN00400 (MiteVio.DRADEBEX.MN00400.TaikaiInfoReg); MN01500's calls also
 // hand it NEWREC_FLG (set for the new-record list) and take back SEIBETU_FLG (handed to C150201), which
-// 057's copy lacks. Plainest form from the caller: the same choice as SelecetSortKind's 性別, shown only
+// MN00400's copy lacks. Plainest form from the caller: the same choice as SelecetSortKind's 性別, shown only
 // for the final list.
 using System.Drawing;
 using System.Windows.Forms;
