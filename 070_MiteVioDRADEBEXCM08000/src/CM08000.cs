@@ -1,844 +1,954 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
-using System.ComponentModel;
+using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.PageBuilder;
+using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
+using MiteVio.DRADEBEX.CoreGadgets.Utilities;
+using MiteVio.DRADEBEX.CoreGadgets.CodeMap;
+using MiteVio.DRADEBEX.ClientUtilities;
+using MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema;
 
 namespace MiteVio.DRADEBEX.CM08000 {
-    partial class CM08000 : Form {
+    [PageDefinition(PageType.MainTask, "CM08000")]
+    public partial class CM08000 : Form, IPage {
+        // 男女混合系の列番号
+        private const int CS_CLM_CHECK_BOX = 0;                 // チェックボックスの列
         /// <summary>
-        /// 必要なデザイナ変数です。
+        /// These indexes follow the designer's AddRange order; inserting or reordering a grid
+        /// column shifts every read that uses them, including the literal 0 and 5 used in the cell
+        /// handlers.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
+        private const int CS_CLM_SYUBETU_NO = 1;                // 種別No の列
+        private const int CS_CLM_KYOGI_NO = 2;                  // 競技No の列
+        private const int CS_CLM_SUB_NO = 3;                    // サブNo の列
+        private const int CS_CLM_KYOGI_MEI = 4;                 // 競技名の列
+        private const int CS_CLM_KYOGI_MEI_ENG = 5;             // 競技名英字の列
+        private const int CS_CLM_ROUND_MEI = 6;                 // ラウンド名の列
+        private const int CS_CLM_ROUND_NO = 7;                  // ラウンドNoの列
+        private const int CS_CLM_KUMI_SUU = 8;                  // 組数の列
+        private const int CS_CLM_KIROKU_KUBUN_MEI = 9;          // 表示記録単位の名称
+        private const int CS_CLM_KIROKU_KUBUN = 10;             // 表示記録単位の列(記録単位値)
+        private const int CS_CLM_SYUMOKU_KUBUN_MEI = 11;        // 種目区分名の列
+        private const int CS_CLM_SYUMOKU_KUBUN = 12;            // 種目区分の列(アスリート種目値)
 
         /// <summary>
-        /// 使用中のリソースをすべてクリーンアップします。
+        /// This is set on arrival but is not read anywhere in this class.
         /// </summary>
-        /// <param name="disposing">マネージ リソースが破棄される場合 true、破棄されない場合は false です。</param>
-        protected override void Dispose(bool disposing) {
-            // Only the container built by the designer is disposed here; grids, columns and the
-            // custom list box are released through the control tree by the base call.
-            if (disposing && (components != null)) {
-                components.Dispose();
+        private string m_RelativePageId;        // 起動元ページ
+        private int m_TaikaiNo;                 // 基本情報体系番号を保持
+        /// <summary>
+        /// -1 marks a new aggregate. The code tests "0 &lt; m_SyukeiNo", so 0 is also treated as
+        /// new.
+        /// </summary>
+        private int m_SyukeiNo;                 // 集計情報体系番号
+        /// <summary>
+        /// Compared against the AllCompleted code in buttonOk_Click to decide whether to ask before
+        /// existing results are overwritten.
+        /// </summary>
+        private int m_StatusCode;               // 集計進行ステータス
+
+        /// <summary>
+        /// This list holds the ticked events as (SYUBETUNO, KYOGINO, SUBNO) keys and is the source
+        /// of truth when grids are rebuilt. An event whose category is filtered out stays selected
+        /// only while it remains in this list.
+        /// </summary>
+        private List<SYUKEI_SET_INFO> m_SyukeiSetInfoList = new List<SYUKEI_SET_INFO>();// 集計設定用リスト
+
+        /// <summary>リスト列マップ</summary>
+        Hashtable m_SyubetuHash;
+
+        /// <summary>種別リスト用クエリーデータ</summary>
+        private SQL_SEL0e0d m_SEL0e0dData;
+
+        /// <summary>種別リストハンドラフラグ</summary>
+        private bool m_SyubetuCheckFlg;
+
+
+        /// <summary>
+        /// 任意タイムレース設定 集計設定時に使用する情報
+        /// </summary>
+        private class SYUKEI_SET_INFO {
+            /// <summary>
+            /// 種別No
+            /// </summary>
+            public int SYUBETUNO { get; set; }
+            /// <summary>
+            /// 競技No
+            /// </summary>
+            public int KYOGINO { get; set; }
+            /// <summary>
+            /// サブNo
+            /// </summary>
+            public int SUBNO { get; set; }
+        }
+
+
+        /// <summary>対象画面ID</summary>
+        public string PageId {
+            // Must match the id given in the PageDefinition attribute on the class.
+            get { return "CM08000"; }
+        }
+
+        /// <summary>対象画面名</summary>
+        public string PageName {
+            get { return "任意タイムレース設定画面"; }
+        }
+
+        /// <summary>対象画面のコントロール</summary>
+        public Control Control {
+            get { return this; }
+        }
+
+        /// <summary>
+        /// CM08000 任意タイムレース設定画面のメインフォーム
+        /// </summary>
+        public CM08000() {
+            // コンポーネント初期化
+            InitializeComponent();
+        }
+
+        /// <summary>「OnPageChanged」ハンドラ</summary>
+        /// <param name="e">イベント</param>
+        public void OnPageChanged(PageChangedEventArgs e) {
+            // Exceptions are logged rather than rethrown, so a failed query leaves the screen
+            // partly filled instead of closing it.
+            try {
+                // 表示
+                if (e.OccurredEvent == PageHostEvent.DidTransitionTo) {
+                    // Data is reloaded on every arrival, not once in the constructor, because the
+                    // same form instance is reused for new and existing aggregates.
+                    m_RelativePageId = e.RelativePageId;
+                    // 基本情報体系番号を取得
+                    if (CompetitionBundler.Current.IsValid) {
+                        // If no competition is current, m_TaikaiNo keeps its previous value, or 0
+                        // on first use.
+                        m_TaikaiNo = CompetitionBundler.Current.Number;
+                    }
+                    // 基本情報を取得
+                    SQL_SEL0e0dParameters par0e06 = new SQL_SEL0e0dParameters();
+                    par0e06.TAIKAINO = m_TaikaiNo;
+                    // Loaded once per arrival and reused by every filter change, so the grids
+                    // reflect the database only as of page entry.
+                    m_SEL0e0dData = TimeraceTotal.ExecuteSQL_SEL0e0d(par0e06);
+
+                    // MN01300から渡されてくるパラメータ取得
+                    string strSyukeiNo = e.SharedData.Volatilly.GetValue("SyukeiNo").ToString();
+                    // ToString is called on each value, so the caller must always set SyukeiNo and
+                    // StatusCode, even if only to an empty string, or a null reference is raised.
+                    string strStatusCode = e.SharedData.Volatilly.GetValue("StatusCode").ToString();
+
+                    // 新規集計列の場合
+                    if (string.IsNullOrEmpty(strSyukeiNo)) {
+                        // -1 on both fields makes the later checks treat this as a new aggregate
+                        // with no status to confirm.
+                        m_SyukeiNo = -1;
+                        m_StatusCode = -1;
+                        // 集計名 自動反映をチェック
+                        cbxAutoSyukeiMei.Checked = true;
+                    } else {
+                        // A value that is not numeric throws here, and the catch below stops the
+                        // rest of the setup.
+                        m_SyukeiNo = Convert.ToInt32(strSyukeiNo);
+                        txtSyukeiMei.Text = e.SharedData.Volatilly.GetValue("SyukeiMei").ToString();
+                        txtSyukeiMeiEng.Text = e.SharedData.Volatilly.GetValue("SyukeiMeiEng").ToString();
+                        // 集計名 修正は、自動反映をアンチェック
+                        cbxAutoSyukeiMei.Checked = false;
+                        // Loading must come before DispListBox_SyubetuList, which checks the
+                        // categories of the events already selected.
+                        m_StatusCode = Convert.ToInt32(strStatusCode);
+                        // 集計設定用の情報を取得
+                        GetSyukeiSetInfo();
+                    }
+                    // 種別リスト表示
+                    DispListBox_SyubetuList();
+
+                    // Checked categories are read back after the list is built, so that a new
+                    // aggregate starts with every category shown.
+                    List<int> CheckedList = new List<int>();
+                    // チェックが入っているリスト取得
+                    for (int i = 0; i < SyubetuList.Items.Count; i++) {
+                        if (SyubetuList.GetItemChecked(i)) {
+                            CheckedList.Add((int)m_SyubetuHash[i]);
+                        }
+                    }
+
+                    // 男子・女子・混合のリストに競技を表示
+                    DispGridView_KyogiList(CheckedList);
+
+                } else if (e.OccurredEvent == PageHostEvent.WillTransitionFrom) {
+                    // 非表示
+                    txtSyukeiMei.Text = string.Empty;
+                    // The form is reused, so state is reset on leaving to stop one aggregate's
+                    // selection leaking into the next.
+                    txtSyukeiMeiEng.Text = string.Empty;
+                    m_SyukeiSetInfoList.Clear();
+
+                    // The flag is reset in case an exception in DispListBox_SyubetuList left it
+                    // true, which would silence the category filter.
+                    m_SyubetuCheckFlg = false;
+
+                    tabControl.SelectedIndex = 0;
+                }
+            } catch (Exception ex) {
+                LogSender.SendTraceLog(TraceType.Exclamation, ex);
             }
-            // The base call must run even when disposing is false, so that the native window
-            // handle is freed on the finalizer path too.
-            base.Dispose(disposing);
         }
-
-        #region コンポーネント デザイナで生成されたコード
 
         /// <summary>
-        /// デザイナ サポートに必要なメソッドです。このメソッドの内容を
-        /// コード エディタで変更しないでください。
+        /// SyubetuList_ItemCheck ハンドラ
         /// </summary>
-        private void InitializeComponent() {
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.lblSyukeiMei = new System.Windows.Forms.Label();
-            this.txtSyukeiMei = new System.Windows.Forms.TextBox();
-            this.lblSyukeiKyogi = new System.Windows.Forms.Label();
-            this.DgvManKyogiList = new System.Windows.Forms.DataGridView();
-            this.ClmManCheckBox = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.ClmManSyubetuNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmManKyogiNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmManSubno = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmManKyogiMei = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmManKyogiMeiEng = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmManRoundMei = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmManRoundNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmManKumiSu = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmManKirokuKubunMei = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmManKirokuKubun = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmManSyumokuKubunMei = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmManSyumokuKubun = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.tabControl = new System.Windows.Forms.TabControl();
-            this.tabPageMen = new System.Windows.Forms.TabPage();
-            this.tabPageWoMen = new System.Windows.Forms.TabPage();
-            this.DgvWomanKyogiList = new System.Windows.Forms.DataGridView();
-            this.ClmWomanCheckBox = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.ClmWomanSyubetuNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmWomanKyogiNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmWomanSubno = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmWomanKyogiMei = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmWomanKyogiMeiEng = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmWomanRoundMei = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmWomanRoundNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmWomanKumiSu = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmWomanKirokuKubunMei = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmWomanKirokuKubun = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmWomanSyumokuKubunMei = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmWomanSyumokuKubun = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.tabPageMix = new System.Windows.Forms.TabPage();
-            this.DgvMixKyogiList = new System.Windows.Forms.DataGridView();
-            this.ClmMixCheckBox = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.ClmMixSyubetuNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmMixKyogiNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmMixSubno = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmMixKyogiMei = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmMixKyogiMeiEng = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmMixRoundMei = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmMixRoundNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmMixKumiSu = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmMixKirokuKubunMei = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmMixKirokuKubun = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmMixSyumokuKubunMei = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ClmMixSyumokuKubun = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.lblSyubetu = new System.Windows.Forms.Label();
-            this.SyubetuList = new MiteVio.DRADEBEX.CoreGadgets.CustomControl.CustomCheckedListBox();
-            this.buttonCancel = new System.Windows.Forms.Button();
-            this.buttonOk = new System.Windows.Forms.Button();
-            this.lblManChkSu = new System.Windows.Forms.Label();
-            this.lblWomanChkSu = new System.Windows.Forms.Label();
-            this.lblMixChkSu = new System.Windows.Forms.Label();
-            this.lblComment01 = new System.Windows.Forms.Label();
-            this.lblComment02 = new System.Windows.Forms.Label();
-            this.lblComment03 = new System.Windows.Forms.Label();
-            this.cbxAutoSyukeiMei = new System.Windows.Forms.CheckBox();
-            this.txtSyukeiMeiEng = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
-            this.lblComment04 = new System.Windows.Forms.Label();
-            ((System.ComponentModel.ISupportInitialize)(this.DgvManKyogiList)).BeginInit();
-            this.tabControl.SuspendLayout();
-            this.tabPageMen.SuspendLayout();
-            this.tabPageWoMen.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.DgvWomanKyogiList)).BeginInit();
-            this.tabPageMix.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.DgvMixKyogiList)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // lblSyukeiMei
-            // 
-            this.lblSyukeiMei.AutoSize = true;
-            this.lblSyukeiMei.Font = new System.Drawing.Font("MS UI Gothic", 14F);
-            this.lblSyukeiMei.Location = new System.Drawing.Point(8, 9);
-            this.lblSyukeiMei.Name = "lblSyukeiMei";
-            this.lblSyukeiMei.Size = new System.Drawing.Size(66, 19);
-            this.lblSyukeiMei.TabIndex = 2;
-            this.lblSyukeiMei.Text = "集計名";
-            // 
-            // txtSyukeiMei
-            // 
-            this.txtSyukeiMei.Font = new System.Drawing.Font("MS UI Gothic", 11F);
-            this.txtSyukeiMei.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.txtSyukeiMei.Location = new System.Drawing.Point(12, 36);
-            this.txtSyukeiMei.Name = "txtSyukeiMei";
-            this.txtSyukeiMei.Size = new System.Drawing.Size(332, 22);
-            this.txtSyukeiMei.TabIndex = 3;
-            // 
-            // lblSyukeiKyogi
-            // 
-            this.lblSyukeiKyogi.AutoSize = true;
-            this.lblSyukeiKyogi.Font = new System.Drawing.Font("MS UI Gothic", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblSyukeiKyogi.Location = new System.Drawing.Point(8, 107);
-            this.lblSyukeiKyogi.Name = "lblSyukeiKyogi";
-            this.lblSyukeiKyogi.Size = new System.Drawing.Size(123, 19);
-            this.lblSyukeiKyogi.TabIndex = 4;
-            this.lblSyukeiKyogi.Text = "集計対象競技";
-            // 
-            // DgvManKyogiList
-            // 
-            this.DgvManKyogiList.AllowUserToAddRows = false;
-            this.DgvManKyogiList.AllowUserToDeleteRows = false;
-            this.DgvManKyogiList.AllowUserToResizeRows = false;
-            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Gainsboro;
-            this.DgvManKyogiList.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.DgvManKyogiList.BackgroundColor = System.Drawing.SystemColors.Window;
-            this.DgvManKyogiList.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.DgvManKyogiList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.DgvManKyogiList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.ClmManCheckBox,
-            this.ClmManSyubetuNo,
-            this.ClmManKyogiNo,
-            this.ClmManSubno,
-            this.ClmManKyogiMei,
-            this.ClmManKyogiMeiEng,
-            this.ClmManRoundMei,
-            this.ClmManRoundNo,
-            this.ClmManKumiSu,
-            this.ClmManKirokuKubunMei,
-            this.ClmManKirokuKubun,
-            this.ClmManSyumokuKubunMei,
-            this.ClmManSyumokuKubun});
-            this.DgvManKyogiList.Location = new System.Drawing.Point(6, 6);
-            this.DgvManKyogiList.Name = "DgvManKyogiList";
-            this.DgvManKyogiList.RowHeadersVisible = false;
-            this.DgvManKyogiList.RowTemplate.Height = 21;
-            this.DgvManKyogiList.Size = new System.Drawing.Size(810, 413);
-            this.DgvManKyogiList.TabIndex = 5;
-            this.DgvManKyogiList.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvManKyogiList_CellValueChanged);
-            this.DgvManKyogiList.CurrentCellDirtyStateChanged += new System.EventHandler(this.DgvManKyogiList_CurrentCellDirtyStateChanged);
-            // 
-            // ClmManCheckBox
-            // 
-            this.ClmManCheckBox.HeaderText = "";
-            this.ClmManCheckBox.Name = "ClmManCheckBox";
-            this.ClmManCheckBox.Width = 30;
-            // 
-            // ClmManSyubetuNo
-            // 
-            this.ClmManSyubetuNo.HeaderText = "種別No";
-            this.ClmManSyubetuNo.Name = "ClmManSyubetuNo";
-            this.ClmManSyubetuNo.ReadOnly = true;
-            this.ClmManSyubetuNo.Visible = false;
-            // 
-            // ClmManKyogiNo
-            // 
-            this.ClmManKyogiNo.HeaderText = "競技No";
-            this.ClmManKyogiNo.Name = "ClmManKyogiNo";
-            this.ClmManKyogiNo.ReadOnly = true;
-            this.ClmManKyogiNo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ClmManKyogiNo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmManKyogiNo.Visible = false;
-            // 
-            // ClmManSubno
-            // 
-            this.ClmManSubno.HeaderText = "サブNo";
-            this.ClmManSubno.Name = "ClmManSubno";
-            this.ClmManSubno.Visible = false;
-            // 
-            // ClmManKyogiMei
-            // 
-            this.ClmManKyogiMei.HeaderText = "競技名";
-            this.ClmManKyogiMei.Name = "ClmManKyogiMei";
-            this.ClmManKyogiMei.ReadOnly = true;
-            this.ClmManKyogiMei.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ClmManKyogiMei.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmManKyogiMei.Width = 400;
-            // 
-            // ClmManKyogiMeiEng
-            // 
-            this.ClmManKyogiMeiEng.HeaderText = "競技名英字";
-            this.ClmManKyogiMeiEng.Name = "ClmManKyogiMeiEng";
-            this.ClmManKyogiMeiEng.ReadOnly = true;
-            this.ClmManKyogiMeiEng.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmManKyogiMeiEng.Visible = false;
-            // 
-            // ClmManRoundMei
-            // 
-            this.ClmManRoundMei.HeaderText = "ﾗｳﾝﾄﾞ";
-            this.ClmManRoundMei.Name = "ClmManRoundMei";
-            this.ClmManRoundMei.ReadOnly = true;
-            this.ClmManRoundMei.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ClmManRoundMei.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmManRoundMei.Width = 70;
-            // 
-            // ClmManRoundNo
-            // 
-            this.ClmManRoundNo.HeaderText = "ラウンドNO";
-            this.ClmManRoundNo.Name = "ClmManRoundNo";
-            this.ClmManRoundNo.ReadOnly = true;
-            this.ClmManRoundNo.Visible = false;
-            // 
-            // ClmManKumiSu
-            // 
-            this.ClmManKumiSu.HeaderText = "組数";
-            this.ClmManKumiSu.Name = "ClmManKumiSu";
-            this.ClmManKumiSu.ReadOnly = true;
-            this.ClmManKumiSu.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ClmManKumiSu.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmManKumiSu.Width = 70;
-            // 
-            // ClmManKirokuKubunMei
-            // 
-            this.ClmManKirokuKubunMei.HeaderText = "記録区分";
-            this.ClmManKirokuKubunMei.Name = "ClmManKirokuKubunMei";
-            this.ClmManKirokuKubunMei.ReadOnly = true;
-            this.ClmManKirokuKubunMei.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            // 
-            // ClmManKirokuKubun
-            // 
-            this.ClmManKirokuKubun.HeaderText = "記録区分値";
-            this.ClmManKirokuKubun.Name = "ClmManKirokuKubun";
-            this.ClmManKirokuKubun.ReadOnly = true;
-            this.ClmManKirokuKubun.Visible = false;
-            // 
-            // ClmManSyumokuKubunMei
-            // 
-            this.ClmManSyumokuKubunMei.HeaderText = "種目区分";
-            this.ClmManSyumokuKubunMei.Name = "ClmManSyumokuKubunMei";
-            this.ClmManSyumokuKubunMei.ReadOnly = true;
-            this.ClmManSyumokuKubunMei.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmManSyumokuKubunMei.Width = 120;
-            // 
-            // ClmManSyumokuKubun
-            // 
-            this.ClmManSyumokuKubun.HeaderText = "種目区分値";
-            this.ClmManSyumokuKubun.Name = "ClmManSyumokuKubun";
-            this.ClmManSyumokuKubun.ReadOnly = true;
-            this.ClmManSyumokuKubun.Visible = false;
-            // 
-            // tabControl
-            // 
-            this.tabControl.Controls.Add(this.tabPageMen);
-            this.tabControl.Controls.Add(this.tabPageWoMen);
-            this.tabControl.Controls.Add(this.tabPageMix);
-            this.tabControl.Location = new System.Drawing.Point(171, 132);
-            this.tabControl.Name = "tabControl";
-            this.tabControl.SelectedIndex = 0;
-            this.tabControl.Size = new System.Drawing.Size(831, 454);
-            this.tabControl.TabIndex = 8;
-            // 
-            // tabPageMen
-            // 
-            this.tabPageMen.Controls.Add(this.DgvManKyogiList);
-            this.tabPageMen.Location = new System.Drawing.Point(4, 25);
-            this.tabPageMen.Name = "tabPageMen";
-            this.tabPageMen.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPageMen.Size = new System.Drawing.Size(823, 425);
-            this.tabPageMen.TabIndex = 0;
-            this.tabPageMen.Text = "男子競技";
-            this.tabPageMen.UseVisualStyleBackColor = true;
-            // 
-            // tabPageWoMen
-            // 
-            this.tabPageWoMen.Controls.Add(this.DgvWomanKyogiList);
-            this.tabPageWoMen.Location = new System.Drawing.Point(4, 25);
-            this.tabPageWoMen.Name = "tabPageWoMen";
-            this.tabPageWoMen.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPageWoMen.Size = new System.Drawing.Size(823, 425);
-            this.tabPageWoMen.TabIndex = 1;
-            this.tabPageWoMen.Text = "女子競技";
-            this.tabPageWoMen.UseVisualStyleBackColor = true;
-            // 
-            // DgvWomanKyogiList
-            // 
-            this.DgvWomanKyogiList.AllowUserToAddRows = false;
-            this.DgvWomanKyogiList.AllowUserToDeleteRows = false;
-            this.DgvWomanKyogiList.AllowUserToResizeRows = false;
-            dataGridViewCellStyle2.BackColor = System.Drawing.Color.Gainsboro;
-            this.DgvWomanKyogiList.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle2;
-            this.DgvWomanKyogiList.BackgroundColor = System.Drawing.SystemColors.Window;
-            this.DgvWomanKyogiList.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.DgvWomanKyogiList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.DgvWomanKyogiList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.ClmWomanCheckBox,
-            this.ClmWomanSyubetuNo,
-            this.ClmWomanKyogiNo,
-            this.ClmWomanSubno,
-            this.ClmWomanKyogiMei,
-            this.ClmWomanKyogiMeiEng,
-            this.ClmWomanRoundMei,
-            this.ClmWomanRoundNo,
-            this.ClmWomanKumiSu,
-            this.ClmWomanKirokuKubunMei,
-            this.ClmWomanKirokuKubun,
-            this.ClmWomanSyumokuKubunMei,
-            this.ClmWomanSyumokuKubun});
-            this.DgvWomanKyogiList.Location = new System.Drawing.Point(6, 6);
-            this.DgvWomanKyogiList.Name = "DgvWomanKyogiList";
-            this.DgvWomanKyogiList.RowHeadersVisible = false;
-            this.DgvWomanKyogiList.RowTemplate.Height = 21;
-            this.DgvWomanKyogiList.Size = new System.Drawing.Size(810, 413);
-            this.DgvWomanKyogiList.TabIndex = 6;
-            this.DgvWomanKyogiList.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvWomanKyogiList_CellValueChanged);
-            this.DgvWomanKyogiList.CurrentCellDirtyStateChanged += new System.EventHandler(this.DgvWomanKyogiList_CurrentCellDirtyStateChanged);
-            // 
-            // ClmWomanCheckBox
-            // 
-            this.ClmWomanCheckBox.HeaderText = "";
-            this.ClmWomanCheckBox.Name = "ClmWomanCheckBox";
-            this.ClmWomanCheckBox.Width = 30;
-            // 
-            // ClmWomanSyubetuNo
-            // 
-            this.ClmWomanSyubetuNo.HeaderText = "種別No";
-            this.ClmWomanSyubetuNo.Name = "ClmWomanSyubetuNo";
-            this.ClmWomanSyubetuNo.ReadOnly = true;
-            this.ClmWomanSyubetuNo.Visible = false;
-            // 
-            // ClmWomanKyogiNo
-            // 
-            this.ClmWomanKyogiNo.HeaderText = "競技No";
-            this.ClmWomanKyogiNo.Name = "ClmWomanKyogiNo";
-            this.ClmWomanKyogiNo.ReadOnly = true;
-            this.ClmWomanKyogiNo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ClmWomanKyogiNo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmWomanKyogiNo.Visible = false;
-            // 
-            // ClmWomanSubno
-            // 
-            this.ClmWomanSubno.HeaderText = "サブNo";
-            this.ClmWomanSubno.Name = "ClmWomanSubno";
-            this.ClmWomanSubno.ReadOnly = true;
-            this.ClmWomanSubno.Visible = false;
-            // 
-            // ClmWomanKyogiMei
-            // 
-            this.ClmWomanKyogiMei.HeaderText = "競技名";
-            this.ClmWomanKyogiMei.Name = "ClmWomanKyogiMei";
-            this.ClmWomanKyogiMei.ReadOnly = true;
-            this.ClmWomanKyogiMei.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ClmWomanKyogiMei.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmWomanKyogiMei.Width = 400;
-            // 
-            // ClmWomanKyogiMeiEng
-            // 
-            this.ClmWomanKyogiMeiEng.HeaderText = "競技名英字";
-            this.ClmWomanKyogiMeiEng.Name = "ClmWomanKyogiMeiEng";
-            this.ClmWomanKyogiMeiEng.ReadOnly = true;
-            this.ClmWomanKyogiMeiEng.Visible = false;
-            // 
-            // ClmWomanRoundMei
-            // 
-            this.ClmWomanRoundMei.HeaderText = "ﾗｳﾝﾄﾞ";
-            this.ClmWomanRoundMei.Name = "ClmWomanRoundMei";
-            this.ClmWomanRoundMei.ReadOnly = true;
-            this.ClmWomanRoundMei.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ClmWomanRoundMei.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmWomanRoundMei.Width = 70;
-            // 
-            // ClmWomanRoundNo
-            // 
-            this.ClmWomanRoundNo.HeaderText = "ラウンドNO";
-            this.ClmWomanRoundNo.Name = "ClmWomanRoundNo";
-            this.ClmWomanRoundNo.ReadOnly = true;
-            this.ClmWomanRoundNo.Visible = false;
-            // 
-            // ClmWomanKumiSu
-            // 
-            this.ClmWomanKumiSu.HeaderText = "組数";
-            this.ClmWomanKumiSu.Name = "ClmWomanKumiSu";
-            this.ClmWomanKumiSu.ReadOnly = true;
-            this.ClmWomanKumiSu.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ClmWomanKumiSu.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmWomanKumiSu.Width = 70;
-            // 
-            // ClmWomanKirokuKubunMei
-            // 
-            this.ClmWomanKirokuKubunMei.HeaderText = "記録区分";
-            this.ClmWomanKirokuKubunMei.Name = "ClmWomanKirokuKubunMei";
-            this.ClmWomanKirokuKubunMei.ReadOnly = true;
-            this.ClmWomanKirokuKubunMei.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            // 
-            // ClmWomanKirokuKubun
-            // 
-            this.ClmWomanKirokuKubun.HeaderText = "記録区分値";
-            this.ClmWomanKirokuKubun.Name = "ClmWomanKirokuKubun";
-            this.ClmWomanKirokuKubun.ReadOnly = true;
-            this.ClmWomanKirokuKubun.Visible = false;
-            // 
-            // ClmWomanSyumokuKubunMei
-            // 
-            this.ClmWomanSyumokuKubunMei.HeaderText = "種目区分";
-            this.ClmWomanSyumokuKubunMei.Name = "ClmWomanSyumokuKubunMei";
-            this.ClmWomanSyumokuKubunMei.ReadOnly = true;
-            this.ClmWomanSyumokuKubunMei.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmWomanSyumokuKubunMei.Width = 120;
-            // 
-            // ClmWomanSyumokuKubun
-            // 
-            this.ClmWomanSyumokuKubun.HeaderText = "種目区分値";
-            this.ClmWomanSyumokuKubun.Name = "ClmWomanSyumokuKubun";
-            this.ClmWomanSyumokuKubun.ReadOnly = true;
-            this.ClmWomanSyumokuKubun.Visible = false;
-            // 
-            // tabPageMix
-            // 
-            this.tabPageMix.Controls.Add(this.DgvMixKyogiList);
-            this.tabPageMix.Location = new System.Drawing.Point(4, 25);
-            this.tabPageMix.Name = "tabPageMix";
-            this.tabPageMix.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPageMix.Size = new System.Drawing.Size(823, 425);
-            this.tabPageMix.TabIndex = 2;
-            this.tabPageMix.Text = "混合競技";
-            this.tabPageMix.UseVisualStyleBackColor = true;
-            // 
-            // DgvMixKyogiList
-            // 
-            this.DgvMixKyogiList.AllowUserToAddRows = false;
-            this.DgvMixKyogiList.AllowUserToDeleteRows = false;
-            this.DgvMixKyogiList.AllowUserToResizeRows = false;
-            dataGridViewCellStyle3.BackColor = System.Drawing.Color.Gainsboro;
-            this.DgvMixKyogiList.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle3;
-            this.DgvMixKyogiList.BackgroundColor = System.Drawing.SystemColors.Window;
-            this.DgvMixKyogiList.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.DgvMixKyogiList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.DgvMixKyogiList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.ClmMixCheckBox,
-            this.ClmMixSyubetuNo,
-            this.ClmMixKyogiNo,
-            this.ClmMixSubno,
-            this.ClmMixKyogiMei,
-            this.ClmMixKyogiMeiEng,
-            this.ClmMixRoundMei,
-            this.ClmMixRoundNo,
-            this.ClmMixKumiSu,
-            this.ClmMixKirokuKubunMei,
-            this.ClmMixKirokuKubun,
-            this.ClmMixSyumokuKubunMei,
-            this.ClmMixSyumokuKubun});
-            this.DgvMixKyogiList.Location = new System.Drawing.Point(6, 6);
-            this.DgvMixKyogiList.Name = "DgvMixKyogiList";
-            this.DgvMixKyogiList.RowHeadersVisible = false;
-            this.DgvMixKyogiList.RowTemplate.Height = 21;
-            this.DgvMixKyogiList.Size = new System.Drawing.Size(810, 413);
-            this.DgvMixKyogiList.TabIndex = 6;
-            this.DgvMixKyogiList.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvMixKyogiList_CellValueChanged);
-            this.DgvMixKyogiList.CurrentCellDirtyStateChanged += new System.EventHandler(this.DgvMixKyogiList_CurrentCellDirtyStateChanged);
-            // 
-            // ClmMixCheckBox
-            // 
-            this.ClmMixCheckBox.HeaderText = "";
-            this.ClmMixCheckBox.Name = "ClmMixCheckBox";
-            this.ClmMixCheckBox.Width = 30;
-            // 
-            // ClmMixSyubetuNo
-            // 
-            this.ClmMixSyubetuNo.HeaderText = "種別No";
-            this.ClmMixSyubetuNo.Name = "ClmMixSyubetuNo";
-            this.ClmMixSyubetuNo.ReadOnly = true;
-            this.ClmMixSyubetuNo.Visible = false;
-            // 
-            // ClmMixKyogiNo
-            // 
-            this.ClmMixKyogiNo.HeaderText = "競技No";
-            this.ClmMixKyogiNo.Name = "ClmMixKyogiNo";
-            this.ClmMixKyogiNo.ReadOnly = true;
-            this.ClmMixKyogiNo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ClmMixKyogiNo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmMixKyogiNo.Visible = false;
-            // 
-            // ClmMixSubno
-            // 
-            this.ClmMixSubno.HeaderText = "サブNo";
-            this.ClmMixSubno.Name = "ClmMixSubno";
-            this.ClmMixSubno.ReadOnly = true;
-            this.ClmMixSubno.Visible = false;
-            // 
-            // ClmMixKyogiMei
-            // 
-            this.ClmMixKyogiMei.HeaderText = "競技名";
-            this.ClmMixKyogiMei.Name = "ClmMixKyogiMei";
-            this.ClmMixKyogiMei.ReadOnly = true;
-            this.ClmMixKyogiMei.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ClmMixKyogiMei.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmMixKyogiMei.Width = 400;
-            // 
-            // ClmMixKyogiMeiEng
-            // 
-            this.ClmMixKyogiMeiEng.HeaderText = "競技名英字";
-            this.ClmMixKyogiMeiEng.Name = "ClmMixKyogiMeiEng";
-            this.ClmMixKyogiMeiEng.ReadOnly = true;
-            this.ClmMixKyogiMeiEng.Visible = false;
-            // 
-            // ClmMixRoundMei
-            // 
-            this.ClmMixRoundMei.HeaderText = "ﾗｳﾝﾄﾞ";
-            this.ClmMixRoundMei.Name = "ClmMixRoundMei";
-            this.ClmMixRoundMei.ReadOnly = true;
-            this.ClmMixRoundMei.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ClmMixRoundMei.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmMixRoundMei.Width = 70;
-            // 
-            // ClmMixRoundNo
-            // 
-            this.ClmMixRoundNo.HeaderText = "ラウンドNO";
-            this.ClmMixRoundNo.Name = "ClmMixRoundNo";
-            this.ClmMixRoundNo.ReadOnly = true;
-            this.ClmMixRoundNo.Visible = false;
-            // 
-            // ClmMixKumiSu
-            // 
-            this.ClmMixKumiSu.HeaderText = "組数";
-            this.ClmMixKumiSu.Name = "ClmMixKumiSu";
-            this.ClmMixKumiSu.ReadOnly = true;
-            this.ClmMixKumiSu.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ClmMixKumiSu.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmMixKumiSu.Width = 70;
-            // 
-            // ClmMixKirokuKubunMei
-            // 
-            this.ClmMixKirokuKubunMei.HeaderText = "記録区分";
-            this.ClmMixKirokuKubunMei.Name = "ClmMixKirokuKubunMei";
-            this.ClmMixKirokuKubunMei.ReadOnly = true;
-            this.ClmMixKirokuKubunMei.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            // 
-            // ClmMixKirokuKubun
-            // 
-            this.ClmMixKirokuKubun.HeaderText = "記録区分値";
-            this.ClmMixKirokuKubun.Name = "ClmMixKirokuKubun";
-            this.ClmMixKirokuKubun.ReadOnly = true;
-            this.ClmMixKirokuKubun.Visible = false;
-            // 
-            // ClmMixSyumokuKubunMei
-            // 
-            this.ClmMixSyumokuKubunMei.HeaderText = "種目区分";
-            this.ClmMixSyumokuKubunMei.Name = "ClmMixSyumokuKubunMei";
-            this.ClmMixSyumokuKubunMei.ReadOnly = true;
-            this.ClmMixSyumokuKubunMei.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.ClmMixSyumokuKubunMei.Width = 120;
-            // 
-            // ClmMixSyumokuKubun
-            // 
-            this.ClmMixSyumokuKubun.HeaderText = "種目区分値";
-            this.ClmMixSyumokuKubun.Name = "ClmMixSyumokuKubun";
-            this.ClmMixSyumokuKubun.ReadOnly = true;
-            this.ClmMixSyumokuKubun.Visible = false;
-            // 
-            // lblSyubetu
-            // 
-            this.lblSyubetu.AutoSize = true;
-            this.lblSyubetu.Font = new System.Drawing.Font("MS UI Gothic", 11F);
-            this.lblSyubetu.Location = new System.Drawing.Point(12, 138);
-            this.lblSyubetu.Name = "lblSyubetu";
-            this.lblSyubetu.Size = new System.Drawing.Size(143, 15);
-            this.lblSyubetu.TabIndex = 9;
-            this.lblSyubetu.Text = "種別 (表示絞込み用）";
-            // 
-            // SyubetuList
-            // 
-            this.SyubetuList.CheckOnClick = true;
-            this.SyubetuList.Font = new System.Drawing.Font("MS UI Gothic", 11F);
-            this.SyubetuList.FormattingEnabled = true;
-            this.SyubetuList.Location = new System.Drawing.Point(12, 164);
-            this.SyubetuList.Name = "SyubetuList";
-            this.SyubetuList.Size = new System.Drawing.Size(153, 412);
-            this.SyubetuList.TabIndex = 10;
-            this.SyubetuList.TabStop = false;
-            this.SyubetuList.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.SyubetuList_ItemCheck);
-            // 
-            // buttonCancel
-            // 
-            this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.buttonCancel.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.buttonCancel.Location = new System.Drawing.Point(511, 594);
-            this.buttonCancel.Name = "buttonCancel";
-            this.buttonCancel.Size = new System.Drawing.Size(80, 25);
-            this.buttonCancel.TabIndex = 12;
-            this.buttonCancel.Text = "キャンセル";
-            this.buttonCancel.UseVisualStyleBackColor = true;
-            // 
-            // buttonOk
-            // 
-            // OK is set by buttonOk_Click once the checks pass (Mono closes before the handler can reset it)
-            this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.buttonOk.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.buttonOk.Location = new System.Drawing.Point(425, 594);
-            this.buttonOk.Name = "buttonOk";
-            this.buttonOk.Size = new System.Drawing.Size(80, 25);
-            this.buttonOk.TabIndex = 11;
-            this.buttonOk.Text = "OK";
-            this.buttonOk.UseVisualStyleBackColor = true;
-            this.buttonOk.Click += new System.EventHandler(this.buttonOk_Click);
-            // 
-            // lblManChkSu
-            // 
-            this.lblManChkSu.Font = new System.Drawing.Font("MS UI Gothic", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblManChkSu.Location = new System.Drawing.Point(182, 110);
-            this.lblManChkSu.Name = "lblManChkSu";
-            this.lblManChkSu.Size = new System.Drawing.Size(60, 20);
-            this.lblManChkSu.TabIndex = 13;
-            this.lblManChkSu.Text = "0件";
-            this.lblManChkSu.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblWomanChkSu
-            // 
-            this.lblWomanChkSu.Font = new System.Drawing.Font("MS UI Gothic", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblWomanChkSu.Location = new System.Drawing.Point(258, 110);
-            this.lblWomanChkSu.Name = "lblWomanChkSu";
-            this.lblWomanChkSu.Size = new System.Drawing.Size(60, 20);
-            this.lblWomanChkSu.TabIndex = 14;
-            this.lblWomanChkSu.Text = "0件";
-            this.lblWomanChkSu.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblMixChkSu
-            // 
-            this.lblMixChkSu.Font = new System.Drawing.Font("MS UI Gothic", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblMixChkSu.Location = new System.Drawing.Point(329, 110);
-            this.lblMixChkSu.Name = "lblMixChkSu";
-            this.lblMixChkSu.Size = new System.Drawing.Size(60, 20);
-            this.lblMixChkSu.TabIndex = 15;
-            this.lblMixChkSu.Text = "0件";
-            this.lblMixChkSu.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblComment01
-            // 
-            this.lblComment01.AutoSize = true;
-            this.lblComment01.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblComment01.Location = new System.Drawing.Point(424, 12);
-            this.lblComment01.Name = "lblComment01";
-            this.lblComment01.Size = new System.Drawing.Size(560, 15);
-            this.lblComment01.TabIndex = 16;
-            this.lblComment01.Text = "各競技一覧は、トラック種目 決勝 組分済 のみ表示されています。（合体競技は対象外です）";
-            // 
-            // lblComment02
-            // 
-            this.lblComment02.AutoSize = true;
-            this.lblComment02.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblComment02.Location = new System.Drawing.Point(427, 38);
-            this.lblComment02.Name = "lblComment02";
-            this.lblComment02.Size = new System.Drawing.Size(366, 15);
-            this.lblComment02.TabIndex = 17;
-            this.lblComment02.Text = "トラック種目 決勝 1組 のみを集計設定することはできません。";
-            // 
-            // lblComment03
-            // 
-            this.lblComment03.AutoSize = true;
-            this.lblComment03.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblComment03.Location = new System.Drawing.Point(424, 64);
-            this.lblComment03.Name = "lblComment03";
-            this.lblComment03.Size = new System.Drawing.Size(443, 15);
-            this.lblComment03.TabIndex = 18;
-            this.lblComment03.Text = "複数選択する場合、同じ記録区分/種目区分の競技を選択してください。";
-            // 
-            // cbxAutoSyukeiMei
-            // 
-            this.cbxAutoSyukeiMei.AutoSize = true;
-            this.cbxAutoSyukeiMei.Checked = true;
-            this.cbxAutoSyukeiMei.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.cbxAutoSyukeiMei.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.cbxAutoSyukeiMei.Location = new System.Drawing.Point(130, 18);
-            this.cbxAutoSyukeiMei.Name = "cbxAutoSyukeiMei";
-            this.cbxAutoSyukeiMei.Size = new System.Drawing.Size(219, 18);
-            this.cbxAutoSyukeiMei.TabIndex = 19;
-            this.cbxAutoSyukeiMei.Text = "チェックを付けた競技名を自動反映";
-            this.cbxAutoSyukeiMei.UseVisualStyleBackColor = true;
-            // 
-            // txtSyukeiMeiEng
-            // 
-            this.txtSyukeiMeiEng.Font = new System.Drawing.Font("MS UI Gothic", 11F);
-            this.txtSyukeiMeiEng.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.txtSyukeiMeiEng.Location = new System.Drawing.Point(12, 64);
-            this.txtSyukeiMeiEng.Name = "txtSyukeiMeiEng";
-            this.txtSyukeiMeiEng.Size = new System.Drawing.Size(332, 22);
-            this.txtSyukeiMeiEng.TabIndex = 20;
-            // 
-            // label1
-            // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label1.Location = new System.Drawing.Point(342, 68);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(53, 15);
-            this.label1.TabIndex = 21;
-            this.label1.Text = "（英字）";
-            // 
-            // lblComment04
-            // 
-            this.lblComment04.AutoSize = true;
-            this.lblComment04.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblComment04.Location = new System.Drawing.Point(424, 90);
-            this.lblComment04.Name = "lblComment04";
-            this.lblComment04.Size = new System.Drawing.Size(257, 15);
-            this.lblComment04.TabIndex = 22;
-            this.lblComment04.Text = "集計名 英字は、英字帳票に使用します。";
-            // 
-            // CM08000
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1014, 631);
-            this.Controls.Add(this.lblComment04);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.txtSyukeiMeiEng);
-            this.Controls.Add(this.cbxAutoSyukeiMei);
-            this.Controls.Add(this.lblComment03);
-            this.Controls.Add(this.lblComment02);
-            this.Controls.Add(this.lblComment01);
-            this.Controls.Add(this.lblMixChkSu);
-            this.Controls.Add(this.lblWomanChkSu);
-            this.Controls.Add(this.lblManChkSu);
-            this.Controls.Add(this.buttonCancel);
-            this.Controls.Add(this.buttonOk);
-            this.Controls.Add(this.lblSyubetu);
-            this.Controls.Add(this.SyubetuList);
-            this.Controls.Add(this.tabControl);
-            this.Controls.Add(this.lblSyukeiKyogi);
-            this.Controls.Add(this.lblSyukeiMei);
-            this.Controls.Add(this.txtSyukeiMei);
-            this.Font = new System.Drawing.Font("MS UI Gothic", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.Margin = new System.Windows.Forms.Padding(4);
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Name = "CM08000";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "集計設定";
-            ((System.ComponentModel.ISupportInitialize)(this.DgvManKyogiList)).EndInit();
-            this.tabControl.ResumeLayout(false);
-            this.tabPageMen.ResumeLayout(false);
-            this.tabPageWoMen.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.DgvWomanKyogiList)).EndInit();
-            this.tabPageMix.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.DgvMixKyogiList)).EndInit();
-            this.ResumeLayout(false);
-            this.PerformLayout();
+        /// <param name="sender">イベントソース</param>
+        /// <param name="e">イベント</param>
+        private void SyubetuList_ItemCheck(object sender, ItemCheckEventArgs e) {
+            try {
+                // チェック処理中は処理しない
+                if (m_SyubetuCheckFlg) {
+                    // SetItemChecked during list setup raises ItemCheck; this guard stops each
+                    // call from rebuilding the grids midway.
+                    return;
+                }
 
+                // 変更されたチェックボックスのインデックス
+                int index = e.Index;
+                // ItemCheck fires before the item's state changes, so the changed index must take
+                // e.NewValue rather than GetItemChecked.
+                List<int> CheckedList = new List<int>();
+                // チェックが入っているリスト取得
+                for (int i = 0; i < SyubetuList.Items.Count; i++) {
+                    if (index != i) {
+                        if (SyubetuList.GetItemChecked(i)) {
+                            CheckedList.Add((int)m_SyubetuHash[i]);
+                        }
+                    } else {
+                        if (e.NewValue == CheckState.Checked) {
+                            CheckedList.Add((int)m_SyubetuHash[i]);
+                        }
+                    }
+                }
+
+                // 現在選択中の種別競技情報を作り直す
+                // 現在選択中の種別競技情報を取得
+                List<SYUKEI_SET_INFO> CheckedInfo = new List<SYUKEI_SET_INFO>();
+                // Selected events belonging to a category that was just unchecked are dropped.
+                // Checking that category again does not restore them.
+                foreach (int SyubetuNo in CheckedList) {
+                    foreach (SYUKEI_SET_INFO info in m_SyukeiSetInfoList) {
+                        if (info.SYUBETUNO == SyubetuNo) {
+                            SYUKEI_SET_INFO info2 = new SYUKEI_SET_INFO();
+                            info2.SYUBETUNO = info.SYUBETUNO;
+                            info2.KYOGINO = info.KYOGINO;
+                            info2.SUBNO = info.SUBNO;
+                            CheckedInfo.Add(info2);
+                        }
+                    }
+                }
+                // Copying into new objects and then clearing keeps the list order grouped by
+                // category in checked-list order.
+                m_SyukeiSetInfoList.Clear();
+                foreach (SYUKEI_SET_INFO info in CheckedInfo) {
+                    SYUKEI_SET_INFO newinfo = new SYUKEI_SET_INFO();
+                    newinfo.SYUBETUNO = info.SYUBETUNO;
+                    newinfo.KYOGINO = info.KYOGINO;
+                    newinfo.SUBNO = info.SUBNO;
+                    m_SyukeiSetInfoList.Add(newinfo);
+                }
+
+                // 男子・女子・混合のリストに競技を表示
+                DispGridView_KyogiList(CheckedList);
+            } catch (Exception ex) {
+                LogSender.SendTraceLog(TraceType.Exclamation, ex);
+            }
         }
 
+        #region 男子リストイベントハンドラ
+        /// <summary>DgvSelectList_CurrentCellDirtyStateChanged ハンドラ</summary>
+        /// <param name="sender">イベントソース</param>
+        /// <param name="e">イベントデータ</param>
+        private void DgvManKyogiList_CurrentCellDirtyStateChanged(object sender, EventArgs e) {
+            // A checkbox cell normally commits only when focus leaves the cell. Committing here
+            // makes CellValueChanged fire on each click.
+            try {
+                // コミットされていない値変更を即座に処理させる
+                if (DgvManKyogiList.CurrentCellAddress.X == 0 && DgvManKyogiList.IsCurrentCellDirty) {
+                    DgvManKyogiList.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                }
+            } catch (Exception ex) {
+                LogSender.SendTraceLog(TraceType.Exclamation, ex);
+            }
+        }
+
+        /// <summary>DgvSelectList_CellValueChanged ハンドラ</summary>
+        /// <param name="sender">イベントソース</param>
+        /// <param name="e">イベントデータ</param>
+        private void DgvManKyogiList_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
+            try {
+                // チェックの列の場合
+                if (e.ColumnIndex == 0) {
+                    // チェックされた場合
+                    if (Convert.ToBoolean(DgvManKyogiList.Rows[e.RowIndex].Cells[0].Value)) {
+                        // 集計名 自動反映のチェック状態が true
+                        if (cbxAutoSyukeiMei.Checked) {
+                            // 選択した競技名を反映
+                            txtSyukeiMei.Text = DgvManKyogiList.Rows[e.RowIndex].Cells[CS_CLM_KYOGI_MEI].Value.ToString();
+                            // 5 is CS_CLM_KYOGI_MEI_ENG. Value.ToString throws if the cell is
+                            // null, but DispGridView_KyogiList always fills it, with empty at
+                            // least.
+                            txtSyukeiMeiEng.Text = DgvManKyogiList.Rows[e.RowIndex].Cells[5].Value.ToString();
+                        }
+
+                        // 品目リストへ種別No, 競技No, サブNo　を加える
+                        SYUKEI_SET_INFO info = new SYUKEI_SET_INFO();
+                        // The handler also fires when grid rows are added with selCheck true, so a
+                        // row already present in m_SyukeiSetInfoList would be added again.
+                        info.SYUBETUNO = Convert.ToInt32(DgvManKyogiList.Rows[e.RowIndex].Cells[CS_CLM_SYUBETU_NO].Value);
+                        info.KYOGINO = Convert.ToInt32(DgvManKyogiList.Rows[e.RowIndex].Cells[CS_CLM_KYOGI_NO].Value);
+                        info.SUBNO = Convert.ToInt32(DgvManKyogiList.Rows[e.RowIndex].Cells[CS_CLM_SUB_NO].Value);
+                        m_SyukeiSetInfoList.Add(info);
+                    } else {
+                        // ３つの条件値を取得
+                        int syubetuNo = Convert.ToInt32(DgvManKyogiList.Rows[e.RowIndex].Cells[CS_CLM_SYUBETU_NO].Value);
+                        // Only the first matching entry is removed, so a duplicate left by the add
+                        // path survives one untick.
+                        int kyogiNo = Convert.ToInt32(DgvManKyogiList.Rows[e.RowIndex].Cells[CS_CLM_KYOGI_NO].Value);
+                        int subNo = Convert.ToInt32(DgvManKyogiList.Rows[e.RowIndex].Cells[CS_CLM_SUB_NO].Value);
+                        // 検索
+                        int index = m_SyukeiSetInfoList.FindIndex(delegate(SYUKEI_SET_INFO searchInfo) {
+                            if (syubetuNo == searchInfo.SYUBETUNO
+                                && kyogiNo == searchInfo.KYOGINO
+                                && subNo == searchInfo.SUBNO) {
+                                return true;
+                            }
+                            return false;
+                        });
+                        // 見つかった場合
+                        if (0 <= index) {
+                            m_SyukeiSetInfoList.RemoveAt(index);
+                        }
+                    }
+                    // チェック件数設定
+                    DispManChkSu();
+                }
+            } catch (Exception ex) {
+                LogSender.SendTraceLog(TraceType.Exclamation, ex);
+            }
+        }
         #endregion
 
+        #region 女子リストイベントハンドラ
+        /// <summary>DgvSelectList_CurrentCellDirtyStateChanged ハンドラ</summary>
+        /// <param name="sender">イベントソース</param>
+        /// <param name="e">イベントデータ</param>
+        private void DgvWomanKyogiList_CurrentCellDirtyStateChanged(object sender, EventArgs e) {
+            // Same commit-on-click logic as the men's grid, so CellValueChanged runs as soon as
+            // the box is toggled.
+            try {
+                // コミットされていない値変更を即座に処理させる
+                if (DgvWomanKyogiList.CurrentCellAddress.X == 0 && DgvWomanKyogiList.IsCurrentCellDirty) {
+                    DgvWomanKyogiList.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                }
+            } catch (Exception ex) {
+                LogSender.SendTraceLog(TraceType.Exclamation, ex);
+            }
+        }
+
+        /// <summary>DgvSelectList_CellValueChanged ハンドラ</summary>
+        /// <param name="sender">イベントソース</param>
+        /// <param name="e">イベントデータ</param>
+        private void DgvWomanKyogiList_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
+            try {
+                // チェックの列の場合
+                if (e.ColumnIndex == 0) {
+                    // チェックされた場合
+                    if (Convert.ToBoolean(DgvWomanKyogiList.Rows[e.RowIndex].Cells[0].Value)) {
+                        // 集計名 自動反映のチェック状態が true
+                        if (cbxAutoSyukeiMei.Checked) {
+                            // 選択した競技名を反映
+                            txtSyukeiMei.Text = DgvWomanKyogiList.Rows[e.RowIndex].Cells[CS_CLM_KYOGI_MEI].Value.ToString();
+                            // 5 is CS_CLM_KYOGI_MEI_ENG; the last ticked event always wins the
+                            // name.
+                            txtSyukeiMeiEng.Text = DgvWomanKyogiList.Rows[e.RowIndex].Cells[5].Value.ToString();
+                        }
+
+                        // 品目リストへ種別No, 競技No, サブNo　を加える
+                        SYUKEI_SET_INFO info = new SYUKEI_SET_INFO();
+                        // Rows added as ticked during a grid rebuild also pass through here and
+                        // are appended again.
+                        info.SYUBETUNO = Convert.ToInt32(DgvWomanKyogiList.Rows[e.RowIndex].Cells[CS_CLM_SYUBETU_NO].Value);
+                        info.KYOGINO = Convert.ToInt32(DgvWomanKyogiList.Rows[e.RowIndex].Cells[CS_CLM_KYOGI_NO].Value);
+                        info.SUBNO = Convert.ToInt32(DgvWomanKyogiList.Rows[e.RowIndex].Cells[CS_CLM_SUB_NO].Value);
+                        m_SyukeiSetInfoList.Add(info);
+                    } else {
+                        // ３つの条件値を取得
+                        int syubetuNo = Convert.ToInt32(DgvWomanKyogiList.Rows[e.RowIndex].Cells[CS_CLM_SYUBETU_NO].Value);
+                        // Removal matches on the same three keys used to build the grid's selCheck
+                        // flag.
+                        int kyogiNo = Convert.ToInt32(DgvWomanKyogiList.Rows[e.RowIndex].Cells[CS_CLM_KYOGI_NO].Value);
+                        int subNo = Convert.ToInt32(DgvWomanKyogiList.Rows[e.RowIndex].Cells[CS_CLM_SUB_NO].Value);
+                        // 検索
+                        int index = m_SyukeiSetInfoList.FindIndex(delegate(SYUKEI_SET_INFO searchInfo) {
+                            if (syubetuNo == searchInfo.SYUBETUNO
+                                && kyogiNo == searchInfo.KYOGINO
+                                && subNo == searchInfo.SUBNO) {
+                                return true;
+                            }
+                            return false;
+                        });
+                        // 見つかった場合
+                        if (0 <= index) {
+                            m_SyukeiSetInfoList.RemoveAt(index);
+                        }
+                    }
+                    // チェック件数設定
+                    DispWomanChkSu();
+                }
+            } catch (Exception ex) {
+                LogSender.SendTraceLog(TraceType.Exclamation, ex);
+            }
+        }
+        #endregion
+
+        #region 混合リストイベントハンドラ
+        /// <summary>DgvSelectList_CurrentCellDirtyStateChanged ハンドラ</summary>
+        /// <param name="sender">イベントソース</param>
+        /// <param name="e">イベントデータ</param>
+        private void DgvMixKyogiList_CurrentCellDirtyStateChanged(object sender, EventArgs e) {
+            // Same commit-on-click logic as the men's grid.
+            try {
+                // コミットされていない値変更を即座に処理させる
+                if (DgvMixKyogiList.CurrentCellAddress.X == 0 && DgvMixKyogiList.IsCurrentCellDirty) {
+                    DgvMixKyogiList.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                }
+            } catch (Exception ex) {
+                LogSender.SendTraceLog(TraceType.Exclamation, ex);
+            }
+        }
+
+        /// <summary>DgvSelectList_CellValueChanged ハンドラ</summary>
+        /// <param name="sender">イベントソース</param>
+        /// <param name="e">イベントデータ</param>
+        private void DgvMixKyogiList_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
+            try {
+                // チェックの列の場合
+                if (e.ColumnIndex == 0) {
+                    // チェックされた場合
+                    if (Convert.ToBoolean(DgvMixKyogiList.Rows[e.RowIndex].Cells[0].Value)) {
+                        // 集計名 自動反映のチェック状態が true
+                        if (cbxAutoSyukeiMei.Checked) {
+                            // 選択した競技名を反映
+                            txtSyukeiMei.Text = DgvMixKyogiList.Rows[e.RowIndex].Cells[CS_CLM_KYOGI_MEI].Value.ToString();
+                            // 5 is CS_CLM_KYOGI_MEI_ENG.
+                            txtSyukeiMeiEng.Text = DgvMixKyogiList.Rows[e.RowIndex].Cells[5].Value.ToString();
+                        }
+
+                        // 品目リストへ種別No, 競技No, サブNo　を加える
+                        SYUKEI_SET_INFO info = new SYUKEI_SET_INFO();
+                        // Rows added as ticked during a grid rebuild are appended again here too.
+                        info.SYUBETUNO = Convert.ToInt32(DgvMixKyogiList.Rows[e.RowIndex].Cells[CS_CLM_SYUBETU_NO].Value);
+                        info.KYOGINO = Convert.ToInt32(DgvMixKyogiList.Rows[e.RowIndex].Cells[CS_CLM_KYOGI_NO].Value);
+                        info.SUBNO = Convert.ToInt32(DgvMixKyogiList.Rows[e.RowIndex].Cells[CS_CLM_SUB_NO].Value);
+                        m_SyukeiSetInfoList.Add(info);
+                    } else {
+                        // ３つの条件値を取得
+                        int syubetuNo = Convert.ToInt32(DgvMixKyogiList.Rows[e.RowIndex].Cells[CS_CLM_SYUBETU_NO].Value);
+                        // Removes the first entry with the same three keys, if any.
+                        int kyogiNo = Convert.ToInt32(DgvMixKyogiList.Rows[e.RowIndex].Cells[CS_CLM_KYOGI_NO].Value);
+                        int subNo = Convert.ToInt32(DgvMixKyogiList.Rows[e.RowIndex].Cells[CS_CLM_SUB_NO].Value);
+                        // 検索
+                        int index = m_SyukeiSetInfoList.FindIndex(delegate(SYUKEI_SET_INFO searchInfo) {
+                            if (syubetuNo == searchInfo.SYUBETUNO
+                                && kyogiNo == searchInfo.KYOGINO
+                                && subNo == searchInfo.SUBNO) {
+                                return true;
+                            }
+                            return false;
+                        });
+                        // 見つかった場合
+                        if (0 <= index) {
+                            m_SyukeiSetInfoList.RemoveAt(index);
+                        }
+                    }
+                    // チェック件数設定
+                    DispMixChkSu();
+                }
+            } catch (Exception ex) {
+                LogSender.SendTraceLog(TraceType.Exclamation, ex);
+            }
+        }
+        #endregion
+
+        /// <summary>OKボタンハンドラ</summary>
+        /// <param name="sender">イベントソース</param>
+        /// <param name="e">イベントデータ</param>
+        private void buttonOk_Click(object sender, EventArgs e) {
+            // The dialog closes with OK only when every check passes; a failed check sets None.
+            try {
+                // 入力チェック
+                // 集計名
+                if (string.IsNullOrEmpty(txtSyukeiMei.Text)) {
+                    // Only null or empty is rejected; a name made only of spaces passes.
+                    PrimaryGears.ShowWarning("CM08000_MSG01", "集計名が入力されていません。");
+                    DialogResult = DialogResult.None;
+                    return;
+                }
+                // 集計名 長さチェック
+                if (!CommonFunctions.CheckByteCounts(txtSyukeiMei.Text, 64)) {
+                    // The numbers 64 and 32 are repeated literals and must be changed together
+                    // with the 64 passed above.
+                    string strMes = string.Format("集計名の入力文字数が制限値を超えています。\r\n" +
+                        "半角{0}文字、全角{1}文字までの範囲で入力してください。", 64, 32);
+                    PrimaryGears.ShowWarning("CM08000_MSG02", strMes);
+                    DialogResult = DialogResult.None;
+                    return;
+                }
+                // 集計名英字 入っていれば
+                if (!string.IsNullOrEmpty(txtSyukeiMeiEng.Text)) {
+                    // 集計名英字 長さチェック
+                    if (!CommonFunctions.CheckByteCounts(txtSyukeiMeiEng.Text, 64)) {
+                        // Reuses the MSG02 id with different wording.
+                        string strMes = string.Format("集計名英字の入力文字数が制限値を超えています。\r\n" +
+                            "半角{0}文字、全角{1}文字までの範囲で入力してください。", 64, 32);
+                        PrimaryGears.ShowWarning("CM08000_MSG02", strMes);
+                        DialogResult = DialogResult.None;
+                        return;
+                    }
+                }
+
+                // チェックされたリスト
+                List<MN01300AndCM08000Data> SelectData = new List<MN01300AndCM08000Data>();
+
+                // チェックされた男子種目をリストに入れる
+                for (int i = 0; i < DgvManKyogiList.Rows.Count; i++) {
+                    // チェックが付いている場合
+                    if (Convert.ToBoolean(DgvManKyogiList.Rows[i].Cells[CS_CLM_CHECK_BOX].Value)) {
+                        MN01300AndCM08000Data selData = new MN01300AndCM08000Data();
+                        selData.KYOGINO = Convert.ToInt32(DgvManKyogiList.Rows[i].Cells[CS_CLM_KYOGI_NO].Value);
+                        selData.SUBNO = Convert.ToInt32(DgvManKyogiList.Rows[i].Cells[CS_CLM_SUB_NO].Value);
+                        selData.ROUNDNO = Convert.ToInt32(DgvManKyogiList.Rows[i].Cells[CS_CLM_ROUND_NO].Value);
+                        selData.KUMISUU = Convert.ToInt32(DgvManKyogiList.Rows[i].Cells[CS_CLM_KUMI_SUU].Value);
+                        selData.KIROKUKUBUN = Convert.ToInt32(DgvManKyogiList.Rows[i].Cells[CS_CLM_KIROKU_KUBUN].Value);
+                        selData.SYUMOKUKUBUN = Convert.ToInt32(DgvManKyogiList.Rows[i].Cells[CS_CLM_SYUMOKU_KUBUN].Value);
+                        SelectData.Add(selData);
+                    }
+                }
+
+                // チェックされた女子種目をリストに入れる
+                for (int i = 0; i < DgvWomanKyogiList.Rows.Count; i++) {
+                    // チェックが付いている場合
+                    if (Convert.ToBoolean(DgvWomanKyogiList.Rows[i].Cells[CS_CLM_CHECK_BOX].Value)) {
+                        MN01300AndCM08000Data selData = new MN01300AndCM08000Data();
+                        selData.KYOGINO = Convert.ToInt32(DgvWomanKyogiList.Rows[i].Cells[CS_CLM_KYOGI_NO].Value);
+                        selData.SUBNO = Convert.ToInt32(DgvWomanKyogiList.Rows[i].Cells[CS_CLM_SUB_NO].Value);
+                        selData.ROUNDNO = Convert.ToInt32(DgvWomanKyogiList.Rows[i].Cells[CS_CLM_ROUND_NO].Value);
+                        selData.KUMISUU = Convert.ToInt32(DgvWomanKyogiList.Rows[i].Cells[CS_CLM_KUMI_SUU].Value);
+                        selData.KIROKUKUBUN = Convert.ToInt32(DgvWomanKyogiList.Rows[i].Cells[CS_CLM_KIROKU_KUBUN].Value);
+                        selData.SYUMOKUKUBUN = Convert.ToInt32(DgvWomanKyogiList.Rows[i].Cells[CS_CLM_SYUMOKU_KUBUN].Value);
+                        SelectData.Add(selData);
+                    }
+                }
+
+                // チェックされた混合種目をリストに入れる
+                for (int i = 0; i < DgvMixKyogiList.Rows.Count; i++) {
+                    // チェックが付いている場合
+                    if (Convert.ToBoolean(DgvMixKyogiList.Rows[i].Cells[CS_CLM_CHECK_BOX].Value)) {
+                        MN01300AndCM08000Data selData = new MN01300AndCM08000Data();
+                        selData.KYOGINO = Convert.ToInt32(DgvMixKyogiList.Rows[i].Cells[CS_CLM_KYOGI_NO].Value);
+                        selData.SUBNO = Convert.ToInt32(DgvMixKyogiList.Rows[i].Cells[CS_CLM_SUB_NO].Value);
+                        selData.ROUNDNO = Convert.ToInt32(DgvMixKyogiList.Rows[i].Cells[CS_CLM_ROUND_NO].Value);
+                        selData.KUMISUU = Convert.ToInt32(DgvMixKyogiList.Rows[i].Cells[CS_CLM_KUMI_SUU].Value);
+                        selData.KIROKUKUBUN = Convert.ToInt32(DgvMixKyogiList.Rows[i].Cells[CS_CLM_KIROKU_KUBUN].Value);
+                        selData.SYUMOKUKUBUN = Convert.ToInt32(DgvMixKyogiList.Rows[i].Cells[CS_CLM_SYUMOKU_KUBUN].Value);
+                        SelectData.Add(selData);
+                    }
+                }
+
+                // チェックされた競技がない場合
+                if (SelectData.Count == 0) {
+                    PrimaryGears.ShowWarning("CM08000_MSG03", "競技が1つも選択されていません。\r\n" +
+                        "集計対象の競技を1つ以上 選択してください。");
+                    DialogResult = DialogResult.None;
+                    return;
+                }
+
+                // 競技が1つの場合 組数が2以上か
+                if (SelectData.Count == 1) {
+                    // 組数
+                    if (SelectData[0].KUMISUU < 2) {
+                        // The note label is made red only while the modal warning is open, then
+                        // set back to black.
+                        lblComment02.ForeColor = Color.Red;
+                        PrimaryGears.ShowWarning("CM08000_MSG04", "1競技のみ集計を行う場合\r\n" +
+                            "組数は2組以上必要です。");
+                        lblComment02.ForeColor = Color.Black;
+                        DialogResult = DialogResult.None;
+                        return;
+                    }
+                } else {// 記録区分/種目区分が一致しない場合
+                    // チェック一致から始める
+                    int tmpKirokuKbn = 0;
+                    int tmpSyumokuKbn = 0;
+                    bool isOk = false;
+                    for (int i = 0; i < SelectData.Count; i++) {
+                        if (i == 0) {
+                            // 最初の１つ目を比較用に取っておく
+                            tmpKirokuKbn = SelectData[i].KIROKUKUBUN;
+                            tmpSyumokuKbn = SelectData[i].SYUMOKUKUBUN;
+                        } else {
+                            if (tmpKirokuKbn == SelectData[i].KIROKUKUBUN
+                                && tmpSyumokuKbn == SelectData[i].SYUMOKUKUBUN) {
+                                // 一致
+                                isOk = true;
+                            } else {
+                                // 一致しない場合処理終わり
+                                isOk = false;
+                                break;
+                            }
+                        }
+                    }
+                    // 記録区分/種目区分が一致しない場合
+                    if (!isOk) {
+                        lblComment03.ForeColor = Color.Red;
+                        PrimaryGears.ShowWarning("CM08000_MSG05", "選択した競技の記録区分/種目区分が一致していません。");
+                        lblComment03.ForeColor = Color.Black;
+                        DialogResult = DialogResult.None;
+                        return;
+                    }
+                }
+
+                // [キャンセル][OK]メッセージ
+                DialogResult res;
+
+                // 対象ステータスが「全組集計済」の場合
+                if (m_StatusCode == GenericCodeMap.GroupOf("SyukeiFLG").GetValue("AllCompleted").Code) {
+                    // 既存の集計情報は削除される
+                    res = PrimaryGears.ShowQuestion("CM08000_MSG06", "既存の集計結果はデータベースから削除されます。よろしいですか？",
+                        MessageBoxButtons.OKCancel);
+                    if (res != DialogResult.OK) {
+                        // Cancelling here keeps the dialog open with its selection unchanged.
+                        DialogResult = System.Windows.Forms.DialogResult.None;
+                        return;
+                    }
+                }
+                // 移動先画面へパラメータを渡す
+                SharedData sharedData = PrimaryGears.GetSharedData("MN01300");
+                sharedData.Volatilly.SetValue("SyukeiMei", txtSyukeiMei.Text);
+                sharedData.Volatilly.SetValue("SyukeiMeiEng", txtSyukeiMeiEng.Text);
+                // The caller receives KYOGINO, SUBNO, ROUNDNO, KUMISUU and both kind codes, but
+                // not SYUBETUNO.
+                sharedData.Volatilly.SetValue("SyukeiDataList", SelectData);
+                DialogResult = DialogResult.OK;
+
+            } catch (Exception ex) {
+                LogSender.SendTraceLog(TraceType.Exclamation, ex);
+            }
+        }
+
         /// <summary>
-        /// Column order in each grid's AddRange must match the CS_CLM_* constants in the main file,
-        /// because all cell reads use those indexes.
+        /// 男子・女子・混合のリストに競技を表示
         /// </summary>
-        private Label lblSyukeiMei;
-        private TextBox txtSyukeiMei;
-        private Label lblSyukeiKyogi;
-        private DataGridView DgvManKyogiList;
-        private TabControl tabControl;
-        private TabPage tabPageMen;
-        private TabPage tabPageWoMen;
-        private TabPage tabPageMix;
-        private DataGridView DgvWomanKyogiList;
-        private DataGridView DgvMixKyogiList;
-        private Label lblSyubetu;
-        private MiteVio.DRADEBEX.CoreGadgets.CustomControl.CustomCheckedListBox SyubetuList;
-        private Button buttonCancel;
-        private Button buttonOk;
-        private Label lblManChkSu;
-        private Label lblWomanChkSu;
-        private Label lblMixChkSu;
-        private Label lblComment01;
-        private Label lblComment02;
-        private Label lblComment03;
-        private CheckBox cbxAutoSyukeiMei;
-        private TextBox txtSyukeiMeiEng;
-        private Label label1;
+        /// <param name="SyubetuCheckList">いくつかの選択されたリスト</param>
+        private void DispGridView_KyogiList(List<int> SyubetuCheckList) {
+            // Grids are rebuilt from m_SEL0e0dData with no new query, and ticks are restored from
+            // m_SyukeiSetInfoList.
+            try {
+                // グリッドクリア
+                DgvManKyogiList.Rows.Clear();
+                DgvWomanKyogiList.Rows.Clear();
+                DgvMixKyogiList.Rows.Clear();
+
+                lblManChkSu.Text = "0件";
+                lblWomanChkSu.Text = "0件";
+                lblMixChkSu.Text = "0件";
+
+                // Only events whose heats are all assigned are shown; any other grouping state is
+                // skipped.
+                foreach (SQL_SEL0e0dUnit unit in m_SEL0e0dData) {
+                    // 組分けフラグが全組分け済みならば
+                    if (unit.KUMIWAKEFLG == GenericCodeMap.GroupOf("GroupingState").GetValue("CompletedAll").Code) {
+
+                        int kiroku = 0;
+                        int syumoku = 0;
+                        // A null English name becomes empty, so the Value.ToString calls in the
+                        // cell handlers do not hit null.
+                        string strKyogiMei = unit.KYOGIMEI;
+                        string strKyogiMei_E = string.Empty;
+                        if (!string.IsNullOrEmpty(unit.KYOGIMEI_E)) {
+                            strKyogiMei_E = unit.KYOGIMEI_E;
+                        }
+
+
+                        // トラック系の場合
+                        if (CommonFunctions.IsTrack(unit.SYUMOKUKUBUN)) {
+                            // 記録区分
+                            kiroku = unit.KIROKUKUBUN;
+                            // 種目区分
+                            syumoku = unit.SYUMOKUKUBUN;
+                        } else if (CommonFunctions.IsMixed(unit.SYUMOKUKUBUN) && CommonFunctions.IsTrack(unit.SUBSYUMOKUKUBUN)) {
+                            // 種目区分が混合で種目区分(サブ)がトラック系の場合
+                            // 競技名、サブ名を代入
+                            strKyogiMei = unit.KYOGIMEI + " " + unit.SUBMEI;
+                            // When the English name is empty, the sub English name is dropped too,
+                            // so strKyogiMei_E stays empty.
+                            if (!string.IsNullOrEmpty(unit.KYOGIMEI_E)) {
+                                strKyogiMei_E = unit.KYOGIMEI_E + " " + unit.SUBMEI_E;
+                            }
+                            // 記録区分
+                            kiroku = unit.SUBKIROKUKUBUN;
+                            // 種目区分
+                            syumoku = unit.SUBSYUMOKUKUBUN;
+                        } else {
+                            // トラック系以外は表示除外
+                            continue;
+                        }
+
+                        // A null list shows every category; an empty list hides them all.
+                        bool isKojinDisp = true;
+                        // 集計対象種別リストがあれば
+                        if (SyubetuCheckList != null) {
+                            // 存在チェック
+                            int spageNoIndex = SyubetuCheckList.FindIndex(syubetuNo => syubetuNo == unit.SYUBETUNO);
+                            // 存在しない場合
+                            if (spageNoIndex < 0) {
+                                isKojinDisp = false;
+                            }
+                        }
+                        // 選択中の情報
+                        bool selCheck = false;
+                        // 1つでもあれば
+                        if (0 < m_SyukeiSetInfoList.Count) {
+                            // 情報リスト
+                            var index = m_SyukeiSetInfoList.FindIndex(info => {
+                                    // One event can appear several times with different SUBNO
+                                    // values for mixed events, so all three keys must match.
+                                    if (info.SYUBETUNO == unit.SYUBETUNO
+                                        && info.KYOGINO == unit.KYOGINO
+                                        && info.SUBNO == unit.SUBNO) {
+                                        return true;
+                                    }
+                                    return false;
+                                });
+
+                            if (0 <= index) {
+                                selCheck = true;
+                            }
+                        }
+
+                        // A hidden row keeps its entry in m_SyukeiSetInfoList, but OK reads only
+                        // the grids and so leaves it out.
+                        if (isKojinDisp) {
+                            // 男子・女子・混合のリストに競技データを表示
+                            if (unit.SEIBETUNO == 1) {
+                                // 第１項目 選択しMNまで渡すかのチェックフラグ
+                                DgvManKyogiList.Rows.Add(new Object[] {
+                                    selCheck, 
+                                    unit.SYUBETUNO,
+                                    unit.KYOGINO, 
+                                    unit.SUBNO,
+                                    strKyogiMei,
+                                    strKyogiMei_E,
+                                    unit.ROUNDMEI,
+                                    unit.ROUNDNO,
+                                    unit.KUMISUU,
+                                    GenericCodeMap.GroupOf("RecordingUnits")[kiroku].Title, kiroku,
+                                    AthleticEventMap.GetValue(syumoku).Title, syumoku
+                                });
+                            } else if (unit.SEIBETUNO == 2) {
+                                // SEIBETUNO 1 goes to men and 2 to women; any other value goes to
+                                // the mixed grid.
+                                DgvWomanKyogiList.Rows.Add(new Object[] {
+                                    selCheck, 
+                                    unit.SYUBETUNO,
+                                    unit.KYOGINO, 
+                                    unit.SUBNO,
+                                    strKyogiMei,
+                                    strKyogiMei_E,
+                                    unit.ROUNDMEI,
+                                    unit.ROUNDNO,
+                                    unit.KUMISUU,
+                                    GenericCodeMap.GroupOf("RecordingUnits")[kiroku].Title, kiroku,
+                                    AthleticEventMap.GetValue(syumoku).Title, syumoku
+                                });
+                            } else {
+                                // Element order must follow the CS_CLM_* constants; the record and
+                                // event kind each take a name and a value column.
+                                DgvMixKyogiList.Rows.Add(new Object[] {
+                                    selCheck, 
+                                    unit.SYUBETUNO,
+                                    unit.KYOGINO, 
+                                    unit.SUBNO,
+                                    strKyogiMei,
+                                    strKyogiMei_E,
+                                    unit.ROUNDMEI,
+                                    unit.ROUNDNO,
+                                    unit.KUMISUU,
+                                    GenericCodeMap.GroupOf("RecordingUnits")[kiroku].Title, kiroku,
+                                    AthleticEventMap.GetValue(syumoku).Title, syumoku
+                                });
+                            }
+                        }
+                    }
+                }// end foreach
+
+                // チェック件数設定
+                DispManChkSu();
+                // The counts are recalculated after the rebuild because rows added as ticked are
+                // not counted as they go in.
+                DispWomanChkSu();
+                DispMixChkSu();
+
+            } catch (Exception ex) {
+                LogSender.SendTraceLog(TraceType.Exclamation, ex);
+            }
+        }
+
         /// <summary>
-        /// The three grids carry the same thirteen columns in the same order, so one set of column
-        /// constants serves men, women and mixed alike.
+        /// 種別リスト表示
         /// </summary>
-        private DataGridViewCheckBoxColumn ClmManCheckBox;
-        private DataGridViewTextBoxColumn ClmManSyubetuNo;
-        private DataGridViewTextBoxColumn ClmManKyogiNo;
-        private DataGridViewTextBoxColumn ClmManSubno;
-        private DataGridViewTextBoxColumn ClmManKyogiMei;
-        private DataGridViewTextBoxColumn ClmManKyogiMeiEng;
-        private DataGridViewTextBoxColumn ClmManRoundMei;
-        private DataGridViewTextBoxColumn ClmManRoundNo;
-        private DataGridViewTextBoxColumn ClmManKumiSu;
-        private DataGridViewTextBoxColumn ClmManKirokuKubunMei;
-        private DataGridViewTextBoxColumn ClmManKirokuKubun;
-        private DataGridViewTextBoxColumn ClmManSyumokuKubunMei;
-        private DataGridViewTextBoxColumn ClmManSyumokuKubun;
-        private DataGridViewCheckBoxColumn ClmWomanCheckBox;
-        private DataGridViewTextBoxColumn ClmWomanSyubetuNo;
-        private DataGridViewTextBoxColumn ClmWomanKyogiNo;
-        private DataGridViewTextBoxColumn ClmWomanSubno;
-        private DataGridViewTextBoxColumn ClmWomanKyogiMei;
-        private DataGridViewTextBoxColumn ClmWomanKyogiMeiEng;
-        private DataGridViewTextBoxColumn ClmWomanRoundMei;
-        private DataGridViewTextBoxColumn ClmWomanRoundNo;
-        private DataGridViewTextBoxColumn ClmWomanKumiSu;
-        private DataGridViewTextBoxColumn ClmWomanKirokuKubunMei;
-        private DataGridViewTextBoxColumn ClmWomanKirokuKubun;
-        private DataGridViewTextBoxColumn ClmWomanSyumokuKubunMei;
-        private DataGridViewTextBoxColumn ClmWomanSyumokuKubun;
-        private DataGridViewCheckBoxColumn ClmMixCheckBox;
-        private DataGridViewTextBoxColumn ClmMixSyubetuNo;
-        private DataGridViewTextBoxColumn ClmMixKyogiNo;
-        private DataGridViewTextBoxColumn ClmMixSubno;
-        private DataGridViewTextBoxColumn ClmMixKyogiMei;
-        private DataGridViewTextBoxColumn ClmMixKyogiMeiEng;
-        private DataGridViewTextBoxColumn ClmMixRoundMei;
-        private DataGridViewTextBoxColumn ClmMixRoundNo;
-        private DataGridViewTextBoxColumn ClmMixKumiSu;
-        private DataGridViewTextBoxColumn ClmMixKirokuKubunMei;
-        private DataGridViewTextBoxColumn ClmMixKirokuKubun;
-        private DataGridViewTextBoxColumn ClmMixSyumokuKubunMei;
-        private DataGridViewTextBoxColumn ClmMixSyumokuKubun;
-        private Label lblComment04;
+        private void DispListBox_SyubetuList() {
+            // Category list indexes follow query order; m_SyubetuHash maps an index to SYUBETUNO
+            // and BanguHash maps the reverse.
+            try {
+                // 取得件数
+                int Count = 0;
+                // 種別データ取得
+                SQL_SEL1001Parameters par1001 = new SQL_SEL1001Parameters();
+                par1001.TAIKAINO = m_TaikaiNo;
+                // A duplicate SYUBETUNO in the result makes BanguHash.Add throw, which leaves the
+                // list half built.
+                SQL_SEL1001 sel1001 = OppositionTotal.ExecuteSQL_SEL1001(par1001);
+                m_SyubetuHash = new Hashtable();
+                Hashtable BanguHash = new Hashtable();
+                // 品目のクリア
+                SyubetuList.Items.Clear();
+                // 品目リストにデータがあればセット
+                foreach (SQL_SEL1001Unit item in sel1001) {
+                    // 種別Noをリストに追加し リストボックス 種別のインデックスを取得
+                    Count = SyubetuList.Items.Add(item.SYUBETUMEI);
+                    // hashTableにインデックスと種別Noを保持
+                    m_SyubetuHash.Add(Count, item.SYUBETUNO);
+                    // 種別Noとインデックスを保持
+                    BanguHash.Add(item.SYUBETUNO, Count);
+                }
+
+                // リスト変更フラグ
+                m_SyubetuCheckFlg = true;
+
+                // 既存集計
+                if (0 < m_SyukeiNo) {
+                    // 品目選択中リストあり
+                    if (0 < m_SyukeiSetInfoList.Count) {
+                        foreach (SYUKEI_SET_INFO info in m_SyukeiSetInfoList) {
+                            // Saved events whose category is no longer listed are skipped, and
+                            // their rows stay hidden.
+                            if (BanguHash.Contains(info.SYUBETUNO)) {
+                                SyubetuList.SetItemChecked((int)BanguHash[info.SYUBETUNO], true);
+                            }
+                        }
+                    }
+                } else {
+                    // 全てチェック状態にする
+                    for (int i = 0; i < SyubetuList.Items.Count; i++) {
+                        SyubetuList.SetItemChecked(i, true);
+                    }
+                }
+
+                // リスト変更フラグ
+                m_SyubetuCheckFlg = false;
+            } catch (Exception ex) {
+                LogSender.SendTraceLog(TraceType.Exclamation, ex);
+            }
+        }
+
+        /// <summary>
+        /// 集計設定用の情報を取得
+        /// </summary>
+        private void GetSyukeiSetInfo() {
+            // Runs only for an existing aggregate and replaces the whole selection with the saved
+            // one.
+            try {
+                // 既存データならば
+                if (0 < m_SyukeiNo) {
+
+                    // Clearing before the load stops stale entries from a previous edit remaining
+                    // if the form is reused.
+                    m_SyukeiSetInfoList.Clear();
+                    SQL_SEL0e10Parameters par0e10 = new SQL_SEL0e10Parameters();
+                    par0e10.TAIKAINO = m_TaikaiNo;
+                    par0e10.SYUKEINO = m_SyukeiNo;
+                    SQL_SEL0e10 sel0e10 = TimeraceTotal.ExecuteSQL_SEL0e10(par0e10);
+
+                    foreach (SQL_SEL0e10Unit unit in sel0e10) {
+                        SYUKEI_SET_INFO info = new SYUKEI_SET_INFO();
+                        info.SYUBETUNO = unit.SYUBETUNO;
+                        info.KYOGINO = unit.KYOGINO;
+                        info.SUBNO = unit.SUBNO;
+                        m_SyukeiSetInfoList.Add(info);
+                    }
+                }
+            } catch (Exception ex) {
+                LogSender.SendTraceLog(TraceType.Exclamation, ex);
+            }
+        }
+
+        /// <summary>
+        /// チェック件数 男子
+        /// </summary>
+        private void DispManChkSu() {
+            // チェック件数カウンタ
+            int Count = 0;
+
+            // グリッド内を検索してチェックされているものを表示
+            for (int i = 0; i < DgvManKyogiList.Rows.Count; i++) {
+                // チェックされていれば
+                if (Convert.ToBoolean(DgvManKyogiList.Rows[i].Cells[CS_CLM_CHECK_BOX].Value)) {
+                    // カウンタ＋
+                    Count++;
+                }
+            }
+            // The count covers ticked rows in this grid only, so hidden categories are not
+            // counted.
+            lblManChkSu.Text = Count.ToString() + "件";
+        }
+
+        /// <summary>
+        /// チェック件数 女子
+        /// </summary>
+        private void DispWomanChkSu() {
+            // チェック件数カウンタ
+            int Count = 0;
+
+            // グリッド内を検索してチェックされているものを表示
+            for (int i = 0; i < DgvWomanKyogiList.Rows.Count; i++) {
+                // チェックされていれば
+                if (Convert.ToBoolean(DgvWomanKyogiList.Rows[i].Cells[CS_CLM_CHECK_BOX].Value)) {
+                    // カウンタ＋
+                    Count++;
+                }
+            }
+            lblWomanChkSu.Text = Count.ToString() + "件";
+        }
+
+        /// <summary>
+        /// チェック件数 混合
+        /// </summary>
+        private void DispMixChkSu() {
+            // チェック件数カウンタ
+            int Count = 0;
+
+            // グリッド内を検索してチェックされているものを表示
+            for (int i = 0; i < DgvMixKyogiList.Rows.Count; i++) {
+                // チェックされていれば
+                if (Convert.ToBoolean(DgvMixKyogiList.Rows[i].Cells[CS_CLM_CHECK_BOX].Value)) {
+                    // カウンタ＋
+                    Count++;
+                }
+            }
+            lblMixChkSu.Text = Count.ToString() + "件";
+        }
     }
 }
