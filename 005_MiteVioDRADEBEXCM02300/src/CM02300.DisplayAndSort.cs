@@ -775,8 +775,7 @@ namespace MiteVio.DRADEBEX.CM02300
             int yKiroku = (-1 == y.KIROKU) ? 0 : Convert.ToInt32(Math.Truncate(y.KIROKU * 1000));
 
             // 比較
-            int hantei = yKiroku - xKiroku;
-            return hantei;
+            return yKiroku - xKiroku;
         }
 
         /// <summary>並び順を比較_順位</summary>
@@ -902,8 +901,7 @@ namespace MiteVio.DRADEBEX.CM02300
             int yKiroku = (-1 == y.KIROKU) ? 0 : Convert.ToInt32(Math.Truncate(y.KIROKU * 1000));
 
             // 比較
-            int hantei = yKiroku - xKiroku;
-            return hantei;
+            return yKiroku - xKiroku;
         }
 
         /// <summary>並び順を比較_記録No指定価</summary>

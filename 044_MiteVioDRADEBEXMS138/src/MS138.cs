@@ -140,8 +140,7 @@ namespace MiteVio.DRADEBEX.MS138
         /// <returns></returns>
         private byte[] MakeSendData(int Layout_Type)
         {
-            byte[] data = dm.GetSendData(Layout_Type, true, false);
-            return data;
+            return dm.GetSendData(Layout_Type, true, false);
         }
         #endregion
 
@@ -152,8 +151,7 @@ namespace MiteVio.DRADEBEX.MS138
         /// <returns></returns>
         public byte[] MakeTurnData()
         {
-            byte[] data = dm.GetTurnData();
-            return data;
+            return dm.GetTurnData();
         }
         #endregion
 
@@ -164,8 +162,7 @@ namespace MiteVio.DRADEBEX.MS138
         /// <returns></returns>
         public byte[] MakeDeleteData()
         {
-            byte[] data = dm.GetClearData();
-            return data;
+            return dm.GetClearData();
         }
 
         #endregion

@@ -223,8 +223,7 @@ namespace MiteVio.DRADEBEX.MS138
                 Layout_disp += (string)r["text"];
             }
 
-            byte[] buff = covBytes(Layout_Color + "," + Layout_disp + ",");
-            return buff;
+            return covBytes(Layout_Color + "," + Layout_disp + ",");
         }
 
         // 画面文字の取得

@@ -87,7 +87,7 @@ namespace MiteVio.DRADEBEX.CM03000
                         SharedData data2 = PrimaryGears.GetSharedData("CM01000");
                         // A zero value is treated as no entry and rejected below, so an attempt
                         // column never holds zero.
-                        decimal newSigiti = (decimal)Convert.ToDecimal(data2.Volatilly["KIROKU"]);
+                        decimal newSigiti = Convert.ToDecimal(data2.Volatilly["KIROKU"]);
 
                         //取得した試技値が0の場合、メッセージボックスを表示し、
                         //処理を抜ける
@@ -428,7 +428,7 @@ namespace MiteVio.DRADEBEX.CM03000
                         //新規試技登録画面から試技値を取得する
                         SharedData data2 = PrimaryGears.GetSharedData("CM01000");
                         // A zero entered value is rejected below, the same as when adding.
-                        decimal newSigiti = (decimal)Convert.ToDecimal(data2.Volatilly["KIROKU"]);
+                        decimal newSigiti = Convert.ToDecimal(data2.Volatilly["KIROKU"]);
 
                         //取得した試技値が0の場合、メッセージボックスを表示し、
                         //処理を抜ける

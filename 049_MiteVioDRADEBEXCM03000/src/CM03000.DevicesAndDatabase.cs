@@ -414,8 +414,7 @@ namespace MiteVio.DRADEBEX.CM03000
             sqlUPDParam.LANE = intParamLaneNo;
             sqlUPDParam.RCOMMENT = strParamComment;
 
-            int intResult = ResultRegistration.ExecuteSQL_UPD0606(sqlUPDParam);
-            return intResult;
+            return ResultRegistration.ExecuteSQL_UPD0606(sqlUPDParam);
         }
 
         /// <summary>
@@ -451,8 +450,7 @@ namespace MiteVio.DRADEBEX.CM03000
             sqlUPDParam.EXTEND3 = extend3;
             sqlUPDParam.EXTEND4 = extend4;
 
-            int intResult = ResultRegistration.ExecuteSQL_UPD0624(sqlUPDParam);
-            return intResult;
+            return ResultRegistration.ExecuteSQL_UPD0624(sqlUPDParam);
         }
 
         /// <summary>
@@ -469,8 +467,7 @@ namespace MiteVio.DRADEBEX.CM03000
             sqlUPDParam.LANE = intParamLaneNo;
             sqlUPDParam.JYUNI = intParamJyuni;
 
-            int intResult = ResultRegistration.ExecuteSQL_UPD0605(sqlUPDParam);
-            return intResult;
+            return ResultRegistration.ExecuteSQL_UPD0605(sqlUPDParam);
         }
 
         /// <summary>
@@ -547,8 +544,7 @@ namespace MiteVio.DRADEBEX.CM03000
             sqlParams.KIROKU = dcmParamShigichi;
             sqlParams.EXTEND1 = strParamShigichiHantei;
 
-            int intResult = ResultRegistration.ExecuteSQL_UPD0616(sqlParams);
-            return intResult;
+            return ResultRegistration.ExecuteSQL_UPD0616(sqlParams);
         }
 
         /// <summary>
@@ -566,8 +562,7 @@ namespace MiteVio.DRADEBEX.CM03000
             sqlParams.SIGINO = intParamShigiNo;
             sqlParams.EXTEND1 = strParamShigi;
 
-            int intResult = ResultRegistration.ExecuteSQL_UPD060f(sqlParams);
-            return intResult;
+            return ResultRegistration.ExecuteSQL_UPD060f(sqlParams);
         }
 
         /// <summary>
@@ -586,8 +581,7 @@ namespace MiteVio.DRADEBEX.CM03000
             sqlParams.SIGINO = intParamShigiNo;
             sqlParams.KIROKU = dcmParamShigichi;
 
-            int intResult = ResultRegistration.ExecuteSQL_UPD0625(sqlParams);
-            return intResult;
+            return ResultRegistration.ExecuteSQL_UPD0625(sqlParams);
         }
 
         /// <summary>
@@ -603,8 +597,7 @@ namespace MiteVio.DRADEBEX.CM03000
             sqlParams.KUMINO = m_Data.KUMINO;
             sqlParams.KYOGIFLG = intParamKyougiFlag;
 
-            int intResult = ResultRegistration.ExecuteSQL_UPD0627(sqlParams);
-            return intResult;
+            return ResultRegistration.ExecuteSQL_UPD0627(sqlParams);
         }
 
         /// <summary>

@@ -645,8 +645,7 @@ namespace MiteVio.DRADEBEX.NMS803
 
         private byte[] makeEXTIN() 
         {
-            Byte[] extin = System.Text.Encoding.GetEncoding("Shift_JIS").GetBytes("EXTIN" + '\r');
-            return extin;
+            return System.Text.Encoding.GetEncoding("Shift_JIS").GetBytes("EXTIN" + '\r');
         }
 
         /// <summary>
@@ -729,8 +728,7 @@ namespace MiteVio.DRADEBEX.NMS803
             catch
             {
                 // On failure two zero bytes take the place of the CRC.
-                byte[] outbyte = new byte[2];
-                return outbyte;
+                return new byte[2];
             }
         }
         

@@ -484,8 +484,7 @@ namespace MiteVio.DRADEBEX.NMS803
             }
             catch
             {
-                byte[] footer = new byte[2];
-                return footer;
+                return new byte[2];
             }
 
             #endregion
