@@ -1,5 +1,5 @@
 // Part of the missing UtilityEfml library, written from its one caller (048 Program.cs: the .xlsx
-// check at start-up). Other UtilityEfml classes come later.
+// check at start-up).
 using System;
 using Microsoft.Win32;
 
