@@ -1,4 +1,4 @@
-using Excel=MiteVio.DRADEBEX.Interop.Excel;
+using Excel=Microsoft.Office.Interop.Excel;
 using MiteVio.DRADEBEX.Services.DataUnit;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility

@@ -1,6 +1,6 @@
 using System;
 
-using Words = MiteVio.DRADEBEX.Interop.Word;
+using Words = Microsoft.Office.Interop.Word;
 
 namespace MiteVio.DRADEBEX.Services.PrintUtility.Common
 {

@@ -1,4 +1,4 @@
-using Denshi = MiteVio.DRADEBEX.Interop.Excel;
+using Denshi = Microsoft.Office.Interop.Excel;
 using MiteVio.DRADEBEX.Services.DataUnit;
 
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
-using Excel = MiteVio.DRADEBEX.Interop.Excel;
-using Word = MiteVio.DRADEBEX.Interop.Word;
+using Excel = Microsoft.Office.Interop.Excel;
+using Word = Microsoft.Office.Interop.Word;
 using PRLib = MiteVio.DRADEBEX.Services;
 
 /// <summary>
