@@ -255,8 +255,7 @@ namespace MiteVio.DRADEBEX.Services
                 SQL_SEL0d09Parameters parameter = new SQL_SEL0d09Parameters();
                 parameter.TAIKAINO = iTaikaiNO;
                 parameter.KYOGINO = iKyogiNo;
-                SQL_SEL0d09 data = H.ExecuteSQL_SEL0d09(parameter);
-                return data;
+                return H.ExecuteSQL_SEL0d09(parameter);
             }
             catch (Exception ex)
             {
@@ -287,8 +286,7 @@ namespace MiteVio.DRADEBEX.Services
                 parameter.ROUNDNO = iRoundNo;
                 parameter.KUMINO = iKumiNo;
                 parameter.LANE = iLane;
-                SQL_SEL0d0a data = H.ExecuteSQL_SEL0d0a(parameter);
-                return data;
+                return H.ExecuteSQL_SEL0d0a(parameter);
             }
             catch (Exception ex)
             {
@@ -319,8 +317,7 @@ namespace MiteVio.DRADEBEX.Services
                 parameter.ROUNDNO = iRoundNo;
                 parameter.KUMINO = iKumiNo;
                 parameter.LANE = iLane;
-                SQL_SEL0402 data = R.ExecuteSQL_SEL0402(parameter);
-                return data;
+                return R.ExecuteSQL_SEL0402(parameter);
             }
             catch (Exception ex)
             {
@@ -351,8 +348,7 @@ namespace MiteVio.DRADEBEX.Services
                 parameter.ROUNDNO = iRoundNo;
                 parameter.KUMINO = iKumiNo;
                 parameter.LANE = iLane;
-                SQL_SEL0d0b data = H.ExecuteSQL_SEL0d0b(parameter);
-                return data;
+                return H.ExecuteSQL_SEL0d0b(parameter);
             }
             catch (Exception ex)
             {

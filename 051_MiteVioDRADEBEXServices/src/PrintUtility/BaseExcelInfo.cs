@@ -685,8 +685,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility
         protected string GetOutPath(string FileName)
         {
             // Returns an empty string whatever FileName is.
-            string V_OutPath = string.Empty;
-            return V_OutPath;
+            return string.Empty;
         }
 
         /// <summary>

@@ -293,8 +293,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.ProgramOrganization
                 SQL_SELa210Parameters Parameters = new SQL_SELa210Parameters();
                 Parameters.TAIKAINO = this.ValueTAIKAINO;
                 SQL_SELa210 SQLSelect = PrintForProgramOrganization.ExecuteSQL_SELa210(Parameters);
-                DataView MemberView = new DataView(SQLSelect.ResultSet.Tables[0]);
-                return MemberView;
+                return new DataView(SQLSelect.ResultSet.Tables[0]);
             }
             catch (Exception ex)
             {
