@@ -82,12 +82,12 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                             dtbResult.Rows[i], dtbResult.Columns);
 
                         // 2012.3.14 顔303_CSV出力で記録が「99:99.99」形式でOutputさせるため
-                        if (!string.IsNullOrEmpty(values[12]))
+                        if (!string.IsNullOrEmpty(values[CS_TEAM_CSV_PBSB_JIKO_KIROKU_KB]))
                         {
                             // Records are written with "." in place of ":" so they match the
                             // 99.99.99 style expected by the receiving side. For example 1:23.45
                             // becomes 1.23.45.
-                            values[12] = values[12].Replace(":", ".");
+                            values[CS_TEAM_CSV_PBSB_JIKO_KIROKU_KB] = values[CS_TEAM_CSV_PBSB_JIKO_KIROKU_KB].Replace(":", ".");
                         }
                         if (!string.IsNullOrEmpty(values[CS_TEAM_CSV_PBSB_PERSONAL_BEST_KIROKU_KB]))
                         {

@@ -148,13 +148,13 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 					// Columns 7 and 8 are the time columns of an event row. Every ":" in them
 					// becomes ".", so "1:23.45" is written as "1.23.45". Empty values are left as
 					// they are.
-					if (!String.IsNullOrEmpty(rowValues[7]))
+					if (!String.IsNullOrEmpty(rowValues[CS_KYOUGI_CSV_HYOUJYUN_KIROKU_KB_A]))
 					{
-						rowValues[7] = rowValues[7].Replace(":", ".");
+						rowValues[CS_KYOUGI_CSV_HYOUJYUN_KIROKU_KB_A] = rowValues[CS_KYOUGI_CSV_HYOUJYUN_KIROKU_KB_A].Replace(":", ".");
 					}
-					if (!String.IsNullOrEmpty(rowValues[8]))
+					if (!String.IsNullOrEmpty(rowValues[CS_KYOUGI_CSV_HYOUJYUN_KIROKU_KB_B]))
 					{
-						rowValues[8] = rowValues[8].Replace(":", ".");
+						rowValues[CS_KYOUGI_CSV_HYOUJYUN_KIROKU_KB_B] = rowValues[CS_KYOUGI_CSV_HYOUJYUN_KIROKU_KB_B].Replace(":", ".");
 					}
 
 					writer.WriteLine(String.Join(",", rowValues));
@@ -232,11 +232,11 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 					String[] rowValues = Utility.ExtractColumnDataOfRow(dr, dr.Table.Columns);
 
 					//記録区分が時分秒の場合、小数点部分を「.」に置き換える
-					if (!String.IsNullOrEmpty(rowValues[3]))
+					if (!String.IsNullOrEmpty(rowValues[CS_REKIDAI_CSV_KIROKU_KB]))
 					{
 						// Column 3 holds the record. The same ":" to "." rule keeps this file
 						// consistent with the lap and combined files.
-						rowValues[3] = rowValues[3].Replace(":", ".");
+						rowValues[CS_REKIDAI_CSV_KIROKU_KB] = rowValues[CS_REKIDAI_CSV_KIROKU_KB].Replace(":", ".");
 					}
 
 					writer.WriteLine(String.Join(",", rowValues));
@@ -297,9 +297,9 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 					String[] rowValues = Utility.ExtractColumnDataOfRow(dr, dr.Table.Columns);
 
 					//記録区分が時分秒の場合、小数点部分を「.」に置き換える
-					if (!String.IsNullOrEmpty(rowValues[3]))
+					if (!String.IsNullOrEmpty(rowValues[CS_REKIDAI_RAP_CSV_KIROKU_KB]))
 					{
-						rowValues[3] = rowValues[3].Replace(":", ".");
+						rowValues[CS_REKIDAI_RAP_CSV_KIROKU_KB] = rowValues[CS_REKIDAI_RAP_CSV_KIROKU_KB].Replace(":", ".");
 					}
 
 					writer.WriteLine(String.Join(",", rowValues));
@@ -338,9 +338,9 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 					String[] rowValues = Utility.ExtractColumnDataOfRow(dr, dr.Table.Columns);
 
 					//記録区分が時分秒の場合、小数点部分を「.」に置き換える
-					if (!String.IsNullOrEmpty(rowValues[3]))
+					if (!String.IsNullOrEmpty(rowValues[CS_REKIDAI_KONSEI_CSV_KIROKU_KB]))
 					{
-						rowValues[3] = rowValues[3].Replace(":", ".");
+						rowValues[CS_REKIDAI_KONSEI_CSV_KIROKU_KB] = rowValues[CS_REKIDAI_KONSEI_CSV_KIROKU_KB].Replace(":", ".");
 					}
 
 					writer.WriteLine(String.Join(",", rowValues));
@@ -843,9 +843,9 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 
 						// Column 12 is the record column of a team row. Any ":" in it becomes ".",
 						// as in the other files.
-						if (!String.IsNullOrEmpty(rowValues[12]))
+						if (!String.IsNullOrEmpty(rowValues[CS_TEAM_CSV_JIKO_KIROKU_KB]))
 						{
-							rowValues[12] = rowValues[12].Replace(":", ".");
+							rowValues[CS_TEAM_CSV_JIKO_KIROKU_KB] = rowValues[CS_TEAM_CSV_JIKO_KIROKU_KB].Replace(":", ".");
 						}
 						writer.WriteLine(String.Join(",", rowValues));
 					}
