@@ -32,7 +32,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
         {
             // The data kind selects the column layout used by DataFormatter.Parse and the title
             // shown in every notice.
-            DataKind drnAHint = ctdParamInsTargetData.Kind;
+            DataKind enmInputDataKind = ctdParamInsTargetData.Kind;
 
             //選択されたファイルへのパスをセット
             string strFile = ctdParamInsTargetData.Paths[0];
@@ -172,7 +172,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                             CSVDataAccess.ReportProgress(Encoding.UTF8.GetByteCount(strDataLine));
                             // Values are keyed by column title; the lookups below expect the
                             // columns "競技NO", "競技者NO" and "記録"+ID to exist.
-                            values = DataFormatter.Parse(drnAHint, strDataLine);
+                            values = DataFormatter.Parse(enmInputDataKind, strDataLine);
 
                             #region [CSVファイルの項目を取得]
 
@@ -184,7 +184,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                 // Every rejection reports the data title and the file line, then
                                 // skips the rest of the row.
                                 CSVDataAccess.ReportNotice(
-                                    "{0}： {1}行目の「競技NO」が未入力です。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1);
+                                    "{0}： {1}行目の「競技NO」が未入力です。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1);
                                 continue;
                             }
                             // Must pass the numeric check before the Convert.ToInt32 calls inside
@@ -192,7 +192,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                             if (!IsNumeric(values["競技NO"], false))
                             {
                                 CSVDataAccess.ReportNotice(
-                                    "{0}： {1}行目の「競技NO」は半角数字を指定してください。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1);
+                                    "{0}： {1}行目の「競技NO」は半角数字を指定してください。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1);
                                 continue;
                             }
 
@@ -209,7 +209,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                             {
                                 // No entry in the list has this event number.
                                 CSVDataAccess.ReportNotice(
-                                    "{0}： {1}行目の「競技NO」は参加登録されていない、または混成競技の競技NOではありません。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1);
+                                    "{0}： {1}行目の「競技NO」は参加登録されていない、または混成競技の競技NOではありません。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1);
                                 continue;
                             }
 
@@ -219,14 +219,14 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                 // Rows without an athlete number are rejected here; they are not
                                 // treated as deletions.
                                 CSVDataAccess.ReportNotice(
-                                    "{0}： {1}行目の「競技者NO」が未入力です。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1);
+                                    "{0}： {1}行目の「競技者NO」が未入力です。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1);
                                 continue;
                             }
                             // Must be numeric before the athlete lookup converts it.
                             if (!IsNumeric(values["競技者NO"], false))
                             {
                                 CSVDataAccess.ReportNotice(
-                                    "{0}： {1}行目の「競技者NO」は半角数字を指定してください。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1);
+                                    "{0}： {1}行目の「競技者NO」は半角数字を指定してください。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1);
                                 continue;
                             }
 
@@ -250,7 +250,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                             {
                                 // The event exists, but this athlete is not entered in it.
                                 CSVDataAccess.ReportNotice(
-                                    "{0}： {1}行目の「競技者NO」は「競技NO」に参加登録されていません。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1);
+                                    "{0}： {1}行目の「競技者NO」は「競技NO」に参加登録されていません。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1);
                                 continue;
                             }
 
@@ -291,7 +291,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                         if (strSecSeparator.Length > 2)
                                         {
                                             CSVDataAccess.ReportNotice(
-                                                "{0}： {1}行目の「{2}」はセパレート数が2個以上あり登録できません。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                "{0}： {1}行目の「{2}」はセパレート数が2個以上あり登録できません。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                             continue;
                                         }
                                         else
@@ -305,7 +305,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                 if (!IsNumeric(value, false))
                                                 {
                                                     CSVDataAccess.ReportNotice(
-                                                        "{0}： {1}行目の「{2}」は数字以外があり登録できません。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                        "{0}： {1}行目の「{2}」は数字以外があり登録できません。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                                     blErrorFlg = true;
                                                 }
                                             }
@@ -333,7 +333,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                     else if (strSecSeparator[1].Length >= 4)
                                                     {
                                                         CSVDataAccess.ReportNotice(
-                                                            "{0}： {1}行目の「{2}」はミリ秒が4桁以上あり登録できません。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                            "{0}： {1}行目の「{2}」はミリ秒が4桁以上あり登録できません。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                                         continue;
                                                     }
 
@@ -367,7 +367,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                         if (strTimeSeparator.Length > 4)
                                         {
                                             CSVDataAccess.ReportNotice(
-                                                "{0}： {1}行目の「{2}」はセパレート数が4個以上あり登録できません。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                "{0}： {1}行目の「{2}」はセパレート数が4個以上あり登録できません。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                             continue;
                                         }
                                         else
@@ -381,7 +381,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                 if (!IsNumeric(value, false))
                                                 {
                                                     CSVDataAccess.ReportNotice(
-                                                        "{0}： {1}行目の「{2}」は数字以外があり登録できません。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                        "{0}： {1}行目の「{2}」は数字以外があり登録できません。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                                     blErrorFlg = true;
                                                 }
                                             }
@@ -407,7 +407,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                     if (intSecCheck < 0 || intSecCheck > 59)
                                                     {
                                                         CSVDataAccess.ReportNotice(
-                                                            "{0}： {1}行目の「{2}」は[秒]が不正です。0～59の範囲で入力してください。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                            "{0}： {1}行目の「{2}」は[秒]が不正です。0～59の範囲で入力してください。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                                         continue;
                                                     }
 
@@ -419,7 +419,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                     else if (strTimeSeparator[1].Length >= 4)
                                                     {
                                                         CSVDataAccess.ReportNotice(
-                                                            "{0}： {1}行目の「{2}」はミリ秒が4桁以上あり登録できません。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                            "{0}： {1}行目の「{2}」はミリ秒が4桁以上あり登録できません。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                                         continue;
                                                     }
 
@@ -434,7 +434,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                     if (intSecCheck < 0 || intSecCheck > 59)
                                                     {
                                                         CSVDataAccess.ReportNotice(
-                                                            "{0}： {1}行目の「{2}」は[分]が不正です。0～59の範囲で入力してください。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                            "{0}： {1}行目の「{2}」は[分]が不正です。0～59の範囲で入力してください。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                                         continue;
                                                     }
 
@@ -443,7 +443,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                     if (intSecCheck < 0 || intSecCheck > 59)
                                                     {
                                                         CSVDataAccess.ReportNotice(
-                                                            "{0}： {1}行目の「{2}」は[秒]が不正です。0～59の範囲で入力してください。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                            "{0}： {1}行目の「{2}」は[秒]が不正です。0～59の範囲で入力してください。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                                         continue;
                                                     }
 
@@ -455,7 +455,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                     else if (strTimeSeparator[2].Length >= 4)
                                                     {
                                                         CSVDataAccess.ReportNotice(
-                                                            "{0}： {1}行目の「{2}」はミリ秒が4桁以上あり登録できません。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                            "{0}： {1}行目の「{2}」はミリ秒が4桁以上あり登録できません。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                                         continue;
                                                     }
 
@@ -470,7 +470,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                     if (intSecCheck < 0 || intSecCheck > 59)
                                                     {
                                                         CSVDataAccess.ReportNotice(
-                                                            "{0}： {1}行目の「{2}」は[分]が不正です。0～59の範囲で入力してください。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                            "{0}： {1}行目の「{2}」は[分]が不正です。0～59の範囲で入力してください。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                                         continue;
                                                     }
 
@@ -479,7 +479,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                     if (intSecCheck < 0 || intSecCheck > 59)
                                                     {
                                                         CSVDataAccess.ReportNotice(
-                                                            "{0}： {1}行目の「{2}」は[秒]が不正です。0～59の範囲で入力してください。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                            "{0}： {1}行目の「{2}」は[秒]が不正です。0～59の範囲で入力してください。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                                         continue;
                                                     }
 
@@ -491,7 +491,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                     else if (strTimeSeparator[3].Length >= 4)
                                                     {
                                                         CSVDataAccess.ReportNotice(
-                                                            "{0}： {1}行目の「{2}」はミリ秒が4桁以上あり登録できません。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                            "{0}： {1}行目の「{2}」はミリ秒が4桁以上あり登録できません。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                                         continue;
                                                     }
 
@@ -520,7 +520,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                         if (strMeterSeparator.Length > 2)
                                         {
                                             CSVDataAccess.ReportNotice(
-                                                "{0}： {1}行目の「{2}」はセパレート数が2個以上あり登録できません。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                "{0}： {1}行目の「{2}」はセパレート数が2個以上あり登録できません。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                             continue;
                                         }
                                         else
@@ -534,7 +534,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                 if (!IsNumeric(value, false))
                                                 {
                                                     CSVDataAccess.ReportNotice(
-                                                        "{0}： {1}行目の「{2}」は[m]以外の文字があり登録できません。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                        "{0}： {1}行目の「{2}」は[m]以外の文字があり登録できません。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                                     blErrorFlg = true;
                                                 }
                                             }
@@ -554,7 +554,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                     if (intSecCheck < 0 || intSecCheck > 99)
                                                     {
                                                         CSVDataAccess.ReportNotice(
-                                                            "{0}： {1}行目の「{2}」は[cm]が不正です。0～99の範囲で入力してください。", DataFormatter.GetDataDefinitionOf(drnAHint).Title, ErrorLine + 1, strItemName);
+                                                            "{0}： {1}行目の「{2}」は[cm]が不正です。0～99の範囲で入力してください。", DataFormatter.GetDataDefinitionOf(enmInputDataKind).Title, ErrorLine + 1, strItemName);
                                                         continue;
                                                     }
 
@@ -644,7 +644,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                             // If both insert and update fail, only this discipline
                                             // is reported, and the loop goes on with the next one.
                                             // The notice uses the Athletes_English title, not
-                                            // drnAHint.
+                                            // enmInputDataKind.
                                             CSVDataAccess.ReportNotice(
                                                 "{0}： {1}行目が不正です。{2}", DataFormatter.GetDataDefinitionOf(DataKind.Athletes_English).Title, ErrorLine + 1, ex.Message);
                                             continue;
