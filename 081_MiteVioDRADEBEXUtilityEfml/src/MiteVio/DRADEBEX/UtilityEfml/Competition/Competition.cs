@@ -1,5 +1,5 @@
 // Report classes (print conditions handed to MakeExcelIFClass) of the page MN00400 (競技管理), written
-// from their callers (057 MN00400.11.cs, MN00400.12.cs). MakeExcelIFClass accepts the competition
+// from their callers (057 MN00400). MakeExcelIFClass accepts the competition
 // report IDs and prints nothing, so each class holds only the members the page sets.
 using System.Collections.Generic;
 using System.Data;

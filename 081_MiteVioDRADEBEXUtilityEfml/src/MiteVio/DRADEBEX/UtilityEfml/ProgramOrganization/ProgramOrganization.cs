@@ -1,7 +1,7 @@
 // Part of the missing UtilityEfml library: the programme-organisation report classes under the
 // names the pages use. Those that part 051 holds (MiteVio.DRADEBEX.Services.PrintUtility.
 // ProgramOrganization) are reused as they are; C050202, C050402 and C050701, which stand nowhere,
-// are written from their callers (003 CM01700.18.cs) after 051's C050201 / C050401.
+// are written from their callers (003 CM01700) after 051's C050201 / C050401.
 using System;
 using System.Data;
 

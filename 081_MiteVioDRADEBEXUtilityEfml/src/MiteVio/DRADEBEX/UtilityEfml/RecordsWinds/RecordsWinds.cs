@@ -1,4 +1,4 @@
-// Part of the missing UtilityEfml library: the field-event result reports that 005 CM02300.16.cs
+// Part of the missing UtilityEfml library: the field-event result reports that 005 CM02300
 // reaches through `using MiteVio.DRADEBEX.UtilityEfml.RecordsWinds;`. None of them stands anywhere;
 // they are written from that caller after the result-registration classes (the report IDs are in
 // part 051's BaseExcelInfo.Cyohyo, routed by its MakeExcelIFClass).

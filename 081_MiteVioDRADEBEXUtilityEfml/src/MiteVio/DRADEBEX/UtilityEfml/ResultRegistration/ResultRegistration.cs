@@ -2,7 +2,7 @@
 // the pages use. Those that part 051 holds (MiteVio.DRADEBEX.Services.PrintUtility.
 // ResultRegistration) are reused as they are; C090201, C090202 and C090502, which stand nowhere,
 // and C090601 / C090602 / C090701 / C090702 / C090703, which stand nowhere, are written from their
-// callers (049 CM03000Const.cs, 053 CM05201.cs, 036 CM05200.5.cs, 011 CM05101.cs, 027 CM05100.8.cs)
+// callers (049 CM03000, 053 CM05201, 036 CM05200, 011 CM05101, 027 CM05100)
 // after 051's C090101.
 using System;
 using System.Data;
