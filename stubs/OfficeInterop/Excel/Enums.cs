@@ -156,12 +156,3 @@ namespace Microsoft.Office.Core
         msoShapeRectangle = 1,
     }
 }
-
-namespace MiteVio.DRADEBEX.Interop.Excel
-{
-    // Part 051 declares `using Excel = MiteVio.DRADEBEX.Interop.Excel;` (and `Denshi = ...`) but
-    // names nothing through it; the namespace only has to exist for the alias to resolve.
-    internal static class NamespaceMarker
-    {
-    }
-}

@@ -70,12 +70,3 @@ namespace Word
         public bool PrintBackground { get; set; }
     }
 }
-
-namespace MiteVio.DRADEBEX.Interop.Word
-{
-    // Part 051 declares `using Word = MiteVio.DRADEBEX.Interop.Word;` (and `Words = ...`) but
-    // names nothing through it; the namespace only has to exist for the alias to resolve.
-    internal static class NamespaceMarker
-    {
-    }
-}
