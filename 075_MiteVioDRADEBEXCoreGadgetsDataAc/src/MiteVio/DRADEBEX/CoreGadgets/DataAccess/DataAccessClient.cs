@@ -297,7 +297,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
         /// </summary>
         private static void TryAndError(Exception exception)
         {
-            bool flag = true;
+            bool firstPass = true;
             DialogResult result;
 
             do
@@ -311,7 +311,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
                         cn.Open();
                     }
 
-                    if (flag)
+                    if (firstPass)
                     {
                         throw exception;
                     }
@@ -322,7 +322,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
                 }
 
                 // After the first pass, a successful reconnect ends the loop without rethrowing.
-                flag = false;
+                firstPass = false;
             } while (result != DialogResult.None);
         }
 

@@ -3,7 +3,7 @@ using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
 {
     /// <summary>
-    /// Static entry points that build a print-condition query, run it through DataAccessor and hand
+    /// Static entry points that build a print-condition query, run it through DataAccessClient and hand
     /// back the same object.
     /// </summary>
     public static class PrintForCondition
@@ -14,15 +14,15 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
         /// </summary>
         public static SQL_SELa401 ExecuteSQL_SELa401(SQL_SELa401Parameters parameters)
         {
-            SQL_SELa401 sQL_SELa = new SQL_SELa401(parameters);
-            DataAccessClient.Evaluate(sQL_SELa);
-            return sQL_SELa;
+            SQL_SELa401 query = new SQL_SELa401(parameters);
+            DataAccessClient.Evaluate(query);
+            return query;
         }
         public static SQL_SELa402 ExecuteSQL_SELa402(SQL_SELa402Parameters parameters)
         {
-            SQL_SELa402 sQL_SELa = new SQL_SELa402(parameters);
-            DataAccessClient.Evaluate(sQL_SELa);
-            return sQL_SELa;
+            SQL_SELa402 query = new SQL_SELa402(parameters);
+            DataAccessClient.Evaluate(query);
+            return query;
         }
     }
 }
