@@ -1,4 +1,4 @@
-﻿// Parameters of SQL_SEL0260: its query parameters as SQLSEL0409Evaluator.cs/CompetitionManagement.cs binds them.
+﻿// Parameters of SQL_SEL0260: its query parameters as SQL_SEL024a_025b_0260_0340_0346_0409.cs/CompetitionManagement.cs binds them.
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]

@@ -1,4 +1,4 @@
-﻿// Parameters of SQL_SEL0604: its query parameters as QEI_SQL_SEL0604.cs/ResultRegistration.cs binds them.
+﻿// Parameters of SQL_SEL0604: its query parameters as SQL_SEL0604.cs/ResultRegistration.cs binds them.
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]

@@ -1,4 +1,4 @@
-﻿// Parameters of SQL_SEL0801: its query parameters as SQL_SEL0801.cs/DRADEBEX.CoreGadgets.DataAccess.Condition.cs binds them.
+﻿// Parameters of SQL_SEL0801: its query parameters as SQL_SEL0801.cs/Condition.cs binds them.
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]

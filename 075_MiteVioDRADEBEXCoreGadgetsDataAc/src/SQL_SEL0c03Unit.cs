@@ -1,4 +1,4 @@
-﻿// Unit of SQL_SEL0c03: its columns as QueryEvaluators.4.cs maps them.
+﻿// Unit of SQL_SEL0c03: its columns as SQL_SEL0902_0a03_0a06_0b07_0b0j_0b18_0c03.cs maps them.
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]

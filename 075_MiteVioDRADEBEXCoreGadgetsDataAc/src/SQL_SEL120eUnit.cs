@@ -1,4 +1,4 @@
-﻿// Unit of SQL_SEL120e: its columns as QueryEvaluators.2.cs maps them.
+﻿// Unit of SQL_SEL120e: its columns as SQL_SEL1108_1119_1207_120b_120e_1306_1405_1504.cs maps them.
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]

@@ -1,4 +1,4 @@
-﻿// Unit of SQL_SEL1510: its columns as SQLSEL1904.cs maps them.
+﻿// Unit of SQL_SEL1510: its columns as SQL_SEL1510_1607_1805_1816_1904.cs maps them.
 namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 {
     [System.Serializable]
