@@ -21,7 +21,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
 
 			// The count from Evaluate is not passed back. Callers that need to know how many rows
 			// came back have to check the returned object.
-			int count = DataAccessClient.Evaluate(sql_SEL0701);
+			DataAccessClient.Evaluate(sql_SEL0701);
 
 			return sql_SEL0701;
 		}
@@ -30,7 +30,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
 		{
 			MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0702 sql_SEL0702 = new MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0702();
 
-			int count = DataAccessClient.Evaluate(sql_SEL0702);
+			DataAccessClient.Evaluate(sql_SEL0702);
 
 			return sql_SEL0702;
 		}
@@ -197,7 +197,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
 		{
 			MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0703 sql_SEL0703 = new MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0703();
 
-			int count = DataAccessClient.Evaluate(sql_SEL0703);
+			DataAccessClient.Evaluate(sql_SEL0703);
 
 			return sql_SEL0703;
 		}
@@ -206,7 +206,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
 		{
 			MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0704 sql_SEL0704 = new MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0704();
 
-			int count = DataAccessClient.Evaluate(sql_SEL0704);
+			DataAccessClient.Evaluate(sql_SEL0704);
 
 			return sql_SEL0704;
 		}
@@ -215,7 +215,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
 		{
 			MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0705 sql_SEL0705 = new MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0705();
 
-			int count = DataAccessClient.Evaluate(sql_SEL0705);
+			DataAccessClient.Evaluate(sql_SEL0705);
 
 			return sql_SEL0705;
 		}
@@ -224,7 +224,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
 		{
 			MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0706 sql_SEL0706 = new MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0706();
 
-			int count = DataAccessClient.Evaluate(sql_SEL0706);
+			DataAccessClient.Evaluate(sql_SEL0706);
 
 			return sql_SEL0706;
 		}
@@ -233,7 +233,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
 		{
 			MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0707 sql_SEL0707 = new MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0707();
 
-			int count = DataAccessClient.Evaluate(sql_SEL0707);
+			DataAccessClient.Evaluate(sql_SEL0707);
 
 			return sql_SEL0707;
 		}
@@ -242,7 +242,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
 		{
 			MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0708 sql_SEL0708 = new MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0708();
 
-			int count = DataAccessClient.Evaluate(sql_SEL0708);
+			DataAccessClient.Evaluate(sql_SEL0708);
 
 			return sql_SEL0708;
 		}
@@ -251,7 +251,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
 		{
 			MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0709 sql_SEL0709 = new MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SEL0709();
 
-			int count = DataAccessClient.Evaluate(sql_SEL0709);
+			DataAccessClient.Evaluate(sql_SEL0709);
 
 			return sql_SEL0709;
 		}
@@ -304,7 +304,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess
 		{
 			MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SELb758 sql_SELb758 = new MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators.SQL_SELb758(parameters);
 
-			int count = DataAccessClient.Evaluate(sql_SELb758);
+			DataAccessClient.Evaluate(sql_SELb758);
 
 			return sql_SELb758;
 		}
