@@ -85,14 +85,14 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                 // A null in any optional field is written as DBNull, which sets that column to SQL
                 // NULL; leaving the value as null would make ADO.NET send the parameter with no
                 // value at all.
-                if ( parameters.SABUNO != null ) { p.Add("@SABUNO", SqlDbType.Int).Value = parameters.SABUNO; } else { p.Add("@SABUNO",SqlDbType.Int).Value = (object) DBNull.Value; }
-                if ( parameters.KIROKU != null ) { p.Add("@KIROKU", SqlDbType.Decimal).Value = parameters.KIROKU; } else { p.Add("@KIROKU",SqlDbType.Decimal).Value = (object) DBNull.Value; }
-                if ( parameters.SENSYUMEI != null ) { p.Add("@SENSYUMEI", SqlDbType.VarChar).Value = parameters.SENSYUMEI; } else { p.Add("@SENSYUMEI",SqlDbType.VarChar).Value = (object) DBNull.Value; }
-                if ( parameters.SYOZOKUMEI != null ) { p.Add("@SYOZOKUMEI", SqlDbType.VarChar).Value = parameters.SYOZOKUMEI; } else { p.Add("@SYOZOKUMEI",SqlDbType.VarChar).Value = (object) DBNull.Value; }
-                if ( parameters.HIDUKE != null ) { p.Add("@HIDUKE", SqlDbType.VarChar).Value = parameters.HIDUKE; } else { p.Add("@HIDUKE",SqlDbType.VarChar).Value = (object) DBNull.Value; }
-                if ( parameters.SOKUTEI != null ) { p.Add("@SOKUTEI", SqlDbType.Int).Value = parameters.SOKUTEI; } else { p.Add("@SOKUTEI",SqlDbType.Int).Value = (object) DBNull.Value; }
-                if ( parameters.KOJINSYOZOKUTIMEI != null ) { p.Add("@KOJINSYOZOKUTIMEI", SqlDbType.VarChar).Value = parameters.KOJINSYOZOKUTIMEI; } else { p.Add("@KOJINSYOZOKUTIMEI",SqlDbType.VarChar).Value = (object) DBNull.Value; }
-                if ( parameters.COMMENTNO != null ) { p.Add("@COMMENTNO", SqlDbType.Int).Value = parameters.COMMENTNO; } else { p.Add("@COMMENTNO",SqlDbType.Int).Value = (object) DBNull.Value; }
+                if ( parameters.SABUNO != null ) { p.Add("@SABUNO", SqlDbType.Int).Value = parameters.SABUNO; } else { p.Add("@SABUNO",SqlDbType.Int).Value = DBNull.Value; }
+                if ( parameters.KIROKU != null ) { p.Add("@KIROKU", SqlDbType.Decimal).Value = parameters.KIROKU; } else { p.Add("@KIROKU",SqlDbType.Decimal).Value = DBNull.Value; }
+                if ( parameters.SENSYUMEI != null ) { p.Add("@SENSYUMEI", SqlDbType.VarChar).Value = parameters.SENSYUMEI; } else { p.Add("@SENSYUMEI",SqlDbType.VarChar).Value = DBNull.Value; }
+                if ( parameters.SYOZOKUMEI != null ) { p.Add("@SYOZOKUMEI", SqlDbType.VarChar).Value = parameters.SYOZOKUMEI; } else { p.Add("@SYOZOKUMEI",SqlDbType.VarChar).Value = DBNull.Value; }
+                if ( parameters.HIDUKE != null ) { p.Add("@HIDUKE", SqlDbType.VarChar).Value = parameters.HIDUKE; } else { p.Add("@HIDUKE",SqlDbType.VarChar).Value = DBNull.Value; }
+                if ( parameters.SOKUTEI != null ) { p.Add("@SOKUTEI", SqlDbType.Int).Value = parameters.SOKUTEI; } else { p.Add("@SOKUTEI",SqlDbType.Int).Value = DBNull.Value; }
+                if ( parameters.KOJINSYOZOKUTIMEI != null ) { p.Add("@KOJINSYOZOKUTIMEI", SqlDbType.VarChar).Value = parameters.KOJINSYOZOKUTIMEI; } else { p.Add("@KOJINSYOZOKUTIMEI",SqlDbType.VarChar).Value = DBNull.Value; }
+                if ( parameters.COMMENTNO != null ) { p.Add("@COMMENTNO", SqlDbType.Int).Value = parameters.COMMENTNO; } else { p.Add("@COMMENTNO",SqlDbType.Int).Value = DBNull.Value; }
 // The key parameters are bound without a null check; they supply the WHERE clause that identifies
 // the row.
 p.Add("@TAIKAINO",SqlDbType.Int).Value = parameters.TAIKAINO;
