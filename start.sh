@@ -9,7 +9,7 @@ dotnet build DRADEBEX.sln -v q -nologo >&2
 bash stubs/database.sh start
 bash stubs/pdf-printer.sh
 case "$prog" in
-  masterhost) dir=048_MiteVioDRADEBEXMasterHost/bin/Debug/net48; exe=MiteVio.DRADEBEX.MasterHost.exe ;;
+  masterhost) dir=MiteVio.DRADEBEX.MasterHost/bin/Debug/net48; exe=MiteVio.DRADEBEX.MasterHost.exe ;;
   *) echo "start.sh: unknown program $prog" >&2; exit 2 ;;
 esac
 cd "$dir"

@@ -23,7 +23,7 @@ STATE="${DATABASE_STATE_DIR:-${TMPDIR:-/tmp}/syvoria-database-$PORT}"
 PROJ="$HERE/TdsStandIn/TdsStandIn.csproj"
 OUT="$HERE/TdsStandIn/bin/Release/net10.0"
 DLL="$OUT/TdsStandIn.dll"
-SCHEMA="${SCHEMA_FILE:-$ROOT/075_MiteVioDRADEBEXCoreGadgetsDataAc/Schema/DRADEBEX.sql}"
+SCHEMA="${SCHEMA_FILE:-$ROOT/MiteVio.DRADEBEX.CoreGadgets.DataAccess/Schema/DRADEBEX.sql}"
 
 log() { echo "database.sh: $*" >&2; }
 

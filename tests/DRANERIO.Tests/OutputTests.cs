@@ -29,7 +29,7 @@ namespace DRANERIO.Tests
             ComIni.SetIniValue(ComDef.CNST_SYVORIA_HTML_SETTING_PATH, "Database", "SyvoriaDatabaseIpAddress", "127.0.0.1," + port);
             ComFunc.Set_BASE_HTML();   // as the main form's start does
             using (var connection = new SqlConnection(ComFunc.GetConnectionString()))
-            using (var command = new SqlCommand(File.ReadAllText("../../../../../076_CSV/SampleData/sample-competition.sql"), connection))
+            using (var command = new SqlCommand(File.ReadAllText("../../../../../記録公認申請用CSVデータ作成ソフト/SampleData/sample-competition.sql"), connection))
             {
                 connection.Open();
                 command.ExecuteNonQuery();

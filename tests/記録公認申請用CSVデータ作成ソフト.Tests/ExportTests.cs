@@ -51,7 +51,7 @@ namespace 記録公認申請用CSVデータ作成ソフト.Tests
             DataUnit.SYUBETU_TAIKAI_FLG = false;
 
             // 見本データの文を 1 文ずつ stand-in に送る
-            string sql = File.ReadAllText(Path.Combine(Root, "076_CSV", "SampleData", "sample-competition.sql"), Encoding.UTF8);
+            string sql = File.ReadAllText(Path.Combine(Root, "記録公認申請用CSVデータ作成ソフト", "SampleData", "sample-competition.sql"), Encoding.UTF8);
             string cs = "Data Source=" + server + ";Initial Catalog=SYVORIA;User ID=sa;Password=x";
             using (SqlConnection cnn = new SqlConnection(cs))
             {
