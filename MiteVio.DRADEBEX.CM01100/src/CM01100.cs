@@ -13,7 +13,7 @@ namespace MiteVio.DRADEBEX.CM01100
 {
     /// <summary>
     /// 歴代記録編集（ダイアログ）
-    /// 最初のコミットに無かったため、呼び出し元 MN00400（歴代記録タブの新規・修正）が渡す値と受け取る値
+    /// 出荷物に無かったため、呼び出し元 MN00400（歴代記録タブの新規・修正）が渡す値と受け取る値
     /// （KYOGINO、COMMENTNO、KIROKU、INPUT_MODE、HIDUKE、SYOZOKUTIMEI、SYOZOKUMEI、SENSYUMEI、SABU_LIST→SABUNO）
     /// から書いた最も簡単な形。競技は競技会の競技一覧（SQL_SEL0203）、コメントはコメントマスタ（SQL_SEL0117）
     /// から選び、記録は記録入力ダイアログ CM01000 で入れる。部門（SABUNO）は渡されたものをそのまま戻し、

@@ -10,7 +10,7 @@ namespace MiteVio.DRADEBEX.CM01200
 {
     /// <summary>
     /// 所属編集（ダイアログ）
-    /// 最初のコミットに無かったため、呼び出し元 MN00400（所属タブの新規・修正）が渡す値と受け取る値
+    /// 出荷物に無かったため、呼び出し元 MN00400（所属タブの新規・修正）が渡す値と受け取る値
     /// （SYOZOKUMEI、SYOZOKUKANA、SYOZOKURYAKU、SYOZOKUSEISIKIMEI、SYOZOKUENG、SYOZOKUTINO）から書いた
     /// 最も簡単な形。所属地の一覧は呼び出し元の他に使われていない SQL_SEL021c（TBL_SYOZOKUTI）から取る。
     /// </summary>

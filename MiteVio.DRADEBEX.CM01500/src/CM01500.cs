@@ -14,7 +14,7 @@ namespace MiteVio.DRADEBEX.CM01500
 {
     /// <summary>
     /// チーム情報（ダイアログ）
-    /// 最初のコミットに無かったため、呼び出し元（MN00400 のチーム登録・編集、CM02900 のチーム表示）が渡す値
+    /// 出荷物に無かったため、呼び出し元（MN00400 のチーム登録・編集、CM02900 のチーム表示）が渡す値
     /// （MODE, READONLY, SYOZOKUNO, KYOGINO, TEAMMEI, TEAMKANA, TEAMSEISIKIMEI, TEAMRYAKU, TEAMENG,
     /// TEAMCOUNTRY, ENTRY_KYOGI）と受け取る値（SYOZOKUNO, TEAM*, KOJINSYOZOKUTIMEI, SHOZOKUINF,
     /// ENTRY_KYOGI）から書いた最も簡単な形。チーム名などを入力し、所属（SEL0214）と参加競技（SEL0217、

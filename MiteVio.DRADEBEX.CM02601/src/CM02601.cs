@@ -19,7 +19,7 @@ using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant;
 
 namespace MiteVio.DRADEBEX.CM02601  {
     /// <summary>
-    /// 歴代記録一覧（合併競技）。最初のコミットに無かったため、呼び出し元（CM02300, CM02900, CM03000,
+    /// 歴代記録一覧（合併競技）。出荷物に無かったため、呼び出し元（CM02300, CM02900, CM03000,
     /// CM03900, CM06400, AnyTimeRaceCtrl）が渡す値（LIST：競技名ごとの歴代記録一覧、KIROKUKUBUN：記録区分）
     /// から書いた最も簡単な形。CM02600 の一覧に競技名の列を足して、競技ごとに出力順で並べる。何も返さない。
     /// </summary>

@@ -10,7 +10,7 @@ namespace MiteVio.DRADEBEX.CM03000
 {
     /// <summary>
     /// 記録入力（ダイアログ）
-    /// 最初のコミットに無かったため、呼び出し元が渡す値（KIROKUTANI：記録区分、KIROKU：今の記録、
+    /// 出荷物に無かったため、呼び出し元が渡す値（KIROKUTANI：記録区分、KIROKU：今の記録、
     /// SOKUTEI：測定区分）と受け取る値（KIROKU、SOKUTEI）から書いた最も簡単な形。記録区分の区切り
     /// （メートルなら m と cm）ごとに入力欄を並べ、OK で RecordConverter の値にして共有データ KIROKU に戻す。
     /// 呼び出し元は CM03000 のほか 001, 002, 005, 006, 027, 036, 042 にもある。

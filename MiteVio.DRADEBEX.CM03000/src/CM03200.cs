@@ -10,7 +10,7 @@ namespace MiteVio.DRADEBEX.CM03000
 {
     /// <summary>
     /// ジャンプオフ選出（ダイアログ）
-    /// 最初のコミットに無かったため、呼び出し元 CM03000.PlaceAndJumpOffButtons.cs が渡す値（LIST：同順位の競技者
+    /// 出荷物に無かったため、呼び出し元 CM03000.PlaceAndJumpOffButtons.cs が渡す値（LIST：同順位の競技者
     /// List&lt;CM03000DataUnit&gt;）と受け取る値（LIST：選ばれた競技者の競技者No List&lt;Int32&gt;）から
     /// 書いた最も簡単な形。同順位の競技者を全員選んだ状態で並べ、OK で選ばれている競技者を返す。
     /// </summary>

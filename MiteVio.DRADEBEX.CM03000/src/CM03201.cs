@@ -8,7 +8,7 @@ namespace MiteVio.DRADEBEX.CM03000
 {
     /// <summary>
     /// ジャンプオフ タイトル変更（ダイアログ）
-    /// 最初のコミットに無かったため、呼び出し元 CM03000.PlaceAndJumpOffButtons.cs が渡す値（共有データ Eternally の
+    /// 出荷物に無かったため、呼び出し元 CM03000.PlaceAndJumpOffButtons.cs が渡す値（共有データ Eternally の
     /// Storage：EventName 既定のタイトル、EventLabel 今のタイトル）と受け取る値（Storage の EventLabel）
     /// から書いた最も簡単な形。空欄で OK のときは既定のタイトルに戻す。
     /// </summary>

@@ -5,7 +5,7 @@ namespace MiteVio.DRADEBEX.CM03000
 {
     /// <summary>
     /// 合体処理された競技で試技を登録・変更・削除したときのお知らせ画面
-    /// （最初のコミットに無かったため、呼び出し元 CM03000.AttemptButtons.cs が渡すアイコンと処理名から書いた最も簡単な形）
+    /// （出荷物に無かったため、呼び出し元 CM03000.AttemptButtons.cs が渡すアイコンと処理名から書いた最も簡単な形）
     /// </summary>
     public class fmrMessageByShigiMod : Form
     {

@@ -1,4 +1,4 @@
-// CM04100 (リレーオーダー): the first commit lacks this page. Written in its plainest working form
+// CM04100 (リレーオーダー): the shipped part lacks this page. Written in its plainest working form
 // from its one caller, CM06600.ShowDialogOrder: it is handed "DATA" (the SQL_SEL0602 result, the
 // members of one relay team in running order) and hands nothing back. It lists the members; 閉じる
 // closes it.

@@ -1,4 +1,4 @@
-// ロールコール (MN00800): the first commit lacks this page. Written in its plainest working form
+// ロールコール (MN00800): the shipped part lacks this page. Written in its plainest working form
 // from this part's ClassDataUnit (the heats of a day, RollCall SEL0415) and CommonMessage, and from
 // what the roll-call detail takes (CM02200: DATA = MN00800AndCM02200Data; the round count from
 // RollCall SEL0416, which nothing else calls).

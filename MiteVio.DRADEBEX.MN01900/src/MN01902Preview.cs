@@ -12,7 +12,7 @@ namespace MiteVio.DRADEBEX.MN01900
 {
     /// <summary>
     /// 電光掲示盤プレビュー（ダイアログ）
-    /// 最初のコミットに無かったため、呼び出し元 MN01900.OnShowPreview が共有データ "MN01902" に
+    /// 出荷物に無かったため、呼び出し元 MN01900.OnShowPreview が共有データ "MN01902" に
     /// 渡す値（SYUBETUNO, LAYOUTNO と各タブのグリッド：CSousin の設定項目と同じ名前）から書いた
     /// 最も簡単な形。送信と同じ CSousin で掲示盤の内容を作り、送らずに表示する。
     /// </summary>

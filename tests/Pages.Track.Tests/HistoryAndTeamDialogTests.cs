@@ -11,7 +11,7 @@ using Xunit;
 namespace MiteVio.DRADEBEX.Tests
 {
     /// <summary>
-    /// The dialogs that CM02900 opens and the first commit lacked: CM02601 (歴代記録, merged events) and
+    /// The dialogs that CM02900 opens and the shipped part lacked: CM02601 (歴代記録, merged events) and
     /// CM01500 (チーム). TAIKAINO 9900-.
     /// </summary>
     [Collection("database")]

@@ -1,4 +1,4 @@
-// 番組編成 (MN00500): the first commit lacks this page. Written in its plainest working form from
+// 番組編成 (MN00500): the shipped part lacks this page. Written in its plainest working form from
 // what its dialogs take and hand back (CM01600 番組入力: MN00500AndCM01600Data, CM02100 時刻入力:
 // MN00500AndCM02100Data, CM01700 組分編集: MN00500AndCM01700Data), from this part's CommonMessage
 // and from the ProgramOrganization evaluators that nothing else calls (rounds, heats, heat names).
