@@ -817,7 +817,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
             try
             {
                 Double rHeight;
-                Double cHeight;
+                Double cWidth;
                 Double ObjHeight = ExcelObj.AllHeight;
                 Double ObjWidth = ExcelObj.AllWidth;
                 Excel.Range rng1;
@@ -842,8 +842,8 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.excel
                     // Columns are measured with the Width of the cells in row 1,
                     // and start from column 1. Col is only ever increased.
                     rng1 = (Excel.Range)xlsWorkSheet.Cells[1, ii];
-                    cHeight = Double.Parse(rng1.Width.ToString());
-                    ObjWidth = ObjWidth - cHeight;
+                    cWidth = Double.Parse(rng1.Width.ToString());
+                    ObjWidth = ObjWidth - cWidth;
                     if (ObjWidth < 0)
                     {
                         break;
