@@ -1150,28 +1150,28 @@ namespace MiteVio.DRADEBEX.MN01900 {
 					}
 				}
 
-					//欠場コメントコードを書き込む
-					if(absCount > 0) {
-						//コメントをDNSをつける
-						string tarComment = currentRow.Cells[ comment.Index ].Value as string;
-						// The check keeps the absence abbreviation from being added a second time
-						// when the comment already contains it.
-						if(tarComment.IndexOf(mCommentStr) == -1) {
-							if(!String.IsNullOrEmpty(tarComment)) {
-								tarComment = tarComment + "," + mCommentStr;
-							}
-							else {
-								tarComment = mCommentStr;
-							}
+				//欠場コメントコードを書き込む
+				if(absCount > 0) {
+					//コメントをDNSをつける
+					string tarComment = currentRow.Cells[ comment.Index ].Value as string;
+					// The check keeps the absence abbreviation from being added a second time
+					// when the comment already contains it.
+					if(tarComment.IndexOf(mCommentStr) == -1) {
+						if(!String.IsNullOrEmpty(tarComment)) {
+							tarComment = tarComment + "," + mCommentStr;
 						}
-						// The Tag is read again because OutputRDGVRow has just stored it. Absence
-						// is then written into the row's item so the comparers and JyuniRDGV see
-						// it.
-						KyogisyaItem currentKyogisyaItem = (currentRow.Tag is KyogisyaItem) ? (KyogisyaItem)currentRow.Tag : new KyogisyaItem();
-						currentKyogisyaItem.SYUKKETU = GenericCodeMap.GroupOf("Attendance").GetValue("Absence").Code;
-						currentRow.Tag = currentKyogisyaItem;
-						currentRow.Cells[comment.Index].Value = tarComment;
+						else {
+							tarComment = mCommentStr;
+						}
 					}
+					// The Tag is read again because OutputRDGVRow has just stored it. Absence
+					// is then written into the row's item so the comparers and JyuniRDGV see
+					// it.
+					KyogisyaItem currentKyogisyaItem = (currentRow.Tag is KyogisyaItem) ? (KyogisyaItem)currentRow.Tag : new KyogisyaItem();
+					currentKyogisyaItem.SYUKKETU = GenericCodeMap.GroupOf("Attendance").GetValue("Absence").Code;
+					currentRow.Tag = currentKyogisyaItem;
+					currentRow.Cells[comment.Index].Value = tarComment;
+				}
 				return;
 			}
 			catch( Exception ex ) {
