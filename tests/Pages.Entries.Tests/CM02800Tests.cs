@@ -43,12 +43,6 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(0, back.Single(u => u.JYUNI == 9).TOP8SIGIJYUN3);
         }
 
-        private static void Choose(DataGridView grid, int kyogisyano)
-        {
-            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => System.Convert.ToInt32(r.Cells[0].Value) == kyogisyano);
-            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-        }
-
         [Fact]
         public void AnAddedAthleteGoesFirstAndADeletedOneLeavesThePicks()
         {
@@ -58,11 +52,11 @@ namespace MiteVio.DRADEBEX.Tests
             DialogResult result = Pages.Dialog<CM02800.CM02800>("CM02800", form =>
             {
                 DataGridView grid = Pages.Find<DataGridView>(form, "dataGridMain");
-                Choose(grid, 9310);
+                Pages.Choose(grid, 9310);
                 Pages.Find<Button>(form, "buttonAdd").PerformClick();
                 Assert.Equal(1, list.No(9310).TOP8SIGIJYUN3);
                 Assert.Equal(9, list.No(9301).TOP8SIGIJYUN3);
-                Choose(grid, 9301);
+                Pages.Choose(grid, 9301);
                 Pages.Find<Button>(form, "buttonDelete").PerformClick();
                 Pages.Find<Button>(form, "buttonOk").PerformClick();
             });

@@ -81,9 +81,9 @@ namespace MiteVio.DRADEBEX.Tests
                 Pages.Find<RadioButton>(form, "rdbJyoiKaraKai").Checked = true;
                 Pages.Find<Button>(form, "btnSensyutu").PerformClick();
                 Assert.Equal(3, list.No(9303).GetTopN_Shigijun(Shigiti));
-                Choose(grid, 9305);
+                Pages.Choose(grid, 9305);
                 Pages.Find<Button>(form, "btnDelete").PerformClick();
-                Choose(grid, 9304);
+                Pages.Choose(grid, 9304);
                 Pages.Find<Button>(form, "btnAdd").PerformClick();
                 // the added athlete follows the three picks
                 Assert.Equal(4, list.No(9304).GetTopN_Shigijun(Shigiti));
@@ -91,12 +91,6 @@ namespace MiteVio.DRADEBEX.Tests
             });
 
             Assert.Equal(DialogResult.Cancel, result);
-        }
-
-        private static void Choose(DataGridView grid, int kyogisyano)
-        {
-            DataGridViewRow row = System.Linq.Enumerable.Single(System.Linq.Enumerable.Cast<DataGridViewRow>(grid.Rows), r => System.Convert.ToInt32(r.Cells[0].Value) == kyogisyano);
-            grid.CurrentCell = System.Linq.Enumerable.First(System.Linq.Enumerable.Cast<DataGridViewCell>(row.Cells), c => c.Visible);
         }
 
         [Fact]

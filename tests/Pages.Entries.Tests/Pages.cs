@@ -119,6 +119,13 @@ namespace MiteVio.DRADEBEX.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        /// <summary>Makes the grid's row of this athlete (KYOGISYANO in the first column) the current one.</summary>
+        public static void Choose(DataGridView grid, int kyogisyano)
+        {
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == kyogisyano);
+            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+        }
+
         /// <summary>
         /// The athletes of one field-event heat as CM02300 hands them on: KYOGISYANO 9301.. with
         /// the given ranks (0 = no rank) and records, lanes 1...
