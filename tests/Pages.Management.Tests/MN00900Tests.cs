@@ -139,19 +139,12 @@ namespace MiteVio.DRADEBEX.Tests
             const int taikaino = 9674;
             Form host = ManagementHost.Create();
             HeatOfKind(host, taikaino, 11, 2, "駅伝");
-            using (var c = new SqlConnection("Data Source=" + StandInDatabase.Server + ";Initial Catalog=SYVORIA;User ID=sa;Password=stand-in"))
+            for (int id = 1; id <= 2; id++)
             {
-                c.Open();
-                for (int id = 1; id <= 2; id++)
-                {
-                    DataAccessClient.Evaluate(new SQL_INSf105(new SQL_INSf105Parameters { LAPNO = 9740 + id, LAPMEI = id + "区", LAPKANA = string.Empty, KUBUNFLG = 0, BIKOU = string.Empty, PRINTNO = id }));
-                    DataAccessClient.Evaluate(new SQL_INSf106(new SQL_INSf106Parameters { SYUMOKUNO = taikaino, LAPNO = 9740 + id, ID = id }));
-                    var lap = new SqlCommand("INSERT INTO TBL_RESULT_LAP (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LAPNO, KYOGIFLG, HOST, KYOGIFLG2, HOST2) VALUES (@TAIKAINO, 1, 0, 6, 1, @LAPNO, 0, '', @KYOGIFLG2, '')", c);
-                    lap.Parameters.AddWithValue("@TAIKAINO", taikaino);
-                    lap.Parameters.AddWithValue("@LAPNO", 9740 + id);
-                    lap.Parameters.AddWithValue("@KYOGIFLG2", id == 2 ? 2 : 0);   // LapState Determined on leg 2
-                    lap.ExecuteNonQuery();
-                }
+                DataAccessClient.Evaluate(new SQL_INSf105(new SQL_INSf105Parameters { LAPNO = 9740 + id, LAPMEI = id + "区", LAPKANA = string.Empty, KUBUNFLG = 0, BIKOU = string.Empty, PRINTNO = id }));
+                DataAccessClient.Evaluate(new SQL_INSf106(new SQL_INSf106Parameters { SYUMOKUNO = taikaino, LAPNO = 9740 + id, ID = id }));
+                // LapState Determined on leg 2
+                DataAccessClient.Evaluate(new SQL_INS030a(new SQL_INS030aParameters { TAIKAINO = taikaino, KYOGINO = 1, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, LAPNO = 9740 + id, KYOGIFLG = 0, HOST = string.Empty, KYOGIFLG2 = id == 2 ? 2 : 0, HOST2 = string.Empty }));
             }
             PrimaryGears.ShowPage("MN00100");
             Application.DoEvents();
