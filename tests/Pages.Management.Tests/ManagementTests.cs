@@ -262,10 +262,11 @@ namespace MiteVio.DRADEBEX.Tests
             {
                 DataAccessClient.ExecuteRawQueryForModification(new System.Data.SqlClient.SqlCommand("DELETE FROM TBL_TAIKAI"));
                 var page = new MN00700.MN00700();   // a page opened now, its list read empty
-                Assert.Empty(((DataGridView)page.Controls.Find("dataGridView1", true).Single()).Rows);
+                var grid = (DataGridView)page.Controls.Find("dataGridView1", true).Single();
+                Assert.Empty(grid.Rows);
                 var seen = new List<string>();
                 var timer = ManagementHost.Answer(DialogResult.Yes, seen);
-                var thrown = Record.Exception(() => page.HostFunctions.Call(page.HostFunctions.Functions.Single(f => f.Caption == "開催")));
+                var thrown = Record.Exception(() => ManagementHost.Call(grid, "開催"));
                 timer.Stop();
                 Assert.Null(thrown);
                 Assert.Empty(seen);
