@@ -205,13 +205,7 @@ namespace MiteVio.DRADEBEX.Tests
             }
             finally
             {
-                using (var connection = new System.Data.SqlClient.SqlConnection("Server=" + StandInDatabase.Server + ";Database=SYVORIA;User ID=sa;Password=stand-in"))
-                using (var command = new System.Data.SqlClient.SqlCommand("DELETE FROM TBL_RESULT_LAP WHERE TAIKAINO = @TAIKAINO", connection))
-                {
-                    connection.Open();
-                    command.Parameters.AddWithValue("@TAIKAINO", Taikai);
-                    command.ExecuteNonQuery();
-                }
+                Insert(new SQL_DEL0703(new SQL_DEL0703Parameters { TAIKAINO = Taikai }));
             }
         }
     
