@@ -175,12 +175,21 @@ namespace MiteVio.DRADEBEX.Tests
             Call("OnClickButtonUnion");
             var combined = TestHost.Find<DataGridView>("dataGridRightTop");
             Assert.True(combined.Rows.Count == 1, "combined: " + string.Join(",", Names(combined, "colRTKyogimei")) + " messages: " + string.Join(" | ", Messages));
-            var list = CombineEvents.ExecuteSQL_SEL1501(new SQL_SEL1501Parameters { TAIKAINO = Taikai, HIDUKE = "20270701" });
-            Assert.Contains(list.Cast<SQL_SEL1501Unit>(), u => u.KYOGINO > 18002);
-
-            combined.CurrentCell = combined.Rows[0].Cells["colRTKyogimei"];
-            combined.Rows[0].Selected = true;
-            Call("OnClickButtonRelease");
+            try
+            {
+                var list = CombineEvents.ExecuteSQL_SEL1501(new SQL_SEL1501Parameters { TAIKAINO = Taikai, HIDUKE = "20270701" });
+                Assert.Contains(list.Cast<SQL_SEL1501Unit>(), u => u.KYOGINO > 18002);
+                int kyogino = list.Cast<SQL_SEL1501Unit>().First(u => u.KYOGINO > 18002).KYOGINO;
+                // lanes 4 and 5 of the two finals are kept (no lane twice): the order rows go with them
+                Assert.Equal(new[] { "4:18001", "5:18002" }, LanesOf("TBL_LANE", kyogino));
+                Assert.Equal(LanesOf("TBL_LANE", kyogino), LanesOf("TBL_ORDER", kyogino));
+            }
+            finally
+            {
+                combined.CurrentCell = combined.Rows[0].Cells["colRTKyogimei"];
+                combined.Rows[0].Selected = true;
+                Call("OnClickButtonRelease");
+            }
             Assert.Equal(0, TestHost.Find<DataGridView>("dataGridRightTop").Rows.Count);
         }
 
@@ -224,33 +233,6 @@ namespace MiteVio.DRADEBEX.Tests
                 }
             }
             return lanes;
-        }
-
-        [Fact]
-        public void MergingWithoutALaneTwiceKeepsEachEntrantsLaneOnItsOrderRow()
-        {
-            var grid = Open();
-            foreach (DataGridViewRow row in grid.Rows)
-            {
-                row.Cells[0].Value = Convert.ToString(row.Cells["colLKyogimei"].Value).StartsWith("男子100m") ? 1 : 0;
-            }
-            Call("OnClickButtonUnion");
-            var combined = TestHost.Find<DataGridView>("dataGridRightTop");
-            Assert.Equal(1, combined.Rows.Count);
-            try
-            {
-                int kyogino = CombineEvents.ExecuteSQL_SEL1501(new SQL_SEL1501Parameters { TAIKAINO = Taikai, HIDUKE = "20270701" }).Cast<SQL_SEL1501Unit>().First(u => u.KYOGINO > 18002).KYOGINO;
-                // lanes 4 and 5 of the two finals are kept (no lane twice): the order rows go with them
-                Assert.Equal(new[] { "4:18001", "5:18002" }, LanesOf("TBL_LANE", kyogino));
-                Assert.Equal(LanesOf("TBL_LANE", kyogino), LanesOf("TBL_ORDER", kyogino));
-            }
-            finally
-            {
-                combined.CurrentCell = combined.Rows[0].Cells["colRTKyogimei"];
-                combined.Rows[0].Selected = true;
-                Call("OnClickButtonRelease");
-            }
-            Assert.Equal(0, TestHost.Find<DataGridView>("dataGridRightTop").Rows.Count);
         }
 
         [Fact]
