@@ -91,24 +91,30 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         /// <summary>
-        /// Competition <paramref name="taikai"/> with the combined event 1 (混成86 of 100m 8612) and its 100m 決勝 1組: athlete 8601
+        /// Competition <paramref name="taikai"/> with the combined event 1 (混成86 <paramref name="syumoku"/> of 100m
+        /// <paramref name="syumoku"/> + 1) and its 100m 決勝 1組: unless <paramref name="athlete"/> is false, athlete 8601
         /// with a mark and the points stored as CM02900 stores them.
         /// </summary>
-        public static void CombinedEvent(int taikai)
+        public static void CombinedEvent(int taikai, int syumoku = 8611, bool athlete = true)
         {
+            int hundred = syumoku + 1;
             Insert(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = taikai, TAIKAIMEI = "試験混成86", KAISI = "20270701", SYURYO = "20270702", TAIKAIFLG = 1 }));
-            Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8611, SYUMOKUMEI = "混成86", SYUMOKUKANA = "コンセイ", KONSEIFLG = 0, KONSEISYUMOKUSUU = 1, KIROKUKUBUN = 4, SYUMOKUKUBUN = 8, PRINTNO = 8611 }));
-            Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8612, SYUMOKUMEI = "100m", SYUMOKUKANA = "100m", KONSEIFLG = 1, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = 1, SYUMOKUKUBUN = 1, PRINTNO = 8612 }));
-            Insert(new SQL_INS0102(new SQL_INS0102Parameters { SYUMOKUNO = 8611, ID = 1, KONSEINO = 8612 }));
-            Kyogi(1, 8611, 8601, "男子混成86", taikai);
-            Insert(new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8612, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270701", KAISI = "0930", SYOSYU = "0930", BASYO = "1", KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 1, HOST = "", KAISILANE = "1", LANESUU = 8 }));
-            Insert(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8612, ROUNDNO = 6, KUMINO = 1, KAISI = "0930", SYOSYU = "0930", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 1, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
+            Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = syumoku, SYUMOKUMEI = "混成86", SYUMOKUKANA = "コンセイ", KONSEIFLG = 0, KONSEISYUMOKUSUU = 1, KIROKUKUBUN = 4, SYUMOKUKUBUN = 8, PRINTNO = syumoku }));
+            Insert(new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = hundred, SYUMOKUMEI = "100m", SYUMOKUKANA = "100m", KONSEIFLG = 1, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = 1, SYUMOKUKUBUN = 1, PRINTNO = hundred }));
+            Insert(new SQL_INS0102(new SQL_INS0102Parameters { SYUMOKUNO = syumoku, ID = 1, KONSEINO = hundred }));
+            Kyogi(1, syumoku, 8601, "男子混成86", taikai);
+            Insert(new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = hundred, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270701", KAISI = "0930", SYOSYU = "0930", BASYO = "1", KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 1, HOST = "", KAISILANE = "1", LANESUU = 8 }));
+            Insert(new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = hundred, ROUNDNO = 6, KUMINO = 1, KAISI = "0930", SYOSYU = "0930", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 1, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 }));
+            if (!athlete)
+            {
+                return;
+            }
             Athlete(8601, 101, "山田太郎86", taikai);
             Insert(new SQL_INSf10d(new SQL_INSf10dParameters { TAIKAINO = taikai, KYOGINO = 1, KYOGISYANO = 8601, OPENFLG = 0 }));
-            Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8612, ROUNDNO = 6, KUMINO = 1, LANE = 4, SYUKKETU = 1, KYOGISYANO = 8601 }));
+            Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = hundred, ROUNDNO = 6, KUMINO = 1, LANE = 4, SYUKKETU = 1, KYOGISYANO = 8601 }));
             Insert(new SQL_INS0606(new SQL_INS0606Parameters
             {
-                TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8612, ROUNDNO = 6, KUMINO = 1, LANE = 4, KIROKU = 10.991m, JYUNI = 1, RCOMMENT = "", PLUS = 0, RANK = 0,
+                TAIKAINO = taikai, KYOGINO = 1, SUBNO = hundred, ROUNDNO = 6, KUMINO = 1, LANE = 4, KIROKU = 10.991m, JYUNI = 1, RCOMMENT = "", PLUS = 0, RANK = 0,
                 SANKOKIROKU = "", EXTEND1 = "+0.5", EXTEND2 = "2", EXTEND3 = "845", EXTEND4 = "0", EXTEND5 = ""
             }));
         }
@@ -125,7 +131,7 @@ namespace MiteVio.DRADEBEX.Tests
             Entry(8602, 4, 10.5m, 1, taikai, 2);
         }
 
-        private static void Kyogi(int kyogino, int syumokuno, int syubetuno, string name, int taikai = Taikai)
+        internal static void Kyogi(int kyogino, int syumokuno, int syubetuno, string name, int taikai = Taikai)
         {
             Insert(new SQL_INSf108(new SQL_INSf108Parameters
             {

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using Xunit;
 
@@ -72,21 +73,9 @@ namespace MiteVio.DRADEBEX.Tests
         {
             PrintingData.Open();
             const int taikai = 8631;
-            foreach (QueryEvaluator insert in new QueryEvaluator[]
-            {
-                new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = taikai, TAIKAIMEI = "試験混成空86", KAISI = "20270701", SYURYO = "20270702", TAIKAIFLG = 1 }),
-                new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8631, SYUMOKUMEI = "混成空86", SYUMOKUKANA = "コンセイ", KONSEIFLG = 0, KONSEISYUMOKUSUU = 1, KIROKUKUBUN = 4, SYUMOKUKUBUN = 8, PRINTNO = 8631 }),
-                new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8632, SYUMOKUMEI = "100m", SYUMOKUKANA = "100m", KONSEIFLG = 1, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = 1, SYUMOKUKUBUN = 1, PRINTNO = 8632 }),
-                new SQL_INS0102(new SQL_INS0102Parameters { SYUMOKUNO = 8631, ID = 1, KONSEINO = 8632 }),
-                new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = taikai, KYOGINO = 1, SYUMOKUNO = 8631, SYUBETUNO = 8601, SEIBETUNO = 1, KYOGIMEI = "男子混成空86", KYOGIKANA = "男子混成空86", KYOGISEISIKI = "男子混成空86", GATTAIFLG = 0 }),
-                new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8632, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270701", KAISI = "0930", SYOSYU = "0930", BASYO = "1", KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 1, HOST = "", KAISILANE = "1", LANESUU = 8 }),
-                new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 8632, ROUNDNO = 6, KUMINO = 1, KAISI = "0930", SYOSYU = "0930", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 1, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 })
-            })
-            {
-                MiteVio.DRADEBEX.CoreGadgets.DataAccess.DataAccessClient.Evaluate(insert);
-            }
+            PrintingData.CombinedEvent(taikai, 8631, false);
             string[] cells = ExcelOfTheHeat(1, taikai);   // リザルト: C090501
-            Assert.Contains("男子混成空86", string.Join("|", cells));
+            Assert.Contains("男子混成86", string.Join("|", cells));
         }
 
         /// <summary>The order sheet of a long relay's heat without teams is still written (C080103, the headings only).</summary>
@@ -99,13 +88,13 @@ namespace MiteVio.DRADEBEX.Tests
             {
                 new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = taikai, TAIKAIMEI = "試験駅伝空86", KAISI = "20270701", SYURYO = "20270702", TAIKAIFLG = 1 }),
                 new SQL_INS0101(new SQL_INS0101Parameters { SYUMOKUNO = 8641, SYUMOKUMEI = "駅伝空86", SYUMOKUKANA = "エキデン", KONSEIFLG = 0, KONSEISYUMOKUSUU = 0, KIROKUKUBUN = 2, SYUMOKUKUBUN = 11, PRINTNO = 8641 }),
-                new SQL_INSf108(new SQL_INSf108Parameters { TAIKAINO = taikai, KYOGINO = 1, SYUMOKUNO = 8641, SYUBETUNO = 8601, SEIBETUNO = 1, KYOGIMEI = "男子駅伝空86", KYOGIKANA = "男子駅伝空86", KYOGISEISIKI = "男子駅伝空86", GATTAIFLG = 0 }),
                 new SQL_INSf111(new SQL_INSf111Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = 6, ROUNDMEI = "決勝", KUMISUU = 1, KUMINONINZUU = 8, HIDUKE = "20270701", KAISI = "0930", SYOSYU = "0930", BASYO = "1", KUMIWAKEFLG = 2, ROLLCALLFLG = 0, KYOGIFLG = 1, HOST = "", KAISILANE = "1", LANESUU = 8 }),
                 new SQL_INSf112(new SQL_INSf112Parameters { TAIKAINO = taikai, KYOGINO = 1, SUBNO = 0, ROUNDNO = 6, KUMINO = 1, KAISI = "0930", SYOSYU = "0930", BASYO = "1", ROLLCALLFLG = 0, KYOGIFLG = 1, HOST = "", STARTTIME = 0, LAPFLG = 0, KINOUFLG = 0 })
             })
             {
-                MiteVio.DRADEBEX.CoreGadgets.DataAccess.DataAccessClient.Evaluate(insert);
+                DataAccessClient.Evaluate(insert);
             }
+            PrintingData.Kyogi(1, 8641, 8601, "男子駅伝空86", taikai);
             string[] cells = ExcelOfTheHeat(2, taikai);   // ロールコール: C080103
             Assert.Contains("ｵｰﾀﾞｰ", cells);
         }
