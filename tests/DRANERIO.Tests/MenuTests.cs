@@ -28,7 +28,7 @@ namespace DRANERIO.Tests
             log = new Logger(taikai);
         }
 
-        private static T Get<T>(object form, string name)
+        internal static T Get<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }

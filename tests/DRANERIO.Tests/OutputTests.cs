@@ -28,12 +28,7 @@ namespace DRANERIO.Tests
             string port = Environment.GetEnvironmentVariable("TDS_PORT") ?? "14330";
             ComIni.SetIniValue(ComDef.CNST_SYVORIA_HTML_SETTING_PATH, "Database", "SyvoriaDatabaseIpAddress", "127.0.0.1," + port);
             ComFunc.Set_BASE_HTML();   // as the main form's start does
-            using (var connection = new SqlConnection(ComFunc.GetConnectionString()))
-            using (var command = new SqlCommand(File.ReadAllText("../../../../../記録公認申請用CSVデータ作成ソフト/SampleData/sample-competition.sql"), connection))
-            {
-                connection.Open();
-                command.ExecuteNonQuery();
-            }
+            OutputTests.Execute(File.ReadAllText("../../../../../記録公認申請用CSVデータ作成ソフト/SampleData/sample-competition.sql"));
         }
     }
 
@@ -52,12 +47,17 @@ namespace DRANERIO.Tests
             var log = new Logger(taikai);
             var status = new OutputStatus();
             var comment = new CommentInfo();
+            RunOutput(flag, taikai, log, status, comment);
+            Assert.Contains(ScreenUser.Messages, m => m.Contains(ComMessage.CNST_MSG_I0003));
+        }
+
+        private static void RunOutput(byte flag, TaikaiInfo taikai, Logger log, OutputStatus status, CommentInfo comment)
+        {
             using (var output = new TOLSMH004())
             {
                 output.SetInitialize(flag, ref log, ref status, ref taikai, ref comment);
                 ScreenUser.Run(() => output.ShowDialog());
             }
-            Assert.Contains(ScreenUser.Messages, m => m.Contains(ComMessage.CNST_MSG_I0003));
         }
 
         [Fact]
@@ -82,12 +82,7 @@ namespace DRANERIO.Tests
             Assert.NotEmpty(Directory.GetFiles(shtml, "Rekidai*.json", SearchOption.AllDirectories));
         }
 
-        private static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-        }
-
-        private static void Execute(string sql)
+        internal static void Execute(string sql)
         {
             using (var connection = new SqlConnection(ComFunc.GetConnectionString()))
             using (var command = new SqlCommand(sql, connection))
@@ -107,15 +102,11 @@ namespace DRANERIO.Tests
             {
                 var load = (Action<object, EventArgs>)Delegate.CreateDelegate(typeof(Action<object, EventArgs>), main, "TOLSMH001_Load");
                 load(main, EventArgs.Empty);
-                var taikai = (TaikaiInfo)Field(main, "PTaikaiInfo");
-                var log = (Logger)Field(main, "PLogOutput");
-                var status = (OutputStatus)Field(main, "POutputStatus");
-                var comment = (CommentInfo)Field(main, "PCommentInfo");
-                using (var output = new TOLSMH004())
-                {
-                    output.SetInitialize(TOLSMH004.CNST_OUTPUT_FLG_ALL, ref log, ref status, ref taikai, ref comment);
-                    ScreenUser.Run(() => output.ShowDialog());
-                }
+                var taikai = MenuTests.Get<TaikaiInfo>(main, "PTaikaiInfo");
+                var log = MenuTests.Get<Logger>(main, "PLogOutput");
+                var status = MenuTests.Get<OutputStatus>(main, "POutputStatus");
+                var comment = MenuTests.Get<CommentInfo>(main, "PCommentInfo");
+                RunOutput(TOLSMH004.CNST_OUTPUT_FLG_ALL, taikai, log, status, comment);
 
                 // 走幅跳の決勝を三日目に移す
                 Execute("UPDATE dbo.TBL_ROUND SET HIDUKE = '20260615' WHERE TAIKAINO = 7601 AND KYOGINO = 2 AND ROUNDNO = 6");
@@ -128,7 +119,7 @@ namespace DRANERIO.Tests
                         System.Windows.Forms.Application.DoEvents();
                         System.Threading.Thread.Sleep(100);
                     }
-                    ((System.Threading.CancellationTokenSource)Field(main, "PCtsOutput")).Cancel();
+                    MenuTests.Get<System.Threading.CancellationTokenSource>(main, "PCtsOutput").Cancel();
                     while (!pass.IsCompleted)
                     {
                         System.Windows.Forms.Application.DoEvents();
