@@ -79,15 +79,19 @@ namespace MiteVio.DRADEBEX.Tests
             Sql("DELETE FROM TBL_TAIKOU WHERE TAIKAINO = @T;");
         }
 
+        // a women's long jump (event 2, its final on 2026/7/2) and its removal, for the tests of the index pages
+        private const string AddWomensLongJump = "DELETE FROM TBL_SYUBETU WHERE SYUBETUNO = 1; INSERT INTO TBL_SYUBETU (SYUBETUNO, SYUBETUMEI, PRINTNO) VALUES (1, '一般', 1);"
+            + "DELETE FROM TBL_SYUMOKU_MASTER WHERE SYUMOKUNO = 8202; INSERT INTO TBL_SYUMOKU_MASTER (SYUMOKUNO, SYUMOKUMEI, KIROKUKUBUN, SYUMOKUKUBUN, PRINTNO, KONSEIFLG) VALUES (8202, '走幅跳', 3, 6, 2, 0);"
+            + "INSERT INTO TBL_KYOGI (TAIKAINO, KYOGINO, SYUMOKUNO, SYUBETUNO, SEIBETUNO, KYOGIMEI, GATTAIFLG) VALUES (@T, 2, 8202, 1, 2, '女子走幅跳', 0);"
+            + "INSERT INTO TBL_ROUND (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, ROUNDMEI, KUMISUU, HIDUKE, KAISI, SYOSYU, TYAKUDORI, PLUS, BASYO, TUKAKIROKU, KUMIWAKEFLG, ROLLCALLFLG, KYOGIFLG) VALUES (@T, 2, 0, 6, '決勝', 1, '20260702', '11:00', '10:30', 0, 0, '競技場', 0, 0, 1, 1);";
+        private const string DropWomensLongJump = "DELETE FROM TBL_KYOGI WHERE TAIKAINO = @T AND KYOGINO = 2; DELETE FROM TBL_ROUND WHERE TAIKAINO = @T AND KYOGINO = 2;";
+
         [Fact]
         public void EveryLinkOfTheIndexPagesOpensAWrittenPageAndPlace()
         {
             Monitor.Form();
             // a women's long jump beside the men's 100m: the kind pages are numbered sex first (index_2 men's track, index_7 women's field)
-            Sql("DELETE FROM TBL_SYUBETU WHERE SYUBETUNO = 1; INSERT INTO TBL_SYUBETU (SYUBETUNO, SYUBETUMEI, PRINTNO) VALUES (1, '一般', 1);"
-                + "DELETE FROM TBL_SYUMOKU_MASTER WHERE SYUMOKUNO = 8202; INSERT INTO TBL_SYUMOKU_MASTER (SYUMOKUNO, SYUMOKUMEI, KIROKUKUBUN, SYUMOKUKUBUN, PRINTNO, KONSEIFLG) VALUES (8202, '走幅跳', 3, 6, 2, 0);"
-                + "INSERT INTO TBL_KYOGI (TAIKAINO, KYOGINO, SYUMOKUNO, SYUBETUNO, SEIBETUNO, KYOGIMEI, GATTAIFLG) VALUES (@T, 2, 8202, 1, 2, '女子走幅跳', 0);"
-                + "INSERT INTO TBL_ROUND (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, ROUNDMEI, KUMISUU, HIDUKE, KAISI, SYOSYU, TYAKUDORI, PLUS, BASYO, TUKAKIROKU, KUMIWAKEFLG, ROLLCALLFLG, KYOGIFLG) VALUES (@T, 2, 0, 6, '決勝', 1, '20260702', '11:00', '10:30', 0, 0, '競技場', 0, 0, 1, 1);");
+            Sql(AddWomensLongJump);
             try
             {
                 int[] rows = { Monitor.Queue(DataType.通信データ, RequestType.結果一覧, 1, 1, 1), Monitor.Queue(DataType.インデックスファイル, RequestType.結果一覧, 0, 0, 0) };
@@ -105,7 +109,7 @@ namespace MiteVio.DRADEBEX.Tests
             }
             finally
             {
-                Sql("DELETE FROM TBL_KYOGI WHERE TAIKAINO = @T AND KYOGINO = 2; DELETE FROM TBL_ROUND WHERE TAIKAINO = @T AND KYOGINO = 2;");
+                Sql(DropWomensLongJump);
             }
         }
 
@@ -113,11 +117,7 @@ namespace MiteVio.DRADEBEX.Tests
         public void TheIndexLinksOnlyTheKindsThatTheEventsHaveNow()
         {
             Monitor.Form();
-            const string drop = "DELETE FROM TBL_KYOGI WHERE TAIKAINO = @T AND KYOGINO = 2; DELETE FROM TBL_ROUND WHERE TAIKAINO = @T AND KYOGINO = 2;";
-            Sql("DELETE FROM TBL_SYUBETU WHERE SYUBETUNO = 1; INSERT INTO TBL_SYUBETU (SYUBETUNO, SYUBETUMEI, PRINTNO) VALUES (1, '一般', 1);"
-                + "DELETE FROM TBL_SYUMOKU_MASTER WHERE SYUMOKUNO = 8202; INSERT INTO TBL_SYUMOKU_MASTER (SYUMOKUNO, SYUMOKUMEI, KIROKUKUBUN, SYUMOKUKUBUN, PRINTNO, KONSEIFLG) VALUES (8202, '走幅跳', 3, 6, 2, 0);"
-                + "INSERT INTO TBL_KYOGI (TAIKAINO, KYOGINO, SYUMOKUNO, SYUBETUNO, SEIBETUNO, KYOGIMEI, GATTAIFLG) VALUES (@T, 2, 8202, 1, 2, '女子走幅跳', 0);"
-                + "INSERT INTO TBL_ROUND (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, ROUNDMEI, KUMISUU, HIDUKE, KAISI, SYOSYU, TYAKUDORI, PLUS, BASYO, TUKAKIROKU, KUMIWAKEFLG, ROLLCALLFLG, KYOGIFLG) VALUES (@T, 2, 0, 6, '決勝', 1, '20260702', '11:00', '10:30', 0, 0, '競技場', 0, 0, 1, 1);");
+            Sql(AddWomensLongJump);
             try
             {
                 string index = Path.Combine(Monitor.Output("KtHtmlDir"), "index.html");
@@ -126,7 +126,7 @@ namespace MiteVio.DRADEBEX.Tests
                 Assert.Contains("index_7.html", Monitor.ReadSjis(index));
 
                 // the women's long jump is gone: the next index has no women's field link
-                Sql(drop);
+                Sql(DropWomensLongJump);
                 int second = Monitor.Queue(DataType.インデックスファイル, RequestType.結果一覧, 0, 0, 0);
                 Assert.True(Monitor.Pump(() => Monitor.StatusOf(second) == 1));
                 string page = Monitor.ReadSjis(index);
@@ -135,7 +135,7 @@ namespace MiteVio.DRADEBEX.Tests
             }
             finally
             {
-                Sql(drop);
+                Sql(DropWomensLongJump);
             }
         }
 
