@@ -88,8 +88,8 @@ namespace MiteVio.DRADEBEX.Tests
             return Road.Scalar("SELECT " + column + " FROM " + table + " WHERE TAIKAINO = @p0 AND KYOGINO = @p1 AND LANE = @p2" + (sigino == null ? "" : " AND SIGINO = " + sigino), Taikai, kyogino, lane);
         }
 
-        /// <summary>CM05200 関門 view, checkpoint row (0 = 5km, 1 = 10km) chosen; the passing time entered through CM05600.</summary>
-        private static IPage EnterPassingTime(int checkpoint, int number, string min, string sec)
+        /// <summary>CM05200 関門 view, checkpoint row (0 = 5km, 1 = 10km) chosen.</summary>
+        private static IPage OpenCheckpoint(int checkpoint)
         {
             IPage page = Open("CM05200", KyogiRoad, 0, 0);
             TestHost.Find<ComboBox>("comboBoxViewMode").SelectedIndex = 1;
@@ -98,6 +98,24 @@ namespace MiteVio.DRADEBEX.Tests
             left.ClearSelection();
             left.Rows[checkpoint].Selected = true;
             Application.DoEvents();
+            return page;
+        }
+
+        /// <summary>Comment T97 chosen through CM02400 from the page's comment button.</summary>
+        private static void ChooseComment(IPage page)
+        {
+            Road.WithDialog<CM03000.CM02400>(() => Road.Call(page, "OnClickButtonComment", null, EventArgs.Empty), dialog =>
+            {
+                CheckedListBox list = Road.Find<CheckedListBox>(dialog, "listComment");
+                list.SetItemChecked(list.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith("T97")), true);
+                Road.Find<Button>(dialog, "buttonOK").PerformClick();
+            });
+        }
+
+        /// <summary>The checkpoint of OpenCheckpoint; the passing time entered through CM05600.</summary>
+        private static IPage EnterPassingTime(int checkpoint, int number, string min, string sec)
+        {
+            IPage page = OpenCheckpoint(checkpoint);
             TestHost.Find<DataGridView>("dataGridSubRight").ClearSelection();
             TestHost.Find<TextBox>("inputNumber").Text = number.ToString();
             Road.WithDialog<CM05600.CM05600>(() => Road.Call(page, "OnClickButtonInputKiroku", null, EventArgs.Empty), dialog =>
@@ -115,12 +133,7 @@ namespace MiteVio.DRADEBEX.Tests
             IPage page = Open("CM05200", KyogiRoad, 0, 0);
             Select("dataGridMain", KyogiRoad * 10 + 1, 0);
 
-            Road.WithDialog<CM03000.CM02400>(() => Road.Call(page, "OnClickButtonComment", null, EventArgs.Empty), dialog =>
-            {
-                CheckedListBox list = Road.Find<CheckedListBox>(dialog, "listComment");
-                list.SetItemChecked(list.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith("T97")), true);
-                Road.Find<Button>(dialog, "buttonOK").PerformClick();
-            });
+            ChooseComment(page);
 
             Assert.Equal(Comment.ToString(), Convert.ToString(Value("RCOMMENT", "TBL_RESULT", KyogiRoad, 1)));
             Assert.Equal(7, Convert.ToInt32(Road.Scalar("SELECT KYOGIFLG FROM TBL_KUMI WHERE TAIKAINO = @p0 AND KYOGINO = @p1", Taikai, KyogiRoad)));
@@ -178,21 +191,10 @@ namespace MiteVio.DRADEBEX.Tests
         [Fact]
         public void CM05200_CheckpointCommentOfACompetitorWithoutPassingTimeIsWritten()
         {
-            IPage page = Open("CM05200", KyogiRoad, 0, 0);
-            TestHost.Find<ComboBox>("comboBoxViewMode").SelectedIndex = 1;
-            Application.DoEvents();
-            DataGridView left = TestHost.Find<DataGridView>("dataGridSubLeft");
-            left.ClearSelection();
-            left.Rows[1].Selected = true;
-            Application.DoEvents();
+            IPage page = OpenCheckpoint(1);
             Select("dataGridSubRight", KyogiRoad * 10 + 1, 0);
 
-            Road.WithDialog<CM03000.CM02400>(() => Road.Call(page, "OnClickButtonComment", null, EventArgs.Empty), dialog =>
-            {
-                CheckedListBox list = Road.Find<CheckedListBox>(dialog, "listComment");
-                list.SetItemChecked(list.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith("T97")), true);
-                Road.Find<Button>(dialog, "buttonOK").PerformClick();
-            });
+            ChooseComment(page);
 
             Assert.Equal(Comment.ToString(), Convert.ToString(Value("EXTEND1", "TBL_RESULT_SIGI", KyogiRoad, 1, "13002")));
         }
