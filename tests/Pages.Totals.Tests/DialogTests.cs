@@ -89,13 +89,15 @@ namespace MiteVio.DRADEBEX.Tests
             return data;
         }
 
-        [Fact]
-        public void CM05700_ChosenTeamAndRestartTimeGoBackAsData()
+        [Theory]
+        [InlineData(1, 2)]
+        [InlineData(0, 0)]   // adding a team leaves the other team of the same lane unchosen
+        public void CM05700_ChosenTeamAndRestartTimeGoBackAsData(int laneA, int laneB)
         {
             Totals.Host();
             Restart(0m,
-                new CM05700DataUnit { LANE = 1, TEAMNO = 14001, TEAMMEI = "試験A", KYOGISYAMEI = "走者A" },
-                new CM05700DataUnit { LANE = 2, TEAMNO = 14002, TEAMMEI = "試験B", KYOGISYAMEI = "走者B" });
+                new CM05700DataUnit { LANE = laneA, TEAMNO = 14001, TEAMMEI = "試験A", KYOGISYAMEI = "走者A" },
+                new CM05700DataUnit { LANE = laneB, TEAMNO = 14002, TEAMMEI = "試験B", KYOGISYAMEI = "走者B" });
             DialogResult result = DialogResult.None;
             Totals.WithDialog<CM05700.CM05700>(() => result = PrimaryGears.ShowDialog("CM05700"), dialog =>
             {
@@ -112,28 +114,6 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(DialogResult.OK, result);
             var back = (CM05101AndCM05700Data)PrimaryGears.GetSharedData("CM05700").Volatilly["DATA"];
             Assert.Equal(37230m, back.KURIAGETIME);
-            Assert.True(back.MEMBERS.Single(m => m.TEAMNO == 14002).IsAdvancing);
-            Assert.False(back.MEMBERS.Single(m => m.TEAMNO == 14001).IsAdvancing);
-        }
-
-        [Fact]
-        public void CM05700_AddingATeamLeavesTheOtherTeamOfTheSameLaneUnchosen()
-        {
-            Totals.Host();
-            Restart(0m,
-                new CM05700DataUnit { LANE = 0, TEAMNO = 14001, TEAMMEI = "試験A", KYOGISYAMEI = "走者A" },
-                new CM05700DataUnit { LANE = 0, TEAMNO = 14002, TEAMMEI = "試験B", KYOGISYAMEI = "走者B" });
-            Totals.WithDialog<CM05700.CM05700>(() => PrimaryGears.ShowDialog("CM05700"), dialog =>
-            {
-                DataGridView left = Totals.Find<DataGridView>(dialog, "dataGridViewLeft");
-                left.CurrentCell = left.Rows[1].Cells[0];
-                Totals.Find<Button>(dialog, "buttonAdd").PerformClick();
-                Totals.Find<TextBox>(dialog, "textBoxHour").Text = "10";
-                Totals.Find<TextBox>(dialog, "textBoxMin").Text = "20";
-                Totals.Find<TextBox>(dialog, "textBoxSec").Text = "30";
-                Totals.Find<Button>(dialog, "buttonOk").PerformClick();
-            });
-            var back = (CM05101AndCM05700Data)PrimaryGears.GetSharedData("CM05700").Volatilly["DATA"];
             Assert.True(back.MEMBERS.Single(m => m.TEAMNO == 14002).IsAdvancing);
             Assert.False(back.MEMBERS.Single(m => m.TEAMNO == 14001).IsAdvancing);
         }
