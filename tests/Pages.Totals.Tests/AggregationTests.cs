@@ -108,26 +108,18 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(2, Convert.ToInt32(PageTests.Scalar("SELECT COUNT(*) FROM TBL_KONSEI_KOBETU WHERE TAIKAINO = @p0 AND KIROKU > 0", 9451)));
         }
     
-        [Fact]
-        public void MN01300_TotalRanksTheFinishedHeatsByMark()
+        [Theory]
+        [InlineData(9460, "0")]
+        [InlineData(9470, "")]   // the measure flag empty
+        public void MN01300_TotalRanksTheFinishedHeatsByMark(int taikai, string measure)
         {
-            TimeRace(9460);
-            Open("MN01300", 9460);
+            TimeRace(taikai);
+            PageTests.Scalar("UPDATE TBL_RESULT SET EXTEND2 = @p1 WHERE TAIKAINO = @p0", taikai, measure);
+            Open("MN01300", taikai);
             var standard = TestHost.Find<Control>("timeRaceCtrl");
             Totals.Find<Button>(standard, "buttonSyukei").PerformClick();
             DataGridView results = Totals.Find<DataGridView>(standard, "rDGV");
             Assert.Equal(2, results.Rows.Count);
-        }
-
-        [Fact]
-        public void MN01300_TotalRanksTheHeatsWhenTheMeasureFlagIsEmpty()
-        {
-            TimeRace(9470);
-            PageTests.Scalar("UPDATE TBL_RESULT SET EXTEND2 = '' WHERE TAIKAINO = @p0", 9470);
-            Open("MN01300", 9470);
-            var standard = TestHost.Find<Control>("timeRaceCtrl");
-            Totals.Find<Button>(standard, "buttonSyukei").PerformClick();
-            Assert.Equal(2, Totals.Find<DataGridView>(standard, "rDGV").Rows.Count);
         }
 
         [Fact]
