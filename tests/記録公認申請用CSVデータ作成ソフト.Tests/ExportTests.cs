@@ -163,8 +163,8 @@ namespace 記録公認申請用CSVデータ作成ソフト.Tests
         }
 
         /// <summary>
-        /// 画面の「全件出力」：保存ダイアログ（Mono のマネージドのダイアログ）にファイル名を入れて保存し、
-        /// 出力後のログの画面を読んで閉じる。
+        /// 画面の「全件出力」：種目のグループごとに result_グループ.csv を書き（データのない駅伝は書かない）、
+        /// ログの画面にそのパスを出す。各ファイルの行の中身も見る。
         /// </summary>
         [Fact]
         public void Export_all_rows_writes_one_csv_per_event_group_and_shows_the_log()
