@@ -15,8 +15,9 @@ namespace MiteVio.DRADEBEX.Tests
 {
     /// <summary>
     /// MN01900 送信/消去 for the boards other than 3: the VGA server board 100 (TCP), the serial
-    /// board 1 (a pseudo-terminal) and the RTF board 48 (files). Each test reads its own
-    /// Settings\Denko.ini from a working folder of its own. Keys: TAIKAINO 9740-9749, 9760.
+    /// boards 1 and 13 (a pseudo-terminal) and the RTF board 48 (files); and the preview of board 2's
+    /// free text. Each test reads its own Settings\Denko.ini from a working folder of its own.
+    /// Keys: TAIKAINO 9740-9749, 9760.
     /// </summary>
     [Collection("database")]
     public class MN01900BoardTests
