@@ -91,8 +91,8 @@ namespace MiteVio.DRADEBEX.CM01500
             this.comboBoxKyogi.Items.Clear();
             SQL_SEL0217Parameters param = new SQL_SEL0217Parameters();
             param.TAIKAINO = taikaino;
-            param.SYUMOKUKUBUN_A = ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code;
-            param.SYUMOKUKUBUN_B = ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code;
+            param.SYUMOKUKUBUN_A = AthleticEventMap.GetValue("LongRelayRace").Code;
+            param.SYUMOKUKUBUN_B = AthleticEventMap.GetValue("Relay").Code;
             foreach (SQL_SEL0217Unit unit in CompetitionManagement.ExecuteSQL_SEL0217(param))
             {
                 this.comboBoxKyogi.Items.Add(new KeyValuePair<int, string>(unit.KYOGINO, unit.KYOGIMEI));

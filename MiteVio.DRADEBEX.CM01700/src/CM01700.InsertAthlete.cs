@@ -62,7 +62,7 @@ namespace MiteVio.DRADEBEX.CM01700{
 				objSharedData.Volatilly.SetValue("MODE", intMode);
 		
 				// 所属NO
-				objSharedData.Volatilly.SetValue("SYOZOKUNO", (int)(-1));
+				objSharedData.Volatilly.SetValue("SYOZOKUNO", -1);
 				// 所属英名
 				objSharedData.Volatilly.SetValue("SYOZOKUENG", string.Empty);
 				// 競技者NO

@@ -240,8 +240,8 @@ namespace MiteVio.DRADEBEX.CM02300
         {
             // Only events whose code or sub-code is the long-jump kind are affected; other events
             // keep the values the caller passed in.
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code ||
-                m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code ||
+                m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
             {
                 // An empty wind or a wind above 2.0 removes the mark from record checks; a wind
                 // above 2.0 also sets the flag for a separate check against the legal best.
@@ -361,8 +361,8 @@ namespace MiteVio.DRADEBEX.CM02300
             }
             using(var scope = TransactionHelper.Scope)
             {
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code ||
-                    m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code ||
+                    m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
                 {
                     iteintParamHihyojiflg = true;
                     itestrParamKouninMaxkaze = iteuntParamKyougishaInf.SIGILIST[iteintParamSigiheader].KAZE;
@@ -392,7 +392,7 @@ namespace MiteVio.DRADEBEX.CM02300
                 // use the new values.
                 GetKouninKiroku(iteintParamHihyojiflg, iteuntParamKyougishaInf, ref itedcmParamKouninMaxkiroku, ref itestrParamKouninMinkaze);
                 //混成競技の場合、得点を取得する
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     SetKonsei(iteuntParamKyougishaInf);
                 }
@@ -521,8 +521,8 @@ namespace MiteVio.DRADEBEX.CM02300
             {
                 return;
             }
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code ||
-                    m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code ||
+                    m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
             {
                 iteintParamHihyojiflg = true;
             }
@@ -542,7 +542,7 @@ namespace MiteVio.DRADEBEX.CM02300
                 GetKouninKiroku(iteintParamHihyojiflg, iteuntParamKyougishaInf, ref itedcmParamKouninMaxkiroku, ref itestrParamKouninMinkaze);
 
                 //混成競技の場合、得点を取得する
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     SetKonsei(iteuntParamKyougishaInf);
                 }

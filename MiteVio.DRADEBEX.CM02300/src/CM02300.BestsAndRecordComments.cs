@@ -162,18 +162,18 @@ namespace MiteVio.DRADEBEX.CM02300
             bool blnIsField = false;
 
             //トラック種目(記録が小さいほど良い)
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindless").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
             {
                 blnIsTrack = true;
             }
             //フィールド種目(記録が大きいほど良い)
-            else if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)
+            else if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfHeight").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Throwing").Code)
             {
                 blnIsField = true;
             }
@@ -249,18 +249,18 @@ namespace MiteVio.DRADEBEX.CM02300
             bool blnIsField = false;
 
             //トラック種目(記録が小さいほど良い)
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindless").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
             {
                 blnIsTrack = true;
             }
             //フィールド種目(記録が大きいほど良い)
-            else if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)
+            else if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfHeight").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Throwing").Code)
             {
                 blnIsField = true;
             }

@@ -260,7 +260,7 @@ namespace MiteVio.DRADEBEX.CM02300
 					KIROKUKUBUN = m_Data.KIROKUKUBUN;
 					// For mixed events, the sub-event record class is used to look up history in
 					// place of the parent class.
-					if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+					if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
 					{
 						KIROKUKUBUN = m_Data.SUBKIROKUKUBUN;
 					}
@@ -682,7 +682,7 @@ namespace MiteVio.DRADEBEX.CM02300
 					}
 
 					//混成種目の場合、下位種目の出欠も変更する
-					if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+					if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
 					{
 						int intSelKyougisyaNo = untKyougishaInf.KYOGISYANO;
 						SQL_SEL1202Parameters SEL1202 = new SQL_SEL1202Parameters();

@@ -210,8 +210,8 @@ namespace MiteVio.DRADEBEX.CM02300
             {
                 // The wind meter is checked only for events whose main or sub event code is the
                 // long-jump code. Other events check only the display and the distance device.
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code
-                    || this.m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code
+                    || this.m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
                 {
                     // 掲示板またはリアル接続に失敗した場合
                     if ((m_deviceDenko != null && !m_deviceDenko.IsOpend && m_deviceDenko.ENABLE)
@@ -671,7 +671,7 @@ namespace MiteVio.DRADEBEX.CM02300
             sQL_INS0606Parameters.EXTEND2 = string.Empty;
             // Points (EXTEND3) and the manual-points flag (EXTEND4) are stored only for combined
             // events. For every other event they are written as empty strings.
-            if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+            if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
             {
                 sQL_INS0606Parameters.EXTEND3 = intParamTokuten.ToString();
                 sQL_INS0606Parameters.EXTEND4 = intParamIsEditTokuten.ToString();
@@ -734,7 +734,7 @@ namespace MiteVio.DRADEBEX.CM02300
         {
             string extend3 = string.Empty;
             string extend4 = string.Empty;
-            if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+            if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
             {
                 // In a combined event, points are written only when there is a record or positive
                 // points. If both are zero, the two fields are cleared to empty strings rather
@@ -781,7 +781,7 @@ namespace MiteVio.DRADEBEX.CM02300
         {
             string extend3 = string.Empty;
             string extend4 = string.Empty;
-            if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+            if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
             {
                 // This uses the same rule as UpdateResultKiroku: if the record and the points are
                 // both zero, EXTEND3 and EXTEND4 are left empty.
@@ -854,7 +854,7 @@ namespace MiteVio.DRADEBEX.CM02300
             sQL_UPD0619Parameters.JYUNI = new int?(intParamJyuni);
             sQL_UPD0619Parameters.KIROKU = new decimal?(dcmParamKiroku);
             sQL_UPD0619Parameters.EXTEND1 = strParamKaze;
-            if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+            if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
             {
                 sQL_UPD0619Parameters.EXTEND3 = intParamTokuten.ToString();
                 sQL_UPD0619Parameters.EXTEND4 = intParamIsManualTokuten.ToString();

@@ -116,8 +116,8 @@ namespace MiteVio.DRADEBEX.CM02300 {
                 bool blnKazeFlg = false;
                 // Only jumps of length, as the main or sub event, carry wind. KAZEFLG tells the
                 // dialog to show wind entry.
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code ||
-                    m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code) {
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code ||
+                    m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code) {
                     l_sdtData.Volatilly.SetValue("KAZE", l_untSelectKyogisyaInf.SIGILIST[l_intSigiNo].KAZE);
                     l_sdtData.Volatilly.SetValue("WINDDEVICE", checkBoxWindAccess.Checked);
                     blnKazeFlg = true;
@@ -184,7 +184,7 @@ namespace MiteVio.DRADEBEX.CM02300 {
 
                 // Mixed events pass the sub event type so the dialog treats the attempt as that
                 // event.
-                l_sdtData.Volatilly.SetValue("SYUMOKUKUBUN", m_Data.SYUMOKUKUBUN != ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code ? m_Data.SYUMOKUKUBUN : m_Data.SUBSYUMOKUKUBUN);
+                l_sdtData.Volatilly.SetValue("SYUMOKUKUBUN", m_Data.SYUMOKUKUBUN != AthleticEventMap.GetValue("Mixed").Code ? m_Data.SYUMOKUKUBUN : m_Data.SUBSYUMOKUKUBUN);
 
                 // Devices are closed while the dialog is open and reopened after it, whatever the
                 // dialog returns.
@@ -331,7 +331,7 @@ namespace MiteVio.DRADEBEX.CM02300 {
                                 l_untSelectKyogisyaInf.BESTKIROKU_SIGINO = l_intSigiJyunFF;
                             }
 
-                            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code) //混合の時実施
+                            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code) //混合の時実施
                             {
                                 // Mixed events derive extra values from the updated best before
                                 // placings are recomputed.
@@ -396,8 +396,8 @@ namespace MiteVio.DRADEBEX.CM02300 {
                             bool blnEndRecordKisoku = false;
 
                             //風速警告（規則15条４（３））
-                            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code ||
-                                m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code) {
+                            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code ||
+                                m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code) {
                                 if (string.IsNullOrEmpty(l_untSelectKyogisyaInf.KAZE)) {
                                     blnExistRecods = false;
                                 } else if (Convert.ToDecimal(l_untSelectKyogisyaInf.KAZE) > 2.0m) {

@@ -86,7 +86,7 @@ namespace MiteVio.DRADEBEX.CM02300
                         
                         // For the event type mapped as "Mixed", records are formatted with the sub
                         // record kind instead of the event's own record kind.
-                        if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                        if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                         {
                             intKirokuKubun = m_Data.SUBKIROKUKUBUN;
                         }

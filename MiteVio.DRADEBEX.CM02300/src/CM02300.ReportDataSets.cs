@@ -73,7 +73,7 @@ namespace MiteVio.DRADEBEX.CM02300
                                         topIndex = j;
                                     }
                                     // 同記録で風のみが違うときの処理
-                                    else if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code && m_List[i].SIGILIST[topIndex].KIROKU == m_List[i].SIGILIST[j].KIROKU)
+                                    else if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code && m_List[i].SIGILIST[topIndex].KIROKU == m_List[i].SIGILIST[j].KIROKU)
                                     {
                                         string fuchoKaze = m_List[i].SIGILIST[j].KAZE;
                                         string maxKaze = m_List[i].SIGILIST[topIndex].KAZE;
@@ -424,7 +424,7 @@ namespace MiteVio.DRADEBEX.CM02300
                                         topIndex = j;
                                     }
                                     // 同記録で風のみが違うときの処理
-                                    else if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code && m_List[i].SIGILIST[topIndex].KIROKU == m_List[i].SIGILIST[j].KIROKU)
+                                    else if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code && m_List[i].SIGILIST[topIndex].KIROKU == m_List[i].SIGILIST[j].KIROKU)
                                     {
                                         string fuchoKaze = m_List[i].SIGILIST[j].KAZE;
                                         string maxKaze = m_List[i].SIGILIST[topIndex].KAZE;

@@ -56,7 +56,7 @@ namespace MiteVio.DRADEBEX.CM02300
                 // Event types other than jump, throw and combined fall through with no report.
                 // Within a combined event, only the jump and throw sub types produce output.
                 if (m_Data.SYUMOKUKUBUN ==
-                    (int)((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                    AthleticEventMap.GetValue("JumpOfLength").Code)
                 {
                     #region 予選の決勝順に出場しない場合
                     // Any round other than the final uses the preliminary layout, so the selection
@@ -82,7 +82,7 @@ namespace MiteVio.DRADEBEX.CM02300
                 }
                 #endregion
                 #region 投てき種目
-                else if (m_Data.SYUMOKUKUBUN == (int)((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)
+                else if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Throwing").Code)
                 {
                     #region 予選の決勝順に出場しない場合
                     if (m_Data.ROUNDNO != GenericCodeMap.GroupOf("RoundCode")["Final"].Code)
@@ -107,15 +107,15 @@ namespace MiteVio.DRADEBEX.CM02300
                 #endregion
                 #region 混成種目
                 else if (m_Data.SYUMOKUKUBUN ==
-                    (int)((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    AthleticEventMap.GetValue("Mixed").Code)
                 {
                     if (m_Data.SUBSYUMOKUKUBUN ==
-                        (int)((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code) //跳躍種目
+                        AthleticEventMap.GetValue("JumpOfLength").Code) //跳躍種目
                     {
                         ChohyoKonseiTyoyaku(prFlgItem.None, blnIsRevision, blnIsReprint);
                     }
                     else if (m_Data.SUBSYUMOKUKUBUN ==
-                        (int)((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)  //投てき種目
+                        AthleticEventMap.GetValue("Throwing").Code)  //投てき種目
                     {
                         ChohyoKonseiToteki(prFlgItem.None, blnIsRevision, blnIsReprint);
                     }
@@ -154,7 +154,7 @@ namespace MiteVio.DRADEBEX.CM02300
 
                 #region 跳躍種目
                 if (m_Data.SYUMOKUKUBUN ==
-                    (int)((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                    AthleticEventMap.GetValue("JumpOfLength").Code)
                 {
                     #region 予選の決勝順に出場しない場合
                     if (m_Data.ROUNDNO != GenericCodeMap.GroupOf("RoundCode")["Final"].Code)
@@ -179,7 +179,7 @@ namespace MiteVio.DRADEBEX.CM02300
                 #endregion
                 #region 投てき種目
                 else if (m_Data.SYUMOKUKUBUN ==
-                    (int)((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)
+                    AthleticEventMap.GetValue("Throwing").Code)
                 {
                     #region 予選の決勝順に出場しない場合
                     if (m_Data.ROUNDNO != GenericCodeMap.GroupOf("RoundCode")["Final"].Code)
@@ -204,15 +204,15 @@ namespace MiteVio.DRADEBEX.CM02300
                 #endregion
                 #region 混成種目
                 else if (m_Data.SYUMOKUKUBUN ==
-                    (int)((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    AthleticEventMap.GetValue("Mixed").Code)
                 {
                     if (m_Data.SUBSYUMOKUKUBUN ==
-                        (int)((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code) //跳躍種目
+                        AthleticEventMap.GetValue("JumpOfLength").Code) //跳躍種目
                     {
                         ChohyoKonseiTyoyaku(prFlgItem.Preview, blnIsRevision, blnIsReprint);
                     }
                     else if (m_Data.SUBSYUMOKUKUBUN ==
-                        (int)((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)  //投てき種目
+                        AthleticEventMap.GetValue("Throwing").Code)  //投てき種目
                     {
                         ChohyoKonseiToteki(prFlgItem.Preview, blnIsRevision, blnIsReprint);
                     }
@@ -264,7 +264,7 @@ namespace MiteVio.DRADEBEX.CM02300
 
             #region 跳躍種目
             if (m_Data.SYUMOKUKUBUN ==
-                (int)((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                AthleticEventMap.GetValue("JumpOfLength").Code)
             {
                 #region 予選の決勝順に出場しない場合
                 if (m_Data.ROUNDNO != GenericCodeMap.GroupOf("RoundCode")["Final"].Code)
@@ -289,7 +289,7 @@ namespace MiteVio.DRADEBEX.CM02300
             #endregion
             #region 投てき種目
             else if (m_Data.SYUMOKUKUBUN ==
-                (int)((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)
+                AthleticEventMap.GetValue("Throwing").Code)
             {
                 #region 予選の決勝順に出場しない場合
                 if (m_Data.ROUNDNO != GenericCodeMap.GroupOf("RoundCode")["Final"].Code)
@@ -314,15 +314,15 @@ namespace MiteVio.DRADEBEX.CM02300
             #endregion
             #region 混成種目
             else if (m_Data.SYUMOKUKUBUN ==
-                (int)((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                AthleticEventMap.GetValue("Mixed").Code)
             {
                 if (m_Data.SUBSYUMOKUKUBUN ==
-                    (int)((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code) //跳躍種目
+                    AthleticEventMap.GetValue("JumpOfLength").Code) //跳躍種目
                 {
                     ChohyoKonseiTyoyaku(prFlgItem.Watch, blnIsRevision, blnIsReprint);
                 }
                 else if (m_Data.SUBSYUMOKUKUBUN ==
-                    (int)((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)  //投てき種目
+                    AthleticEventMap.GetValue("Throwing").Code)  //投てき種目
                 {
                     ChohyoKonseiToteki(prFlgItem.Watch, blnIsRevision, blnIsReprint);
                 }

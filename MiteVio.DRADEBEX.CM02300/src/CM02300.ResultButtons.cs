@@ -98,8 +98,8 @@ namespace MiteVio.DRADEBEX.CM02300
                     // With a mark of 0 it can never raise cntWin or cntBestKiroku above their
                     // starting 0.
                     untKyougishaInf.SIGILIST[iCol].KIROKU = new decimal(0);
-                    if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code ||
-                        m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                    if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code ||
+                        m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
                     {
                         untKyougishaInf.SIGILIST[iCol].KAZE = string.Empty;
                         // Only long jump gets the wind-aware best calculation. Every other event
@@ -151,8 +151,8 @@ namespace MiteVio.DRADEBEX.CM02300
                                 else if (cntWin == untKyougishaInf.SIGILIST[i].KIROKU)
                                 {
                                     /// 優勝判断
-                                    if ((((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code == m_Data.SYUMOKUKUBUN ||
-                                        ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code == m_Data.SUBSYUMOKUKUBUN))
+                                    if ((AthleticEventMap.GetValue("JumpOfLength").Code == m_Data.SYUMOKUKUBUN ||
+                                        AthleticEventMap.GetValue("JumpOfLength").Code == m_Data.SUBSYUMOKUKUBUN))
                                     {
                                         /// 大会競技者マスタ．記録判定．走り幅跳びの入力値が「１」以外の場合
                                         if (intR != 1)
@@ -190,8 +190,8 @@ namespace MiteVio.DRADEBEX.CM02300
                                 else if (cntBestKiroku == untKyougishaInf.SIGILIST[i].KIROKU)
                                 {
                                     /// 優勝判断
-                                    if ((((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code == m_Data.SYUMOKUKUBUN ||
-                                        ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code == m_Data.SUBSYUMOKUKUBUN))
+                                    if ((AthleticEventMap.GetValue("JumpOfLength").Code == m_Data.SYUMOKUKUBUN ||
+                                        AthleticEventMap.GetValue("JumpOfLength").Code == m_Data.SUBSYUMOKUKUBUN))
                                     {
                                         /// 大会競技者マスタ．記録判定．走り幅跳びの入力値が「１」以外の場合
                                         if (intR != 1)
@@ -283,7 +283,7 @@ namespace MiteVio.DRADEBEX.CM02300
                     #region 順位を更新
                     // Mixed events need SetKonsei2 run before SetJyuni, because the ranking reads
                     // what SetKonsei2 sets on the unit.
-                    if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                     {
                         SetKonsei2(untKyougishaInf);
                     }
@@ -318,8 +318,8 @@ namespace MiteVio.DRADEBEX.CM02300
                     bool isBestKirokuUpdateFlag = false;
 
 					//走り幅跳びの場合、風速により記録登録の要否を判定
-                    if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code || //９ 走り幅跳び
-                        m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)//９ 走り幅跳び
+                    if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code || //９ 走り幅跳び
+                        m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)//９ 走り幅跳び
                     {
                         //最高記録に風速がはいっていない場合は、記録更新はしない
                         if (string.IsNullOrEmpty(untKyougishaInf.KAZE))

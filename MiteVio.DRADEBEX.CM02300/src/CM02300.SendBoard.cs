@@ -1342,12 +1342,12 @@ namespace MiteVio.DRADEBEX.CM02300
 								}
 
 								bool isjump = false;
-								if ((m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code))
+								if ((m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code))
 								{
 									isjump = true;
 								}
-								else if ((m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code
-											&& m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code))
+								else if ((m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code
+											&& m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code))
 								{
 									isjump = true;
 								}

@@ -451,7 +451,7 @@ namespace MiteVio.DRADEBEX.CM02300
                         PrimaryGears.ShowWarning("CM02300_MSG00", "Iniファイルとコメントマスタに定義された「記録無し」のコメント略が異なります。\r\n記録無しの際、コメント欄に正常に表示できません。");
                     }
 
-                    if (m_Data.SYUMOKUKUBUN != ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    if (m_Data.SYUMOKUKUBUN != AthleticEventMap.GetValue("Mixed").Code)
                     {
                         // 混成以外
 
@@ -520,7 +520,7 @@ namespace MiteVio.DRADEBEX.CM02300
                     this.comboBoxViewMode.Enabled = true;
                     // For combined events, points are shown and editable and the mode combo box is
                     // locked. This overrides the defaults set just above.
-                    if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                     {
                         // 混成は得点を表示・編集する
                         this.dataGridMain.Columns["colTokuten"].Visible = true;
@@ -542,7 +542,7 @@ namespace MiteVio.DRADEBEX.CM02300
                     viewKumi.Text = CommonFunctions.GetKumiMeiByShutsuryokuKB(m_Taikaino, m_Data.KYOGINO, m_Data.SUBNO, m_Data.ROUNDNO, m_Data.KUMINO);
 
                     // 通過記録
-                    viewTukakiroku.Text = RecordConverter.ConvertToString((int)GenericCodeMap.GroupOf("RecordingUnits")["Meters"].Code, 0, m_Data.TUKAKIROKU);
+                    viewTukakiroku.Text = RecordConverter.ConvertToString(GenericCodeMap.GroupOf("RecordingUnits")["Meters"].Code, 0, m_Data.TUKAKIROKU);
                     // A pass mark the converter cannot render comes back empty, so a dash is shown
                     // instead.
                     if (String.IsNullOrEmpty(viewTukakiroku.Text))

@@ -423,18 +423,18 @@ namespace MiteVio.DRADEBEX.CM02900
             #region 種目区分で分岐
             // Track events are timed, so a lower value is better; field events are measured, so a
             // higher value is better; any other event kind returns 0 at once.
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindless").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code
                 )
             {   //トラック種目
                 blnJyunJifun = true;
             }
-            else if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code
-             || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code
-             || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)
+            else if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfHeight").Code
+             || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code
+             || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Throwing").Code)
             {   //フィールド系
                 blnRange = true;
             }
@@ -561,17 +561,17 @@ namespace MiteVio.DRADEBEX.CM02900
 
             #region 種目区分で分岐
             // Same logic as IsPersonalBest, using season-best values and flags.
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code
-                || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindless").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code
+                || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
             {   //トラック種目
                 blnJyunJifun = true;
             }
-            else if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code
-             || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code
-             || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)
+            else if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfHeight").Code
+             || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code
+             || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Throwing").Code)
             {   //フィールド系
                 blnRange = true;
             }
@@ -943,16 +943,16 @@ namespace MiteVio.DRADEBEX.CM02900
                     // is a track race also gets reaction-time support.
                     if (
                         //種目区分 がトラック種目か
-                    m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code
-                    || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code
-                    || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code
-                    || m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code
+                    m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code
+                    || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindless").Code
+                    || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code
+                    || m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code
 
                         // または、下位種目区分がトラック種目か
-                    || m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code
-                    || m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code
-                    || m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code
-                    || m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code
+                    || m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code
+                    || m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code
+                    || m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindless").Code
+                    || m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code
                         )
                     {
                         UseReactiontime = true;

@@ -229,7 +229,7 @@ namespace MiteVio.DRADEBEX.CM02900
             param.SUBNO = m_Data.SUBNO;
             param.ROUNDNO = m_Data.ROUNDNO;
             param.KUMINO = m_Data.KUMINO;
-            param.KYOGISYAFLG = (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code) ? 1 : 0;
+            param.KYOGISYAFLG = (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code) ? 1 : 0;
             // 組分・点呼は結果の行を作らないため、行の無いレーン（記録が NULL で読める）には記録 0 の行を作る
             // （順位付け・次の人への移動は記録 0 を記録なしとして扱う）
             using (TransactionHelper.Scope)
@@ -269,8 +269,8 @@ namespace MiteVio.DRADEBEX.CM02900
 
             // 風（風あり種目のみ）
             inputWind.Text = string.Empty;
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code ||
-                m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code ||
+                m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code)
             {
                 inputWind.Enabled = true;
                 foreach (var rec in m_List)
@@ -288,7 +288,7 @@ namespace MiteVio.DRADEBEX.CM02900
             }
 
             // リレーは走順一覧を表示する
-            dataGridOrder.Visible = (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code);
+            dataGridOrder.Visible = (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code);
             buttonReloadLap.Visible = IsLap(m_Data.SYUMOKUKUBUN) || IsLap(m_Data.SUBSYUMOKUKUBUN);
 
             DispMain();
@@ -392,7 +392,7 @@ namespace MiteVio.DRADEBEX.CM02900
         {
             if (e.RowIndex < 0) return;
             int no = Convert.ToInt32(dataGridMain.Rows[e.RowIndex].Cells[0].Value);
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
                 ShowDialogTeam(no);
             else
                 ShowDialogKyougisha(no);

@@ -327,7 +327,7 @@ namespace MiteVio.DRADEBEX.CM02900
             untTargetKyougishaInfo = m_List.Find(n => n.KYOGISYANO == intSelKyougishaNo);
 
             // コンバインドゲームであれば、選手権記録，学校記録備考，混成プログラム，小学生種混合競技のどの場合でも各記録の登録処理実施
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
             {
                 // Mixed-event scores are worked out after the ranks, and before the comment and
                 // point updates that depend on them.
@@ -466,7 +466,7 @@ namespace MiteVio.DRADEBEX.CM02900
                     if (m_RekidaiList != null && m_RekidaiList.Count > 0)
                     {
                         // 混成競技
-                        if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                        if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                         {
                             // In mixed events the mark format comes from the sub-event record
                             // division.

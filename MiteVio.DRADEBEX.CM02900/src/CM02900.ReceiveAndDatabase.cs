@@ -198,7 +198,7 @@ public partial class CM02900 : UserControl, IPage {
 						}
 					}
 
-					if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)		// 混成
+					if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)		// 混成
 					{
 						// Points are recalculated before UpdateResultKiroku so that the stored
 						// TOKUTEN matches the new time.
@@ -332,7 +332,7 @@ public partial class CM02900 : UserControl, IPage {
 			{
 				string strBufTokuten = string.Empty;
 				string strIsManualInputTokuten = string.Empty;
-				if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)		// 混成
+				if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)		// 混成
 				{
 					// Points and the manual-input flag are written only for combined events where
 					// the time or the points are above zero. Otherwise both columns are stored as
@@ -368,7 +368,7 @@ public partial class CM02900 : UserControl, IPage {
 		{
 			string strBufTokuten = string.Empty;
 			string strIsManualInputTokuten = string.Empty;
-			if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)		// 混成
+			if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)		// 混成
 			{
 				// This follows the same rule as UpdateResultKiroku: points are kept only when the
 				// time or the points are positive.

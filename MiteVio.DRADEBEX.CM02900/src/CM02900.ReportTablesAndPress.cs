@@ -243,7 +243,7 @@ namespace MiteVio.DRADEBEX.CM02900
 
                 //開催要綱にてリレー種目が個人組み合わせタイプになったので、
                 //リレー種目の時だけKYOGISYAFLGを"1”で設定することにした。
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
                 {
                     param.KYOGISYAFLG = 1;
                 }
@@ -301,8 +301,8 @@ namespace MiteVio.DRADEBEX.CM02900
                 // 風の更新処理は、トラック種目（風あり）と、種目区分：風あり（複合で風あり）のときのみ。
                 // 風なし種目のときに、選手の風をクリアしてしまう。（選手の情報をCSVのと差し替えているため）
                 // 種目区分：風あり（複合で風あり）のときは、選手の跳躍記録・跳躍風ということになるので、更新する。
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code ||
-                    m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code ||
+                    m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code)
                 {
                     // The wind box is cleared first, then filled from the first entrant with a
                     // non-empty KAZE. If no one has a wind value, it stays empty.
@@ -325,8 +325,8 @@ namespace MiteVio.DRADEBEX.CM02900
                 // WithLap（万歩計付き） のとき、（結果情報の読込があったときに）ラップ結果を一覧を取得する処理を実行する。
                 // 万歩計から直接取得するが万が一できなかったときのために、手動取得の処理も実行する。
                 // 種目区分：万歩計付き（複合で万歩付き）も WithLap（万歩計付き）と同様の処理にする。
-                if ( m_Data.SYUMOKUKUBUN == ( ( GenericCodeValue )AthleticEventMap.GetValue( "TrackWithLap" ) ).Code ||
-                     m_Data.SUBSYUMOKUKUBUN == ( ( GenericCodeValue )AthleticEventMap.GetValue( "TrackWithLap" ) ).Code )
+                if ( m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue( "TrackWithLap" ).Code ||
+                     m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue( "TrackWithLap" ).Code )
                 {
                     // ラップ記録一覧を取得する処理を呼び出す
                     // 取得処理を取得ボタンと共通にしたので、ボタンの押下イベントを起動する
@@ -352,7 +352,7 @@ namespace MiteVio.DRADEBEX.CM02900
             {
                 // Both branches make the same call with the same arguments, so combined events
                 // export the same way as single events.
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     // ファイル出力処理。内部で表示管理テーブルから取得したデータのCSV出力を行う
                     CSVDataAccess.OutputResult(m_Taikaino
@@ -474,7 +474,7 @@ namespace MiteVio.DRADEBEX.CM02900
             int KirokuKubun = m_Data.KIROKUKUBUN;
             // Combined events format the record with the sub-event's record category. All other
             // events use the event's own category.
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 KirokuKubun = m_Data.SUBKIROKUKUBUN;
 
             //本文出力
@@ -482,7 +482,7 @@ namespace MiteVio.DRADEBEX.CM02900
             {
                 //特点取得
                 string tokutenStr = string.Empty;
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     if (unit.KIROKU > 0 || unit.TOKUTEN > 0)
                     {
@@ -492,7 +492,7 @@ namespace MiteVio.DRADEBEX.CM02900
                 StringBuilder sb = new StringBuilder();
 
                 //リレー種目は、所属番号（6ケタ）にチーム内の番号を付けて出力する。
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
                 {
                     sb.Append(unit.SYOZOKUNO.ToString().PadLeft(6, '0')
                         + GetTeamIndex(m_Taikaino, unit.SYOZOKUNO, unit.KYOGISYANO).ToString());
@@ -614,7 +614,7 @@ namespace MiteVio.DRADEBEX.CM02900
 
             //競技本記録区分を決定する。一人のトラックとき、空の場合は競技本記録を使用、設定がある場合は設定に基づいた記録区分を使用。複合おトラックのときは、複合種目の記録区分を使用。
             int KirokuKubun = m_Data.KIROKUKUBUN;
-            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 KirokuKubun = m_Data.SUBKIROKUKUBUN;
 
             //本文出力
@@ -622,7 +622,7 @@ namespace MiteVio.DRADEBEX.CM02900
             {
                 //特点取得
                 string tokutenStr = string.Empty;
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     if (unit.KIROKU > 0 || unit.TOKUTEN > 0)
                     {
@@ -632,7 +632,7 @@ namespace MiteVio.DRADEBEX.CM02900
                 StringBuilder sb = new StringBuilder();
 
                 //リレー種目は、所属番号（6ケタ）にチーム内の番号を付けて出力する。
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
                 {
                     sb.Append(unit.SYOZOKUNO.ToString().PadLeft(6, '0')
                         + GetTeamIndex(m_Taikaino, unit.SYOZOKUNO, unit.KYOGISYANO).ToString());

@@ -152,21 +152,21 @@ namespace MiteVio.DRADEBEX.CM02900
                 }
 
                 //補助競技記録種目区分NO（計時Ｆ）
-                if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code ||
-                    this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code ||
-                    this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code ||
-                    this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code
+                if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code ||
+                    this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindless").Code ||
+                    this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code ||
+                    this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code
                     )
                 {
                     this.CyohyoTrack(prFlgItem.Print, blnRevision, blnReprint);
                 }
                 //補助競技記録種目区分NO（リレー）
-                else if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+                else if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
                 {
                     this.CyohyoRelay(prFlgItem.Print, blnRevision, blnReprint);
                 }
                 //補助競技記録種目区分NO（混成競技）
-                else if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                else if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     this.CyohyoKonsei(prFlgItem.Print, blnRevision, blnReprint);
                 }
@@ -211,21 +211,21 @@ namespace MiteVio.DRADEBEX.CM02900
                 }
 
                 //補助競技記録種目区分NO（計時Ｆ）
-                if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code ||
-                    this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code ||
-                    this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code ||
-                    this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code
+                if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code ||
+                    this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindless").Code ||
+                    this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code ||
+                    this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code
                     )
                 {
                     this.CyohyoTrack(prFlgItem.PreView, blnRevision, blnReprint);
                 }
                 //補助競技記録種目区分NO（リレー）
-                else if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+                else if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
                 {
                     this.CyohyoRelay(prFlgItem.PreView, blnRevision, blnReprint);
                 }
                 //補助競技記録種目区分NO（混成競技）
-                else if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                else if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     this.CyohyoKonsei(prFlgItem.PreView, blnRevision, blnReprint);
                 }
@@ -268,21 +268,21 @@ namespace MiteVio.DRADEBEX.CM02900
             this.Cursor = Cursors.WaitCursor;
 
             //補助競技記録種目区分NO（計時Ｆ）
-            if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code ||
-                this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code ||
-                this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code ||
-                this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code
+            if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code ||
+                this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindless").Code ||
+                this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code ||
+                this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code
                 )
             {
                 this.CyohyoTrack(prFlgItem.PrintWatch, blnRevision, blnReprint);
             }
             //補助競技記録種目区分NO（リレー）
-            else if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+            else if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
             {
                 this.CyohyoRelay(prFlgItem.PrintWatch, blnRevision, blnReprint);
             }
             //補助競技記録種目区分NO（混成競技）
-            else if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+            else if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
             {
                 this.CyohyoKonsei(prFlgItem.PrintWatch, blnRevision, blnReprint);
             }
@@ -294,7 +294,7 @@ namespace MiteVio.DRADEBEX.CM02900
             bool isPrintThisRound = false;
             // Combined events never queue the quick-results sheet. For other events it is queued
             // only when the observer output setting is ResultRegistration or All.
-            if (this.m_Data.SYUMOKUKUBUN != ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+            if (this.m_Data.SYUMOKUKUBUN != AthleticEventMap.GetValue("Mixed").Code)
             {
                 int observeData = PrimaryGears.GetPrintingObserverRoundResultOutputKbn();
                 if (observeData == GenericCodeMap.GroupOf("PrintingRoundRisultOutputKbn")["ResultRegistration"].Code ||
@@ -372,8 +372,8 @@ namespace MiteVio.DRADEBEX.CM02900
             dataSet.Tables.Add(GetDataTableForTrack());
 
             // ラウンド情報の補助競技記録種目区分NO取得のチェック
-            if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code ||
-                this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code)
+            if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code ||
+                this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code)
             {
                 
                 // Only the two lap track kinds get the lap table. The plain windy and windless
@@ -573,8 +573,8 @@ namespace MiteVio.DRADEBEX.CM02900
             dataSet.Tables.Add(GetDataTableForMixedTrack());
 
             // 補助競技記録種目区分NO取得のチェック
-            if (this.m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code ||
-                this.m_Data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code)
+            if (this.m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code ||
+                this.m_Data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code)
             {
                 //記録表見出し印刷処理
                 dataSet.Tables.Add(GetDataTableForMixedTrackLap());

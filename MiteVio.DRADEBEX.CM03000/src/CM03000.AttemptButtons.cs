@@ -543,7 +543,7 @@ namespace MiteVio.DRADEBEX.CM03000
                             }
 
                             //混成の場合、記録を合計記録にする
-                            if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                            if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                             { 
                                 // In a mixed event KIROKU becomes the combined total, so it is set
                                 // before UpdateResult saves it.
@@ -993,7 +993,7 @@ namespace MiteVio.DRADEBEX.CM03000
 
                             //混成の団体の場合、記録を合計記録にする
                             if (m_Data.SYUMOKUKUBUN
-                                == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                                == AthleticEventMap.GetValue("Mixed").Code)
                             {
                                 // Delete uses SetKonsei2 for the mixed-event total, while change
                                 // uses SetKonsei.

@@ -238,7 +238,7 @@ namespace MiteVio.DRADEBEX.CM03000
                 SetJyuni();
                 //----------------------混成---------------
 
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     this.SetKonsei(CM03000KyougishaInf);
                 }
@@ -482,7 +482,7 @@ namespace MiteVio.DRADEBEX.CM03000
                 //----------------------混成---------------
 
 
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
 
 
@@ -646,7 +646,7 @@ namespace MiteVio.DRADEBEX.CM03000
                 {
                     // Combined events format record marks with the sub record kind instead of the
                     // main one.
-                    if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                     {
                         KIROKUKUBUN = m_Data.SUBKIROKUKUBUN;
                     }

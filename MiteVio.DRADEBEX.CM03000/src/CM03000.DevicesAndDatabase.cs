@@ -427,7 +427,7 @@ namespace MiteVio.DRADEBEX.CM03000
 
             // Points columns are written only for events whose category matches the Mixed code.
             // For any other event they are cleared to empty on every update.
-            if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+            if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
             {
                 // A zero mark with zero points clears both points columns, so a reset result drops
                 // its stored points.

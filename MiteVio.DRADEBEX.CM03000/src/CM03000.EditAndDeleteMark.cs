@@ -285,7 +285,7 @@ namespace MiteVio.DRADEBEX.CM03000
 							SetJyuni();
 
 							// 混成の場合は、順位が決まってから得点をセット
-							if(m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+							if(m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
 							{
 								SetKonsei(untKyougishaInf);
 							}
@@ -516,7 +516,7 @@ namespace MiteVio.DRADEBEX.CM03000
 					SetJyuni();
 
 					// 混成の場合は、順位が決まってから得点をセット
-					if(m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+					if(m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
 					{
 						// Deleting uses SetKonsei2 rather than SetKonsei for the combined-event
 						// points.

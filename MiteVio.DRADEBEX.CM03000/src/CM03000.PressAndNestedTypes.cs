@@ -67,7 +67,7 @@ namespace MiteVio.DRADEBEX.CM03000
             int intKirokuKubun = this.m_Data.KIROKUKUBUN;
             // Mixed events format marks with the sub record type instead of the main one.
             if (this.m_Data.SYUMOKUKUBUN ==
-                ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                AthleticEventMap.GetValue("Mixed").Code)
             {
                 intKirokuKubun = this.m_Data.SUBKIROKUKUBUN;
             }
@@ -168,7 +168,7 @@ namespace MiteVio.DRADEBEX.CM03000
             Trace.WriteLine("▼▼▼" + this.m_Data.KYOGIMEI + "確定後結果リスト（C-R）プレス開始▼▼▼");
             int intKirokuKubun = this.m_Data.KIROKUKUBUN;
             if (this.m_Data.SYUMOKUKUBUN ==
-                ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                AthleticEventMap.GetValue("Mixed").Code)
             {
                 intKirokuKubun = this.m_Data.SUBKIROKUKUBUN;
             }
@@ -180,7 +180,7 @@ namespace MiteVio.DRADEBEX.CM03000
                 // Points are written only for mixed events, and only when the mark or the points
                 // are positive; otherwise the points field is left empty.
                 if (this.m_Data.SYUMOKUKUBUN ==
-                    ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    AthleticEventMap.GetValue("Mixed").Code)
                 {
                     if (data.KIROKU > 0 || data.TOKUTEN > 0)
                     {

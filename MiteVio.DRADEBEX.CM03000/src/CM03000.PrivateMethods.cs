@@ -693,7 +693,7 @@ namespace MiteVio.DRADEBEX.CM03000
                 SetJyuni();
 
                 // 混成記録取得
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     SetKonsei2(untKyougishaInf);
                 }

@@ -168,7 +168,7 @@ namespace MiteVio.DRADEBEX.CM03000
                 //ＥｘｃｅｌＣｌａｓｓを利用
 
                 //高く跳ぶ
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfHeight").Code)
                 {
                     // Any round other than the final, including qualifying-only rounds, uses the
                     // preliminary sheet.
@@ -184,7 +184,7 @@ namespace MiteVio.DRADEBEX.CM03000
                     }
                 }
                 //混成競技
-                else if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                else if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     // Mixed events use one sheet for every round. Any other event class produces
                     // nothing.
@@ -233,7 +233,7 @@ namespace MiteVio.DRADEBEX.CM03000
                 //ＥｘｃｅｌＣｌａｓｓを利用
 
                 //高く跳ぶ
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfHeight").Code)
                 {
                     if (m_Data.ROUNDNO != GenericCodeMap.GroupOf("RoundCode")["Final"].Code)
                     {
@@ -247,7 +247,7 @@ namespace MiteVio.DRADEBEX.CM03000
                     }
                 }
                 //混成競技
-                else if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                else if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     Chohyou_JumpKonsei(UtilityEfml.BaseInfo.prFlgItem.prFlgPreview, blnIsRevision, blnIsReprint);
                 }
@@ -292,7 +292,7 @@ namespace MiteVio.DRADEBEX.CM03000
                 // The wait cursor stays on for the whole sheet output.
                 Cursor = Cursors.WaitCursor;
                 //高く跳ぶ
-                if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code)
+                if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfHeight").Code)
                 {
                     if (m_Data.ROUNDNO != GenericCodeMap.GroupOf("RoundCode")["Final"].Code)
                     {
@@ -306,7 +306,7 @@ namespace MiteVio.DRADEBEX.CM03000
                     }
                 }
                 //混成競技
-                else if (m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                else if (m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     Chohyou_JumpKonsei(UtilityEfml.BaseInfo.prFlgItem.prFlgView, blnIsRevision, blnIsReprint);
                 }
@@ -508,7 +508,7 @@ namespace MiteVio.DRADEBEX.CM03000
             int intKonseiFlg = 0;
 
             //混成競技の場合はサブ種目名とサブ記録区分を使用する
-            if (intSyumoku == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+            if (intSyumoku == AthleticEventMap.GetValue("Mixed").Code)
             {
                 // Mixed events are printed with the sub event class and the sub record class, so
                 // the sheet lays them out like the jump sub-event.
@@ -869,7 +869,7 @@ namespace MiteVio.DRADEBEX.CM03000
             // Mixed events record the sub record class, the same rule GetKyougishaInf uses.
             int intRecord = m_Data.KIROKUKUBUN;
             if (m_Data.SYUMOKUKUBUN ==
-                ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                AthleticEventMap.GetValue("Mixed").Code)
             {
                 intRecord = m_Data.SUBKIROKUKUBUN;
             }

@@ -872,19 +872,19 @@ namespace MiteVio.DRADEBEX.CM03000
 
             //記録の大小判定方法を決定する。
             //トラック、周回、リレーの場合
-            if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackInWindy))).Code
-            || this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackInWindless))).Code
-            || this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackWithLap))).Code
-            || this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackLapSeparate))).Code
-            || this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.Relay))).Code
+            if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackInWindy)).Code
+            || this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackInWindless)).Code
+            || this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackWithLap)).Code
+            || this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackLapSeparate)).Code
+            || this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.Relay)).Code
             )
             {
                 ascFlag = true;
             }
             //フィールド跳躍高、跳躍距離、投てきの場合
-            else if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.JumpOfHeight))).Code
-             || this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.JumpOfLength))).Code
-             || this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.Throwing))).Code
+            else if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.JumpOfHeight)).Code
+             || this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.JumpOfLength)).Code
+             || this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.Throwing)).Code
             )
             {
                 descFlag = true;
@@ -956,19 +956,19 @@ namespace MiteVio.DRADEBEX.CM03000
 
             //記録の大小判定方法を決定する。
             //トラック、周回、リレーの場合
-            if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackInWindy))).Code
-           || this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackInWindless))).Code
-           || this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackWithLap))).Code
-           || this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackLapSeparate))).Code
-           || this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.Relay))).Code
+            if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackInWindy)).Code
+           || this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackInWindless)).Code
+           || this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackWithLap)).Code
+           || this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.TrackLapSeparate)).Code
+           || this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.Relay)).Code
            )
             {
                 ascFlag = true;
             }
             //フィールド跳躍高、跳躍距離、投てきの場合
-            else if (this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.JumpOfHeight))).Code
-             || this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.JumpOfLength))).Code
-             || this.m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue(nameof(AthleticEventMap.Throwing))).Code
+            else if (this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.JumpOfHeight)).Code
+             || this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.JumpOfLength)).Code
+             || this.m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue(nameof(AthleticEventMap.Throwing)).Code
            )
             {
                 descFlag = true;

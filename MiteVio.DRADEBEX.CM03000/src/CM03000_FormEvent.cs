@@ -153,7 +153,7 @@ namespace MiteVio.DRADEBEX.CM03000
 
 			// For mixed events the points column and point editing are on, while view-mode
 			// switching and the jump-off panel are off.
-			if(m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+			if(m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
 			{
                 // 記録単位：混成の場合
 				dataGridMain.Columns["colTokuten"].Visible = true;
@@ -385,7 +385,7 @@ namespace MiteVio.DRADEBEX.CM03000
                 else if (PrimaryGears.MissionSettings["ScoreBoard"]["Type"].Value.ToString() == "MS138")
                 {
                     ms138 = new MS138.MS138();
-                    ms138.Layout_Load(m_Data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code ? m_Data.SUBSYUMOKUKUBUN : m_Data.SYUMOKUKUBUN);
+                    ms138.Layout_Load(m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code ? m_Data.SUBSYUMOKUKUBUN : m_Data.SYUMOKUKUBUN);
                 }
 
                 // iniにサブ電光掲示板情報の記載がある

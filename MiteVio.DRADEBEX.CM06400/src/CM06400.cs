@@ -289,7 +289,7 @@ namespace MiteVio.DRADEBEX.CM06400
                     buttonPlus.Enabled           =  true;
                     buttonRanking.Enabled        =  true;
                     // 種目が混成競技のとき
-                    if ( m_Data.SYUMOKUKUBUN == ( ( GenericCodeValue )AthleticEventMap.GetValue( "Mixed" ) ).Code )
+                    if ( m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue( "Mixed" ).Code )
                     {
                         dataGridMain.Columns[ "colTokuten" ].Visible = true;
                         comboBoxViewMode.Enabled     =  false;
@@ -2010,7 +2010,7 @@ namespace MiteVio.DRADEBEX.CM06400
 
             // 記録表示単位
             int intDispKiroku = m_Data.KIROKUKUBUN;
-            if ( ( ( GenericCodeValue )AthleticEventMap.GetValue( "Mixed" ) ).Code == m_Data.SYUMOKUKUBUN )
+            if ( AthleticEventMap.GetValue( "Mixed" ).Code == m_Data.SYUMOKUKUBUN )
             {
                 intDispKiroku = m_Data.SUBKIROKUKUBUN;
             }
@@ -2150,7 +2150,7 @@ namespace MiteVio.DRADEBEX.CM06400
                     // Points stay empty for events other than mixed events.
                     string strTOKUTEN = string.Empty;
                     // 得点
-                    if ( m_Data.SYUMOKUKUBUN == ( ( GenericCodeValue )AthleticEventMap.GetValue( "Mixed" ) ).Code ) 
+                    if ( m_Data.SYUMOKUKUBUN == AthleticEventMap.GetValue( "Mixed" ).Code ) 
                     {
                         // 得点を表示
                         if ( m_List[ intIdx ].KIROKU > 0 || m_List[ intIdx ].TOKUTEN > 0 )

@@ -674,7 +674,7 @@ namespace MiteVio.DRADEBEX.CM07100
                         // the unpadded team index. Affiliation 1234 with index 2 gives 0012342,
                         // and a team that is not found gives 0012340. Other events use the athlete
                         // number as it is.
-                        if (unit.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+                        if (unit.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
                         {
                             sb.Append(
                                 unit2.SYOZOKUNO1.ToString().PadLeft(6, '0') +

@@ -97,17 +97,17 @@ namespace MiteVio.DRADEBEX.MN00200
                             // categories below remove a subordinate table row. Any other category
                             // code skips this step and goes straight to the competition standard
                             // and event deletes.
-                            if (sybKbN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                            if (sybKbN == AthleticEventMap.GetValue("Mixed").Code)
                             {
                                 SQL_DEL0102Parameters epar = new SQL_DEL0102Parameters();
                                 epar.SYUMOKUNO = selSyumokuNo;
                                 MasterMaintenance.ExecuteSQL_DEL0102(epar);
                             }
-                            else if (sybKbN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code ||
-                                     sybKbN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code ||
-                                     sybKbN == ((GenericCodeValue)AthleticEventMap.GetValue("RoadRace")).Code ||
-                                     sybKbN == ((GenericCodeValue)AthleticEventMap.GetValue("WalkingRace")).Code ||
-                                     sybKbN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                            else if (sybKbN == AthleticEventMap.GetValue("TrackWithLap").Code ||
+                                     sybKbN == AthleticEventMap.GetValue("TrackLapSeparate").Code ||
+                                     sybKbN == AthleticEventMap.GetValue("RoadRace").Code ||
+                                     sybKbN == AthleticEventMap.GetValue("WalkingRace").Code ||
+                                     sybKbN == AthleticEventMap.GetValue("LongRelayRace").Code)
                             {
                                 SQL_DEL0103Parameters epar = new SQL_DEL0103Parameters();
                                 epar.SYUMOKUNO = selSyumokuNo;

@@ -71,7 +71,7 @@ namespace MiteVio.DRADEBEX.MN00200
                         // Each code is looked up by name in AthleticEventMap and cast to
                         // GenericCodeValue; a name missing from the map would fail before any
                         // comparison.
-                        if (KBn == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                        if (KBn == AthleticEventMap.GetValue("Mixed").Code)
                         {
                             // 混成競技
                             SQL_SEL0111Parameters param = new SQL_SEL0111Parameters();
@@ -85,8 +85,8 @@ namespace MiteVio.DRADEBEX.MN00200
                                 viewSumokuList.Add(new object[] { item.KONSEINO, item.ID, item.SYUMOKUMEI, item.SYUMOKUKANA, item.SYUMOKUMEI_E });
                             }
                         }
-                        else if (KBn == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code
-                            || KBn == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code)
+                        else if (KBn == AthleticEventMap.GetValue("TrackWithLap").Code
+                            || KBn == AthleticEventMap.GetValue("TrackLapSeparate").Code)
                         {
                             // ラップ
                             SQL_SEL0112Parameters param = new SQL_SEL0112Parameters();
@@ -100,9 +100,9 @@ namespace MiteVio.DRADEBEX.MN00200
                                 viewSumokuList.Add(new object[] { item.LAPNO, item.ID, item.LAPMEI, item.LAPKANA, item.BIKOU });
                             }
                         }
-                        else if (KBn == ((GenericCodeValue)AthleticEventMap.GetValue("RoadRace")).Code
-                            || KBn == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code
-                            || KBn == ((GenericCodeValue)AthleticEventMap.GetValue("WalkingRace")).Code)
+                        else if (KBn == AthleticEventMap.GetValue("RoadRace").Code
+                            || KBn == AthleticEventMap.GetValue("LongRelayRace").Code
+                            || KBn == AthleticEventMap.GetValue("WalkingRace").Code)
                         {
                             // 道路長区間
                             SQL_SEL0112Parameters param = new SQL_SEL0112Parameters();
@@ -168,10 +168,10 @@ namespace MiteVio.DRADEBEX.MN00200
                                 // These four types always get an English name row, because EXTEND1
                                 // carries the seed lane setting even when the English name is
                                 // empty.
-                                if ((KBn == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
-                                    || (KBn == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code)
-                                    || (KBn == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
-                                    || (KBn == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code))
+                                if ((KBn == AthleticEventMap.GetValue("TrackInWindy").Code)
+                                    || (KBn == AthleticEventMap.GetValue("TrackInWindless").Code)
+                                    || (KBn == AthleticEventMap.GetValue("Relay").Code)
+                                    || (KBn == AthleticEventMap.GetValue("TrackLapSeparate").Code))
                                 {
                                     // 競技場制：追加、更新
                                     SQL_UPD010bParameters paramUPD10b = new SQL_UPD010bParameters();
@@ -269,7 +269,7 @@ namespace MiteVio.DRADEBEX.MN00200
                                 // Linked rows are replaced, not merged: all rows for the event are
                                 // deleted and the list is reinserted, so removing an entry in the
                                 // dialog removes it from the database.
-                                if (KBn == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                                if (KBn == AthleticEventMap.GetValue("Mixed").Code)
                                 {
                                     // 裏競技情報：削除、挿入
                                     SQL_DEL0102Parameters paramDEL0102 = new SQL_DEL0102Parameters();
@@ -289,11 +289,11 @@ namespace MiteVio.DRADEBEX.MN00200
                                         MasterMaintenance.ExecuteSQL_INS0102(paramINS0102);
                                     }
                                 }
-                                else if (KBn == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code
-                                    || KBn == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code
-                                    || KBn == ((GenericCodeValue)AthleticEventMap.GetValue("RoadRace")).Code
-                                    || KBn == ((GenericCodeValue)AthleticEventMap.GetValue("WalkingRace")).Code
-                                    || KBn == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                                else if (KBn == AthleticEventMap.GetValue("TrackWithLap").Code
+                                    || KBn == AthleticEventMap.GetValue("TrackLapSeparate").Code
+                                    || KBn == AthleticEventMap.GetValue("RoadRace").Code
+                                    || KBn == AthleticEventMap.GetValue("WalkingRace").Code
+                                    || KBn == AthleticEventMap.GetValue("LongRelayRace").Code)
                                 {
                                     // ラップ情報：削除、挿入
                                     SQL_DEL0103Parameters paramDEL0103 = new SQL_DEL0103Parameters();

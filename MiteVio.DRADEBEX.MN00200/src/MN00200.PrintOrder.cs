@@ -298,8 +298,8 @@ namespace MiteVio.DRADEBEX.MN00200
 
                 // Track with laps and track with separate laps share one layout; only three
                 // columns are used, so Info4 is hidden.
-                if (itemType == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code ||
-                    itemType == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code)
+                if (itemType == AthleticEventMap.GetValue("TrackWithLap").Code ||
+                    itemType == AthleticEventMap.GetValue("TrackLapSeparate").Code)
                 {
                     //トラック
                     this.itemGridInfo.BackgroundColor = Color.White;
@@ -330,7 +330,7 @@ namespace MiteVio.DRADEBEX.MN00200
                         this.itemGridInfo.Rows.Add(new Object[] { row.LAPMEI, row.LAPKANA, row.BIKOU });
                     }
                 }
-                else if (itemType == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                else if (itemType == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     //混成
                     this.itemGridInfo.BackgroundColor = Color.White;
@@ -359,7 +359,7 @@ namespace MiteVio.DRADEBEX.MN00200
                         this.itemGridInfo.Rows.Add(new Object[] { row.ID, row.SYUMOKUMEI, row.SYUMOKUKANA, row.SYUMOKUMEI_E });
                     }
                 }
-                else if (itemType == ((GenericCodeValue)AthleticEventMap.GetValue("RoadRace")).Code)
+                else if (itemType == AthleticEventMap.GetValue("RoadRace").Code)
                 {
                     //ロード
                     this.itemGridInfo.BackgroundColor = Color.White;
@@ -386,7 +386,7 @@ namespace MiteVio.DRADEBEX.MN00200
                         this.itemGridInfo.Rows.Add(new Object[] { row.ID, row.LAPMEI, row.LAPKANA, row.BIKOU });
                     }
                 }
-                else if (itemType == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                else if (itemType == AthleticEventMap.GetValue("LongRelayRace").Code)
                 {
                     //駅伝
                     this.itemGridInfo.BackgroundColor = Color.White;
@@ -412,7 +412,7 @@ namespace MiteVio.DRADEBEX.MN00200
                         this.itemGridInfo.Rows.Add(new Object[] { row.ID, row.LAPMEI, row.LAPKANA, row.BIKOU });
                     }
                 }
-                else if (itemType == ((GenericCodeValue)AthleticEventMap.GetValue("WalkingRace")).Code)
+                else if (itemType == AthleticEventMap.GetValue("WalkingRace").Code)
                 {
                     //競歩
                     this.itemGridInfo.BackgroundColor = Color.White;

@@ -47,8 +47,8 @@ namespace MiteVio.DRADEBEX.MN00400
 			sharedData.Volatilly.SetValue("KYOGINO", record[0].KYOGINO);
 
 			// 混成、リレーに部門登録する
-			if (record[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code
-				|| record[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+			if (record[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code
+				|| record[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
 			{
 				// int.MinValue marks a record with no SABUNO. Such a record gets no SABU_LIST.
 				if (record[0].SABUNO != int.MinValue)
@@ -72,8 +72,8 @@ namespace MiteVio.DRADEBEX.MN00400
 			sharedData.Volatilly.SetValue("SYOZOKUMEI", record[0].SYOZOKUMEI);
 			sharedData.Volatilly.SetValue("SENSYUMEI", record[0].SENSYUMEI);
 
-			if (record[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("RoadRace")).Code
-				 || record[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("WalkingRace")).Code)
+			if (record[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("RoadRace").Code
+				 || record[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("WalkingRace").Code)
 			{
 				// LAP付き
 				SQL_SEL0238Parameters lps = new SQL_SEL0238Parameters();
@@ -95,7 +95,7 @@ namespace MiteVio.DRADEBEX.MN00400
 				}
 			}
 
-			if (record[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+			if (record[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
 			{
 				// Combined-event results are loaded only for the main entry, where SABUNO is 0 or
 				// unset (int.MinValue).

@@ -243,10 +243,10 @@ namespace MiteVio.DRADEBEX.MN00400
             int TrackKirokuFLG = 0;
             // Only these four event kinds return 2; every other kind, including unknown codes,
             // returns 0.
-            if (syumokuKubun == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code
-                || syumokuKubun == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code
-                || syumokuKubun == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code
-                || syumokuKubun == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code)
+            if (syumokuKubun == AthleticEventMap.GetValue("TrackInWindy").Code
+                || syumokuKubun == AthleticEventMap.GetValue("TrackInWindless").Code
+                || syumokuKubun == AthleticEventMap.GetValue("TrackWithLap").Code
+                || syumokuKubun == AthleticEventMap.GetValue("TrackLapSeparate").Code)
             {
                 TrackKirokuFLG = 2;
             }
@@ -347,7 +347,7 @@ namespace MiteVio.DRADEBEX.MN00400
                 items.Add(GenericCodeMap.GroupOf("Sexes").GetValue(su.SEIBETUNO).Title);																//性別
                 // For relay events the entrant count is the number of rows the team query returns,
                 // not su.COUNT. This runs one query per relay row on every redisplay.
-                if (su.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code || su.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                if (su.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code || su.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
                 {
 
                     SQL_SEL0218Parameters sql_sel0218param = new SQL_SEL0218Parameters();

@@ -599,7 +599,7 @@ namespace MiteVio.DRADEBEX.MN00400
             // event when none is selected. Mixed and field events put the highest mark first,
             // track and road events the lowest time first. Any other event type, and every tie,
             // falls through to ordering by NUMBER2.
-            if (m_KKyogiData.Items[rowIndex].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+            if (m_KKyogiData.Items[rowIndex].SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
             {
                 // 競技の種別が混合の場合
                 stat = CompareKirokuDesc(x, y);

@@ -533,8 +533,8 @@ namespace MiteVio.DRADEBEX.MN00400
                 sqlSel0217Param.TAIKAINO = m_Taikaino;
                 // Both the long-relay and the relay category codes are passed, so the list covers
                 // both kinds of team event.
-                sqlSel0217Param.SYUMOKUKUBUN_A = ((GenericCodeValue)AthleticEventMap.GetValue( "LongRelayRace" )).Code;
-                sqlSel0217Param.SYUMOKUKUBUN_B = ((GenericCodeValue)AthleticEventMap.GetValue( "Relay" )).Code;
+                sqlSel0217Param.SYUMOKUKUBUN_A = AthleticEventMap.GetValue( "LongRelayRace" ).Code;
+                sqlSel0217Param.SYUMOKUKUBUN_B = AthleticEventMap.GetValue( "Relay" ).Code;
 
                 m_TeamKKyogiData = MiteVio.DRADEBEX.CoreGadgets.DataAccess.CompetitionManagement.ExecuteSQL_SEL0217( sqlSel0217Param );
             }

@@ -389,7 +389,7 @@ namespace MiteVio.DRADEBEX.MN00400
                 if (this.rekidaikirokuDataGridView.SelectedRows.Count > 0)
                 {
                     int syukubetu = Convert.ToInt32(this.rekidaikirokuDataGridView.SelectedRows[0].Cells["colRSyumokukubun"].Value);
-                    if (syukubetu == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    if (syukubetu == AthleticEventMap.GetValue("Mixed").Code)
                     {
                         this.rekidaiRightDataGridView.Columns[0].HeaderText = "種目";
                     }
@@ -402,7 +402,7 @@ namespace MiteVio.DRADEBEX.MN00400
                 else
                 {
                     int syukubetu = Convert.ToInt32(this.rekidaikirokuDataGridView.Rows[0].Cells["colRSyumokukubun"].Value);
-                    if (syukubetu == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    if (syukubetu == AthleticEventMap.GetValue("Mixed").Code)
                     {
                         this.rekidaiRightDataGridView.Columns[0].HeaderText = "種目";
                     }
@@ -544,8 +544,8 @@ namespace MiteVio.DRADEBEX.MN00400
                 // overall result; long relay sub rows show the leg as ID plus "区", and other sub
                 // rows show the sub name.
                 if (data.SABUNO == 0 &&
-                    (data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code ||
-                     data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code))
+                    (data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code ||
+                     data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code))
                 {
                     name = data.KYOGIMEI + " 総合";
                 }
@@ -556,7 +556,7 @@ namespace MiteVio.DRADEBEX.MN00400
                         name = data.KYOGIMEI;
                     }
                     else if (data.SABUNO != 0 &&
-                             data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                             data.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
                     {
                         name = data.KYOGIMEI + " " + data.ID + "区";
                     }
@@ -572,7 +572,7 @@ namespace MiteVio.DRADEBEX.MN00400
                 // uses the event's record type.
                 if (data.KIROKU != decimal.MinValue &&
                     data.SABUNO != 0 &&
-                    data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    data.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     kiroku = RecordConverter.ConvertToString(data.SUBKIROKUKUBUN, data.SOKUTEI, data.KIROKU);
                 }

@@ -469,7 +469,7 @@ namespace MiteVio.DRADEBEX.MN00600
                                 // For a mixed event the label names the sub-event, otherwise it
                                 // names the round; when the name is empty, a number-based fallback
                                 // such as "ラウンド 2" is used.
-                                if (unit.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                                if (unit.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                                 {
                                     text3 = string.IsNullOrEmpty(unit1.SYUMOKUMEI) ? @"種目 " + unit1.SYUMOKUNO : @unit1.SYUMOKUMEI;
                                 }

@@ -400,7 +400,7 @@ namespace MiteVio.DRADEBEX.MN00600
                 this.pnlMixedTotalResult.Visible = false;
                 // SelectedRows[0].Index is used as the list index, which holds because rows are
                 // written in list order.
-                if (m_kyogiClassList[dataGridKyogi.SelectedRows[0].Index].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                if (m_kyogiClassList[dataGridKyogi.SelectedRows[0].Index].SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     // Ranking (index 2) always includes the mixed total, so the option panel is
                     // hidden for it.
@@ -476,7 +476,7 @@ namespace MiteVio.DRADEBEX.MN00600
                             // its rounds by default.
                             m_checkBoxList[i].Checked = true;
 
-                            if (m_kyogiClassList[dataGridKyogi.SelectedRows[0].Index].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                            if (m_kyogiClassList[dataGridKyogi.SelectedRows[0].Index].SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                             {
                                 if (this.comboBoxKChyohyo.SelectedIndex != 2)//ランキングの場合は、総合が必ず入る
                                 {

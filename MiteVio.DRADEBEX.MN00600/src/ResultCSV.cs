@@ -112,57 +112,57 @@ namespace MiteVio.DRADEBEX.MN00600
                 if (DialogResult.OK == result)
                 {
                     // 追い風参考記録種目のリザルトCSVを出力する
-                    if (param.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
+                    if (param.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code)
                     {
                         OutputTrackInWindy(dialog.FileName, type, param);
                     }
                     // 追い風記録なし種目のリザルトCSVを出力する
-                    else if (param.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code)
+                    else if (param.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindless").Code)
                     {
                         OutputTrackInWindless(dialog.FileName, type, param);
                     }
                     // 途中計時種目のリザルトCSVを出力する
-                    else if (param.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code)
+                    else if (param.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code)
                     {
                         OutputTrackWithLap(dialog.FileName, type, param);
                     }
                     // リレー種目のリザルトCSVを出力する
-                    else if (param.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+                    else if (param.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
                     {
                         OutputRelay(dialog.FileName, type, param);
                     }
                     // 跳躍(高さ)種目のリザルトCSVを出力する
-                    else if (param.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code)
+                    else if (param.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfHeight").Code)
                     {
                         OutputJumpOfHeight(dialog.FileName, type, param);
                     }
                     // 跳躍(距離)種目のリザルトCSVを出力する
-                    else if (param.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                    else if (param.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
                     {
                         OutputJumpOfLength(dialog.FileName, type, param);
                     }
                     // 投てき種目のリザルトCSVを出力する
-                    else if (param.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)
+                    else if (param.SYUMOKUKUBUN == AthleticEventMap.GetValue("Throwing").Code)
                     {
                         OutputThrowing(dialog.FileName, type, param);
                     }
                     // メドレーリレー種目のリザルトCSVを出力する
-                    else if (param.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                    else if (param.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                     {
                         OutputMixed(dialog.FileName, type, param);
                     }
                     // ロード種目のリザルトCSVを出力する
-                    else if (param.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("RoadRace")).Code)
+                    else if (param.SYUMOKUKUBUN == AthleticEventMap.GetValue("RoadRace").Code)
                     {
                         OutputRoadRace(dialog.FileName, type, param);
                     }
                     // 競歩種目のリザルトCSVを出力する
-                    else if (param.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("WalkingRace")).Code)
+                    else if (param.SYUMOKUKUBUN == AthleticEventMap.GetValue("WalkingRace").Code)
                     {
                         OutputWalkingRace(dialog.FileName, type, param);
                     }
                     // 長距離リレー種目のリザルトCSVを出力する
-                    else if (param.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                    else if (param.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
                     {
                         // The long relay query is filtered by param.KUMINO, so forcing it to 1
                         // always exports heat 1. This changes the caller's parameter object as
@@ -174,7 +174,7 @@ namespace MiteVio.DRADEBEX.MN00600
                         OutputLongRelayRace(dialog.FileName, type, param);
                     }
                     // トラック着順完時種目のリザルトCSVを出力する
-                    else if (param.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code)
+                    else if (param.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code)
                     {
                         OutputTrackLapSeparate(dialog.FileName, type, param);
                     }
@@ -682,7 +682,7 @@ namespace MiteVio.DRADEBEX.MN00600
                     paramMedley.KIROKUKUBUN = keyUnit.KIROKUKUBUN;
 
                     // 追い風参考記録種目のリザルトCSVを出力する
-                    if (keyUnit.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
+                    if (keyUnit.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindy").Code)
                     {
                         // Components are always exported at event level, all heats, regardless of
                         // the requested type. Relay, road and walk component types have no branch
@@ -690,32 +690,32 @@ namespace MiteVio.DRADEBEX.MN00600
                         OutputTrackInWindy(sw, ResultCSVType.AthleticEvent, paramMedley);
                     }
                     // 追い風記録なし種目のリザルトCSVを出力する
-                    else if (keyUnit.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code)
+                    else if (keyUnit.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackInWindless").Code)
                     {
                         OutputTrackInWindless(sw, ResultCSVType.AthleticEvent, paramMedley);
                     }
                     // 途中計時種目のリザルトCSVを出力する
-                    else if (keyUnit.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code)
+                    else if (keyUnit.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code)
                     {
                         OutputTrackWithLap(sw, ResultCSVType.AthleticEvent, paramMedley);
                     }
                     // 跳躍(高さ)種目のリザルトCSVを出力する
-                    else if (keyUnit.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code)
+                    else if (keyUnit.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfHeight").Code)
                     {
                         OutputJumpOfHeight(sw, ResultCSVType.AthleticEvent, paramMedley);
                     }
                     // 跳躍(距離)種目のリザルトCSVを出力する
-                    else if (keyUnit.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                    else if (keyUnit.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfLength").Code)
                     {
                         OutputJumpOfLength(sw, ResultCSVType.AthleticEvent, paramMedley);
                     }
                     // 投てき種目のリザルトCSVを出力する
-                    else if (keyUnit.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)
+                    else if (keyUnit.SYUMOKUKUBUN == AthleticEventMap.GetValue("Throwing").Code)
                     {
                         OutputThrowing(sw, ResultCSVType.AthleticEvent, paramMedley);
                     }
                     // トラック着順完時種目のリザルトCSVを出力する
-                    else if (keyUnit.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code)
+                    else if (keyUnit.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code)
                     {
                         OutputTrackLapSeparate(sw, ResultCSVType.AthleticEvent, paramMedley);
                     }
@@ -1027,7 +1027,7 @@ namespace MiteVio.DRADEBEX.MN00600
             sb.Append(",");
             // Only high jump type rows copy EXTEND1 as an integer into this column. All other
             // events write 0.
-            if (param.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code)
+            if (param.SYUMOKUKUBUN == AthleticEventMap.GetValue("JumpOfHeight").Code)
             {
 
                 if (row["EXTEND1"] == DBNull.Value)
@@ -1509,8 +1509,8 @@ namespace MiteVio.DRADEBEX.MN00600
         private static bool IsWind(int syumokukubun)
         {
             // True only for wind-aided track and horizontal jump codes.
-            if ((syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code) ||
-                (syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code))
+            if ((syumokukubun == AthleticEventMap.GetValue("TrackInWindy").Code) ||
+                (syumokukubun == AthleticEventMap.GetValue("JumpOfLength").Code))
             {
                 // トラック(追い風参考記録)種目、跳躍(距離)種目の場合
                 return true;
@@ -1710,8 +1710,8 @@ namespace MiteVio.DRADEBEX.MN00600
         {
             // Team layout applies only to relay and long relay codes. The medley has its own row
             // layout.
-            return syumokuKubun == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code
-                || syumokuKubun == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code;
+            return syumokuKubun == AthleticEventMap.GetValue("Relay").Code
+                || syumokuKubun == AthleticEventMap.GetValue("LongRelayRace").Code;
         }
 
         /// <summary>

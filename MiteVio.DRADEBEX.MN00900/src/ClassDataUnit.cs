@@ -773,7 +773,7 @@ namespace MiteVio.DRADEBEX.MN00900
             {
                 // Compares the event-type code with the map entry named "LongRelayRace". The cast
                 // requires that entry to be a GenericCodeValue.
-                return _syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code;
+                return _syumokukubun == AthleticEventMap.GetValue("LongRelayRace").Code;
             }
         }
 
@@ -782,8 +782,8 @@ namespace MiteVio.DRADEBEX.MN00900
             get
             {
                 // True for either the long relay or the ordinary relay code.
-                return _syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code
-                    || _syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code;
+                return _syumokukubun == AthleticEventMap.GetValue("LongRelayRace").Code
+                    || _syumokukubun == AthleticEventMap.GetValue("Relay").Code;
             }
         }
 

@@ -831,9 +831,9 @@ namespace MiteVio.DRADEBEX.MN00900
 
 				// Lap editing applies to TrackWithLap as main or sub category, and to
 				// TrackLapSeparate only as sub category.
-				if (data.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code ||
-					 data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code ||
-					 data.SUBSYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code)
+				if (data.SYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code ||
+					 data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("TrackWithLap").Code ||
+					 data.SUBSYUMOKUKUBUN == AthleticEventMap.GetValue("TrackLapSeparate").Code)
 				{
 					buttonEditLap.Enabled = true;
 
@@ -1115,31 +1115,31 @@ namespace MiteVio.DRADEBEX.MN00900
 
 				// Mixed events route by the sub category, so a mixed event opens the page for its
 				// component's category.
-				if (intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code ||
-					 intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code ||
-					 intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code ||
-					 intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code ||
-					 intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+				if (intShumokuKB == AthleticEventMap.GetValue("TrackInWindy").Code ||
+					 intShumokuKB == AthleticEventMap.GetValue("TrackInWindless").Code ||
+					 intShumokuKB == AthleticEventMap.GetValue("TrackWithLap").Code ||
+					 intShumokuKB == AthleticEventMap.GetValue("TrackLapSeparate").Code ||
+					 intShumokuKB == AthleticEventMap.GetValue("Relay").Code)
 				{
 					SharedData sharedDataCM02900 = PrimaryGears.GetSharedData("CM02900");
 					sharedDataCM02900.Volatilly.SetValue("DATA", MN00900Data);
 					PrimaryGears.ShowPage("CM02900");
 				}
-				else if (intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code)
+				else if (intShumokuKB == AthleticEventMap.GetValue("JumpOfHeight").Code)
 				{
 					SharedData sharedDataCM03000 = PrimaryGears.GetSharedData("CM03000");
 					sharedDataCM03000.Volatilly.SetValue("DATA", MN00900Data);
 					PrimaryGears.ShowPage("CM03000");
 				}
-				else if (intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code ||
-					 intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)
+				else if (intShumokuKB == AthleticEventMap.GetValue("JumpOfLength").Code ||
+					 intShumokuKB == AthleticEventMap.GetValue("Throwing").Code)
 				{
 					SharedData sharedDataCM02300 = PrimaryGears.GetSharedData("CM02300");
 					sharedDataCM02300.Volatilly.SetValue("DATA", MN00900Data);
 					PrimaryGears.ShowPage("CM02300");
 				}
-				else if (intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("RoadRace")).Code ||
-					 intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("WalkingRace")).Code)
+				else if (intShumokuKB == AthleticEventMap.GetValue("RoadRace").Code ||
+					 intShumokuKB == AthleticEventMap.GetValue("WalkingRace").Code)
 				{
 					// LAPID 0 marks the overall row created for each road race heat, and it opens
 					// the overall entry page. Lap rows open the per-lap page.
@@ -1156,7 +1156,7 @@ namespace MiteVio.DRADEBEX.MN00900
 						PrimaryGears.ShowPage("CM05201");
 					}
 				}
-				else if (intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+				else if (intShumokuKB == AthleticEventMap.GetValue("LongRelayRace").Code)
 				{
 					if (data.LAPID == 0)
 					{
@@ -1995,8 +1995,8 @@ namespace MiteVio.DRADEBEX.MN00900
 			// 種目カテゴリ別のデータの更新チェック
 			int intShumokuKB = cduParamKumiInf.IsMixed ? cduParamKumiInf.SUBSYUMOKUKUBUN :
 					cduParamKumiInf.SYUMOKUKUBUN;
-			if (intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code ||
-				intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code)
+			if (intShumokuKB == AthleticEventMap.GetValue("TrackWithLap").Code ||
+				intShumokuKB == AthleticEventMap.GetValue("TrackLapSeparate").Code)
 			{
 				SQL_SEL062c _062c = GetResultLapInf(cduParamKumiInf);
 				if (_062c != null)
@@ -2670,8 +2670,8 @@ namespace MiteVio.DRADEBEX.MN00900
 			// 種目カテゴリ別のデータの更新チェック
 			int intShumokuKB = cduParamKumiInf.IsMixed ? cduParamKumiInf.SUBSYUMOKUKUBUN :
 					cduParamKumiInf.SYUMOKUKUBUN;
-			if (intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code ||
-				intShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code)
+			if (intShumokuKB == AthleticEventMap.GetValue("TrackWithLap").Code ||
+				intShumokuKB == AthleticEventMap.GetValue("TrackLapSeparate").Code)
 			{
 				SQL_SEL062c _062c = GetResultLapInf(cduParamKumiInf);
 				if (_062c != null)
@@ -3341,7 +3341,7 @@ namespace MiteVio.DRADEBEX.MN00900
 				SQL_SEL041c sql041c = RollCall.ExecuteSQL_SEL041c(param041c);
 				foreach (SQL_SEL041cUnit units in sql041c.Items)
 				{
-					if (intParamShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code)
+					if (intParamShumokuKB == AthleticEventMap.GetValue("JumpOfHeight").Code)
 					{
 						// For high jump, a lap row counts as empty when EXTEND1 is empty or
 						// "0,0,0" and EXTEND2 to 4 are empty or "0". Any other content counts as
@@ -3405,7 +3405,7 @@ namespace MiteVio.DRADEBEX.MN00900
 				SQL_SEL041c sql041c = RollCall.ExecuteSQL_SEL041c(param041c);
 				foreach (SQL_SEL041cUnit units in sql041c.Items)
 				{
-					if (intParamShumokuKB == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code)
+					if (intParamShumokuKB == AthleticEventMap.GetValue("JumpOfHeight").Code)
 					{
 						if ((string.IsNullOrEmpty(units.EXTEND1) || units.EXTEND1.Equals("0,0,0")) &&
 							(string.IsNullOrEmpty(units.EXTEND2) || units.EXTEND2.Equals("0")) &&

@@ -365,7 +365,7 @@ namespace MiteVio.DRADEBEX.MN01000
             parameters.HIDUKE = String.Format("{0:yyyyMMdd}", dateTimePicker1.Value);
             parameters.TAIKAINO = _taikaino;
             parameters.SYUMOKUKUBUN
-                = ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code;
+                = AthleticEventMap.GetValue("TrackInWindy").Code;
 
             SQL_SEL0a05 a05 = Anemometry.ExecuteSQL_SEL0a05(parameters);
 

@@ -707,7 +707,7 @@ namespace MiteVio.DRADEBEX.MN01900
                                                     string strSyumoku = string.Empty;
                                                     // For mixed events the event kana is followed by a
                                                     // space and the discipline kana, when one is found.
-                                                    if (Convert.ToInt32(localgrdRekidaiInf[18, intCurrentRow].Value) == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                                                    if (Convert.ToInt32(localgrdRekidaiInf[18, intCurrentRow].Value) == AthleticEventMap.GetValue("Mixed").Code)
                                                     {
                                                         SQL_SEL112e SQL_SEL112e = new SQL_SEL112e(new SQL_SEL112eParameters());
                                                         SQL_SEL112e.Parameters.SYUMOKUNO = Convert.ToInt32(localgrdRekidaiInf[16, intCurrentRow].Value);

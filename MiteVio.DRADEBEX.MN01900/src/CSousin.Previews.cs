@@ -144,7 +144,7 @@ namespace MiteVio.DRADEBEX.MN01900
             // For mixed events the sub-event category decides whether the round counts as a long
             // relay. A long relay previews with the section result grid; any other round previews
             // with the checkpoint result grid.
-            if (syumokuKubun == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+            if (syumokuKubun == AthleticEventMap.GetValue("LongRelayRace").Code)
             {
                 MakeLayoutExample(ref tblKyougiRekidai, ref tblKukanResult);
             }

@@ -905,8 +905,8 @@ namespace MiteVio.DRADEBEX.MN01900
                                     // Road and walking races give 20; any other road-race type
                                     // gives 23. The two codes come from AthleticEventMap at each
                                     // call, not from constants.
-                                    if (this.MN01903.SelectedRound.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("RoadRace")).Code ||
-                                        this.MN01903.SelectedRound.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("WalkingRace")).Code)
+                                    if (this.MN01903.SelectedRound.SYUMOKUKUBUN == AthleticEventMap.GetValue("RoadRace").Code ||
+                                        this.MN01903.SelectedRound.SYUMOKUKUBUN == AthleticEventMap.GetValue("WalkingRace").Code)
                                     {
                                         _syubetuNo = 20;
                                     }
@@ -1019,8 +1019,8 @@ namespace MiteVio.DRADEBEX.MN01900
                                 #region ロード
                                 else if (this.MN01903.SelectedRound.IsRoadRaceEvent)
                                 {
-                                    if (this.MN01903.SelectedRound.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("RoadRace")).Code ||
-                                        this.MN01903.SelectedRound.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("WalkingRace")).Code)
+                                    if (this.MN01903.SelectedRound.SYUMOKUKUBUN == AthleticEventMap.GetValue("RoadRace").Code ||
+                                        this.MN01903.SelectedRound.SYUMOKUKUBUN == AthleticEventMap.GetValue("WalkingRace").Code)
                                     {
                                         if (this.MN01903.SelectedRound.IsSelectedLocale)
                                         {
@@ -1165,8 +1165,8 @@ namespace MiteVio.DRADEBEX.MN01900
                 #region ロード
                 else if (this.MN01903.SelectedRound.IsRoadRaceEvent)
                 {
-                    if (this.MN01903.SelectedRound.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("RoadRace")).Code ||
-                        this.MN01903.SelectedRound.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("WalkingRace")).Code)
+                    if (this.MN01903.SelectedRound.SYUMOKUKUBUN == AthleticEventMap.GetValue("RoadRace").Code ||
+                        this.MN01903.SelectedRound.SYUMOKUKUBUN == AthleticEventMap.GetValue("WalkingRace").Code)
                     {
                         if (this.MN01903.SelectedRound.IsSelectedLocale)
                         {
@@ -1277,8 +1277,8 @@ namespace MiteVio.DRADEBEX.MN01900
                                 #region ロード
                                 else if (this.MN01903.SelectedRound.IsRoadRaceEvent)
                                 {
-                                    if (this.MN01903.SelectedRound.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("RoadRace")).Code ||
-                                        this.MN01903.SelectedRound.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("WalkingRace")).Code)
+                                    if (this.MN01903.SelectedRound.SYUMOKUKUBUN == AthleticEventMap.GetValue("RoadRace").Code ||
+                                        this.MN01903.SelectedRound.SYUMOKUKUBUN == AthleticEventMap.GetValue("WalkingRace").Code)
                                     {
                                         _syubetuNo = 20;
                                     }
@@ -1372,8 +1372,8 @@ namespace MiteVio.DRADEBEX.MN01900
                                 #region ロード
                                 else if (this.MN01903.SelectedRound.IsRoadRaceEvent)
                                 {
-                                    if (this.MN01903.SelectedRound.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("RoadRace")).Code ||
-                                        this.MN01903.SelectedRound.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("WalkingRace")).Code)
+                                    if (this.MN01903.SelectedRound.SYUMOKUKUBUN == AthleticEventMap.GetValue("RoadRace").Code ||
+                                        this.MN01903.SelectedRound.SYUMOKUKUBUN == AthleticEventMap.GetValue("WalkingRace").Code)
                                     {
                                         if (this.MN01903.SelectedRound.IsSelectedLocale)
                                         {

@@ -400,8 +400,8 @@ namespace MiteVio.DRADEBEX.MN01900
                 int intSabuNo = this.SelectedRound.SUBNO;
 
                 //長距離リレーの場合
-                if (intKisyuKubun == ((GenericCodeValue)AthleticEventMap.GetValue(
-                        "LongRelayRace")).Code &&
+                if (intKisyuKubun == AthleticEventMap.GetValue(
+                        "LongRelayRace").Code &&
                     this.SelectedRound.IsSelectedLocale)
                 {
                     intSabuNo = this.SelectedRound.LAPNO;

@@ -306,7 +306,7 @@ namespace MiteVio.DRADEBEX.MN01900
                     // Event type code acquisition
                     int syumokuKubun = this.SelectedRound.IsMixedEvent ? this.SelectedRound.SUBSYUMOKUKUBUN : this.SelectedRound.SYUMOKUKUBUN;
                     // The mixed-event sub code is used when the round is a mixed event.
-                    if (syumokuKubun == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                    if (syumokuKubun == AthleticEventMap.GetValue("LongRelayRace").Code)
                     {
                         // Long relay
                         KanmonResultDGV.Visible = false;
@@ -564,8 +564,8 @@ namespace MiteVio.DRADEBEX.MN01900
 
                 // ▼ Top athletes order mode (field events)
                 bool   isTopSensyutuMode = false;
-                if (syumokuKubun == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code
-            	|| syumokuKubun == ((GenericCodeValue)AthleticEventMap.GetValue("Throwing")).Code)
+                if (syumokuKubun == AthleticEventMap.GetValue("JumpOfLength").Code
+            	|| syumokuKubun == AthleticEventMap.GetValue("Throwing").Code)
                 {
                     if (this.rdoTop8.Checked
             		&& GetTopSensyutuFlg().Equals(2))
@@ -673,12 +673,12 @@ namespace MiteVio.DRADEBEX.MN01900
                     #region number is different between 400 relay and others on this page
                     // The raw SYUMOKUKUBUN is checked here, not the mixed-event sub code used
                     // elsewhere in this method.
-                    if (this.SelectedRound.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                    if (this.SelectedRound.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
                     {
                         // 400 relay
                         cells.Add(unit.KYOGISYANO);
                     }
-                    else if (this.SelectedRound.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+                    else if (this.SelectedRound.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
                     {
                         // Relay race (No display)
                         cells.Add(string.Empty);
@@ -703,8 +703,8 @@ namespace MiteVio.DRADEBEX.MN01900
                     }
 
                     // Measurement information (wind speed)
-                    if (syumokuKubun == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code
-                        || syumokuKubun == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                    if (syumokuKubun == AthleticEventMap.GetValue("TrackInWindy").Code
+                        || syumokuKubun == AthleticEventMap.GetValue("JumpOfLength").Code)
                     {
                         // Wind speed
                         string peak = RecordConverter.ConvertToString(kirokuKubun, windspeed,

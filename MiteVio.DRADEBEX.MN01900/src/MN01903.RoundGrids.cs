@@ -286,11 +286,11 @@ namespace MiteVio.DRADEBEX.MN01900
                     // Which identifier goes in the third column depends on the event type: a list
                     // number for long-distance relays, nothing for relays, and the bib number
                     // otherwise.
-                    if (SelectedRound.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                    if (SelectedRound.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
                     {
                         setList.Add(row.KYOGISYANO);                                       // 競技者リスト番号
                     }
-                    else if (SelectedRound.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+                    else if (SelectedRound.SYUMOKUKUBUN == AthleticEventMap.GetValue("Relay").Code)
                     {
                         setList.Add(string.Empty);                                        // 団体戦No.
                     }
@@ -319,8 +319,8 @@ namespace MiteVio.DRADEBEX.MN01900
                         }
                     }
 
-                    if (syumoku == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code
-                     || syumoku == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+                    if (syumoku == AthleticEventMap.GetValue("TrackInWindy").Code
+                     || syumoku == AthleticEventMap.GetValue("JumpOfLength").Code)
                     {
                         string sRecord
                         = RecordConverter.ConvertToString(
@@ -578,7 +578,7 @@ namespace MiteVio.DRADEBEX.MN01900
                     setList.Add(row.NUMBER);                                                      // 縮小表題ＴＢＳ
 
                     if (SelectedRound.SYUMOKUKUBUN ==
-                        ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                        AthleticEventMap.GetValue("Mixed").Code)
                     {
                         // Mixed events format the record with the sub-event record category, and
                         // all other events use the main one.
@@ -720,7 +720,7 @@ namespace MiteVio.DRADEBEX.MN01900
             this.label23.Text = "着取+α：";
             if (this.SelectedRound.IsSelectedLocale)
             {
-                if (syumoku == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                if (syumoku == AthleticEventMap.GetValue("LongRelayRace").Code)
                 {
                     // Long-distance relays label the section as "<number>区(<name>)".
                     this.label23.Text = this.SelectedRound.LAPID.ToString() + "区(" + this.SelectedRound.LAPMEI + ")";

@@ -365,7 +365,7 @@ namespace MiteVio.DRADEBEX.MN01900
 
                         // For events that record wind, the wind reading is shown under the time in
                         // the same cell.
-                        if (iKyogiu == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code)
+                        if (iKyogiu == AthleticEventMap.GetValue("TrackInWindy").Code)
                         {
                             rowData.Add(strKiroku + "\r\n" + unit.KAZE);
                         }
@@ -679,7 +679,7 @@ namespace MiteVio.DRADEBEX.MN01900
 
                         // Combined events use the sub-event's name, kind and record kind, so
                         // ranking and record formatting follow the sub-event.
-                        if (eachSyukeiDetail.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                        if (eachSyukeiDetail.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
                         {
                             set.KYOGIMEI = eachSyukeiDetail.KYOGIMEI + " " + eachSyukeiDetail.SUBMEI;
                             set.SYUMOKUKUBUN = eachSyukeiDetail.SUBSYUMOKUKUBUN;

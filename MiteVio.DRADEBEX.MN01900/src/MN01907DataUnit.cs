@@ -437,7 +437,7 @@ namespace MiteVio.DRADEBEX.MN01900
             {
                 // The casts to GenericCodeValue throw if the map returns another type for these
                 // keys.
-                return (this._syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code);
+                return (this._syumokukubun == AthleticEventMap.GetValue("LongRelayRace").Code);
             }
         }
 
@@ -448,8 +448,8 @@ namespace MiteVio.DRADEBEX.MN01900
                 // Both the short relay and the long relay count as relays, so this is true for
                 // either kind.
                 return (
-                    (this._syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code) ||
-                    (this._syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+                    (this._syumokukubun == AthleticEventMap.GetValue("LongRelayRace").Code) ||
+                    (this._syumokukubun == AthleticEventMap.GetValue("Relay").Code)
                 );
             }
         }

@@ -2996,7 +2996,7 @@ namespace MiteVio.DRADEBEX.Services
                 }
                 int iTargetTaikai = Convert.ToInt32(objRec900[1]);
 
-                if (iTargetTaikai == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                if (iTargetTaikai == AthleticEventMap.GetValue("LongRelayRace").Code)
                 {
                     // The first event of the category decides the prefix. For category 3, a long
                     // relay gives "RS_LONGRELAY_CATEGORY_3.html" and any other kind gives
@@ -3496,7 +3496,7 @@ namespace MiteVio.DRADEBEX.Services
                 // AthleticEventMap entries below.
                 int iTargetTaikai = Convert.ToInt32(objRec900[1]);
 
-                if (iTargetTaikai == ((GenericCodeValue)AthleticEventMap.GetValue("Roadrace")).Code)
+                if (iTargetTaikai == AthleticEventMap.GetValue("Roadrace").Code)
                 {
                     // その他一連の処理は下位クラス(SubExcelClass)で実施
                     C080101 excelclass = new C080101();
@@ -3513,7 +3513,7 @@ namespace MiteVio.DRADEBEX.Services
                     excelclass.CyohyoBackUpName = detail.BackupFileMei + get_backup_file_extension(detail.DataType);
                     makeExcelIFClass.Output(excelclass);
                 }
-                else if (iTargetTaikai == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                else if (iTargetTaikai == AthleticEventMap.GetValue("LongRelayRace").Code)
                 {
                     // その他一連の処理は下位クラス(SubExcelClass)で実施
                     C080103 excelclass = new C080103();
@@ -3566,20 +3566,20 @@ namespace MiteVio.DRADEBEX.Services
 
                 // The four track kinds share one layout, and relay and combined events have their
                 // own. Any other kind prints nothing.
-                if (iTargetTaikai == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code
-                 || iTargetTaikai == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code
-                 || iTargetTaikai == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code
-                 || iTargetTaikai == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code)
+                if (iTargetTaikai == AthleticEventMap.GetValue("TrackInWindy").Code
+                 || iTargetTaikai == AthleticEventMap.GetValue("TrackInWindless").Code
+                 || iTargetTaikai == AthleticEventMap.GetValue("TrackWithLap").Code
+                 || iTargetTaikai == AthleticEventMap.GetValue("TrackLapSeparate").Code)
                 {
                     // トラック(整理番号)
                     cyohyo_result_output_track(detail, ds);
                 }
-                else if (iTargetTaikai == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+                else if (iTargetTaikai == AthleticEventMap.GetValue("Relay").Code)
                 {
                     // トラック(レース・レーン・組)混成(整理番号)
                     cyohyo_result_output_relay(detail, ds);
                 }
-                else if (iTargetTaikai == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                else if (iTargetTaikai == AthleticEventMap.GetValue("Mixed").Code)
                 {
                     // 混成競技(得点の計算書)
                     cyohyo_result_output_konsei(detail, ds);
@@ -3805,7 +3805,7 @@ namespace MiteVio.DRADEBEX.Services
                 }
                 int iTargetTaikai = Convert.ToInt32(objRec900[1]);
 
-                if (iTargetTaikai == ((GenericCodeValue)AthleticEventMap.GetValue("Roadrace")).Code)
+                if (iTargetTaikai == AthleticEventMap.GetValue("Roadrace").Code)
                 {
                     int iKanmonCnt = DBAccesser.SelectRoadSyukeiKanmonCount(detail.CompetitionNo, detail.CategoryNo);
                     // More than one checkpoint uses C160102; one or none uses C160103.
@@ -3852,7 +3852,7 @@ namespace MiteVio.DRADEBEX.Services
                         makeExcelIFClass.Output(excelclass);
                     }
                 }
-                else if (iTargetTaikai == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                else if (iTargetTaikai == AthleticEventMap.GetValue("LongRelayRace").Code)
                 {
                     // その他一連の処理は下位クラス(subExcelClass)で実施
                     C160202 excelclass = new C160202();
@@ -3916,7 +3916,7 @@ namespace MiteVio.DRADEBEX.Services
 
                 // Only long relays have a section result. For other kinds nothing is printed and
                 // the request still succeeds.
-                if (iTargetTaikai == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                if (iTargetTaikai == AthleticEventMap.GetValue("LongRelayRace").Code)
                 {
                     // その他一連の処理は下位クラス(subExcelClass)で実施
                     C160203 excelclass = new C160203();
@@ -3976,7 +3976,7 @@ namespace MiteVio.DRADEBEX.Services
                 }
                 int iTargetTaikai = Convert.ToInt32(objRec900[1]);
 
-                if (iTargetTaikai == ((GenericCodeValue)AthleticEventMap.GetValue("Roadrace")).Code)
+                if (iTargetTaikai == AthleticEventMap.GetValue("Roadrace").Code)
                 {
                     // その他一連の処理は下位クラス(subExcelClass)で実施
                     C160101 excelclass = new C160101();
@@ -3997,7 +3997,7 @@ namespace MiteVio.DRADEBEX.Services
                     excelclass.HtmlName = create_html_file_name(detail);
                     makeExcelIFClass.Output(excelclass);
                 }
-                else if (iTargetTaikai == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+                else if (iTargetTaikai == AthleticEventMap.GetValue("LongRelayRace").Code)
                 {
                     // その他一連の処理は下位クラス(subExcelClass)で実施
                     C160201 excelclass = new C160201();

@@ -606,8 +606,8 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                         continue;
                     }
 
-                    if ((data.EventCode == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code) ||
-                        (data.EventCode == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code))
+                    if ((data.EventCode == AthleticEventMap.GetValue("TrackInWindy").Code) ||
+                        (data.EventCode == AthleticEventMap.GetValue("JumpOfLength").Code))
                     {
                         if (!string.IsNullOrEmpty(values["EXTEND1"])
                             && (Convert.ToDouble(values["EXTEND1"]) > 0)
@@ -631,7 +631,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 
                         // Mixed events convert the record by the sub number, and all other events
                         // convert it by the event code.
-                        if (data.EventCode == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                        if (data.EventCode == AthleticEventMap.GetValue("Mixed").Code)
                         {
                             kekkaKiroku = RecordAdapter.ConvertToDecimal(values["記録"], CodeCategory.MixedEventCode, values["サブNO"]);
                         }
@@ -788,7 +788,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                     {
                         // The lap records are converted with the same rule as finishing order, but
                         // an empty record is not replaced with "0" here.
-                        if (data.EventCode == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                        if (data.EventCode == AthleticEventMap.GetValue("Mixed").Code)
                         {
                             kekkaKiroku = RecordAdapter.ConvertToDecimal(values["記録"], CodeCategory.MixedEventCode, values["サブNO"]);
                         }
@@ -916,7 +916,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 
                     // In the attempts file, only long jump gets the "+" prefix on a positive
                     // EXTEND1. Wind-affected track events do not.
-                    if ((data.EventCode == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code) &&
+                    if ((data.EventCode == AthleticEventMap.GetValue("JumpOfLength").Code) &&
                         (!string.IsNullOrEmpty(values["EXTEND1"])
                         && (Convert.ToDouble(values["EXTEND1"]) > 0)
                         && (!values["EXTEND1"].StartsWith("+"))))
@@ -929,7 +929,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 
                     try
                     {
-                        if (data.EventCode == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+                        if (data.EventCode == AthleticEventMap.GetValue("Mixed").Code)
                         {
                             kekkaKiroku = RecordAdapter.ConvertToDecimal(values["記録"], CodeCategory.MixedEventCode, values["サブNO"]);
                         }

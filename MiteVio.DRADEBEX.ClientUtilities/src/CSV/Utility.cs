@@ -95,7 +95,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
 
                         // メドレーリレー種目処理追加
                         // 種目単位が、メドレーリレーのときは、産科変換をしない
-                        if (sql[0].SYUMOKUKUBUN != ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code
+                        if (sql[0].SYUMOKUKUBUN != AthleticEventMap.GetValue("LongRelayRace").Code
                             && columns.Contains("SABUNO") && Convert.ToInt32(row["SABUNO"]) > 0)
                         {
                             // A positive SABUNO means a sub-event row of a non-medley-relay event;
@@ -107,7 +107,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                                                                   columns.Contains("SOKUTEI") ? Convert.ToInt32(row["SOKUTEI"]) : 4);
                         }
                         // 種目単位が、複合競技のときは、産科変換をしない（競技コードに正しい換算コードが含まれていないため）
-                        else if (sql[0].SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code
+                        else if (sql[0].SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code
                             && columns.Contains("SUBNO"))
                         {
                             // Combined events use SUBNO as the detail code; this branch is reached

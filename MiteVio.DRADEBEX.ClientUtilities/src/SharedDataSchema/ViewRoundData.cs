@@ -389,7 +389,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema
 			{
 				// A mixed event keeps its per-round event type in SUBSYUMOKUKUBUN; the predicates
 				// below switch to that code only when this is true.
-				return SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code;
+				return SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code;
 			}
 		}
 		
@@ -436,7 +436,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema
 				if (!ExistsAthleticEventCode(eventCode)) return false;
 				// Matches one specific event code, not the whole Jump category, so other jumps are
 				// false here.
-				if (eventCode == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfHeight")).Code) return true;
+				if (eventCode == AthleticEventMap.GetValue("JumpOfHeight").Code) return true;
 				return false;
 			}
 		}
@@ -447,7 +447,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema
 			{
                 int eventCode = IsMixedEvent ? SUBSYUMOKUKUBUN : SYUMOKUKUBUN;
                 if (!ExistsAthleticEventCode(eventCode)) return false;
-                if (eventCode == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code) return true;
+                if (eventCode == AthleticEventMap.GetValue("JumpOfLength").Code) return true;
                 return false;
 			}
 		}
@@ -469,8 +469,8 @@ namespace MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema
 				int eventCode = IsMixedEvent ? SUBSYUMOKUKUBUN : SYUMOKUKUBUN;
 				if (!ExistsAthleticEventCode(eventCode)) return false;
 				// True only for the two track codes, with and without wind measurement.
-				if (eventCode == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code ||
-					eventCode == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code)
+				if (eventCode == AthleticEventMap.GetValue("TrackInWindy").Code ||
+					eventCode == AthleticEventMap.GetValue("TrackInWindless").Code)
 				{
 					return true;
 				}
@@ -496,8 +496,8 @@ namespace MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema
 				int eventCode = IsMixedEvent ? SUBSYUMOKUKUBUN : SYUMOKUKUBUN;
 				// Unlike the other predicates there is no existence check; an unknown code simply
 				// compares unequal and gives false.
-				return eventCode == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code ||
-					   eventCode == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code;
+				return eventCode == AthleticEventMap.GetValue("Relay").Code ||
+					   eventCode == AthleticEventMap.GetValue("LongRelayRace").Code;
 			}
 		}
 		
@@ -506,7 +506,7 @@ namespace MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema
 			get
 			{
 				int eventCode = IsMixedEvent ? SUBSYUMOKUKUBUN : SYUMOKUKUBUN;
-				return eventCode == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code;
+				return eventCode == AthleticEventMap.GetValue("Relay").Code;
 			}
 		}
 
@@ -517,8 +517,8 @@ namespace MiteVio.DRADEBEX.ClientUtilities.SharedDataSchema
 				int eventCode = IsMixedEvent ? SUBSYUMOKUKUBUN : SYUMOKUKUBUN;
 				// Only these two event codes carry a wind reading; every other code returns false.
 				return (
-						eventCode == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code ||
-						eventCode == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code
+						eventCode == AthleticEventMap.GetValue("TrackInWindy").Code ||
+						eventCode == AthleticEventMap.GetValue("JumpOfLength").Code
 					   );
 			}
 		}

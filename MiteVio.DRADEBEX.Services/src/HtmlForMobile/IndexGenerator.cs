@@ -105,8 +105,8 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
 						// Only events that have rounds get a row on the main list.
 						if (round1.Items.Length > 0)
 						{
-							if( syumokudata1.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code || 
-											syumokudata1.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+							if( syumokudata1.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code || 
+											syumokudata1.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
 							{
 								// 混成競技・リレー競技の場合
 								DataHolderSlot slot = kyogiListSlot.Select("KYOGI_KONSEI_EKIDEN_LIST", true) as DataHolderSlot;
@@ -304,7 +304,7 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
 						}
 
 						// 区データの取得
-						if (syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+						if (syumokukubun == AthleticEventMap.GetValue("LongRelayRace").Code)
 						{
 							// 区は中継競技のみ利用するため中継競技以外では取得しない
 							DataHolderSlot groupSlot = kumiListSlot.Select("KUMI_EKIDEN_LIST", true) as DataHolderSlot;
@@ -423,9 +423,9 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
 							SQL_SELf131Unit[] round = eventRoundMap[syumokudata];
 							// Combined events are listed even with no rounds. All other events
 							// need at least one round to appear.
-							if (round.Length > 0 || syumokudata.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+							if (round.Length > 0 || syumokudata.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
 							{
-								if (syumokudata.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("Mixed")).Code)
+								if (syumokudata.SYUMOKUKUBUN == AthleticEventMap.GetValue("Mixed").Code)
 								{
 									// 混成競技の場合
 									DataHolderSlot slot = kyogiListSlot.Select("KYOGI_KONSEI_LIST", true) as DataHolderSlot;
@@ -499,7 +499,7 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
 
 										// Relay events are filled with legs; all other events are
 										// filled with heats.
-										if (syumokudata.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+										if (syumokudata.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code)
 										{
 											// 区は中継競技のみ利用するため中継競技以外では取得しない
 											DataHolderSlot sectionSlot = kumiListSlot.Select("KUMI_EKIDEN_LIST", true) as DataHolderSlot;
@@ -787,7 +787,7 @@ namespace MiteVio.DRADEBEX.Services.HtmlForMobile
 			// Relay categories get per-leg files when sectionNo > 0, and all other categories get
 			// a single file. For example, category 4, leg 2 gives RS_LONGRELAY_CATEGORY_4_2.html,
 			// and a road category 4 gives RS_ROAD_CATEGORY_4.html.
-			if (syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code)
+			if (syumokukubun == AthleticEventMap.GetValue("LongRelayRace").Code)
 			{
 				if (0 < sectionNo)
 				{

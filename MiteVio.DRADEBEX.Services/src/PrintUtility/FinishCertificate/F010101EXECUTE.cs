@@ -142,7 +142,7 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.FinishCertificate
                 }
 
                 // Runner order is added only for a long relay race when LAPID is 0.
-                if (viewRoundData.SYUMOKUKUBUN == ((GenericCodeValue)AthleticEventMap.GetValue("LongRelayRace")).Code && viewRoundData.LAPID == 0)
+                if (viewRoundData.SYUMOKUKUBUN == AthleticEventMap.GetValue("LongRelayRace").Code && viewRoundData.LAPID == 0)
                 {
                     // Order numbers start at 1 and follow the query's row order; for example,
                     // three rows fill order slots 1, 2 and 3.

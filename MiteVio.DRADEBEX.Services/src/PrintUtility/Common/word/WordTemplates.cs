@@ -121,11 +121,11 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.word
             // A sub-event (SUBNO other than 0) takes its own event and record units.
             int syumokukubun = round.SUBNO != 0 ? round.SUBSYUMOKUKUBUN : round.SYUMOKUKUBUN;
             int kirokukubun = round.SUBNO != 0 ? round.SUBKIROKUKUBUN : round.KIROKUKUBUN;
-            if (syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code ||
-                syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindless")).Code ||
-                syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("TrackWithLap")).Code ||
-                syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("TrackLapSeparate")).Code ||
-                syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("Relay")).Code)
+            if (syumokukubun == AthleticEventMap.GetValue("TrackInWindy").Code ||
+                syumokukubun == AthleticEventMap.GetValue("TrackInWindless").Code ||
+                syumokukubun == AthleticEventMap.GetValue("TrackWithLap").Code ||
+                syumokukubun == AthleticEventMap.GetValue("TrackLapSeparate").Code ||
+                syumokukubun == AthleticEventMap.GetValue("Relay").Code)
             {
                 // EXTEND2 is read as the measurement mode only for track and relay events.
                 // Otherwise, or when it does not parse, it is 0.
@@ -136,8 +136,8 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.Common.word
             }
 
             string fukuu = string.Empty;
-            if (syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("TrackInWindy")).Code ||
-                syumokukubun == ((GenericCodeValue)AthleticEventMap.GetValue("JumpOfLength")).Code)
+            if (syumokukubun == AthleticEventMap.GetValue("TrackInWindy").Code ||
+                syumokukubun == AthleticEventMap.GetValue("JumpOfLength").Code)
             {
                 // Wind applies only to windy track events and the long jump.
                 fukuu = (string.IsNullOrEmpty(data.EXTEND1)) ? string.Empty : data.EXTEND1;
