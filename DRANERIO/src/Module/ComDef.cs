@@ -18,9 +18,9 @@ namespace DRANERIO.DRANERIO.Module
         public static readonly string CNST_SYVORIA_HTML_SETTING_PATH = "./DraneRioSetting/SYVORIA_HTML_SETTING.ini";
         /// <summary>
         /// "(Local)" is a placeholder that GetConnectionString replaces with the configured IP
-        /// address.
+        /// address; it adds the login from the same settings file.
         /// </summary>
-        public static readonly string CNST_CONNECTION_STRING = "Data Source=(Local);Initial Catalog=SYVORIA;Persist Security Info=True;User ID=sa;Password=<password>";
+        public static readonly string CNST_CONNECTION_STRING = "Data Source=(Local);Initial Catalog=SYVORIA;Persist Security Info=True";
         public static readonly string CNST_PATH_OUTPUT_HTML = "./OutputHtml/";
 
         //ベースHTML格納フォルダ パス

@@ -438,10 +438,12 @@ namespace DRANERIO.DRANERIO.Module
                 string strIpAddress = ComIni.GetIniValue(ComDef.CNST_SYVORIA_HTML_SETTING_PATH, "Database", "SyvoriaDatabaseIpAddress");
                 if (!string.IsNullOrEmpty(strIpAddress))
                 {
-                    // Only the "(Local)" data source token is replaced. Other connection settings
-                    // stay as defined in ComDef.
+                    // Only the "(Local)" data source token is replaced. The catalog and options
+                    // stay as defined in ComDef; the login below comes from the same settings file.
                     strConnection = strConnection.Replace("(Local)", strIpAddress);
                 }
+                strConnection += ";User ID=" + ComIni.GetIniValue(ComDef.CNST_SYVORIA_HTML_SETTING_PATH, "Database", "SyvoriaDatabaseUserId")
+                    + ";Password=" + ComIni.GetIniValue(ComDef.CNST_SYVORIA_HTML_SETTING_PATH, "Database", "SyvoriaDatabasePassword");
 
                 return strConnection;
             }
