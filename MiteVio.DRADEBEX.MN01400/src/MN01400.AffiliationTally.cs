@@ -758,11 +758,12 @@ namespace MiteVio.DRADEBEX.MN01400
                     // 該当無し
                     if (bolFlg)
                     {
+                        // The number is raised even when no row is added, so an affiliation
+                        // without a name gets a number that no row holds.
+                        intMaxSyukeiNo++;
                         // 所属名がある場合
                         if (!string.IsNullOrEmpty(rimParamResultUnitData.NAME))
                         {
-                            // The number is raised only when a row is actually added.
-                            intMaxSyukeiNo++;
                             AddShuukeiKekkaRow(
                                 rimParamResultUnitData.NAME + "\r\n" + rimParamResultUnitData.TIMEI
                                 , 0, 0, 0, 0, intMaxSyukeiNo, rimParamResultUnitData.NO, rimParamResultUnitData.NAME,
@@ -770,7 +771,8 @@ namespace MiteVio.DRADEBEX.MN01400
                         }
 
                         // This records the affiliation even when it has no name and no row was
-                        // added. Its next occurrence then skips the grid scan.
+                        // added. Its next occurrence then skips the grid scan, and its points go
+                        // to no row.
                         htbParamShuukeiInf.Add(rimParamResultUnitData.NO, intMaxSyukeiNo);
                     }
                 }

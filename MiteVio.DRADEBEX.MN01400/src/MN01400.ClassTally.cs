@@ -528,12 +528,12 @@ namespace MiteVio.DRADEBEX.MN01400
 
                     if (blnNotFound)
                     {
+                        // 集計NOの最大値をインクリメント(名称が空でも、どの行にもない集計NOにする)
+                        intParamMaxSyukeiNo = intParamMaxSyukeiNo + 1;
+
                         // 名称(表示名)が、空でない場合
                         if (!string.IsNullOrEmpty(rimParamResultUnitData.NAME))
                         {
-                            // 集計NOの最大値をインクリメント
-                            intParamMaxSyukeiNo = intParamMaxSyukeiNo + 1;
-
                             // データ表示(クラス集計メソッドから移植)
                             AddShuukeiKekkaRow(rimParamResultUnitData.NAME, 0, 0, 0, 0, intParamMaxSyukeiNo,
                                             rimParamResultUnitData.NO, string.Empty,

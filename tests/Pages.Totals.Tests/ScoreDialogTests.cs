@@ -41,6 +41,8 @@ namespace MiteVio.DRADEBEX.Tests
         /// </summary>
         private static void TeamMatch(int taikai)
         {
+            // the host first: it sets the Mission.ini that [Taiko] goes into
+            Totals.Host();
             if (!PrimaryGears.MissionSettings.GetSection("Taiko").Values.Any())
             {
                 System.IO.File.AppendAllText(PrimaryGears.MissionSettingsPath, "\r\n[Taiko]\r\n1=8\r\n2=7\r\n3=6\r\n", new System.Text.UTF8Encoding(true));
@@ -87,6 +89,18 @@ namespace MiteVio.DRADEBEX.Tests
             TestHost.Find<Button>("buttonSyukei").PerformClick();
             // places 1 and 3 (8 + 6) for 高校1, place 2 (7) for 高校2
             Assert.Equal("14", Total("高校1"));
+            Assert.Equal("7", Total("高校2"));
+        }
+
+        [Fact]
+        public void MN01400_PlacingOfAnAthleteWithoutAffiliationScoresForNoRow()
+        {
+            TeamMatch(9763);
+            // athlete 3 (place 3) has no affiliation: the result row comes without a name
+            PageTests.Scalar("UPDATE TBL_KYOGISYA SET SYOZOKUNO1 = 0 WHERE TAIKAINO = @p0 AND KYOGISYANO = 3", 9763);
+            Open("MN01400", 9763);
+            TestHost.Find<Button>("buttonSyukei").PerformClick();
+            Assert.Equal("8", Total("高校1"));
             Assert.Equal("7", Total("高校2"));
         }
 
