@@ -393,6 +393,7 @@ namespace MiteVio.DRADEBEX.CM05200
                     // One parameter object is reused for every competitor; only the per-competitor
                     // fields change between calls, all inside one transaction.
                     for ( int index = 0 ; index < m_SougouList.Count ; index++ ){
+                        param.LANE       = m_SougouList[index].LANE;
                         param.PLUS       = m_SougouList[index].PLUS;
                         param.JYUNI      = m_SougouList[index].JYUNI;
                         param.KIROKU     = m_SougouList[index].KIROKU;
