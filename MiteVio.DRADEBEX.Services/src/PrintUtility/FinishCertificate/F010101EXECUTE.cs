@@ -129,9 +129,9 @@ namespace MiteVio.DRADEBEX.Services.PrintUtility.FinishCertificate
                     // sections found values.
                     return;
                 }
-                // LAPNO is set from the group number before building athlete values, so the
-                // athlete set sees the group rather than the stored lap.
-                viewRoundData.LAPNO = this.ValueKUMINO;
+                // LAPNO is set from the leg (section) number of the request before building
+                // athlete values, as read_result_data sets it.
+                viewRoundData.LAPNO = this.ValueKUKANNO;
 
                 foreach (var mapItem in WordTemplates.GetAthleteReplaceSet(viewRoundData, data))
                 {
