@@ -167,6 +167,26 @@ namespace MiteVio.DRADEBEX.Tests
             Assert.Equal(0, sel.Items.Single().Column1);
         }
 
+        private static void Load(string sql)
+        {
+            DataAccessClient.ExecuteRawQueryForModification(new SqlCommand(sql));
+        }
+
+        [Fact]
+        public void LaneRowsOfAHeatTakeTheResultsOfThatHeatOnly()
+        {
+            Load(@"INSERT INTO TBL_SYOZOKUTI (SYOZOKUTINO, SYOZOKUTIMEI) VALUES (9110, '福岡');
+INSERT INTO TBL_SYOZOKU (TAIKAINO, SYOZOKUNO, SYOZOKUTINO, SYOZOKUMEI) VALUES (9110, 1, 9110, 'A大学');
+INSERT INTO TBL_KYOGISYA (TAIKAINO, KYOGISYANO, SYOZOKUNO1, KYOGISYAMEI, KOJINSYOZOKUTIMEI) VALUES (9110, 1, 1, '山田 太郎', '福岡'), (9110, 2, 1, '佐藤 次郎', '福岡');
+INSERT INTO TBL_LANE (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LANE, SYUKKETU, KYOGISYANO) VALUES (9110, 1, 0, 1, 1, 1, 1, 1), (9110, 1, 0, 1, 2, 1, 1, 2);
+INSERT INTO TBL_RESULT (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LANE, KIROKU, JYUNI) VALUES (9110, 1, 0, 1, 1, 1, 10.52, 1), (9110, 1, 0, 1, 2, 1, 10.81, 1);");
+
+            var heat2 = Press.ExecuteSQL_SEL1611(new SQL_SEL1611Parameters { TAIKAINO = 9110, KYOGINO = 1, SUBNO = 0, ROUNDNO = 1, KUMINO = 2 });
+            var row = heat2.Items.Single();
+            Assert.Equal(2, row.KYOGISYANO);
+            Assert.Equal(10.81m, row.KIROKU);
+        }
+
         [Fact]
         public void ErrorsReachTheCallerAsSqlException()
         {
