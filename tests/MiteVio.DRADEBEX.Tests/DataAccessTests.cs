@@ -188,6 +188,22 @@ INSERT INTO TBL_RESULT (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LANE, KIROKU,
         }
 
         [Fact]
+        public void RelayResultsForTheProgrammeJoinTheRunnersInTheirOrder()
+        {
+            Load(@"INSERT INTO TBL_SYOZOKU (TAIKAINO, SYOZOKUNO, SYOZOKUTINO, SYOZOKUMEI) VALUES (9111, 1, 1, 'A大学');
+INSERT INTO TBL_KYOGISYA (TAIKAINO, KYOGISYANO, SYOZOKUNO1, KYOGISYAMEI, KYOGISYAFLG) VALUES (9111, 1, 1, 'A大学', 1), (9111, 2, 1, '山田 太郎', 0);
+INSERT INTO TBL_LANE (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LANE, SYUKKETU, KYOGISYANO) VALUES (9111, 1, 0, 1, 1, 4, 1, 1);
+INSERT INTO TBL_RESULT (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LANE, KIROKU, JYUNI, RANK, PLUS) VALUES (9111, 1, 0, 1, 1, 4, 41.20, 1, 1, 1);
+INSERT INTO TBL_ORDER (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LANE, SOUJUN, KYOGISYANO) VALUES (9111, 1, 0, 1, 1, 4, 1, 2);");
+
+            var byPlus = PrintForProgramOrganization.ExecuteSQL_SELa20d(new SQL_SELa20dParameters { TAIKAINO = 9111, KYOGINO = 1, ROUNDNO = 1, SUBNO = 0, PLUS_1 = 1 });
+            Assert.Equal("山田 太郎", byPlus.Items.Single().KYOGISYAMEI);
+            var all = PrintForProgramOrganization.ExecuteSQL_SELa20e(new SQL_SELa20eParameters { TAIKAINO = 9111, KYOGINO = 1, ROUNDNO = 1, SUBNO = 0 });
+            Assert.Equal("A大学", all.Items.Single().TEAMMEI);
+            Assert.Equal("山田 太郎", all.Items.Single().KYOGISYAMEI);
+        }
+
+        [Fact]
         public void ErrorsReachTheCallerAsSqlException()
         {
             DataAccessClient.Evaluate(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = 9107, TAIKAIMEI = "重複" }));
