@@ -107,11 +107,17 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                         item.SYOZOKUNO = ConvertToInt32(row["SYOZOKUNO"]);
                         item.SYOZOKUMEI_E = ConvertToString(row["SYOZOKUMEI_E"]);
                         item.EXTEND1 = ConvertToInt32(row["EXTEND1"]);
+                        item.EXTEND1Specified = true;
                         item.EXTEND2 = ConvertToInt32(row["EXTEND2"]);
+                        item.EXTEND2Specified = true;
                         item.EXTEND3 = ConvertToInt32(row["EXTEND3"]);
+                        item.EXTEND3Specified = true;
                         item.EXTEND4 = ConvertToDecimal(row["EXTEND4"]);
+                        item.EXTEND4Specified = true;
                         item.EXTEND5 = ConvertToDecimal(row["EXTEND5"]);
+                        item.EXTEND5Specified = true;
                         item.EXTEND6 = ConvertToDecimal(row["EXTEND6"]);
+                        item.EXTEND6Specified = true;
                         item.EXTEND7 = ConvertToString(row["EXTEND7"]);
                         item.EXTEND8 = ConvertToString(row["EXTEND8"]);
                         item.EXTEND9 = ConvertToString(row["EXTEND9"]);

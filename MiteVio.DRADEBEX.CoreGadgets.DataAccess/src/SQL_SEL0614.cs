@@ -112,9 +112,12 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                         item.SYUMOKUMEI = QueryEvaluator.ConvertToString(row["SYUMOKUMEI"]);
                         item.SUBNO = QueryEvaluator.ConvertToInt32(row["SUBNO"]);
                         item.ID = QueryEvaluator.ConvertToInt32(row["ID"]);
+                        item.IDSpecified = true;
                         item.SUBMEI = QueryEvaluator.ConvertToString(row["SUBMEI"]);
                         item.KIROKUKUBUN = QueryEvaluator.ConvertToInt32(row["KIROKUKUBUN"]);
+                        item.KIROKUKUBUNSpecified = true;
                         item.SYUMOKUKUBUN = QueryEvaluator.ConvertToInt32(row["SYUMOKUKUBUN"]);
+                        item.SYUMOKUKUBUNSpecified = true;
                     }
                     this.Items = result.ToArray();
                 }

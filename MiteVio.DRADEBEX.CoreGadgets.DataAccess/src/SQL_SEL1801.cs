@@ -89,6 +89,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
 						SQL_SEL1801Unit unit = new SQL_SEL1801Unit();
 						itemsList.Add(unit);
 						unit.ID = ConvertToInt32(dataRow["ID"]);
+						unit.IDSpecified = true;
 						unit.LAPMEI = ConvertToString(dataRow["LAPMEI"]);
 						unit.LAPKANA = ConvertToString(dataRow["LAPKANA"]);
 						unit.BIKOU = ConvertToString(dataRow["BIKOU"]);

@@ -114,6 +114,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                          element.KYOGIMEI = ConvertToString(row["KYOGIMEI"]);
                          element.KYOGIKANA = ConvertToString(row["KYOGIKANA"]);
                          element.SYUMOKUKUBUN = ConvertToInt32(row["SYUMOKUKUBUN"]);
+                         element.SYUMOKUKUBUNSpecified = true;
                          element.BIKOU = ConvertToString(row["BIKOU"]);
                     }
                     this.Items = elements.ToArray();

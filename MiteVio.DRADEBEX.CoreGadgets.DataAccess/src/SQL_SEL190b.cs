@@ -98,7 +98,9 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                         resultShaped.KANMONMEI = ConvertToString(row["KANMONMEI"]);
                         resultShaped.TUKAKIROKU = ConvertToDecimal(row["TUKAKIROKU"]);
                         resultShaped.TUKAJYUNI = ConvertToInt32(row["TUKAJYUNI"]);
+                        resultShaped.TUKAJYUNISpecified = true;
                         resultShaped.TUKAKIROKUKUBUN = ConvertToInt32(row["TUKAKIROKUKUBUN"]);
+                        resultShaped.TUKAKIROKUKUBUNSpecified = true;
                         resultShaped.RCOMMENT = ConvertToString(row["RCOMMENT"]);
                         
                     }

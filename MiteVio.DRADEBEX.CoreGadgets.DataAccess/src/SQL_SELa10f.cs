@@ -131,9 +131,12 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
             unit.KYOGISYAMEI = QueryEvaluator.ConvertToString(row["KYOGISYAMEI"]);
             unit.KOJINSYOZOKUTIMEI = QueryEvaluator.ConvertToString(row["KOJINSYOZOKUTIMEI"]);
             unit.SYOZOKUTINO = QueryEvaluator.ConvertToInt32(row["SYOZOKUTINO"]);
+            unit.SYOZOKUTINOSpecified = true;
             unit.SYOZOKUTIMEI = QueryEvaluator.ConvertToString(row["SYOZOKUTIMEI"]);
             unit.KYOGISYAFLG = QueryEvaluator.ConvertToInt32(row["KYOGISYAFLG"]);
+            unit.KYOGISYAFLGSpecified = true;
             unit.SEIBETU = QueryEvaluator.ConvertToInt32(row["SEIBETU"]);
+            unit.SEIBETUSpecified = true;
           }//for
           //Unitの配列を作成する
           this.Items = temp_results.ToArray();

@@ -80,6 +80,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
 						unit.LANE = ConvertToInt32(row["LANE"]);
 						unit.SIGINO = ConvertToInt32(row["SIGINO"]);
 						unit.KIROKU = ConvertToDecimal(row["KIROKU"]);
+						unit.KIROKUSpecified = true;
 						unit.EXTEND1 = ConvertToString(row["EXTEND1"]);
 						unit.EXTEND2 = ConvertToString(row["EXTEND2"]);
 						unit.EXTEND3 = ConvertToString(row["EXTEND3"]);

@@ -1,6 +1,8 @@
 using System;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using Xunit;
@@ -124,6 +126,16 @@ namespace MiteVio.DRADEBEX.Tests
             var row = sel.Items.Single(u => u.SYUMOKUNO == 9104);
             Assert.Equal("十種競技", row.SYUMOKUMEI);
             Assert.Equal(string.Empty, row.SYUMOKUMEI_E);
+        }
+
+        [Fact]
+        public void LoadedValuesAreKeptWhenTheUnitsAreXmlSerialized()
+        {
+            CompetitionManagement.ExecuteSQL_INS020e(new SQL_INS020eParameters { TAIKAINO = 9109, SYOZOKUNO = 1, SYOZOKUMEI_E = "Club", EXTEND1 = 7, EXTEND4 = 1.5m });
+            var xml = new StringWriter();
+            new XmlSerializer(typeof(SQL_SEL0268Unit[])).Serialize(xml, CompetitionManagement.ExecuteSQL_SEL0268(new SQL_SEL0268Parameters { TAIKAINO = 9109 }).Items);
+            Assert.Contains("<EXTEND1>7</EXTEND1>", xml.ToString());
+            Assert.Contains("<EXTEND4>1.5", xml.ToString());
         }
 
         private static int CountCompetition(int taikaino)
