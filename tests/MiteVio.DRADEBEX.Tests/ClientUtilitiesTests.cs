@@ -68,6 +68,23 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void AFreeLayoutWithCommasAndQuotesComesBackFromItsExport()
+        {
+            const string body = @"{\rtf1 9:00 開門, 10:00 ""開始""}";
+            Display.ExecuteSQL_INS1102(new SQL_INS1102Parameters { DENKONO = 3, LAYOUTNO = 9431, LAYOUTMEI = "開門案内, 正門", BGCOLOR = 0, BODY_ = body });
+            string output = Path.Combine(Directory.CreateDirectory(Folder).FullName, "freeLayout_out.csv");
+            ScreenUser.Run(() => CSVDataAccess.Output(DataKind.FreeLayout, 0), output);
+            ScreenUser.Run(() => CSVDataAccess.Input(DataKind.FreeLayout, 0), output);
+
+            var sel = new SQL_SELb769();
+            DataAccessClient.Evaluate(sel);
+            var row = sel.ResultSet.Tables[0].Rows.Cast<System.Data.DataRow>().Single(r => Convert.ToInt32(r["LAYOUTNO"]) == 9431);
+            Assert.Equal("開門案内, 正門", row["LAYOUTMEI"]);
+            Assert.Equal(body, row["BODY_"]);
+            Assert.Empty(ScreenUser.Notices);
+        }
+
+        [Fact]
         public void EventKindsAndByteCountsFollowTheCodeMapsAndShiftJis()
         {
             GenericCodeMap.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Configurations"));

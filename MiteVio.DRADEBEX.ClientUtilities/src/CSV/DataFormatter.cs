@@ -153,6 +153,16 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                     // 配列を調整した型で呼び出す
                     aryCsv = SplitForCammaInField(dkdParamDataKind, aryHeaderDef, strParamSource);
                 }
+                // フリーレイアウトはカンマや引用符を含む項目を引用符で囲んで出力するので、引用符を解釈して分割する
+                else if (dkdParamDataKind.Equals(DataKind.FreeLayout))
+                {
+                    using (Microsoft.VisualBasic.FileIO.TextFieldParser tfpCsv = new Microsoft.VisualBasic.FileIO.TextFieldParser(new System.IO.StringReader(strParamSource)))
+                    {
+                        tfpCsv.SetDelimiters(",");
+                        tfpCsv.TrimWhiteSpace = false;
+                        aryCsv = tfpCsv.ReadFields() ?? aryCsv; // 空白だけの行はnullを返すので、元の分割のまま
+                    }
+                }
 
                 // 引数の文字列の要素数を比較して、差異がある場合には配列要素数を調整する
                 AdjustValueArray(ref aryCsv, aryHeaderDef.Length);
