@@ -160,7 +160,8 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                     {
                         tfpCsv.SetDelimiters(",");
                         tfpCsv.TrimWhiteSpace = false;
-                        aryCsv = tfpCsv.ReadFields() ?? aryCsv; // 空白だけの行はnullを返すので、元の分割のまま
+                        // 空白だけの行はnullを返すので、元の分割のまま
+                        aryCsv = tfpCsv.ReadFields() ?? aryCsv;
                     }
                 }
 

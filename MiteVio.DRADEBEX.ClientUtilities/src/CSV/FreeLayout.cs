@@ -32,8 +32,14 @@ namespace MiteVio.DRADEBEX.ClientUtilities.CSV
                     string BODY_ = row["BODY_"].ToString().Replace("\r", "").Replace("\n", "");
                     // A name or body holding a comma or a quote is quoted, its quotes doubled, so
                     // the import (DataFormatter.Parse) reads it back as one field.
-                    if (LAYOUTMEI.Contains(",") || LAYOUTMEI.Contains("\"")) LAYOUTMEI = Utility.JoinDoubleQuate(LAYOUTMEI.Replace("\"", "\"\""));
-                    if (BODY_.Contains(",") || BODY_.Contains("\"")) BODY_ = Utility.JoinDoubleQuate(BODY_.Replace("\"", "\"\""));
+                    if (LAYOUTMEI.Contains(",") || LAYOUTMEI.Contains("\""))
+                    {
+                        LAYOUTMEI = Utility.JoinDoubleQuate(LAYOUTMEI.Replace("\"", "\"\""));
+                    }
+                    if (BODY_.Contains(",") || BODY_.Contains("\""))
+                    {
+                        BODY_ = Utility.JoinDoubleQuate(BODY_.Replace("\"", "\"\""));
+                    }
                     writer.WriteLine(string.Format("{0},{1},{2},{3},{4}", DENKONO, LAYOUTNO, LAYOUTMEI, BGCOLOR, BODY_));
                 }
             }
