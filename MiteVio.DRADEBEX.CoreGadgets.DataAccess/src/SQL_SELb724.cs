@@ -101,6 +101,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 unit.KYOGINO = ConvertToInt32(row["KYOGINO"]);
 unit.KYOGIMEI = ConvertToString(row["KYOGIMEI"]);
 unit.KONSEIFLG = ConvertToInt32(row["KONSEIFLG"]);
+unit.KONSEIFLGSpecified = true;
 unit.BIKOU = ConvertToString(row["BIKOU"]);
 
 				    }

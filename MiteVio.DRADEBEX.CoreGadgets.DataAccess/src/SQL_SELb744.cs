@@ -113,7 +113,9 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators {
                         unit.KYOGIMEI = ConvertToString(dataRow["KYOGIMEI"]);
                         unit.KYOGIMEI_E = ConvertToString(dataRow["KYOGIMEI_E"]);
                         unit.SYUMOKUKUBUN = ConvertToInt32(dataRow["SYUMOKUKUBUN"]);
+                        unit.SYUMOKUKUBUNSpecified = true;
                         unit.KIROKUKUBUN = ConvertToInt32(dataRow["KIROKUKUBUN"]);
+                        unit.KIROKUKUBUNSpecified = true;
                     }
                     this.Items = list.ToArray();
                 }

@@ -136,6 +136,15 @@ namespace MiteVio.DRADEBEX.Tests
             new XmlSerializer(typeof(SQL_SEL0268Unit[])).Serialize(xml, CompetitionManagement.ExecuteSQL_SEL0268(new SQL_SEL0268Parameters { TAIKAINO = 9109 }).Items);
             Assert.Contains("<EXTEND1>7</EXTEND1>", xml.ToString());
             Assert.Contains("<EXTEND4>1.5", xml.ToString());
+
+            Load(@"INSERT INTO TBL_SYUMOKU_MASTER (SYUMOKUNO, SYUMOKUMEI, KONSEIFLG, SYUMOKUKUBUN, KIROKUKUBUN) VALUES (9109, '走幅跳', 0, 3, 2);
+INSERT INTO TBL_KYOGI (TAIKAINO, KYOGINO, SYUMOKUNO, KYOGIMEI) VALUES (9109, 1, 9109, '男子走幅跳');");
+            xml = new StringWriter();
+            new XmlSerializer(typeof(SQL_SELb724Unit[])).Serialize(xml, ResultRegistration.ExecuteSQL_SELb724(new SQL_SELb724Parameters { TAIKAINO = 9109, KYOGINO = 1 }).Items);
+            new XmlSerializer(typeof(SQL_SELb744Unit[])).Serialize(xml, PrintForTimeraceTotal.ExecuteSQL_SELb744(new SQL_SELb744Parameters { TAIKAINO = 9109, KYOGINO = 1 }).Items);
+            Assert.Contains("<KONSEIFLG>0</KONSEIFLG>", xml.ToString());
+            Assert.Contains("<SYUMOKUKUBUN>3</SYUMOKUKUBUN>", xml.ToString());
+            Assert.Contains("<KIROKUKUBUN>2</KIROKUKUBUN>", xml.ToString());
         }
 
         private static int CountCompetition(int taikaino)
