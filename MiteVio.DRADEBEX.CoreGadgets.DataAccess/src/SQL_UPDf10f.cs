@@ -16,9 +16,9 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
 
         public override string Query
         {
-            // The WHERE clause filters only on TAIKAINO, so every team row in that TAIKAINO gets
-            // the same TEAMNO, ID and KYOGISYANO.
-            get { return "UPDATE TBL_TEAM SET TEAMNO = @TEAMNO, ID = @ID, KYOGISYANO = @KYOGISYANO WHERE TAIKAINO = @TAIKAINO"; }
+            // The WHERE clause picks the one team row by its key (TAIKAINO, TEAMNO, KYOGISYANO),
+            // so only that row's ID changes.
+            get { return "UPDATE TBL_TEAM SET TEAMNO = @TEAMNO, ID = @ID, KYOGISYANO = @KYOGISYANO WHERE TAIKAINO = @TAIKAINO AND TEAMNO = @TEAMNO AND KYOGISYANO = @KYOGISYANO"; }
         }
 
         #region プロパティ
@@ -42,7 +42,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
         #region メンバ関数
 
         /// <summary>
-        /// Returns how many team rows were overwritten, which can be every team in the TAIKAINO.
+        /// Returns how many team rows were updated: 1, or 0 when no row has that key.
         /// </summary>
         public override int ExecuteQuery()
         {
@@ -56,8 +56,7 @@ namespace MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators
                 paramCollect.Add("@TEAMNO", System.Data.SqlDbType.Int).Value = parameters.TEAMNO;
                 paramCollect.Add("@ID", System.Data.SqlDbType.Int).Value = parameters.ID;
                 paramCollect.Add("@KYOGISYANO", System.Data.SqlDbType.Int).Value = parameters.KYOGISYANO;
-                // TAIKAINO is the only value that picks the rows; the other three are only
-                // written.
+                // TAIKAINO, TEAMNO and KYOGISYANO pick the row; ID is the value that changes.
                 paramCollect.Add("@TAIKAINO", System.Data.SqlDbType.Int).Value = parameters.TAIKAINO;
                 return sqlCommand.ExecuteNonQuery();
             }

@@ -225,6 +225,34 @@ INSERT INTO TBL_ORDER (TAIKAINO, KYOGINO, SUBNO, ROUNDNO, KUMINO, LANE, SOUJUN, 
         }
 
         [Fact]
+        public void TeamAndAthleteQueriesReadTheirOwnAffiliationRegionAndEntries()
+        {
+            Load(@"INSERT INTO TBL_SYOZOKUTI (SYOZOKUTINO, SYOZOKUTIMEI) VALUES (9112, '北海道');
+INSERT INTO TBL_SYOZOKU (TAIKAINO, SYOZOKUNO, SYOZOKUTINO, SYOZOKUMEI) VALUES (9112, 5, 9112, 'A大学'), (9112, 6, 9112, 'B陸協');
+INSERT INTO TBL_KYOGISYA (TAIKAINO, KYOGISYANO, SYOZOKUNO1, SYOZOKUNO2, KYOGISYAMEI, KYOGISYAFLG) VALUES (9112, 1, 5, 6, '山田 太郎', 0), (9112, 2, 5, NULL, '山田 次郎', 0);
+INSERT INTO TBL_KYOGI (TAIKAINO, KYOGINO, SYUMOKUNO, KYOGIMEI) VALUES (9112, 1, 9112, '男子十種競技');
+INSERT INTO TBL_SANKAKYOGI (TAIKAINO, KYOGINO, KYOGISYANO) VALUES (9112, 1, 1);
+INSERT INTO TBL_KONSEI_MASTER (SYUMOKUNO, KONSEINO, ID) VALUES (9112, 9113, 1);
+INSERT INTO TBL_KONSEI_KOBETU (TAIKAINO, KYOGISYANO, KYOGINO, SYUMOKUNO) VALUES (9112, 1, 1, 9113);
+INSERT INTO TBL_KONSEI_SYUKEI (TAIKAINO, KYOGINO, KYOGISYANO, JYUNI) VALUES (9112, 1, 1, 1);
+INSERT INTO TBL_TEAM (TAIKAINO, TEAMNO, ID, KYOGISYANO) VALUES (9112, 1, 1, 3), (9112, 1, 2, 4);");
+
+            // a combined-event total shows the region of the athlete's affiliation
+            var total = new SQL_SELf139(new SQL_SELf139Parameters { TAIKAINO = 9112, KYOGINO = 1 });
+            DataAccessClient.Evaluate(total);
+            Assert.Equal("北海道", total.Items.Single().SYOZOKUTIMEI);
+            // an athlete found through the second affiliation carries that affiliation's name
+            var bySecond = CompetitionManagement.ExecuteSQL_SEL022c(new SQL_SEL022cParameters { TAIKAINO = 9112, SYOZOKUNO = 6, TEAMNO = 1, KYOGINO = 1 });
+            Assert.Equal("B陸協", bySecond.Items.Single().SYOZOKUMEI);
+            // a team row is updated alone
+            Assert.Equal(1, Core.ExecuteSQL_UPDf10f(new SQL_UPDf10fParameters { TAIKAINO = 9112, TEAMNO = 1, KYOGISYANO = 3, ID = 5 }));
+            // an athlete without entries counts none
+            var found = ProgramOrganization.ExecuteSQL_SELb749(new SQL_SELb749Parameters { TAIKAINO = 9112, KYOGISYAMEI = "山田", KYOGISYAFLG = 0 });
+            Assert.Equal(1, found.Items.Single(u => u.KYOGISYANO == 1).COUNT);
+            Assert.Equal(0, found.Items.Single(u => u.KYOGISYANO == 2).COUNT);
+        }
+
+        [Fact]
         public void ErrorsReachTheCallerAsSqlException()
         {
             DataAccessClient.Evaluate(new SQL_INS0701(new SQL_INS0701Parameters { TAIKAINO = 9107, TAIKAIMEI = "重複" }));
