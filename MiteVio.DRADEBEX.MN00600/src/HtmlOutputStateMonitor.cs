@@ -255,6 +255,11 @@ namespace MiteVio.DRADEBEX.MN00600
             {
                 lblMessage.Text = "キャンセルされました。";
             }
+            else if (e.Error != null)
+            {
+                LogSender.SendTraceLog(TraceType.Error, e.Error);
+                lblMessage.Text = "出力に失敗しました。";
+            }
             else
             {
                 lblMessage.Text = "出力完了しました。";

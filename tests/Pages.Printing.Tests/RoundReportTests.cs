@@ -105,13 +105,21 @@ namespace MiteVio.DRADEBEX.Tests
             string dir = Path.Combine(Path.GetTempPath(), "mn00600-html-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(dir, "Html"));
             Directory.CreateDirectory(Path.Combine(dir, "Excel"));
+            HtmlOutputMessage(taikai, dir);
+            return dir;
+        }
+
+        /// <summary>HTML出力 on the competition into the folder; the dialog's message once it can be closed.</summary>
+        private static string HtmlOutputMessage(int taikai, string dir)
+        {
             var monitor = new MN00600.HtmlOutputStateMonitor(taikai, dir);
+            string message = null;
             var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) => { if (monitor.Visible && monitor.Controls["btnClose"].Enabled) monitor.Close(); };
+            timer.Tick += (s, e) => { if (monitor.Visible && monitor.Controls["btnClose"].Enabled) { message = monitor.Controls["lblMessage"].Text; monitor.Close(); } };
             timer.Start();
             monitor.ShowDialog();
             timer.Stop();
-            return dir;
+            return message;
         }
 
         [Fact]
@@ -135,6 +143,18 @@ namespace MiteVio.DRADEBEX.Tests
             string html = File.ReadAllText(Path.Combine(HtmlOutput(8621), "Html", "RS8601_0_1.html"));
             int first = html.IndexOf(">1組<"), second = html.IndexOf(">2組<");
             Assert.True(first > 0 && html.IndexOf("山田太郎86") > first && second > html.IndexOf("山田太郎86") && html.IndexOf("鈴木一郎86") > second, html);
+        }
+
+        /// <summary>HTML出力 again while the last output's workbook of 男子100m 予選 is held open by another program: the output stops at that round, and the dialog says it failed.</summary>
+        [Fact]
+        public void HtmlOutputThatCannotSaveARoundSaysItFailed()
+        {
+            PrintingData.Open();
+            string dir = HtmlOutput(PrintingData.Taikai);
+            using (File.Open(Path.Combine(dir, "Excel", "RS8601_0_1.xls"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+                Assert.Equal("出力に失敗しました。", HtmlOutputMessage(PrintingData.Taikai, dir));
+            }
         }
     }
 }
