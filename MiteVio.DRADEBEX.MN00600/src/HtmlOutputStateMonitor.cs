@@ -521,9 +521,10 @@ namespace MiteVio.DRADEBEX.MN00600
                 }
                 catch (Exception ex)
                 {
-                    // Any failure while building or writing the index is only logged. The worker
-                    // still completes normally and the dialog reports success.
+                    // Any failure while building or writing the index is logged and passed on, so the
+                    // worker completes with the error and the dialog reports the failure.
                     LogSender.SendTraceLog(TraceType.Error, ex);
+                    throw;
                 }
             }
         }

@@ -6,6 +6,7 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess;
 using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
+using MiteVio.DRADEBEX.CoreGadgets.MissionAssistant.Html;
 using Xunit;
 
 namespace MiteVio.DRADEBEX.Tests
@@ -152,6 +153,19 @@ namespace MiteVio.DRADEBEX.Tests
             PrintingData.Open();
             string dir = HtmlOutput(PrintingData.Taikai);
             using (File.Open(Path.Combine(dir, "Excel", "RS8601_0_1.xls"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+                Assert.Equal("出力に失敗しました。", HtmlOutputMessage(PrintingData.Taikai, dir));
+            }
+        }
+
+        /// <summary>HTML出力 again while the last output's index is held open by another program: the index is not written, and the dialog says it failed.</summary>
+        [Fact]
+        public void HtmlOutputThatCannotSaveTheIndexSaysItFailed()
+        {
+            PrintingData.Open();
+            DocumentFactories.LoadTemplates(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates", "KTHTML"));   // as the main window loads MHtmlTemplatesPath
+            string dir = HtmlOutput(PrintingData.Taikai);
+            using (File.Open(Path.Combine(dir, "Html", "PC_index.html"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
             {
                 Assert.Equal("出力に失敗しました。", HtmlOutputMessage(PrintingData.Taikai, dir));
             }
