@@ -990,7 +990,7 @@ namespace MiteVio.DRADEBEX.Services
                 parameter.KYOGINO = detail.EventNo;
                 parameter.SUBNO = detail.SubNo;
                 parameter.ROUNDNO = detail.RoundNo;
-                parameter.KUMINO = detail.SectionNo;
+                parameter.KUMINO = detail.GroupNo;
                 SQL_SEL0401 data = R.ExecuteSQL_SEL0401(parameter);
                 List < LaneData > laneList = new List<LaneData>();
                 foreach(var work in data)
@@ -1060,7 +1060,7 @@ namespace MiteVio.DRADEBEX.Services
                     {
                         procDataTable.Rows.Add(
                             new object[] { strRoundMei,
-                                                    detail.SectionNo,
+                                                    detail.GroupNo,
                                                     iKumiSuu,
                                                     iTyakudori,
                                                     iPlus,
@@ -1088,7 +1088,7 @@ namespace MiteVio.DRADEBEX.Services
                         {
                             procDataTable.Rows.Add(
                             new object[] { strRoundMei,
-                                                    detail.SectionNo,
+                                                    detail.GroupNo,
                                                     iKumiSuu,
                                                     iTyakudori,
                                                     iPlus,
@@ -1141,7 +1141,7 @@ namespace MiteVio.DRADEBEX.Services
                 foreach( var work in laneList )
                 {
                     procDataTable.Rows.Add(new object[] { strRoundMei,
-                                                    detail.SectionNo,
+                                                    detail.GroupNo,
                                                     iKumiSuu,
                                                     iTyakudori,
                                                     iPlus,
