@@ -1190,7 +1190,7 @@ namespace MiteVio.DRADEBEX.CM06600
                 ys = int.MaxValue;
             }
 
-            return xs - ys;
+            return xs.CompareTo(ys);
         }
 
         /// <summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using MiteVio.DRADEBEX.CoreGadgets;
+using MiteVio.DRADEBEX.CoreGadgets.DataAccess.QueryEvaluators;
 using MiteVio.DRADEBEX.CoreGadgets.Utilities;
 using Xunit;
 
@@ -41,6 +42,39 @@ namespace MiteVio.DRADEBEX.Tests
                 Rounds.Find<Button>(form, "buttonOk").PerformClick();
             });
             Assert.NotEqual(DialogResult.None, result);
+        }
+
+        [Fact]
+        public void ATrackRankingWithANegativeAndAZeroRecordListsTheTimeBeforeTheZero()
+        {
+            Open(2, Rounds.Kyogi100m);
+            // women's 100m heat 1: 11.80 in lane 3, -1 in lane 4 (佐藤花子, entered by Rounds), 0 in lane 5
+            foreach (int lane in new[] { 3, 4, 5 })
+            {
+                int athlete = lane == 3 ? 12001 : lane == 4 ? 12003 : 12002;
+                if (lane != 4)
+                {
+                    Rounds.Insert(new SQL_INSf10d(new SQL_INSf10dParameters { TAIKAINO = Rounds.Taikai, KYOGINO = Rounds.KyogiWomen100m, KYOGISYANO = athlete, OPENFLG = 0 }));
+                    Rounds.Insert(new SQL_INSf114(new SQL_INSf114Parameters { TAIKAINO = Rounds.Taikai, KYOGINO = Rounds.KyogiWomen100m, SUBNO = 0, ROUNDNO = 1, KUMINO = 1, LANE = lane, SYUKKETU = 1, KYOGISYANO = athlete }));
+                }
+                Rounds.Insert(new SQL_INS0606(new SQL_INS0606Parameters
+                {
+                    TAIKAINO = Rounds.Taikai, KYOGINO = Rounds.KyogiWomen100m, SUBNO = 0, ROUNDNO = 1, KUMINO = 1, LANE = lane, KIROKU = lane == 3 ? 11.80m : lane == 4 ? -1m : 0m,
+                    JYUNI = 0, RCOMMENT = "", PLUS = 0, RANK = 0, SANKOKIROKU = "", EXTEND1 = "", EXTEND2 = "2", EXTEND3 = "", EXTEND4 = "", EXTEND5 = ""
+                }));
+            }
+            var data = Rounds.Round(Rounds.Kyogi100m);
+            data.KYOGINO = Rounds.KyogiWomen100m;
+            PrimaryGears.GetSharedData("CM06600").Volatilly.SetValue("DATA", data);
+            var names = new List<string>();
+            Rounds.Dialog<CM06600.CM06600>("CM06600", form =>
+            {
+                names.AddRange(Rounds.Find<DataGridView>(form, "dataGridMain").Rows.Cast<DataGridViewRow>().Where(r => r.Visible)
+                    .Select(r => Convert.ToString(r.Cells["colKyogisyamei"].Value).Split('\n').Last()));
+                Rounds.Find<Button>(form, "buttonOk").PerformClick();
+            });
+            Assert.Equal(3, names.Count);
+            Assert.True(names.IndexOf("山田太郎") < names.IndexOf("鈴木一郎"), string.Join(" ", names));
         }
 
         [Fact]
