@@ -192,8 +192,15 @@ namespace MiteVio.DRADEBEX.MN01900
             || iSyumokuCode == AthleticEventMap.GetValue("Throwing").Code)
             ? -1 : 1;
 
-            // CompareDecimal puts zero or -1 records last before the sign flip, so for field
-            // events those rows move to the top instead.
+            // 記録のないものは最後に表示する。
+            int iKiroku1 = d1.KIROKU <= 0.0m ? int.MaxValue : 0;
+            int iKiroku2 = d2.KIROKU <= 0.0m ? int.MaxValue : 0;
+            iResult = iKiroku1 - iKiroku2;
+            if (iResult != 0)
+            {
+                return iResult;
+            }
+
             iResult = CompareDecimal(d1.KIROKU, d2.KIROKU);
             if (iResult != 0)
             {
