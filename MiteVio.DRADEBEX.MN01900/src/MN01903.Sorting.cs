@@ -743,10 +743,7 @@ namespace MiteVio.DRADEBEX.MN01900
                 iKiroku2 = int.MaxValue;
             }
 
-            // Subtraction can overflow when one side is int.MaxValue and the other is negative
-            // (e.g. a record of -2 gives -2000), which flips the sign of the result. Keep records
-            // non-negative apart from -1 if the order must hold.
-            return iKiroku1 - iKiroku2;
+            return iKiroku1.CompareTo(iKiroku2);
         }
 
         /// <summary>
