@@ -626,60 +626,58 @@ namespace MiteVio.DRADEBEX.UM00100
 			switch ( ANo )
 			{
 			case 1:	// トラックスタート表示
-				// Reads come from the [Denko] section, while WriteSelLayout writes to [SelLayout].
-				// A written value is not returned here.
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","TrackStart" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","TrackStart" ) );
 				break;
 			case 2:	// トラックリザルト表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","TrackResult" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","TrackResult" ) );
 				break;
 			case 3:	// トラックプラス表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","TrackPlus" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","TrackPlus" ) );
 				break;
 			case 4:	// トラック着順表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","TrackOrder" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","TrackOrder" ) );
 				break;
 			case 5:	// 混トラックスタート表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","TrackMixStart" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","TrackMixStart" ) );
 				break;
 			case 6:	// 混トラックリザルト表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","TrackMixResult" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","TrackMixResult" ) );
 				break;
 			case 7:	// フィールドスタート表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","FieldStart" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","FieldStart" ) );
 				break;
 			case 8:	// フィールドリザルト表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","FieldResult" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","FieldResult" ) );
 				break;
 			case 9:	// フィールドベストエイト表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","FieldBest8" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","FieldBest8" ) );
 				break;
 			case 10:	// フィールド決定表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","FieldKettei" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","FieldKettei" ) );
 				break;
 			case 11:	// 混フィールドスタート表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","FieldMixStart" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","FieldMixStart" ) );
 				break;
 			case 12:	// 混フィールドリザルト表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","FieldMixResult" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","FieldMixResult" ) );
 				break;
 			case 13:	// 構成表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","Konsei" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","Konsei" ) );
 				break;
 			case 14:	// 大会名・大会日表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","Taiko1" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","Taiko1" ) );
 				break;
 			case 15:	// 団体名・競技会名表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","Taiko2" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","Taiko2" ) );
 				break;
 			case 16:	// 状態表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","Condition" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","Condition" ) );
 				break;
 			case 17:	// 競技会名表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","Kyogi" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","Kyogi" ) );
 				break;
 			case 18:	// 月割表示
-				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "Denko","Gassan" ) );
+				ret = int.Parse( m_rwiIniFile_Denko.ReadIniInt( "SelLayout","Gassan" ) );
 				break;
 			}
 			return ret;

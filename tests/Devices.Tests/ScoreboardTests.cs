@@ -93,6 +93,19 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void TheSelectedLayoutIsReadBackAsWritten()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "dradebex-sellayout-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "Settings"));
+            File.WriteAllText(Path.Combine(dir, "Settings", "Denko.ini"), "[Denko]\r\nDenkoNo=3\r\n");
+            Directory.SetCurrentDirectory(dir);
+
+            new TDenko().WriteSelLayout(8, 4);  // フィールドリザルト表示: layout 4
+
+            Assert.Equal(4, new TDenko().ReadSelLayout(8));
+        }
+
+        [Fact]
         public void ScoreboardSendReachesTheBoardAsTheFrameTheCodeBuilds()
         {
             // Settings\Denko.ini (board 3 at 127.0.0.1:18403) is read from the working folder.
