@@ -978,8 +978,9 @@ namespace MiteVio.DRADEBEX.MN08000
                 //NMS803別置
                 if (mNMS803 != null)
                 {
-                    // The sub-board objects are only dereferenced here. No close or stop call is
-                    // made on them.
+                    // The sub board is closed before it is released, so that its serial port is
+                    // not left held and the next open finds it free.
+                    mNMS803.CLOSE();
                     mNMS803 = null;
                 }
 

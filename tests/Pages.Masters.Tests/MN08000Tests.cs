@@ -109,6 +109,29 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void LeavingThePageClosesTheNms803SubBoardPort()
+        {
+            using (new DeviceStandIn("board.py", "--out", Path.Combine(Dir, "board.bin"), "--pty", Path.Combine(Dir, "board")))
+            using (new DeviceStandIn("board.py", "--out", Path.Combine(Dir, "sub.bin"), "--pty", Path.Combine(Dir, "sub"), "--ack"))
+            {
+                var page = Open();
+                File.AppendAllText(PrimaryGears.MissionSettingsPath, "\r\n[SubScoreBoard]\r\nType=NMS803\r\nComPort=" + Path.Combine(Dir, "sub") + "\r\n");
+                page.HostFunctions.Call(page.HostFunctions["READINI"]);
+                Call(page, "tglFieldDenkoConnect_MouseClick", null, null);
+                const BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+                object sub = page.GetType().GetField("mNMS803", own).GetValue(page);
+                object maker = sub.GetType().GetField("dm", own).GetValue(sub);
+                object line = maker.GetType().GetField("ss", own).GetValue(maker);
+                var port = (System.IO.Ports.SerialPort)line.GetType().GetField("Aport", own).GetValue(line);
+                Assert.True(port.IsOpen);
+
+                Leave(page);
+
+                Assert.False(port.IsOpen);
+            }
+        }
+
+        [Fact]
         public void FalseStartReactionTimesAreParsedAndShown()
         {
             var page = Open();
