@@ -163,6 +163,7 @@ namespace MiteVio.DRADEBEX.CM03000
                 {
                     PrimaryGears.MissionSettings.Reload();
                     CloseDevice();
+                    if (nms803 != null) nms803.CLOSE();
                     ReadDevice();
                     CheckDevice();
                     m_deviceFDenko = true;
@@ -418,6 +419,7 @@ namespace MiteVio.DRADEBEX.CM03000
 				    }
                     CloseDevice();
 
+				    if (nms803 != null) nms803.CLOSE();
 				    nms803 = null;
 				    dataGridMain.Rows.Clear();
 				    DeleteColumnsSigi();

@@ -65,6 +65,54 @@ namespace MiteVio.DRADEBEX.Tests
             }
         }
 
+        /// <summary>CM03000 open with an NMS803 sub board ([SubScoreBoard], read by INI読込) on the pseudo-terminal at link: its serial port.</summary>
+        private static System.IO.Ports.SerialPort OpenWithSubBoard(int taikaino, string link)
+        {
+            PressBoardButtons(taikaino, 1);
+            File.AppendAllText(PrimaryGears.MissionSettingsPath, "[SubScoreBoard]\r\nType=NMS803\r\nComPort=" + link + "\r\n");
+            var page = TestHost.Find<CM03000.CM03000>("CM03000");
+            page.HostFunctions.Call(page.HostFunctions["READINI"]);
+            const BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+            object sub = typeof(CM03000.CM03000).GetField("nms803", own).GetValue(page);
+            object maker = sub.GetType().GetField("dm", own).GetValue(sub);
+            object line = maker.GetType().GetField("ss", own).GetValue(maker);
+            return (System.IO.Ports.SerialPort)line.GetType().GetField("Aport", own).GetValue(line);
+        }
+
+        [Fact]
+        public void ClosingThePageClosesTheNms803SubBoardPort()
+        {
+            string link = DeviceHost.BoardLink + "-sub";
+            using (new DeviceStandIn("board.py", "--out", Path.GetTempFileName(), "--pty", DeviceHost.BoardLink))
+            using (new DeviceStandIn("board.py", "--out", Path.GetTempFileName(), "--pty", link, "--ack"))
+            {
+                var port = OpenWithSubBoard(8306, link);
+                Assert.True(port.IsOpen);
+
+                PrimaryGears.ShowPage("MN00100");
+
+                Assert.False(port.IsOpen);
+            }
+        }
+
+        [Fact]
+        public void IniReadClosesTheNms803SubBoardPortItLetsGo()
+        {
+            string link = DeviceHost.BoardLink + "-sub";
+            using (new DeviceStandIn("board.py", "--out", Path.GetTempFileName(), "--pty", DeviceHost.BoardLink))
+            using (new DeviceStandIn("board.py", "--out", Path.GetTempFileName(), "--pty", link, "--ack"))
+            {
+                var port = OpenWithSubBoard(8307, link);
+                Assert.True(port.IsOpen);
+
+                var page = TestHost.Find<CM03000.CM03000>("CM03000");
+                page.HostFunctions.Call(page.HostFunctions["READINI"]);
+
+                Assert.False(port.IsOpen);
+                PrimaryGears.ShowPage("MN00100");
+            }
+        }
+
         [Fact]
         public void TurnAndClearKeysReachTheMs138BoardAsItsFrames()
         {
