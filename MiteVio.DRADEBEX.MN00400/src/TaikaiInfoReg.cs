@@ -305,8 +305,8 @@ namespace MiteVio.DRADEBEX.MN00400
                 for (int rowIndex = 0; rowIndex < DgvTaikaiInfo.Rows.Count; rowIndex++)
                 {
                     //1 競技会コードに入力があり、競技会名が入力されていない場合
-                    if (DgvTaikaiInfo.Rows[rowIndex].Cells[2].Value == null
-                        && DgvTaikaiInfo.Rows[rowIndex].Cells[3].Value != null)
+                    if (string.IsNullOrEmpty(Convert.ToString(DgvTaikaiInfo.Rows[rowIndex].Cells[2].Value))
+                        && !string.IsNullOrEmpty(Convert.ToString(DgvTaikaiInfo.Rows[rowIndex].Cells[3].Value)))
                     {
                         MessageBox.Show("競技会ｺｰﾄﾞのみの設定はできません。\r\n"
                                         + "競技会名称を入力してください。",
@@ -318,7 +318,7 @@ namespace MiteVio.DRADEBEX.MN00400
                     }
 
                     //2 競技会名の半角の最大文字数チェック
-                    if (DgvTaikaiInfo.Rows[rowIndex].Cells[2].Value != null)
+                    if (!string.IsNullOrEmpty(Convert.ToString(DgvTaikaiInfo.Rows[rowIndex].Cells[2].Value)))
                     {
                         int kyougikaimaxLen = 128;
                         if (!this.CheckByteCounts(DgvTaikaiInfo.Rows[rowIndex].Cells[2].Value.ToString(), kyougikaimaxLen))
@@ -358,7 +358,7 @@ namespace MiteVio.DRADEBEX.MN00400
 
                     int targetKyogikaiCode = -1;
 
-                    if (DgvTaikaiInfo.Rows[rowIndex].Cells[3].Value != null)
+                    if (!string.IsNullOrEmpty(Convert.ToString(DgvTaikaiInfo.Rows[rowIndex].Cells[3].Value)))
                     {
                         targetKyogikaiCode = Convert.ToInt32(DgvTaikaiInfo.Rows[rowIndex].Cells[3].Value);
                     }
