@@ -19,10 +19,12 @@ namespace MiteVio.DRADEBEX.CM02300 {
 
         /// <summary>
         /// Opens the mark-entry dialog for the selected attempt cell, then recomputes and saves the
-        /// athlete's best mark, placings and comments, and drives the scoreboard. Any exception is
-        /// only logged, so a failure can leave the work partly done.
+        /// athlete's best mark, placings and comments, and drives the scoreboard. An exception before
+        /// the commit is shown and the heat is read again from the database, whose work it rolled
+        /// back; any other exception is only logged.
         /// </summary>
         private void OnClickButtonEditKiroku(object sender, EventArgs e) {
+            bool l_blnRegist = false;   // 記録登録中（コミット前）
             try {
                 if (dataGridMain.SelectedCells.Count == 0) {
                     return;
@@ -195,6 +197,7 @@ namespace MiteVio.DRADEBEX.CM02300 {
                 switch (l_dtrReturn) {
                     case DialogResult.OK:
                         using (TransactionScopeHolder m_Caret = TransactionHelper.Scope) {
+                            l_blnRegist = true;
                             SharedData l_sdtDataFromIt = PrimaryGears.GetSharedData("CM02700");
 
                             decimal l_diKIROKU = Convert.ToDecimal(l_sdtDataFromIt.Volatilly["KIROKU"]);
@@ -559,6 +562,7 @@ namespace MiteVio.DRADEBEX.CM02300 {
                             // committed.
                             this.UpdateKyogiFlg(GenericCodeMap.GroupOf("EventState").GetValue("UnderDiscussion").Code);
                             DataAccessClient.Commit();
+                            l_blnRegist = false;
 
                             // Scoreboard messages are sent only after the commit, so the board
                             // never shows an unsaved result. Their order is withdrawal reset, then
@@ -606,6 +610,11 @@ namespace MiteVio.DRADEBEX.CM02300 {
                 return;
             } catch (Exception l_excLoad) {
                 LogSender.SendTraceLog(TraceType.ERROR, l_excLoad);
+                if (l_blnRegist) {
+                    // 一覧の記録をDBの内容に戻す
+                    ReloadForKyougiGattai(false);
+                    PrimaryGears.ShowError("CM02300_MSG00", "記録の登録に失敗しました");
+                }
             }
         }
     }

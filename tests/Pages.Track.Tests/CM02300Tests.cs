@@ -143,6 +143,41 @@ namespace MiteVio.DRADEBEX.Tests
         }
 
         [Fact]
+        public void AnAttemptTheDatabaseRefusesIsReportedAndLeavesNoMarkOnTheScreen()
+        {
+            Open(10109);
+            // the last write before the commit (the heat's state 協議中) fails
+            Sql("ALTER TABLE TBL_KUMI ADD CONSTRAINT CK_KUMI_10109 CHECK (TAIKAINO <> 10109 OR KYOGIFLG <> 7)");
+            Dialogs refused;
+            try
+            {
+                refused = Dialogs.Answer(DialogResult.OK);
+                EnterAttempt(1, "7", "05", "+1.2");
+            }
+            finally
+            {
+                Sql("ALTER TABLE TBL_KUMI DROP CONSTRAINT CK_KUMI_10109");
+            }
+            EnterAttempt(2, "6", "80", "+0.5");
+
+            Assert.Contains("記録の登録に失敗しました", refused.Seen);
+            Assert.Equal(1, Lane(10109, 2).JYUNI);   // athlete 1 has no mark saved to be placed before him
+            var grid = TestHost.Find<DataGridView>("dataGridMain");
+            var first = grid.Rows.Cast<DataGridViewRow>().Single(r => System.Convert.ToInt32(r.Cells[0].Value) == 1);
+            Assert.DoesNotContain("7", System.Convert.ToString(first.Cells[5].Value));
+        }
+
+        private static void Sql(string sql)
+        {
+            using (var connection = new System.Data.SqlClient.SqlConnection("Server=" + StandInDatabase.Server + ";Database=SYVORIA;User ID=sa;Password=stand-in"))
+            using (var command = new System.Data.SqlClient.SqlCommand(sql, connection))
+            {
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
         public void AFoulLeavesTheAthleteWithoutAMark()
         {
             Open(10103);
